@@ -1,0 +1,23 @@
+namespace TelroLia.Reports.NRT24Pres.CXR {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.example/besm/comp")]
+    public partial class FooterNRCC {
+        
+        private string footer01_RevisionDateNRCCField;
+        
+        public string footer01_RevisionDateNRCC {
+            get {
+                return this.footer01_RevisionDateNRCCField;
+            }
+            set {
+                this.footer01_RevisionDateNRCCField = value;
+            }
+        }
+    }
+}

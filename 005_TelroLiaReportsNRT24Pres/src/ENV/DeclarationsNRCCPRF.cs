@@ -1,0 +1,37 @@
+namespace TelroLia.Reports.NRT24Pres.ENV {
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.besm-schemas.example/besm/comp")]
+    public partial class DeclarationsNRCCPRF {
+        
+        private DocumentAuthorNRCC documentAuthorNRCCField;
+        
+        private ResponsiblePersonNRCCPRF[] responsiblePersonNRCCPRFField;
+        
+        /// <remarks/>
+        public DocumentAuthorNRCC DocumentAuthorNRCC {
+            get {
+                return this.documentAuthorNRCCField;
+            }
+            set {
+                this.documentAuthorNRCCField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("ResponsiblePersonNRCCPRF")]
+        public ResponsiblePersonNRCCPRF[] ResponsiblePersonNRCCPRF {
+            get {
+                return this.responsiblePersonNRCCPRFField;
+            }
+            set {
+                this.responsiblePersonNRCCPRFField = value;
+            }
+        }
+    }
+}

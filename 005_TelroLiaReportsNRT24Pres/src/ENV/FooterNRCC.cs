@@ -1,0 +1,24 @@
+namespace TelroLia.Reports.NRT24Pres.ENV {
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.besm-schemas.example/besm/comp")]
+    public partial class FooterNRCC {
+        
+        private string footer01_RevisionDateNRCCField;
+        
+        /// <remarks/>
+        public string footer01_RevisionDateNRCC {
+            get {
+                return this.footer01_RevisionDateNRCCField;
+            }
+            set {
+                this.footer01_RevisionDateNRCCField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,33 @@
+namespace TelroLia.Reports.NRT24Pres.ENV {
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.schema-host.example/besm/NRCCENV01E")]
+    public class NRCCENV01ESection_E {
+        
+        private object e_BeginNote1Field;
+        
+        private string e01_CommentsToPermitAuthorityField;
+
+        public object E_BeginNote1 {
+            get {
+                return this.e_BeginNote1Field;
+            }
+            set {
+                this.e_BeginNote1Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string E01_CommentsToPermitAuthority {
+            get {
+                return this.e01_CommentsToPermitAuthorityField;
+            }
+            set {
+                this.e01_CommentsToPermitAuthorityField = value;
+            }
+        }
+    }
+}

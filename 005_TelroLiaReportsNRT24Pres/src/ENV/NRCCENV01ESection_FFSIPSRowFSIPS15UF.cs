@@ -1,0 +1,25 @@
+namespace TelroLia.Reports.NRT24Pres.ENV {
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.schemas.example/besm/NRCCENV01E")]
+    public class NRCCENV01ESection_FFSIPSRowFSIPS15UF {
+        
+        private object itemField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("FSIPS15JA4", typeof(NRCCENV01ESection_FFSIPSRowFSIPS15UFFSIPS15JA4))]
+        [System.Xml.Serialization.XmlElementAttribute("FSIPS15_NotApplicableMessage", typeof(NRCCENV01ESection_FFSIPSRowFSIPS15UFFSIPS15_NotApplicableMessage))]
+        [System.Xml.Serialization.XmlElementAttribute("FSIPS15_UfactorJA4Other", typeof(decimal))]
+        public object Item {
+            get {
+                return this.itemField;
+            }
+            set {
+                this.itemField = value;
+            }
+        }
+    }
+}

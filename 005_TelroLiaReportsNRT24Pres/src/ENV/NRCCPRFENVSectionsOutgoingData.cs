@@ -1,0 +1,848 @@
+namespace TelroLia.Reports.NRT24Pres.ENV
+{
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    public enum NRCCENV01ESection_FFmetalpRowFmetalp06_TopLevelOccupancy
+    {
+        HotelMotel,
+
+        Nonresidential,
+
+        RelocableSchoolBuildingAllZones,
+
+        ResidentialMF,
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    public enum NRCCENV01ESection_FFmetalpRowFmetalp08_NotApplicableMessage
+    {
+        BlankGrayedOut,
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    public enum NRCCENV01ESection_FFmetalpRowFmetalp09_NotApplicableMessage
+    {
+        BlankGrayedOut,
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    public enum NRCCENV01ESection_FFmetalpRowFmetalp10_ConstructionSpecificationMethod
+    {
+        UFactor,
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    public enum NRCCENV01ESection_FFmetalpRowFmetalp10_NotApplicableMessage
+    {
+        BlankGrayedOut,
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    public enum NRCCENV01ESection_FFmetalpRowFmetalp11_NotApplicableMessage
+    {
+        BlankGrayedOut,
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    public enum NRCCENV01ESection_FFmetalpRowFmetalp12_NotApplicableMessage
+    {
+        BlankGrayedOut,
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    public enum NRCCENV01ESection_FFmetalpRowFmetalp13_NotApplicableMessage
+    {
+        BlankGrayedOut,
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    public enum NRCCENV01ESection_FFspanRowFspan04_Status
+    {
+        ExistingAlteration,
+
+        New,
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    public enum NRCCENV01ESection_FFspanRowFspan05_NotApplicableMessage
+    {
+        BlankGrayedOut,
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    public enum NRCCENV01ESection_FFspanRowFspan06_TopLevelOccupancy
+    {
+        HotelMotel,
+
+        Nonresidential,
+
+        RelocableSchoolBuildingAllZones,
+
+        ResidentialMF,
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    public enum NRCCENV01ESection_FFspanRowFspan08_NotApplicableMessage
+    {
+        BlankGrayedOut,
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    public enum NRCCENV01ESection_FFspanRowFspan09_NotApplicableMessage
+    {
+        BlankGrayedOut,
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    public enum NRCCENV01ESection_FFspanRowFspan10_NotApplicableMessage
+    {
+        BlankGrayedOut,
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    public enum NRCCENV01ESection_FFspanRowFspan11_ContinuousInsulationNR
+    {
+        R0ci,
+
+        R10ci,
+
+        R12ci,
+
+        R15ci,
+
+        R17ci,
+
+        R20ci,
+
+        R23ci,
+
+        R25ci,
+
+        R30ci,
+
+        R4ci,
+
+        R6ci,
+
+        R8ci,
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    public enum NRCCENV01ESection_FFspanRowFspan11_NotApplicableMessage
+    {
+        BlankGrayedOut,
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    public enum NRCCENV01ESection_FFspanRowFspan12_ConstructionSpecificationMethod
+    {
+        RValue,
+
+        UFactor,
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    public enum NRCCENV01ESection_FFspanRowFspan12_NotApplicableMessage
+    {
+        BlankGrayedOut,
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    public enum NRCCENV01ESection_FFspanRowFspan13_NotApplicableMessage
+    {
+        BlankGrayedOut,
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    public enum NRCCENV01ESection_FFspanRowFspan14UFFspan14_NotApplicableMessage
+    {
+        BlankGrayedOut,
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    public enum NRCCENV01ESection_FFspanRowFspan15_NotApplicableMessage
+    {
+        BlankGrayedOut,
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    public enum NRCCENV01ESection_GRowG03_Status
+    {
+        ExistingAlteration,
+
+        New,
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    public enum NRCCENV01ESection_GRowG04_TopLevelOccupancy
+    {
+        HotelMotel,
+
+        Nonresidential,
+
+        OtherOccupancy,
+
+        RelocableSchoolBuildingAllZones,
+
+        ResidentialMF,
+
+        ResidentialNR,
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    public enum NRCCENV01ESection_GRowG05_RoofSlope
+    {
+        LowSlope,
+
+        SteepSlope,
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    public enum NRCCENV01ESection_GRowG07toG10ChoiceG07toG10G08a_NotApplicableMessage
+    {
+        BlankGrayedOut,
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    public enum NRCCENV01ESection_GRowG07toG10ChoiceG07toG10G08b_NotApplicableMessage
+    {
+        BlankGrayedOut,
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    public enum NRCCENV01ESection_GRowG07toG10ChoiceG07toG10G08c_NotApplicableMessage
+    {
+        BlankGrayedOut,
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    public enum NRCCENV01ESection_GRowG07toG10ChoiceG07toG10G09a_NotApplicableMessage
+    {
+        BlankGrayedOut,
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    public enum NRCCENV01ESection_GRowG07toG10ChoiceG07toG10G09b_NotApplicableMessage
+    {
+        BlankGrayedOut,
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    public enum NRCCENV01ESection_GRowG07toG10ChoiceG07toG10G09c_NotApplicableMessage
+    {
+        BlankGrayedOut,
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    public enum NRCCENV01ESection_GRowG07toG10ChoiceG07toG10G10_NotApplicableMessage
+    {
+        BlankGrayedOut,
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    public enum NRCCENV01ESection_GRowG07toG10ChoiceG07toG10NA_NotApplicableMessage
+    {
+        BlankGrayedOut,
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    public enum NRCCENV01ESection_HHCalc1UFHCalc1UF01_AreaWeightAvgType
+    {
+        MetalFramed,
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    public enum NRCCENV01ESection_HHCalc2UFHCalc2UF_TotalsHeavyHCalc2UF01Heavy_WallMass
+    {
+        Heavy,
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    public enum NRCCENV01ESection_HHCalc2UFHCalc2UF_TotalsHeavyHCalc2UF03Heavy_NotApplicableMessage
+    {
+        NotApplicable,
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    public enum NRCCENV01ESection_HHCalc2UFHCalc2UF_TotalsLightHCalc2UF01Light_WallMass
+    {
+        Light,
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    public enum NRCCENV01ESection_HHCalc2UFHCalc2UF_TotalsLightHCalc2UF03Light_NotApplicableMessage
+    {
+        NotApplicable,
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    public enum NRCCENV01ESection_HHCalc2UFRowHCalc2UF01_AreaWeightAvgType
+    {
+        ConcreteSandwich,
+
+        Log,
+
+        MassHeavy,
+
+        MassHeavyICF,
+
+        MassLight,
+
+        MassLightICF,
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    public enum NRCCENV01ESection_HHCalc2UFRowHCalc2UF03_NotApplicableMessage
+    {
+        NotApplicable,
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    public enum NRCCENV01ESection_HHCalc3UFRowHCalc3UF01_AreaWeightAvgType
+    {
+        Framed,
+
+        MetalPanel,
+
+        SIPS,
+
+        Spandrel,
+
+        StrawBale,
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    public enum NRCCENV01ESection_HHCalc4UFHCalc4UF01_AreaWeightAvgType
+    {
+        MetalBuilding,
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    public enum NRCCENV01ESection_HHICFRowHICF03_TopLevelOccupancy
+    {
+        HotelMotel,
+
+        Nonresidential,
+
+        OtherOccupancy,
+
+        RelocableSchoolBuildingAllZones,
+
+        ResidentialMF,
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    public enum NRCCENV01ESection_HHICFRowHICF07_InsulationType
+    {
+        CementEPScompound,
+
+        ExpandedPolystyrene,
+
+        ExtrudedPolystyrene,
+
+        Polyurethane,
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    public enum NRCCENV01ESection_HHICFRowHICF11_NotApplicableMessage
+    {
+        BlankGrayedOut,
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    public enum NRCCENV01ESection_HHSIPSRowHSIPS03a_TopLevelOccupancy
+    {
+        AlteredOccupancy,
+
+        HotelMotel,
+
+        Nonresidential,
+
+        OtherOccupancy,
+
+        RelocableSchoolBuildingAllZones,
+
+        ResidentialMF,
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    public enum NRCCENV01ESection_HHSIPSRowHSIPS03b_Status
+    {
+        ExistingAlteration,
+
+        New,
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    public enum NRCCENV01ESection_HHSIPSRowHSIPS04_NotApplicableMessage
+    {
+        BlankGrayedOut,
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    public enum NRCCENV01ESection_HHSIPSRowHSIPS05_NotApplicableMessage
+    {
+        BlankGrayedOut,
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    public enum NRCCENV01ESection_HHSIPSRowHSIPS05_SplineType
+    {
+        Double2x,
+
+        I_Joist,
+
+        OSB,
+
+        Single2x,
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    public enum NRCCENV01ESection_HHSIPSRowHSIPS06_NotApplicableMessage
+    {
+        BlankGrayedOut,
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    public enum NRCCENV01ESection_HHSIPSRowHSIPS06_PanelThickness
+    {
+        [System.Xml.Serialization.XmlEnumAttribute("10_25In")]
+        Item10_25In,
+
+        [System.Xml.Serialization.XmlEnumAttribute("12_25In")]
+        Item12_25In,
+
+        [System.Xml.Serialization.XmlEnumAttribute("4_5In")]
+        Item4_5In,
+
+        [System.Xml.Serialization.XmlEnumAttribute("6_5In")]
+        Item6_5In,
+
+        [System.Xml.Serialization.XmlEnumAttribute("8_25In")]
+        Item8_25In,
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    public enum NRCCENV01ESection_HHSIPSRowHSIPS08_ContinuousInsulationNR
+    {
+        R0ci,
+
+        R2ci,
+
+        R4ci,
+
+        R5ci,
+
+        R6ci,
+
+        R8ci,
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    public enum NRCCENV01ESection_HHSIPSRowHSIPS08_NotApplicableMessage
+    {
+        BlankGrayedOut,
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    public enum NRCCENV01ESection_HHSIPSRowHSIPS09_ConstructionSpecificationMethod
+    {
+        RValue,
+
+        UFactor,
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    public enum NRCCENV01ESection_HHSIPSRowHSIPS10_InsulationRValueLimit
+    {
+        R11,
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    public enum NRCCENV01ESection_HHSIPSRowHSIPS11UFHSIPS11_NotApplicableMessage
+    {
+        BlankGrayedOut,
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    public enum NRCCENV01ESection_HHSIPSRowHSIPS12_NotApplicableMessage
+    {
+        BlankGrayedOut,
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    public enum NRCCENV01ESection_HHconcreteRowHconcrete03_TopLevelOccupancy
+    {
+        HotelMotel,
+
+        Nonresidential,
+
+        OtherOccupancy,
+
+        RelocableSchoolBuildingAllZones,
+
+        ResidentialMF,
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    public enum NRCCENV01ESection_HHconcreteRowHconcrete08FrameHconcrete08Hconcrete08_PartitionFramingMaterial
+    {
+        EIFS,
+
+        Metal,
+
+        NoFraming,
+
+        WoodFraming,
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    public enum NRCCENV01ESection_HHconcreteRowHconcrete08FrameHconcrete08_NotApplicableMessage
+    {
+        FramingNA,
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    public enum NRCCENV01ESection_HHconcreteRowHconcrete09_CavityInsulationNR
+    {
+        R0,
+
+        R1,
+
+        R10,
+
+        R11,
+
+        R12,
+
+        R13,
+
+        R14,
+
+        R15,
+
+        R16,
+
+        R17,
+
+        R18,
+
+        R19,
+
+        R2,
+
+        R20,
+
+        R21,
+
+        R3,
+
+        R4,
+
+        R5,
+
+        R6,
+
+        R7,
+
+        R8,
+
+        R9,
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    public enum NRCCENV01ESection_HHconcreteRowHconcrete09_NotApplicableMessage
+    {
+        FramingNA,
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    public enum NRCCENV01ESection_HHconcreteRowHconcrete11UFHconcrete11JA4Hconcrete11_NotApplicableMessage
+    {
+        FramingNA,
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    public enum NRCCENV01ESection_HHconcreteRowHconcrete12_NotApplicableMessage
+    {
+        BlankGrayedOut,
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    public enum NRCCENV01ESection_HHframedRowHframed04a_TopLevelOccupancy
+    {
+        AlteredOccupancy,
+
+        HotelMotel,
+
+        Nonresidential,
+
+        RelocableSchoolBuildingAllZones,
+
+        ResidentialMF,
+
+        ResidentialNR,
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    public enum NRCCENV01ESection_HHframedRowHframed04b_Status
+    {
+        ExistingAlteration,
+
+        New,
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    public enum NRCCENV01ESection_HHframedRowHframed05_NotApplicableMessage
+    {
+        BlankGrayedOut,
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    public enum NRCCENV01ESection_HHframedRowHframed06_WallType
+    {
+        DemisingWall,
+
+        ExteriorWall,
+
+        ExteriorWallMFLTE,
+
+        ExteriorWallMFGT,
+
+        WallTypeOther
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    public enum NRCCENV01ESection_HHframedRowHframed07FrameHframed07_FramingSize
+    {
+        [System.Xml.Serialization.XmlEnumAttribute("2x4")]
+        Item2x4,
+
+        [System.Xml.Serialization.XmlEnumAttribute("2x6")]
+        Item2x6,
+
+        [System.Xml.Serialization.XmlEnumAttribute("2x8")]
+        Item2x8,
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    public enum NRCCENV01ESection_HHframedRowHframed07FrameHframed07_FramingSpacing
+    {
+        [System.Xml.Serialization.XmlEnumAttribute("16InchOC")]
+        Item16InchOC,
+
+        [System.Xml.Serialization.XmlEnumAttribute("24InchOC")]
+        Item24InchOC,
+    }
+}

@@ -1,0 +1,38 @@
+namespace TelroLia.Reports.NRT24Pres.LTI {
+    using System.Diagnostics;
+    using System.Xml.Serialization;
+    using System;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.schemas.example/besm/NRCCLTI01E")]
+    public class NRCCLTI01ESection_DRow {
+        
+        private string d01_SectionTitleField;
+        
+        private string[] d02_SectionExceptionalConditionNotesField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string D01_SectionTitle {
+            get {
+                return this.d01_SectionTitleField;
+            }
+            set {
+                this.d01_SectionTitleField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("D02_SectionExceptionalConditionNotes", DataType="token")]
+        public string[] D02_SectionExceptionalConditionNotes {
+            get {
+                return this.d02_SectionExceptionalConditionNotesField;
+            }
+            set {
+                this.d02_SectionExceptionalConditionNotesField = value;
+            }
+        }
+    }
+}

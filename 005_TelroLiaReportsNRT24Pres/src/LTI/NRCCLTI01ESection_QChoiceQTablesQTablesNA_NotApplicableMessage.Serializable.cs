@@ -1,0 +1,10 @@
+namespace TelroLia.Reports.NRT24Pres.LTI {
+    using System.Xml.Serialization;
+
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://schemas.example/besm/NRCCLTI01E")]
+    public enum NRCCLTI01ESection_QChoiceQTablesQTablesNA_NotApplicableMessage {
+        BlankGrayedOut,
+    }
+}

@@ -1,0 +1,78 @@
+namespace TelroLia.Reports.NRT24Pres.LTO {
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.schemas.example/besm/NRCCLTO01E")]
+    public class NRCCLTO01ESection_KRowRow {
+        
+        private string k05_LuminaireNameField;
+        
+        private decimal itemField;
+        
+        private ItemChoiceType6 itemElementNameField;
+        
+        private object item1Field;
+        
+        private decimal k08_LuminairePowerByTypeField;
+        
+        /// <remarks/>
+        public string K05_LuminaireName {
+            get {
+                return this.k05_LuminaireNameField;
+            }
+            set {
+                this.k05_LuminaireNameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("K06_LuminaireWattsPerLF", typeof(decimal))]
+        [System.Xml.Serialization.XmlElementAttribute("K06_LuminairePower", typeof(decimal))]
+        [System.Xml.Serialization.XmlChoiceIdentifierAttribute("ItemElementName")]
+        public decimal Item {
+            get {
+                return this.itemField;
+            }
+            set {
+                this.itemField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public ItemChoiceType6 ItemElementName {
+            get {
+                return this.itemElementNameField;
+            }
+            set {
+                this.itemElementNameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("K07_LuminairesTotalLF", typeof(decimal))]
+        [System.Xml.Serialization.XmlElementAttribute("K07_LuminaireCountByType", typeof(string), DataType="nonNegativeInteger")]
+        public object Item1 {
+            get {
+                return this.item1Field;
+            }
+            set {
+                this.item1Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal K08_LuminairePowerByType {
+            get {
+                return this.k08_LuminairePowerByTypeField;
+            }
+            set {
+                this.k08_LuminairePowerByTypeField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,23 @@
+namespace TelroLia.Reports.NRT24Pres.LTS {
+    using System.Xml.Serialization;
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.compliance-schemas.example/besm/comp")]
+    public class FooterNRCC {
+
+        private string footer01_RevisionDateNRCCField;
+
+        /// <remarks/>
+        public string footer01_RevisionDateNRCC {
+            get {
+                return this.footer01_RevisionDateNRCCField;
+            }
+            set {
+                this.footer01_RevisionDateNRCCField = value;
+            }
+        }
+    }
+}

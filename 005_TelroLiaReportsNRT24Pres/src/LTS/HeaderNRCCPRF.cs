@@ -1,0 +1,60 @@
+namespace TelroLia.Reports.NRT24Pres.LTS {
+    using System.Xml.Serialization;
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.compliance-schemas.example/besm/comp")]
+    public class HeaderNRCCPRF {
+        
+        private string header01_ProjectNameField;
+        
+        private System.DateTime header02_RunDateTimeField;
+        
+        private string header04_InputFilenameField;
+        
+        private string streetAddressField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string header01_ProjectName {
+            get {
+                return this.header01_ProjectNameField;
+            }
+            set {
+                this.header01_ProjectNameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public System.DateTime header02_RunDateTime {
+            get {
+                return this.header02_RunDateTimeField;
+            }
+            set {
+                this.header02_RunDateTimeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string header04_InputFilename {
+            get {
+                return this.header04_InputFilenameField;
+            }
+            set {
+                this.header04_InputFilenameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string streetAddress {
+            get {
+                return this.streetAddressField;
+            }
+            set {
+                this.streetAddressField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,60 @@
+namespace TelroLia.Reports.NRT24Pres.LTS {
+    using System.Xml.Serialization;
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.compliance-schemas.example/besm/comp")]
+    public class ResponsiblePersonNRCCPRF {
+        
+        private ResponsiblePersonDesigner[] responsiblePersonDesignerField;
+        
+        private ResponsiblePersonEnvelopeDesigner responsiblePersonEnvelopeDesignerField;
+        
+        private ResponsiblePersonLightingDesigner responsiblePersonLightingDesignerField;
+        
+        private ResponsiblePersonMechanicalDesigner responsiblePersonMechanicalDesignerField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("ResponsiblePersonDesigner")]
+        public ResponsiblePersonDesigner[] ResponsiblePersonDesigner {
+            get {
+                return this.responsiblePersonDesignerField;
+            }
+            set {
+                this.responsiblePersonDesignerField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public ResponsiblePersonEnvelopeDesigner ResponsiblePersonEnvelopeDesigner {
+            get {
+                return this.responsiblePersonEnvelopeDesignerField;
+            }
+            set {
+                this.responsiblePersonEnvelopeDesignerField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public ResponsiblePersonLightingDesigner ResponsiblePersonLightingDesigner {
+            get {
+                return this.responsiblePersonLightingDesignerField;
+            }
+            set {
+                this.responsiblePersonLightingDesignerField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public ResponsiblePersonMechanicalDesigner ResponsiblePersonMechanicalDesigner {
+            get {
+                return this.responsiblePersonMechanicalDesignerField;
+            }
+            set {
+                this.responsiblePersonMechanicalDesignerField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,166 @@
+namespace TelroLia.Reports.NRT24Pres.MCH {
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.schemas.example/besm/comp")]
+    public partial class DocumentAuthorNRCC {
+        
+        private string documentAuthor01NameField;
+        
+        private byte[] documentAuthor02ElectronicSignatureField;
+        
+        private string documentAuthor03CompanyField;
+        
+        private System.DateTime documentAuthor04SignatureDateField;
+        
+        private bool documentAuthor04SignatureDateFieldSpecified;
+        
+        private string documentAuthor05AddressField;
+        
+        private string documentAuthor06CertificationField;
+        
+        private string documentAuthor07CityDAField;
+        
+        private object itemField;
+        
+        private ItemChoiceType itemElementNameField;
+        
+        private string documentAuthor09ZipcodeField;
+        
+        private string documentAuthor10PhoneField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string documentAuthor01Name {
+            get {
+                return this.documentAuthor01NameField;
+            }
+            set {
+                this.documentAuthor01NameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
+        public byte[] documentAuthor02ElectronicSignature {
+            get {
+                return this.documentAuthor02ElectronicSignatureField;
+            }
+            set {
+                this.documentAuthor02ElectronicSignatureField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string documentAuthor03Company {
+            get {
+                return this.documentAuthor03CompanyField;
+            }
+            set {
+                this.documentAuthor03CompanyField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public System.DateTime documentAuthor04SignatureDate {
+            get {
+                return this.documentAuthor04SignatureDateField;
+            }
+            set {
+                this.documentAuthor04SignatureDateField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool documentAuthor04SignatureDateSpecified {
+            get {
+                return this.documentAuthor04SignatureDateFieldSpecified;
+            }
+            set {
+                this.documentAuthor04SignatureDateFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string documentAuthor05Address {
+            get {
+                return this.documentAuthor05AddressField;
+            }
+            set {
+                this.documentAuthor05AddressField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string documentAuthor06Certification {
+            get {
+                return this.documentAuthor06CertificationField;
+            }
+            set {
+                this.documentAuthor06CertificationField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string documentAuthor07CityDA {
+            get {
+                return this.documentAuthor07CityDAField;
+            }
+            set {
+                this.documentAuthor07CityDAField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("documentAuthor08State", typeof(string))]
+        [System.Xml.Serialization.XmlElementAttribute("documentAuthor08State2LetterCode", typeof(State2LetterCode))]
+        [System.Xml.Serialization.XmlElementAttribute("documentAuthor08StateString", typeof(string))]
+        [System.Xml.Serialization.XmlChoiceIdentifierAttribute("ItemElementName")]
+        public object Item {
+            get {
+                return this.itemField;
+            }
+            set {
+                this.itemField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public ItemChoiceType ItemElementName {
+            get {
+                return this.itemElementNameField;
+            }
+            set {
+                this.itemElementNameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string documentAuthor09Zipcode {
+            get {
+                return this.documentAuthor09ZipcodeField;
+            }
+            set {
+                this.documentAuthor09ZipcodeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string documentAuthor10Phone {
+            get {
+                return this.documentAuthor10PhoneField;
+            }
+            set {
+                this.documentAuthor10PhoneField = value;
+            }
+        }
+    }
+}

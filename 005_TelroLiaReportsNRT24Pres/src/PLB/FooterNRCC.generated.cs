@@ -1,0 +1,27 @@
+using System.Diagnostics;
+using System.Xml.Serialization;
+using System;
+using System.Xml.Schema;
+
+namespace TelroLia.Reports.NRT24Pres.PLB
+{
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.schemas.example/besm/comp")]
+    public partial class FooterNRCC {
+        
+        private string footer01_RevisionDateNRCCField;
+
+        public string footer01_RevisionDateNRCC {
+            get {
+                return this.footer01_RevisionDateNRCCField;
+            }
+            set {
+                this.footer01_RevisionDateNRCCField = value;
+            }
+        }
+    }
+}

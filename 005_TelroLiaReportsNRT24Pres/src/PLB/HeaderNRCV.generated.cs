@@ -1,0 +1,63 @@
+using System.Diagnostics;
+using System.Xml.Serialization;
+using System;
+using System.Xml.Schema;
+
+namespace TelroLia.Reports.NRT24Pres.PLB
+{
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.schemas.example/besm/comp")]
+    public partial class HeaderNRCV {
+        
+        private string header01_ProjectNameField;
+        
+        private string header02_EnforcementAgencyField;
+        
+        private string header03_PermitNumberField;
+        
+        private string header04_ProjectAddressField;
+
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string header01_ProjectName {
+            get {
+                return this.header01_ProjectNameField;
+            }
+            set {
+                this.header01_ProjectNameField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string header02_EnforcementAgency {
+            get {
+                return this.header02_EnforcementAgencyField;
+            }
+            set {
+                this.header02_EnforcementAgencyField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string header03_PermitNumber {
+            get {
+                return this.header03_PermitNumberField;
+            }
+            set {
+                this.header03_PermitNumberField = value;
+            }
+        }
+        
+        public string header04_ProjectAddress {
+            get {
+                return this.header04_ProjectAddressField;
+            }
+            set {
+                this.header04_ProjectAddressField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,39 @@
+using TelroLia.BLD;
+using TelroLia.Common;
+using TelroLia.EPProject;
+using System.Threading.Tasks;
+
+namespace TelroLia.Reports
+{
+    public class SystemLoadForm : EPForm
+    {
+        public SystemLoadForm(EPProject.EPProject project) : base(EPProject.Reports.SystemLoad,project)
+        {
+        }
+
+        /// <summary>
+        /// No pages are added without a location or without one of the two load modules unlocked.
+        /// </summary>
+        public override Task Layout()
+        {
+            if (Project.Building.Location == null) return base.Layout();
+            if (!User.Unlocked(CalcModule.ASHRAE_742) && !User.Unlocked(CalcModule.Manual_J_Duct_Design)) return base.Layout();
+
+            return Task.Run(() =>
+            {
+                // Only Plant entries count; each air system gets its own page.
+                foreach (Data data in Project.Building.Plants)
+                {
+                    if (data is Plant plant)
+                    {
+                        foreach (AirSystem system in plant.Systems)
+                        {
+                            Add(new SystemLoadPage(Project, system));
+                        }
+                    }
+                }
+            });
+        }
+
+    }
+}

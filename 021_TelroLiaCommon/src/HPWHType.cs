@@ -1,0 +1,9 @@
+namespace TelroLia.Common {
+  /// <summary>
+  /// NEEA is zero and so is the default.
+  /// </summary>
+  [System.ComponentModel.TypeConverter( typeof( LocalizedEnumConverter ) )]
+  public enum HPWHType {
+           NEEA = 0, Commercial, UEF, NonUEF
+  }
+}

@@ -1,0 +1,9 @@
+namespace TelroLia.Common {
+  /// <summary>
+  /// Required is zero, so an unset field means a demand response control is required.
+  /// </summary>
+  [System.ComponentModel.TypeConverter( typeof( LocalizedEnumConverter ) )]
+  public enum LTIControlDR {
+           Required = 0, NotRequired, UsingPAF, Exempt, Using80
+  }
+}

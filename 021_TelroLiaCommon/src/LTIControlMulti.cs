@@ -1,0 +1,9 @@
+namespace TelroLia.Common {
+  /// <summary>
+  /// Dimmer is zero and so is the default.
+  /// </summary>
+  [System.ComponentModel.TypeConverter( typeof( LocalizedEnumConverter ) )]
+  public enum LTIControlMulti {
+           Dimmer = 0, Multilevel, LT100, Healthcare, LT05W, HIDInduction, LumSSL, Restroom, Using80
+  }
+}

@@ -1,0 +1,9 @@
+namespace TelroLia.Common {
+  [System.ComponentModel.TypeConverter( typeof( LocalizedEnumConverter ) )]
+  public enum PRCUPSType {
+           /// <summary>
+           /// VoltageFreqDependent is zero and so is the default.
+           /// </summary>
+           VoltageFreqDependent = 0, VoltageFreqIndependent, VoltageIndependent
+  }
+}

@@ -1,0 +1,13 @@
+namespace TelroLia.Common
+{
+    /// <summary>
+    /// Localized by LocalizedEnumConverter; Default is zero and so is what an unset field holds.
+    /// </summary>
+    [System.ComponentModel.TypeConverter(typeof(LocalizedEnumConverter))]
+    public enum SlabType
+    {
+        Default,
+        Carpeted,
+        Exposed,
+    }
+}

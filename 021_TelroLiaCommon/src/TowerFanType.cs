@@ -1,0 +1,14 @@
+namespace TelroLia.Common
+{
+    /// <summary>
+    /// Localized by LocalizedEnumConverter; VariableSpeed is zero and so is the default.
+    /// </summary>
+    [System.ComponentModel.TypeConverter(typeof(LocalizedEnumConverter))]
+    public enum TowerFanType
+    {
+        VariableSpeed,
+        TwoSpeed,
+        OneSpeed,
+        Bypass,
+    }
+}

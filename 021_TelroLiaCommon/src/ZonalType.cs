@@ -1,0 +1,16 @@
+namespace TelroLia.Common
+{
+    [System.ComponentModel.TypeConverter(typeof(LocalizedEnumConverter))]
+    public enum ZonalType
+    {
+        /// <summary>
+        /// Localized by LocalizedEnumConverter; VAVBox is zero and so is the default.
+        /// </summary>
+        VAVBox,
+        SFVAVBox,
+        PFVAVBox,
+        VRF,
+        ACB,
+        PCB,
+    }
+}

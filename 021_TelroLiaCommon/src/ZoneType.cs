@@ -1,0 +1,16 @@
+namespace TelroLia.Common
+{
+    [System.ComponentModel.TypeConverter(typeof(LocalizedEnumConverter))]
+    public enum ZoneType
+    {
+        /// <summary>
+        /// Localized by LocalizedEnumConverter; SF is zero and so is the default zone.
+        /// </summary>
+        SF,
+        SFGarage,
+        MF,
+        MFCommon,
+        NR,
+        HM,
+    }
+}

@@ -1,0 +1,48 @@
+namespace TelroLia.BEM.HPXML {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://hpxmlonline.com/2019/10")]
+    public class CoolingSystemType {
+        
+        private DataSource dataSourceField;
+        
+        private bool dataSourceFieldSpecified;
+        
+        private CoolingSystemType_simple valueField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public DataSource dataSource {
+            get {
+                return this.dataSourceField;
+            }
+            set {
+                this.dataSourceField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool dataSourceSpecified {
+            get {
+                return this.dataSourceFieldSpecified;
+            }
+            set {
+                this.dataSourceFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public CoolingSystemType_simple Value {
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+            }
+        }
+    }
+}

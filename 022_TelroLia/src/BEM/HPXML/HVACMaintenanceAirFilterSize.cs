@@ -1,0 +1,69 @@
+namespace TelroLia.BEM.HPXML {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://hpxmlonline.com/2019/10")]
+    public class HVACMaintenanceAirFilterSize {
+        
+        private object widthField;
+        
+        private object lengthField;
+        
+        private object thicknessField;
+        
+        private DataSource dataSourceField;
+        
+        private bool dataSourceFieldSpecified;
+        
+        public object Width {
+            get {
+                return this.widthField;
+            }
+            set {
+                this.widthField = value;
+            }
+        }
+        
+        public object Length {
+            get {
+                return this.lengthField;
+            }
+            set {
+                this.lengthField = value;
+            }
+        }
+        
+        public object Thickness {
+            get {
+                return this.thicknessField;
+            }
+            set {
+                this.thicknessField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public DataSource dataSource {
+            get {
+                return this.dataSourceField;
+            }
+            set {
+                this.dataSourceField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool dataSourceSpecified {
+            get {
+                return this.dataSourceFieldSpecified;
+            }
+            set {
+                this.dataSourceFieldSpecified = value;
+            }
+        }
+    }
+}

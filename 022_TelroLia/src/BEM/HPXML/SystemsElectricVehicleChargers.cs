@@ -1,0 +1,51 @@
+namespace TelroLia.BEM.HPXML {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://hpxmlonline.com/2019/10")]
+    public partial class SystemsElectricVehicleChargers {
+        private SystemsElectricVehicleChargersElectricVehicleCharger[] electricVehicleChargerField;
+        
+        private DataSource dataSourceField;
+        
+        private bool dataSourceFieldSpecified;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("ElectricVehicleCharger")]
+        public SystemsElectricVehicleChargersElectricVehicleCharger[] ElectricVehicleCharger {
+            get {
+                return this.electricVehicleChargerField;
+            }
+            set {
+                this.electricVehicleChargerField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public DataSource dataSource {
+            get {
+                return this.dataSourceField;
+            }
+            set {
+                this.dataSourceField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool dataSourceSpecified {
+            get {
+                return this.dataSourceFieldSpecified;
+            }
+            set {
+                this.dataSourceFieldSpecified = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,3 @@
+namespace TelroLia.CBEM
+{
+}
