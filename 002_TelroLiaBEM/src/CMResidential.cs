@@ -21,6 +21,20 @@ namespace TelroLia.BEM
         }
 
         #endregion
+
+        #region "Public Methods"
+
+        // Residential analysis on the engine: standard run "Std", proposed run "Prop" (or Prop-N/E/S/W).
+        public int PerformAnalysis(ComplianceEngine.Engine engine, string modelFile, string processingPath, string options)
+        {
+            options = AddOption(options, "Ruleset=Res");
+            options = AddOption(options, "StdRun=Std");
+            options = AddOption(options, "PropRun=Prop");
+            options = AddOption(options, "ReportName=CF1RPRF01E");
+            return engine.Analyze(modelFile, processingPath, options);
+        }
+
+        #endregion
     }
 
 }

@@ -12,6 +12,9 @@ class Program
 	[STAThread]
 	static int Main(string[] args)
 	{
+		// Under Mono a start path ending "\BEMRun.exe" hides this folder from assembly probing, so
+		// the referenced assemblies are loaded from beside BEMRun.exe.
+		AppDomain.CurrentDomain.AssemblyResolve += (s, e) => { string dll = Path.Combine(Path.GetDirectoryName(typeof(Program).Assembly.Location.Replace('\\', '/')), new System.Reflection.AssemblyName(e.Name).Name + ".dll"); return File.Exists(dll) ? System.Reflection.Assembly.LoadFrom(dll) : null; };
 		// Expects four arguments: model file, results folder, report flag, run type. Fewer throws
 		// IndexOutOfRangeException.
 		FileName = args[0];

@@ -54,6 +54,9 @@ namespace TelroLia.UI.Services
                         {
                             NewItemsToShow = false;
                         }
+                        // Mono's RSS 2.0 reader puts <description> in Content; .NET puts it in Summary.
+                        foreach (SyndicationItem item in RSSFomatter.Feed.Items)
+                            if (item.Summary == null) item.Summary = item.Content as TextSyndicationContent;
                         // On success the stored items are replaced whether or not they are new.
                         FeedItems = RSSFomatter.Feed.Items.OfType<SyndicationItem>().Select(item => item);
                     }

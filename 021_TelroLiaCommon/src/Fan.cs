@@ -1,4 +1,4 @@
-using AppUnits;
+using static TelroLia.Common.AppUnits;
 namespace TelroLia.Common {
 	/// <summary>
 	/// Serializable, so the fields below are part of the stored form.
@@ -78,7 +78,7 @@ namespace TelroLia.Common {
 		/// <summary>
 		/// Any control type other than None counts as variable flow.
 		/// </summary>
-		public bool VariableFlow { get { return control != FanControlType.None; } }
+		public bool VariableFlow { get { return control != FanControlType.Constant; } }
 		public void Create(double cfm, double watts) {
 			// Writes the backing field directly, so no FlowRate change notification is raised.
 			flowRate.ImpValue = cfm;

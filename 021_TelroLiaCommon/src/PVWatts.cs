@@ -58,7 +58,7 @@ namespace TelroLia.Common
 
                 switch(ArrayType)
                 {
-                    case PVType.FixedRoof: i = 0; break;
+                    case PVType.Fixed: i = 0; break;
                     case PVType.Tracking1: i = 2; break;
                     default: i = 4; break;
                 }

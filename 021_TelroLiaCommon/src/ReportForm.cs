@@ -435,7 +435,9 @@ namespace TelroLia.Common
 
         public void FillImage(int id, Bitmap bm)
         {
-            FillImage(id, iTextSharp.text.Image.GetInstance(bm, System.Drawing.Imaging.ImageFormat.Bmp));
+            MemoryStream ms = new MemoryStream();
+            bm.Save(ms, System.Drawing.Imaging.ImageFormat.Png);
+            FillImage(id, iTextSharp.text.Image.GetInstance(ms.ToArray()));
         }
 
         public void FillImage(float X, float Y, string FileName)
@@ -476,7 +478,7 @@ namespace TelroLia.Common
             // GetOverContent(1) returns the same content object each time, so the blue fill
             // applies to the text below and RestoreState undoes it.
             p_cb1.SaveState();
-            p_cb1.SetColorFill(iTextSharp.text.Color.BLUE);
+            p_cb1.SetColorFill(iTextSharp.text.BaseColor.Blue);
             PdfContentByte contentByte = Stamp.GetOverContent(1);
             contentByte.BeginText();
             contentByte.SetFontAndSize(bf, 11);
@@ -497,7 +499,7 @@ namespace TelroLia.Common
             BaseFont bf = BaseFont.CreateFont(BaseFont.HELVETICA, BaseFont.CP1252, true);
             PdfContentByte p_cb2 = Stamp.GetOverContent(1);
             p_cb2.SaveState();
-            p_cb2.SetColorFill(iTextSharp.text.Color.LIGHT_GRAY);
+            p_cb2.SetColorFill(iTextSharp.text.BaseColor.LightGray);
             float y = reader.GetPageSizeWithRotation(1).Height / 2;
             float x = reader.GetPageSizeWithRotation(1).Width / 2;
             PdfContentByte content_byte = Stamp.GetOverContent(1);

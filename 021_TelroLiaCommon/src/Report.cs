@@ -1,0 +1,76 @@
+using System;
+using System.ComponentModel;
+using System.Windows.Forms;
+
+namespace TelroLia.Common
+{
+    /// <summary>
+    /// The forms of one calculation's report, in print order. Each form added learns its report,
+    /// which counts the pages as they are laid out.
+    /// </summary>
+    [Serializable]
+    public class Report : Container, INotifyPropertyChanged
+    {
+        public string Name { get; set; }
+        public int PageCount { get; set; }
+
+        [field: NonSerialized]
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        public Report(string name)
+        {
+            Name = name;
+        }
+
+        public void Add(ReportForm form)
+        {
+            form.Parent = this;
+            base.Add(form);
+        }
+
+        /// <summary>
+        /// A change to the list or to a form (such as its selection) is passed on to whoever
+        /// holds the report.
+        /// </summary>
+        protected override void OnListChanged(ListChangedEventArgs e)
+        {
+            base.OnListChanged(e);
+            if (PropertyChanged != null)
+                PropertyChanged(this, new PropertyChangedEventArgs("Forms"));
+        }
+    }
+
+    /// <summary>
+    /// Shows which form is being made and steps a bar once per page.
+    /// </summary>
+    public class ReportStatus : Form
+    {
+        private Label label = new Label();
+        private ProgressBar progressBar = new ProgressBar();
+
+        public ReportStatus(int pageCount)
+        {
+            Text = "Creating Report";
+            FormBorderStyle = FormBorderStyle.FixedDialog;
+            StartPosition = FormStartPosition.CenterParent;
+            ClientSize = new System.Drawing.Size(360, 60);
+            label.SetBounds(10, 8, 340, 18);
+            progressBar.SetBounds(10, 30, 340, 20);
+            progressBar.Maximum = Math.Max(pageCount, 1);
+            progressBar.Step = 1;
+            Controls.Add(label);
+            Controls.Add(progressBar);
+        }
+
+        public string Current
+        {
+            get { return label.Text; }
+            set { label.Text = value; }
+        }
+
+        public void PerformStep()
+        {
+            progressBar.PerformStep();
+        }
+    }
+}
