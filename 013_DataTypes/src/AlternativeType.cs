@@ -48,5 +48,33 @@ namespace DataTypes
         /// All sits last, after every specific measure.
         /// </summary>
         All,
+        Window,
+        HVACDist,
+        HVACDuctLeakage,
+        HVACDuctInsulation,
+        HVACControl,
+        HVACRecharge,
+        HVACEvap,
+        HVACFan,
+        Refrigerator,
+        Lighting,
+        CommonAreaLighting,
+        DHWHeater,
+        DHWRecirc,
+        DHWPiping,
+        DHWSolar,
+        HWBoiler,
+        HWPiping,
+        PV,
+        PoolBoiler,
+        LaundryBoiler,
+        Plumbing,
+        MasterMeter,
+        CommonArea,
+        UnitCeiling,
+        AllPackage,
+        Roll,
+        DesignStandard,
+        UserDefined
     }
 }

@@ -14,5 +14,9 @@ namespace DataTypes
         None,
         Unconditioned,
         Conditioned,
+        Inside,
+        InUnconditioned,
+        NotInstalled,
+        InConditioned
     }
 }

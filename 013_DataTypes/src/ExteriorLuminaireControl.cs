@@ -11,5 +11,6 @@ namespace DataTypes
         /// </summary>
         Switch,
         Sensor,
+        None
     }
 }

@@ -13,5 +13,13 @@ namespace DataTypes
         /// </summary>
         Fossil,
         Electric,
+        FUEL_OIL,
+        GAS,
+        Electricity,
+        Gas,
+        Natural_Gas,
+        NaturalGas,
+        Natural,
+        Naturalgas
     }
 }

@@ -13,6 +13,9 @@ namespace DataTypes
         None,
         Unheated,
         HeatedNoCover,
-        HeatedCover
+        HeatedCover,
+        Cover,
+        Residential,
+        Commercial
     }
 }

@@ -6,5 +6,6 @@ namespace TelroLia.Common {
   [System.ComponentModel.TypeConverter( typeof( LocalizedEnumConverter ) )]
   public enum DuctLeakageType {
            Untested = 0, Tested, User, NoLosses
+           , None, Low, ResSurvey, Default, Test, Standard, class1, QualityInstalled
   }
 }

@@ -5,5 +5,6 @@ namespace TelroLia.Common {
   [System.ComponentModel.TypeConverter( typeof( LocalizedEnumConverter ) )]
   public enum ELCCircuitLocation {
            Within6ft = 0, HotelMotel, ControlledAndUncontrolled, Split
+           , LEDOther, Countertop, None, Office
   }
 }

@@ -5,5 +5,6 @@ namespace TelroLia.Common {
   [System.ComponentModel.TypeConverter( typeof( LocalizedEnumConverter ) )]
   public enum ENVVestibuleExemption {
            PublicNA = 0, DwellingUnitNA, LT3000NA, RevolvingDoorNA, VehicularMovementNA, AirCurtainNA, SubmittedBefore1_1_2026, NoException
+           , None
   }
 }

@@ -5,5 +5,6 @@ namespace TelroLia.Common {
   [System.ComponentModel.TypeConverter( typeof( LocalizedEnumConverter ) )]
   public enum ExhaustFanType {
            General = 0, Laboratory, Kitchen, Garage
+           , None, LabFumeHood, NonComcheckKitchen, INTERMITTENT, ZonalExhFanAndControl, KitchenHood, LabHood
   }
 }

@@ -10,6 +10,7 @@ namespace TelroLia.Common {
            /// only if saved data is converted too.
            /// </summary>
            ExceptAltered = 0, ExceptCRAC, ExceptDxDoas, ExceptEmergencyOpOnly, ExceptFanCirculatingCeiling, ExceptFanLT5hp4_1kW,
-      ExceptFanReg110, ExceptLowrise, ExceptVavFan, NoneApplyFEI
+      ExceptFanReg110, ExceptLowrise, ExceptVavFan, NoneApplyFEI,
+      WholeSystemFEI
   }
 }

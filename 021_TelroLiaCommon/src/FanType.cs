@@ -5,5 +5,6 @@ namespace TelroLia.Common {
   [System.ComponentModel.TypeConverter( typeof( LocalizedEnumConverter ) )]
   public enum FanType {
            CentrifugalAF = 0, CentrifugalBI, CentrifugalFC, Axial
+           , BlowThru, DrawThru, BackwardInclined, Centrifugal, AirFoil
   }
 }

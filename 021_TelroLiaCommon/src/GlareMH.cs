@@ -5,5 +5,6 @@ namespace TelroLia.Common {
   [System.ComponentModel.TypeConverter( typeof( LocalizedEnumConverter ) )]
   public enum GlareMH {
     MH0 = 0, MH1, MH2, MH3
+    , Above16, x2TO16, x4
   }
 }

@@ -25,7 +25,22 @@ namespace TelroLia.Common {
         None,
         Individual,
         Combined,
-        Completed
+        Completed,
+        TestOut,
+        Analysis,
+        COMBINED,
+        BASERUNONLY,
+        INDIVIDUAL,
+        ALLSELECTED,
+        NoAlternatives,
+        IndividualAlternatives,
+        CombinedAlternatives,
+        CombinedEachCost,
+        Cumulative,
+        Design,
+        Individ,
+        Additive,
+        SingleAlt
     }
 
     [TypeConverter(typeof(LocalizedEnumConverter))]
@@ -34,7 +49,29 @@ namespace TelroLia.Common {
         Roof,
         Floor,
         Slab,
-        Door
+        Door,
+        User,
+        Ceiling,
+        Luminaire,
+        wall,
+        New,
+        Alteration,
+        ActiveProduct,
+        All,
+        DOOR,
+        OPAQUEWALL,
+        ROOF,
+        FLOOR,
+        SLAB,
+        Normal,
+        RaisedFloor,
+        SlabFloor,
+        IntWall,
+        IntFloor,
+        IntCeiling,
+        Interior,
+        Lighting,
+        Unknown
     }
 
     [TypeConverter(typeof(LocalizedEnumConverter))]
@@ -66,13 +103,17 @@ namespace TelroLia.Common {
         MH0,
         MH1,
         MH2,
-        MH3
+        MH3,
+        x01TO2,
+        x2TO4,
+        x4
     }
 
     [TypeConverter(typeof(LocalizedEnumConverter))]
     public enum BatteryControlType {
         Basic,
-        TOU
+        TOU,
+        NOT_CONTROLLABLE
     }
 
     [TypeConverter(typeof(LocalizedEnumConverter))]
@@ -88,7 +129,26 @@ namespace TelroLia.Common {
         Existing,
         New,
         Addition,
-        Altered
+        Altered,
+        NonRes,
+        MULTIFAMILY,
+        RESIDENTIAL,
+        NONRESIDENTIAL,
+        MIXED,
+        UNCONDITIONED,
+        NEW,
+        ALT,
+        ADDALT,
+        Residential,
+        COM,
+        NewPlusExisting,
+        Alteration,
+        NewBuilding,
+        EB_Ind,
+        HVAC,
+        Tenant,
+        Retail,
+        Parking
     }
 
     [TypeConverter(typeof(LocalizedEnumConverter))]
@@ -110,7 +170,24 @@ namespace TelroLia.Common {
         Retail,
         School,
         Sports,
-        Others
+        Others,
+        Audience_Seating_Area,
+        Sports_Arena,
+        Auditorium_Area,
+        Classroom__Lecture__Training__Vocational_Areas,
+        Convention__Conference__Multipurpose_and_Meeting_Center,
+        Dining_area_Bar_Lounge_and_fine_dining,
+        Exercise_Center__Gymnasium_Areas,
+        Healthcare_Facility_and_Hospitals,
+        Hotel_Motel_Common_Function_Area,
+        Library_Reading_Stack_Areas,
+        Museum__Exhibition__Display__and_Restoration_Areas,
+        Religious_Worship,
+        Retail_Sales_Grocery,
+        Retail_Sales_Other_than_Grocery,
+        Manufacturing_Commercial_Industrial_Work_Areas,
+        Theater_Areas,
+        Transportation_Function_Area
     }
 
     /// <summary>
@@ -123,7 +200,11 @@ namespace TelroLia.Common {
         Assembly,
         Hospital,
         Retail,
-        HeatedOnly
+        HeatedOnly,
+        Healthcare,
+        Education,
+        Restaurant,
+        Lodging
     }
 
     [TypeConverter(typeof(LocalizedEnumConverter))]
@@ -144,7 +225,8 @@ namespace TelroLia.Common {
         SchoolPrimary,
         SchoolSecondary,
         Warehouse,
-        Other
+        Other,
+        Office
     }
 
     [TypeConverter(typeof(LocalizedEnumConverter))]
@@ -159,7 +241,98 @@ namespace TelroLia.Common {
         LIG,
         LIE,
         IDG,
-        LHP
+        LHP,
+        StorageHeatPump,
+        Pool,
+        StorageInDirect,
+        storWithPilot,
+        Circulating,
+        CombinationSpace,
+        heatpumpWater,
+        InstantaneousElectric,
+        StorageOnDemand,
+        storElec,
+        Instantaneous,
+        WTRHTR_HP,
+        STORGAS,
+        WTRHTR_HSYS,
+        STORELEC,
+        INSTELEC,
+        INSTGAS,
+        WTRHTRCTS_GTHP,
+        WTRHTRCTS_HPWH,
+        WHR_BOILER,
+        EF,
+        XE,
+        GS,
+        HPWH,
+        XG,
+        GLHP1,
+        GInst1,
+        GLHP2,
+        GInst2,
+        XDG,
+        XDE,
+        GasStorageWaterHeater,
+        SmallGasStorage,
+        GasInstantHeater,
+        ElectricInstantHeater,
+        HeatPump,
+        ElectricResistance,
+        ElectricResistanceOthers,
+        GasStorageWaterHeater1,
+        GasStorageWaterHeaterOthers,
+        GasStorageWaterHeaterOthers1,
+        Electric,
+        HeatPump2,
+        BoilerAtmRec,
+        BoilerPwrRec,
+        ElecStorChelsea,
+        ElecStorNotAccp,
+        PwrVentAtmStdMid,
+        PwrVentAtmStdAR,
+        GasODow,
+        GasODowIntg,
+        GasAire,
+        OilStandby,
+        Pilot,
+        HeatPumpTank,
+        SHPWH,
+        GasInstantaneousTankless,
+        ElectricPointOfUse,
+        CECGasCoeffTankLE75KBTU,
+        BaseModelCoeffTalkLE75kBtu,
+        CECCoeffTankLE75kBtu,
+        CECGasCoeffTankGT75KBTU,
+        CECCoeffTankGT75KBTU,
+        CECElecCoeffTankLE12KBTU,
+        CECElecCoeffTankGT12KBTU,
+        CECGasCasinsatedPool,
+        CECCoeffTankPoolHeating,
+        CECGasTanklessOrHWBoiler,
+        CECGasHydronicHP,
+        UniPackagedSmallBoiler,
+        UniSmallBoiler,
+        MultiRecircLoop,
+        UniPackagedGasWHheater,
+        MultiRecircLoopGashWHheater,
+        UniPackagedMidBoiler,
+        MultiRecircLoopMid,
+        UniPackagedLargeBoiler,
+        MultiRecircLoopLarge,
+        MultiRecircLoopElec,
+        UniPackagedElecWHheater,
+        GasTankless_NWH,
+        ElecTankless_NWH,
+        GasCommWH,
+        GasInstant,
+        ElecInstant,
+        GasLargeStorage,
+        ElecLargeStorage_NWH,
+        GasSmallStorage,
+        ElecSmallStorage_NWH,
+        HPHW_NWH,
+        ElecResHPWH
     }
 
     [TypeConverter(typeof(LocalizedEnumConverter))]
@@ -193,7 +366,8 @@ namespace TelroLia.Common {
         NA782,
         NA784,
         NA786,
-        NA788
+        NA788,
+        _23_EMCSConfigurationAndAlgorithms
     }
 
     [TypeConverter(typeof(LocalizedEnumConverter))]
@@ -210,7 +384,39 @@ namespace TelroLia.Common {
         NRM5,
         NRM6,
         NRM7,
-        NRM8
+        NRM8,
+        Buildings,
+        NONRES24PRES,
+        NONRES24INDOOR,
+        NONRES24OUTDOOR,
+        Envelope,
+        Load,
+        NR901Perf,
+        Performance,
+        NRT24,
+        RESPERF,
+        RESIDENTIAL,
+        T24,
+        COMPLIANCE,
+        Compliance,
+        Residential,
+        NonResidential,
+        NRT24EnergyPlus,
+        ELC,
+        Title24,
+        NR_LP,
+        NR_LPUncond,
+        NRCC_PRC_E,
+        Nonres,
+        HVAC,
+        Mechanical,
+        BLD,
+        Ventilation,
+        PerfCalc,
+        GovStd,
+        SAB,
+        ASHRAE_742,
+        Manual_J_Duct_Design
     }
 
     [TypeConverter(typeof(LocalizedEnumConverter))]
@@ -222,7 +428,22 @@ namespace TelroLia.Common {
         NRPerf,
         NR901Perf,
         ResT24Pres,
-        Loads
+        Loads,
+        Energy,
+        Compliance,
+        HERS,
+        EnergyStar,
+        UnrateableFuel,
+        Hot2000,
+        HERS2010,
+        Load,
+        GREEN,
+        Performance,
+        NRES,
+        NRT24PRES,
+        RES,
+        RESPERF,
+        TaxCredit
     }
 
     [TypeConverter(typeof(LocalizedEnumConverter))]
@@ -236,7 +457,8 @@ namespace TelroLia.Common {
         c30, c31, c32, c33, c34, c35, c36, c37, c38, c39,
         c40, c41, c42, c43, c44, c45, c46, c47, c48, c49,
         c50, c51, c52, c53, c54, c55, c56, c57, c58, c59,
-        c60, c61, c62, c63, c64
+        c60, c61, c62, c63, c64,
+        Empty
     }
 
     [TypeConverter(typeof(LocalizedEnumConverter))]
@@ -249,7 +471,19 @@ namespace TelroLia.Common {
         Absorp2,
         AbsorpG,
         HeatPump,
-        HeatRecovery
+        HeatRecovery,
+        ElecScrew,
+        ElecCent,
+        ElecRecip,
+        Gas,
+        WasteHeat,
+        Hermetic,
+        Absorption,
+        Default,
+        WaterHeatPump,
+        Rotary,
+        SCW,
+        Ammonia
     }
 
     [TypeConverter(typeof(LocalizedEnumConverter))]
@@ -269,7 +503,11 @@ namespace TelroLia.Common {
         UGWall,
         UGFloor,
         Roof,
-        Light
+        Light,
+        Standard,
+        Interior,
+        Lighting,
+        Task
     }
 
     [TypeConverter(typeof(LocalizedEnumConverter))]
@@ -277,14 +515,35 @@ namespace TelroLia.Common {
         Conditioned,
         Unconditioned,
         IndirectlyConditioned,
-        Plenum
+        Plenum,
+        HighRise,
+        Economizer,
+        Normal,
+        F100N00,
+        DirectlyConditioned,
+        HeatedOnly,
+        Indirect,
+        Semiheated,
+        Heated_and_Cooled,
+        Heated,
+        Floating
     }
 
     [TypeConverter(typeof(LocalizedEnumConverter))]
     public enum ConstType {
         Existing,
         New,
-        Altered
+        Altered,
+        Aleared,
+        NEW_TEST,
+        EXIST_NEW,
+        EXIST_TEST,
+        Computed,
+        None,
+        Masonry,
+        Metal,
+        Normal,
+        DuctFree
     }
 
     [TypeConverter(typeof(LocalizedEnumConverter))]
@@ -296,7 +555,32 @@ namespace TelroLia.Common {
         DuctlessVRF,
         DuctedMiniSplit,
         DuctedMultiSplit,
-        DuctedDuctlessMultiSplit
+        DuctedDuctlessMultiSplit,
+        Ducts,
+        Plenum,
+        NoDucts,
+        duct,
+        ductctr,
+        furn,
+        ctr,
+        windw,
+        evapp,
+        evapp2,
+        coolp,
+        Ducted,
+        Direct_Refrigerant,
+        CHW,
+        DCW,
+        Evaporative_Induction,
+        PTAC,
+        Vertical_Stack,
+        FanCoils,
+        ThruWall,
+        Ceiling,
+        Chilled,
+        ChilledPlusHeat,
+        FourPipe,
+        RoughInAndAC
     }
 
     [TypeConverter(typeof(LocalizedEnumConverter))]
@@ -331,7 +615,16 @@ namespace TelroLia.Common {
         HERSAllInsul,
         HERSParallel,
         HERSRecircPB,
-        HERSRecircDemandMotion
+        HERSRecircDemandMotion,
+        centralInstantaneous,
+        decentCentDist,
+        decentCentDistRecirc,
+        decentTwoLoopInst,
+        decentTwoLoopPrecalc,
+        PARRAL,
+        ONEPIPE,
+        Recirc,
+        Recirc_without_DR_NoPump
     }
 
     [TypeConverter(typeof(LocalizedEnumConverter))]
@@ -339,7 +632,15 @@ namespace TelroLia.Common {
         None,
         Both,
         DHW,
-        Shower
+        Shower,
+        Unspecified,
+        FeedCold,
+        TakeHot,
+        FeedColdAndTakeHot,
+        Equal,
+        Preheat,
+        DRSystem,
+        DRSystemPlusPreheat
     }
 
     [TypeConverter(typeof(LocalizedEnumConverter))]
@@ -348,6 +649,10 @@ namespace TelroLia.Common {
         SemiConditioned,
         Unconditioned,
         Underground,
+        Condtd,
+        Heated,
+        Outside,
+        Unheated
     }
 
     [TypeConverter(typeof(LocalizedEnumConverter))]
@@ -356,6 +661,10 @@ namespace TelroLia.Common {
         ElecWH,
         HPWH,
         IDG,
-        HPCentral
+        HPCentral,
+        Electric,
+        Gas,
+        Oil,
+        HeatPump
     }
 }

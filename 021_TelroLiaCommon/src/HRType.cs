@@ -5,5 +5,6 @@ namespace TelroLia.Common {
   [System.ComponentModel.TypeConverter( typeof( LocalizedEnumConverter ) )]
   public enum HRType {
            None = 0, Sensible, Total
+           , Desiccant, Regenerative
   }
 }

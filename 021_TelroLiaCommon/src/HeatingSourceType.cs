@@ -5,5 +5,6 @@ namespace TelroLia.Common {
   [System.ComponentModel.TypeConverter( typeof( LocalizedEnumConverter ) )]
   public enum HeatingSourceType {
            NaturalGas = 0, Propane, NaturalGasElectric, PropaneElectric
+           , ELEC, LPGas, NaturalOrLPGas, NoGas, Electric, Central, Heat_and_DHW, None, Gas
   }
 }

@@ -5,5 +5,6 @@ namespace TelroLia.Common {
   [System.ComponentModel.TypeConverter( typeof( LocalizedEnumConverter ) )]
   public enum IAQFanType {
            Exhaust = 0, Supply, Balanced
+           , HRV
   }
 }

@@ -5,5 +5,6 @@ namespace TelroLia.Common {
   [System.ComponentModel.TypeConverter( typeof( LocalizedEnumConverter ) )]
   public enum IAQType {
            None = 0, Local, Central
+           , Required, NonDefaultIAQ, CalcIAQ, UserIAQ, NotPresent, Unbalanced, Balanced
   }
 }

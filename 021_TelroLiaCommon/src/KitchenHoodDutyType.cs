@@ -5,5 +5,6 @@ namespace TelroLia.Common {
   [System.ComponentModel.TypeConverter( typeof( LocalizedEnumConverter ) )]
   public enum KitchenHoodDutyType {
            Light = 0, Medium, Heavy, ExtraHeavy
+           , HEAVY, MEDIUM
   }
 }

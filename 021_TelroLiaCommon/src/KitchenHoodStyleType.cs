@@ -5,5 +5,6 @@ namespace TelroLia.Common {
   [System.ComponentModel.TypeConverter( typeof( LocalizedEnumConverter ) )]
   public enum KitchenHoodStyleType {
     WallMountedCanopy = 0, SingleIsland, DoubleIsland, Eyebrow, BackshelfOrPassover
+    , TYPEI, TYPEII, PIC, PIB, V, E
   }
 }

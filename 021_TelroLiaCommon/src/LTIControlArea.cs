@@ -5,5 +5,6 @@ namespace TelroLia.Common {
   [System.ComponentModel.TypeConverter( typeof( LocalizedEnumConverter ) )]
   public enum LTIControlArea {
            Manual = 0, Authorized
+           , Yes, No
   }
 }

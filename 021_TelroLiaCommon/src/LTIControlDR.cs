@@ -5,5 +5,6 @@ namespace TelroLia.Common {
   [System.ComponentModel.TypeConverter( typeof( LocalizedEnumConverter ) )]
   public enum LTIControlDR {
            Required = 0, NotRequired, UsingPAF, Exempt, Using80
+           , DEMAND_RESPONSIVE, EMCS, Supported, AutoSupported, Int0_4_7Bp, Int0_4_4Bp, Int40, HighMass, NoCeiling
   }
 }

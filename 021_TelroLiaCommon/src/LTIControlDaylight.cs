@@ -9,6 +9,17 @@ namespace TelroLia.Common {
            /// Every member after Included claims an exemption; the order fixes the stored number.
            /// </summary>
            Included = 0, GarageAdaptZoneNA, GarageGlazingLT36Ft2NA, GarageLT60NA, GlazingLT24Ft2NA, NA_LTE80PctAllowedLP, OverhangRatioNA,
-      PrimaryLT120NA, RetailNA, SkylightShaded
+      PrimaryLT120NA, RetailNA, SkylightShaded,
+      AUTOMATIC,
+      AutoPartOn,
+      ManPhoto,
+      AutoPartAuto,
+      AutoContAuto,
+      None,
+      AutoStep,
+      ManCont,
+      ManStep,
+      ManPartAuto,
+      ManPartOn
   }
 }

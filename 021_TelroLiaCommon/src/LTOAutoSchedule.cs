@@ -5,5 +5,6 @@ namespace TelroLia.Common {
   [System.ComponentModel.TypeConverter( typeof( LocalizedEnumConverter ) )]
   public enum LTOAutoSchedule {
            Yes = 0, EMCS, NotPermitted, Tunnel
+           , AstronomicalTimeClock, DimmingSystem, No, ShortHardscape
   }
 }

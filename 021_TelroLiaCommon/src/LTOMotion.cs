@@ -5,5 +5,6 @@ namespace TelroLia.Common {
   [System.ComponentModel.TypeConverter( typeof( LocalizedEnumConverter ) )]
   public enum LTOMotion {
            Yes = 0, Facade, NA24ft, Exempt, Under40
+           , BigArea_Full, HardscapeOnly, Partial, No, WholeSite
   }
 }

@@ -5,5 +5,6 @@ namespace TelroLia.Common {
   [System.ComponentModel.TypeConverter( typeof( LocalizedEnumConverter ) )]
   public enum LTOShutoff {
            Photo = 0, TimeSwitch, NotPermitted, Other, Tunnel
+           , ExteriorPair, ExteriorSingle, No, Yes, InteriorSingle
   }
 }

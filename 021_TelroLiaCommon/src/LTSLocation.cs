@@ -5,5 +5,6 @@ namespace TelroLia.Common {
   [System.ComponentModel.TypeConverter( typeof( LocalizedEnumConverter ) )]
   public enum LTSLocation {
            Outdoor = 0, Indoor, Message
+           , Exterior, Interior
   }
 }

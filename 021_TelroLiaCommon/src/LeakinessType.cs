@@ -5,5 +5,6 @@ namespace TelroLia.Common {
   [System.ComponentModel.TypeConverter( typeof( LocalizedEnumConverter ) )]
   public enum LeakinessType {
            Tight = 0, Normal, Leaky
+           , Average
   }
 }

@@ -5,5 +5,6 @@ namespace TelroLia.Common {
   [System.ComponentModel.TypeConverter( typeof( LocalizedEnumConverter ) )]
   public enum LtgStatusType {
            New = 0, Altered, Existing, Future
+           , NA
   }
 }

@@ -5,5 +5,6 @@ namespace TelroLia.Common {
   [System.ComponentModel.TypeConverter( typeof( LocalizedEnumConverter ) )]
   public enum MCHDDCType {
            MultifamilyNA = 0, ProvidesDDC, SingleZoneNA, AlterationPneumatic
+           , YesSQE
   }
 }

@@ -5,5 +5,6 @@ namespace TelroLia.Common {
   [System.ComponentModel.TypeConverter( typeof( LocalizedEnumConverter ) )]
   public enum MCHDemandResponseType {
            EMCS = 0, NA, Heathcare, Temp, SmartStat
+           , NotEnabled
   }
 }

@@ -5,5 +5,6 @@ namespace TelroLia.Common {
   [System.ComponentModel.TypeConverter( typeof( LocalizedEnumConverter ) )]
   public enum MCHEconomizerType {
            None = 0, DOAS, SpecialOA, WSE, HighEff, ComputerRoom, Humidity, MultiZone
+           , Healthcare, IntegratesWater, NoOutsideAir, HighLatent, SupplySmall, OtherParts, Precooling
   }
 }

@@ -5,5 +5,6 @@ namespace TelroLia.Common {
   [System.ComponentModel.TypeConverter( typeof( LocalizedEnumConverter ) )]
   public enum MCHMZSystemType {
            NA = 0, VRF, FPFC, VAV, DFDD
+           , None
   }
 }

@@ -5,5 +5,6 @@ namespace TelroLia.Common {
   [System.ComponentModel.TypeConverter( typeof( LocalizedEnumConverter ) )]
   public enum MCHSATResetType {
            Alteration = 0, ControlsPrevent, Dwelling, Healthcare, Humidity, Increase, Included, SingleZone
+           , Dual, OutdoorResetControls
   }
 }

@@ -5,5 +5,6 @@ namespace TelroLia.Common {
   [System.ComponentModel.TypeConverter( typeof( LocalizedEnumConverter ) )]
   public enum MCHShutoffType {
            AlwaysOn = 0, Timer, Altered, Timeswitch, CardKey, Dwelling, EMCS, Healthcare, HiriseRes, OccSensor
+           , Yes110F
   }
 }

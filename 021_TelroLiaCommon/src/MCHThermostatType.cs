@@ -5,5 +5,6 @@ namespace TelroLia.Common {
   [System.ComponentModel.TypeConverter( typeof( LocalizedEnumConverter ) )]
   public enum MCHThermostatType {
            EMCS = 0, RoomUnit, DR, Setback
+           , YesCentralSystem
   }
 }

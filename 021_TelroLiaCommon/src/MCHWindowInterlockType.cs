@@ -5,5 +5,6 @@ namespace TelroLia.Common {
   [System.ComponentModel.TypeConverter( typeof( LocalizedEnumConverter ) )]
   public enum MCHWindowInterlockType {
            Alteration = 0, Auto, Dwelling, Healthcare, HiriseRes, Included, NoOperable, NoStat
+           , No
   }
 }

@@ -4,5 +4,6 @@ namespace TelroLia.Common {
   /// </summary>
   public enum OccClass {
     SingleFamily, MultiFamily, Nonresidential, HotelMotel
+    , Misc, Inpatient, Parking, Resident, Hotel, School
   }
 }

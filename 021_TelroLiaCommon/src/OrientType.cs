@@ -4,6 +4,13 @@ namespace TelroLia.Common {
            /// <summary>
            /// Eight compass points run clockwise from N at zero; H is last at eight.
            /// </summary>
-           N = 0, NE, E, SE, S, SW, W, NW, H
+           N = 0, NE, E, SE, S, SW, W, NW, H,
+           East,
+           West,
+           North,
+           South,
+           WEST,
+           Northeast,
+           Northwest
   }
 }

@@ -5,5 +5,6 @@ namespace TelroLia.Common {
   [System.ComponentModel.TypeConverter( typeof( LocalizedEnumConverter ) )]
   public enum PRCAirflowType {
            Reduce = 0, NA1, NA2
+           , Auto, NA
   }
 }

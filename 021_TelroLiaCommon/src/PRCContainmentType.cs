@@ -5,5 +5,6 @@ namespace TelroLia.Common {
   [System.ComponentModel.TypeConverter( typeof( LocalizedEnumConverter ) )]
   public enum PRCContainmentType {
            AirBarrier = 0, NA1, NA2, NA3, NA4
+           , None, Partial, SelfClosing, AutoClosing
   }
 }

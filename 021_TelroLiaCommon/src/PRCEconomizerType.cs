@@ -5,5 +5,6 @@ namespace TelroLia.Common {
   [System.ComponentModel.TypeConverter( typeof( LocalizedEnumConverter ) )]
   public enum PRCEconomizerType {
            Air = 0, Water, LT5, Power, OtherSpace
+           , None, WaterSide, AirSide, EvapCoolIndirect
   }
 }

@@ -5,5 +5,6 @@ namespace TelroLia.Common {
   [System.ComponentModel.TypeConverter( typeof( LocalizedEnumConverter ) )]
   public enum PRCKitchenType {
            TypeIComplies = 0, LessThan5000, TransferAir, Existing
+           , EnergySaving, ListedFS, Other
   }
 }

@@ -5,5 +5,6 @@ namespace TelroLia.Common {
   [System.ComponentModel.TypeConverter( typeof( LocalizedEnumConverter ) )]
   public enum PRCLabFan {
            Under10000 = 0, NoTreatment, AirTreatment, Anemometer, InputPower
+           , VAV, Induction, Chilled_Beam, VAV_Minimized
   }
 }

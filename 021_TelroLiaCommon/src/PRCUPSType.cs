@@ -4,6 +4,8 @@ namespace TelroLia.Common {
            /// <summary>
            /// VoltageFreqDependent is zero and so is the default.
            /// </summary>
-           VoltageFreqDependent = 0, VoltageFreqIndependent, VoltageIndependent
+           VoltageFreqDependent = 0, VoltageFreqIndependent, VoltageIndependent,
+           Poor,
+           Fair
   }
 }

@@ -4,6 +4,9 @@ namespace TelroLia.Common {
            /// <summary>
            /// Proposed is zero and so is the default.
            /// </summary>
-           Proposed = 0, Standard, Maximum
+           Proposed = 0, Standard, Maximum,
+           Detailed,
+           SizeOne,
+           AllAvailableRoof
   }
 }

@@ -4,6 +4,7 @@ namespace TelroLia.Common {
            /// <summary>
            /// Copper is zero and so is the default.
            /// </summary>
-           Copper = 0, Steel, Steam
+           Copper = 0, Steel, Steam,
+           Red
   }
 }

@@ -4,6 +4,7 @@ namespace TelroLia.Common {
            /// <summary>
            /// SingleSpeed is zero and so is the default.
            /// </summary>
-           SingleSpeed = 0, TwoSpeed, VariableSpeed
+           SingleSpeed = 0, TwoSpeed, VariableSpeed,
+           Variable
   }
 }

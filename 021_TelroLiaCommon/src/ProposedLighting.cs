@@ -4,6 +4,9 @@ namespace TelroLia.Common {
            /// <summary>
            /// Standard is zero and so is the default.
            /// </summary>
-           Standard = 0, Installed, Override
+           Standard = 0, Installed, Override,
+           STANDARD,
+           INSTALLED,
+           USER
   }
 }

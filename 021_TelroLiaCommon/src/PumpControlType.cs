@@ -4,6 +4,9 @@ namespace TelroLia.Common {
            /// <summary>
            /// OneSpeed3 is zero and so is the default.
            /// </summary>
-           OneSpeed3 = 0, OneSpeed2, VSD
+           OneSpeed3 = 0, OneSpeed2, VSD,
+           VariableSpeed,
+           ConstantSpeed,
+           Constant
   }
 }

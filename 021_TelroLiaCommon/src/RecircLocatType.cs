@@ -4,6 +4,9 @@ namespace TelroLia.Common {
            /// <summary>
            /// Underground is zero and so is the default.
            /// </summary>
-           Underground = 0, Outside, Plenum, BoilerRoom
+           Underground = 0, Outside, Plenum, BoilerRoom,
+           Ambient,
+           UnderGround,
+           Outdoors
   }
 }

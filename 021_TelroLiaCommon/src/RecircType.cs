@@ -4,6 +4,10 @@ namespace TelroLia.Common {
            /// <summary>
            /// None is zero and so is the default.
            /// </summary>
-           None = 0, Demand, Temp, TempMonitor, VSD, Aquastat
+           None = 0, Demand, Temp, TempMonitor, VSD, Aquastat,
+           VariableTemp,
+           ConstantTemp,
+           ConstantOverridable,
+           AquastatOverridable
   }
 }

@@ -4,6 +4,11 @@ namespace TelroLia.Common {
            /// <summary>
            /// Wall is zero and so is the default.
            /// </summary>
-           Wall = 0, Roof, Floor, Slab, Door, Interior
+           Wall = 0, Roof, Floor, Slab, Door, Interior,
+           wall,
+           roof,
+           floor,
+           door,
+           slab
   }
 }

@@ -4,6 +4,9 @@ namespace TelroLia.Common {
            /// <summary>
            /// Glazing is zero and so is the default.
            /// </summary>
-           Glazing = 0, Overhang, Sidefin
+           Glazing = 0, Overhang, Sidefin,
+           Frame,
+           DaySkylight,
+           DayWindow
   }
 }

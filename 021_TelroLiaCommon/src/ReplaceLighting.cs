@@ -4,6 +4,10 @@ namespace TelroLia.Common {
            /// <summary>
            /// Modeled is zero and so is the default.
            /// </summary>
-           Modeled = 0, Proposed, Luminaires
+           Modeled = 0, Proposed, Luminaires,
+           LightsDesignLevel,
+           LightsControls,
+           LightWattsPerLm,
+           PropLighting
   }
 }

@@ -15,5 +15,13 @@ namespace TelroLia.Common
         OAAirChanges,
         Heating,
         Cooling,
+        AutoSizeClgSystems,
+        AutoSizeHtgSystems,
+        StaticPressure,
+        CoolingResetTemp,
+        CoolingDBChange,
+        HeatingDBChange,
+        IndoorClgDesignDB,
+        IndoorHtgDesignDB
     }
 }

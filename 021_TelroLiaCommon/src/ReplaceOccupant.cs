@@ -14,5 +14,11 @@ namespace TelroLia.Common
         Sensible,
         Latent,
         Ventilation,
+        zonetype,
+        occtype,
+        density,
+        SensGainPerOcc,
+        LatGainPerOcc,
+        OACFMPerOcc
     }
 }

@@ -10,5 +10,7 @@ namespace TelroLia.Common
         Global,
         Cursor,
         Selected,
+        Selection,
+        Current
     }
 }

@@ -16,5 +16,23 @@ namespace TelroLia.Common
         ThermostatsGreywater,
         ThermostatsRainwater,
         ThermostatsCharging,
+        DHW,
+        Single,
+        Zone,
+        Mean,
+        Heat,
+        HVAC,
+        Daylight,
+        Display,
+        Battery,
+        PathARis2,
+        PathARXBatRXis2,
+        PathAROnly,
+        PathABatRis2,
+        PathRZNRetRZNRis2,
+        PathRZNRetRFcRis2,
+        PathRZFcRetRFcRis2,
+        PathRelRelRelRis2,
+        PathRelRelRelRBairRelRelRis2
     }
 }

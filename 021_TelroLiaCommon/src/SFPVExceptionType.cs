@@ -13,5 +13,11 @@ namespace TelroLia.Common
         Exception3,
         Exception4,
         Exception5,
+        Standard,
+        Reduced,
+        SimplyChange,
+        SDHWHPHTSTSEV,
+        PartialLoad,
+        RedPVAndBatterie
     }
 }

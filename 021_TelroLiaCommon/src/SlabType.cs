@@ -9,5 +9,9 @@ namespace TelroLia.Common
         Default,
         Carpeted,
         Exposed,
+        CrawlSpace,
+        GradeSlab,
+        SlabWithCarpet,
+        SlabNoCarpet
     }
 }

@@ -9,5 +9,7 @@ namespace TelroLia.Common
         Standard,
         Tailored,
         Override,
+        STANDARD,
+        USER
     }
 }

@@ -10,5 +10,11 @@ namespace TelroLia.Common
         TwoSpeed,
         OneSpeed,
         Bypass,
+        Centrifugal,
+        Propeller,
+        Staged2,
+        Staged1,
+        Constant,
+        Variable
     }
 }

@@ -9,5 +9,8 @@ namespace TelroLia.Common
         Open,
         Closed,
         ClosedEvap,
+        SINGLESPEED,
+        Conventional,
+        FluidCooler
     }
 }

@@ -10,5 +10,11 @@ namespace TelroLia.Common
         Limiter,
         Branch,
         Panel,
+        LengthWatts,
+        Plenum,
+        powerBranch,
+        installedLuminaires,
+        currentLimiter,
+        overcurrentPanels
     }
 }

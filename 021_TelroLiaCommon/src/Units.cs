@@ -131,7 +131,9 @@ namespace TelroLia.Common {
 			KW,
 			CFMPERTON,
 			WATTSPERCFM,
-			GPHPEROCC
+			GPHPEROCC,
+			DOLLARS,
+			NONE
 
 		};
 

@@ -11,5 +11,8 @@ namespace TelroLia.Common
         Official,
         Educator,
         Beta,
+        Commercial,
+        BuildingOfficial,
+        Educational
     }
 }

@@ -22,5 +22,11 @@ namespace TelroLia.Common
         DaikinIV,
         DaikinVRT,
         YorkAC,
+        AirCooledWeb,
+        EvaporativeWeb,
+        WaterCooledBeckett,
+        WaterCooledWeb,
+        AirCooledCool,
+        AirCooledRecover
     }
 }

@@ -11,5 +11,14 @@ namespace TelroLia.Common
         WHF,
         CFIFixed,
         CFIVariable,
+        NA,
+        WHOLE_HOUSE_FAN,
+        EXHAUSTAIR,
+        WHOLEHOUSEFAN,
+        NoVentClgOrDaylt,
+        Exhaust1Story,
+        ManuDamperControl,
+        MDControlPlus,
+        Exhaust2Story
     }
 }

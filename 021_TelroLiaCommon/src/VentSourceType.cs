@@ -10,5 +10,15 @@ namespace TelroLia.Common
         None,
         Natural,
         ExhaustFan,
+        DIRECT,
+        FROMCENTRAL,
+        HOTEL_LOBBY,
+        EXHAUST,
+        Exhaust,
+        Cond,
+        Ventilation_Fan_1,
+        Per_Room_System,
+        Transfer,
+        Ventilation_Fan_2
     }
 }
