@@ -209,7 +209,7 @@ namespace TelroLia.Standards
 
 		public Value StdAltOpaqueU(string JAIVIndex)
 		{
-			return new Value(AppUnits.UnitType.BaseIP, AltNonresOpaqueU(JAIVIndex));
+			return new Value(AppUnits.UnitType.BTUPERHRSQFTF, AltNonresOpaqueU(JAIVIndex));
 		}
 
 		#region StandardsCalculations
@@ -287,6 +287,12 @@ namespace TelroLia.Standards
 		{
 			return 0.043;
 		}
+
+		// Callers pass the climate zone and the crawl-or-attic flag; the values do not depend on them.
+		public static double ADDRoofU(int CZ, bool crawlOrAttic) { return ADDRoofU(CZ); }
+		public static double MandatoryRoofU(int CZ, bool crawlOrAttic) { return MandatoryRoofU(); }
+		public static double PrescriptiveWallU(string description) { return ADDWallU(description); }
+		public static double PrescritiveFloorU(bool crawl) { return PackageAFloorU(crawl); }
 
 		/// <summary>
 		/// In the GPR methods, YearBuiltIndex 0 and 1 are fixed older vintages. Index 5 uses this

@@ -9,7 +9,7 @@ namespace TelroLia.Standards
 {
     public class UtilityRateImport
     {
-        private const string baseurl = "https://api.openei.org/utility_rates?";
+        private static string baseurl { get { return Properties.Settings.Default.UtilityRatesUrl; } }
 
      
         public class UtilityNameResponse
@@ -21,7 +21,7 @@ namespace TelroLia.Standards
 
 		private string urlNames(int offset)
 		{
-			return "https://api.openei.org/utility_companies?version=2&format=json&" + TelroLia.Common.Properties.Settings.Default.NRELapikey;
+			return Properties.Settings.Default.UtilityCompaniesUrl + "version=2&format=json&" + TelroLia.Common.Properties.Settings.Default.NRELapikey;
 		}
 
 		public class ItemName
