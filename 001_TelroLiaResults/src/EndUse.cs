@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using DataTypes;
 
 using TelroLia.Common;
-using TelroLia.Common.AppUnits;
+using static TelroLia.Common.AppUnits;
 using TelroLia.Standards;
 
 namespace TelroLia.Results {
@@ -324,22 +324,22 @@ namespace TelroLia.Results {
             return new EndUse { Heating = f1.Heating * d, Cooling = f1.Cooling * d, IndoorLighting = f1.IndoorLighting * d, OutdoorLighting = f1.OutdoorLighting * d, ProcessLighting = f1.ProcessLighting * d, Receptacle = f1.Receptacle * d, Renewables = f1.Renewables * d, Battery = f1.Battery * d, Exceptional = f1.Exceptional * d, Fans = f1.Fans * d, HeatRejection = f1.HeatRejection * d, Pumps = f1.Pumps * d, DHW = f1.DHW * d, Process = f1.Process * d, Exterior = f1.Exterior * d, Total = f1.Total * d };
         }
 
-        private Value heating = new Value(UnitType.Energy);
-        private Value cooling = new Value(UnitType.Energy);
-        private Value indoorLighting = new Value(UnitType.Energy);
-        private Value outdoorLighting = new Value(UnitType.Energy);
-        private Value processLighting = new Value(UnitType.Energy);
-        private Value receptacle = new Value(UnitType.Energy);
-        private Value renewables = new Value(UnitType.Energy);
-        private Value battery = new Value(UnitType.Energy);
-        private Value exceptional = new Value(UnitType.Energy);
-        private Value fans = new Value(UnitType.Energy);
-        private Value heatRejection = new Value(UnitType.Energy);
-        private Value pumps = new Value(UnitType.Energy);
-        private Value dHW = new Value(UnitType.Energy);
-        private Value process = new Value(UnitType.Energy);
-        private Value exterior = new Value(UnitType.Energy);
-        private Value total = new Value(UnitType.Energy);
+        private Value heating = new Value(UnitType.KBTUPERSQFT);
+        private Value cooling = new Value(UnitType.KBTUPERSQFT);
+        private Value indoorLighting = new Value(UnitType.KBTUPERSQFT);
+        private Value outdoorLighting = new Value(UnitType.KBTUPERSQFT);
+        private Value processLighting = new Value(UnitType.KBTUPERSQFT);
+        private Value receptacle = new Value(UnitType.KBTUPERSQFT);
+        private Value renewables = new Value(UnitType.KBTUPERSQFT);
+        private Value battery = new Value(UnitType.KBTUPERSQFT);
+        private Value exceptional = new Value(UnitType.KBTUPERSQFT);
+        private Value fans = new Value(UnitType.KBTUPERSQFT);
+        private Value heatRejection = new Value(UnitType.KBTUPERSQFT);
+        private Value pumps = new Value(UnitType.KBTUPERSQFT);
+        private Value dHW = new Value(UnitType.KBTUPERSQFT);
+        private Value process = new Value(UnitType.KBTUPERSQFT);
+        private Value exterior = new Value(UnitType.KBTUPERSQFT);
+        private Value total = new Value(UnitType.KBTUPERSQFT);
     }
 
     #endregion
@@ -356,8 +356,8 @@ namespace TelroLia.Results {
         private EndUse tDV22 = new EndUse();
         private EndUse demandElectricity = new EndUse();
         private EndUse demandGas = new EndUse();
-        private UtilityYear utilityElectricity = new UtilityYear(UnitType.kWh, UnitType.dollar);
-        private UtilityYear utilityGas = new UtilityYear(UnitType.therm, UnitType.therm);
+        private UtilityYear utilityElectricity = new UtilityYear(UnitType.KWH, UnitType.DOLLARS);
+        private UtilityYear utilityGas = new UtilityYear(UnitType.THERMS, UnitType.THERMS);
 
         /// <summary>
         /// The monthly lists are built here because deserializing or copying may skip field setup.

@@ -16,17 +16,17 @@ namespace TelroLia.Results
         public List<Load> RoomLoads { get { return roomLoads; } set { roomLoads = value; } }
 
         //calculated results
-        Value heatOutput = new Value(AppUnits.UnitType.BTUHR);//Btu/hr
-        Value auxHeatOutput = new Value(AppUnits.UnitType.BTUHR);//Btu/hr
-        Value sensibleOutput = new Value(AppUnits.UnitType.BTUHR);//BTU/hr
-        Value latentOutput = new Value(AppUnits.UnitType.BTUHR);//BTU/hr
-        Value sensibleEvap = new Value(AppUnits.UnitType.BTUHR);//Btu/hr
-        Value latentEvap = new Value(AppUnits.UnitType.BTUHR);//Btu/hr
+        Value heatOutput = new Value(AppUnits.UnitType.BTUPERHR);//Btu/hr
+        Value auxHeatOutput = new Value(AppUnits.UnitType.BTUPERHR);//Btu/hr
+        Value sensibleOutput = new Value(AppUnits.UnitType.BTUPERHR);//BTU/hr
+        Value latentOutput = new Value(AppUnits.UnitType.BTUPERHR);//BTU/hr
+        Value sensibleEvap = new Value(AppUnits.UnitType.BTUPERHR);//Btu/hr
+        Value latentEvap = new Value(AppUnits.UnitType.BTUPERHR);//Btu/hr
 
         /// <summary>
         /// Heating is read from [1, 1] only and is not searched for a peak.
         /// </summary>
-        public Value HeatLoad { get { return new Value(AppUnits.UnitType.BTUHR, total.Heating.Btuh[1, 1]); } }
+        public Value HeatLoad { get { return new Value(AppUnits.UnitType.BTUPERHR, total.Heating.Btuh[1, 1]); } }
         public Value HeatOutput { get { return heatOutput; } set { heatOutput = value; } }
         public Value AuxHeatOutput { get { return auxHeatOutput; } set { auxHeatOutput = value; } }
         public Value SensibleLoad
@@ -37,15 +37,15 @@ namespace TelroLia.Results
                 // The hour of the total sensible peak drives SensibleLoad, LatentLoad and CFMLoad,
                 // so all three describe the same moment.
                 total.Sensible.FindPeak(out d, out h);
-                return new Value(AppUnits.UnitType.BTUHR, total.Sensible.Btuh[d, h]);
+                return new Value(AppUnits.UnitType.BTUPERHR, total.Sensible.Btuh[d, h]);
             }
         }
         /// <summary>
         /// 12000 Btu/hr per ton, e.g. 36000 Btu/hr gives 3 tons.
         /// </summary>
-        public Value SensibleLoadTons { get { return new Value(AppUnits.UnitType.TON, SensibleLoad.Val / 12000); } }
+        public Value SensibleLoadTons { get { return new Value(AppUnits.UnitType.TONS, SensibleLoad.Val / 12000); } }
         public Value SensibleOutput { get { return sensibleOutput; } set { sensibleOutput = value; } }
-        public Value SensibleOutputTons { get { return new Value(AppUnits.UnitType.TON, (double)sensibleOutput / 12000); } }
+        public Value SensibleOutputTons { get { return new Value(AppUnits.UnitType.TONS, (double)sensibleOutput / 12000); } }
         double heatTR = 0;
         double coolTR = 0;
         public Value LatentLoad
@@ -56,7 +56,7 @@ namespace TelroLia.Results
                 // Latent is taken at the sensible peak hour, not at its own maximum, so it pairs
                 // with SensibleLoad.
                 total.Sensible.FindPeak(out d, out h);
-                return new Value(AppUnits.UnitType.BTUHR, total.Latent.Btuh[d, h]);
+                return new Value(AppUnits.UnitType.BTUPERHR, total.Latent.Btuh[d, h]);
             }
         }
         public Value LatentOutput { get { return latentOutput; } set { latentOutput = value; } }

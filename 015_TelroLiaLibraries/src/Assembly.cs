@@ -13,19 +13,19 @@ namespace TelroLia.Libraries
   bool insulOverFraming, qIISprayFoam, autoCloser;
   WallExtFinishType wallExtFinish;
   bool cRRCCertified;
-  Value extR   = new Value(AppUnits.UnitType.RValue, 0),
-   ja4ExtR     = new Value(AppUnits.UnitType.RValue, 0),
-   extTh       = new Value(AppUnits.UnitType.Thickness, 0),
-   intR        = new Value(AppUnits.UnitType.RValue, 0),
-   ja4IntR     = new Value(AppUnits.UnitType.RValue, 0),
-   intTh       = new Value(AppUnits.UnitType.Thickness, 0),
-   ja4ContR    = new Value(AppUnits.UnitType.RValue, 0);
+  Value extR   = new Value(AppUnits.UnitType.RVALUE, 0),
+   ja4ExtR     = new Value(AppUnits.UnitType.RVALUE, 0),
+   extTh       = new Value(AppUnits.UnitType.INCHES, 0),
+   intR        = new Value(AppUnits.UnitType.RVALUE, 0),
+   ja4IntR     = new Value(AppUnits.UnitType.RVALUE, 0),
+   intTh       = new Value(AppUnits.UnitType.INCHES, 0),
+   ja4ContR    = new Value(AppUnits.UnitType.RVALUE, 0);
   double reflectance = 0.3,
    emittance         = 0.9;
   RoofingType roofingType;
-  Value trussHeelHeight = new Value(AppUnits.UnitType.Thickness, 3.5);
+  Value trussHeelHeight = new Value(AppUnits.UnitType.INCHES, 3.5);
   bool atticRadiantBarrier, atticUnventilated, atticRoofFraming;
-  Value cavityR = new Value(AppUnits.UnitType.RValue, 0);
+  Value cavityR = new Value(AppUnits.UnitType.RVALUE, 0);
   FrameLayer frameLayer;
   Layers layers = new Layers();
   static readonly double OAF = 0.17;
@@ -58,7 +58,7 @@ namespace TelroLia.Libraries
    set
    {
     if (extR != value) {
-     extR = DetachAttach(extR, value);
+     extR = (Value)DetachAttach(extR, value);
      NotifyChange("ExtR");
     }
    }
@@ -71,7 +71,7 @@ namespace TelroLia.Libraries
     {
      if (ja4ExtR != value)
      {
-      ja4ExtR = DetachAttach(ja4ExtR, value);
+      ja4ExtR = (Value)DetachAttach(ja4ExtR, value);
       NotifyChange("JA4ExtR");
      }
     }
@@ -83,7 +83,7 @@ namespace TelroLia.Libraries
     return extTh; }
    set {
     if (extTh != value) {
-     extTh = DetachAttach(extTh, value);
+     extTh = (Value)DetachAttach(extTh, value);
      NotifyChange("ExtTh");
     }
    }
@@ -103,7 +103,7 @@ namespace TelroLia.Libraries
    set
    {
     if (intR != value) {
-     intR = DetachAttach(intR, value);
+     intR = (Value)DetachAttach(intR, value);
      NotifyChange("IntR");
     }
    }
@@ -116,7 +116,7 @@ namespace TelroLia.Libraries
    {
     if (ja4IntR != value)
     {
-     ja4IntR = DetachAttach(ja4IntR, value);
+     ja4IntR = (Value)DetachAttach(ja4IntR, value);
      NotifyChange("JA4IntR");
     }
    }
@@ -129,7 +129,7 @@ namespace TelroLia.Libraries
    {
     if (intTh != value)
     {
-     intTh = DetachAttach(intTh, value);
+     intTh = (Value)DetachAttach(intTh, value);
      NotifyChange("IntTh");
     }
    }
@@ -153,7 +153,7 @@ namespace TelroLia.Libraries
    {
     if (ja4ContR != value)
     {
-     ja4ContR = DetachAttach(JA4ContR, value);
+     ja4ContR = (Value)DetachAttach(JA4ContR, value);
      NotifyChange("JA4ContR");
     }
    }
@@ -238,7 +238,7 @@ namespace TelroLia.Libraries
    set {
     if (trussHeelHeight != value)
     {
-     trussHeelHeight = DetachAttach(trussHeelHeight, value);
+     trussHeelHeight = (Value)DetachAttach(trussHeelHeight, value);
      NotifyChange("TrussHeelHeight");
     }
    }
@@ -295,7 +295,7 @@ namespace TelroLia.Libraries
    {
     if (layers != value)
     {
-     layers = DetachAttachList(layers, value);
+     layers = (Layers)DetachAttachList(layers, value);
      NotifyChange("Layers");
     }
    }
@@ -408,7 +408,7 @@ namespace TelroLia.Libraries
    double w = 0;
    foreach (Layer l in layers)
     w += l.Weight;
-   return new Value(AppUnits.UnitType.WeightArea, w);
+   return new Value(AppUnits.UnitType.LBSPERSQFT, w);
   }
   /// <summary>
   /// Indexed by (int)roofingType, so the enum must stay within these six entries.
@@ -429,10 +429,10 @@ namespace TelroLia.Libraries
     // interior continuous R. For example, a table U of 0.100 gives R 10; with an adjusted exterior
     // R of 3.5 and no interior layer, r is 13.5 and the result is about 0.074.
     Value v = AllStandards.JAIV.UFactor(jA4Index); double r = ExtRadj() + math.recip((double)v) + IntRadj();
-    return new Value(AppUnits.UnitType.UFactor, math.recip(r));
+    return new Value(AppUnits.UnitType.BTUPERHRSQFTF, math.recip(r));
    }
   }
-  public Value RValue { get { return new Value(AppUnits.UnitType.RValue, math.recip(UFactor.ImpValue)); } }
+  public Value RValue { get { return new Value(AppUnits.UnitType.RVALUE, math.recip(UFactor.ImpValue)); } }
   /// <summary>
   /// The layer sum includes an outside film of 0.17 and an inside film chosen by assembly type. For
   /// example, type index 0 gives films totalling 0.85 before any layers are added.
@@ -451,10 +451,10 @@ namespace TelroLia.Libraries
    get {
     if (Layers.Count == 0 || AssemblyType == AssemblyType.User || AssemblyType == AssemblyType.Slab)
      return UFactor; else
-      return new Value(AppUnits.UnitType.UFactor, 1 / LayerR());
+      return new Value(AppUnits.UnitType.BTUPERHRSQFTF, 1 / LayerR());
    }
   }
-  public Value LayersRValue { get { return new Value(AppUnits.UnitType.RValue, math.recip((double)LayersUFactor)); } }
+  public Value LayersRValue { get { return new Value(AppUnits.UnitType.RVALUE, math.recip((double)LayersUFactor)); } }
 
   /// <summary>
   /// Adjusts a continuous insulation R for the furring it is mounted on, using the wood or metal

@@ -62,7 +62,7 @@ namespace TelroLia.Libraries
         /// The default volume of 1 is under 2. With zero input, a new heater therefore classifies
         /// as Instantaneous.
         /// </summary>
-        private Value volume = new Value(AppUnits.UnitType.VOLUME, 1);
+        private Value volume = new Value(AppUnits.UnitType.GALLONS, 1);
 
         /// <summary>
         /// The input rating of the boiler
@@ -82,7 +82,7 @@ namespace TelroLia.Libraries
         }
 
 
-        private Value input = new Value(AppUnits.UnitType.BTUPH, 0);
+        private Value input = new Value(AppUnits.UnitType.BTUPERHR, 0);
 
         /// <summary>
         /// A measure of a water heaters overall efficiency when producing hot water. There are three metrics: 
@@ -171,7 +171,7 @@ namespace TelroLia.Libraries
             }
         }
 
-        private Value pilot = new Value(AppUnits.UnitType.BTUPH, 750);
+        private Value pilot = new Value(AppUnits.UnitType.BTUPERHR, 750);
 
         /// <summary>
         /// The R-value of the tank insulation.
@@ -234,7 +234,7 @@ namespace TelroLia.Libraries
         }
 
 
-        private Value firstHourRating = new Value(AppUnits.UnitType.VOLUME, 80);
+        private Value firstHourRating = new Value(AppUnits.UnitType.GALLONS, 80);
 
         /// <summary>
         /// The flow rating.
@@ -254,7 +254,7 @@ namespace TelroLia.Libraries
             }
         }
 
-        private Value flowRating = new Value(AppUnits.UnitType.FLOWRATE, 8);
+        private Value flowRating = new Value(AppUnits.UnitType.GPM, 8);
 
         /// <summary>
         /// The kind of heat pump water heater.

@@ -397,10 +397,10 @@ namespace TelroLia.Libraries
       }
     }
     
-    Value minT = new Value(AppUnits.UnitType.Temperature , -15);
+    Value minT = new Value(AppUnits.UnitType.DEGREESF , -15);
 
-    Value indoorDB = new Value(AppUnits.UnitType.Temperature , 70);
-    Value indoorWB = new Value(AppUnits.UnitType.Temperature , 65);
+    Value indoorDB = new Value(AppUnits.UnitType.DEGREESF , 70);
+    Value indoorWB = new Value(AppUnits.UnitType.DEGREESF , 65);
 
     [field: NonSerialized]
     public event System.EventHandler TypeChanged;
@@ -440,7 +440,7 @@ namespace TelroLia.Libraries
         if (Heating.HeatingType != HeatingType.NoHeating)
           return heating.Output;
         else
-          return new Value(AppUnits.UnitType.Power);
+          return new Value(AppUnits.UnitType.BTUPERHR);
       }
     }
 
@@ -539,11 +539,11 @@ namespace TelroLia.Libraries
     private void OnDeserialized(StreamingContext c)
     {
       if (Heating.Output17==null)
-        Heating.Output17 = new Value(AppUnits.UnitType.Power);
+        Heating.Output17 = new Value(AppUnits.UnitType.BTUPERHR);
       if (Cooling.ResetHigh == null)
       {
-        Cooling.ResetHigh = new Value(AppUnits.UnitType.Temperature, 64.4);
-        Cooling.ResetLow = new Value(AppUnits.UnitType.Temperature, 55);
+        Cooling.ResetHigh = new Value(AppUnits.UnitType.DEGREESF, 64.4);
+        Cooling.ResetLow = new Value(AppUnits.UnitType.DEGREESF, 55);
       }
       if (cooling.NumberOfStages == 0)
         cooling.NumberOfStages = 1;
@@ -560,7 +560,7 @@ namespace TelroLia.Libraries
         Heating.SuppEff = .81;
       }
       if (Heating.SuppOutput == null)
-        Heating.SuppOutput = new Value(AppUnits.UnitType.Power);
+        Heating.SuppOutput = new Value(AppUnits.UnitType.BTUPERHR);
       if (cop == 0.0)
         cop = 3.0;
       newsysflag = true;

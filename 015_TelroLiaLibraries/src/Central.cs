@@ -1,7 +1,7 @@
 using System;
 using System.Xml.Serialization;
 using TelroLia.Common;
-using TelroLia.Common.AppUnits;
+using static TelroLia.Common.AppUnits;
 
 namespace TelroLia.Libraries
 {
@@ -13,9 +13,9 @@ namespace TelroLia.Libraries
     public class CentralCurvePoint : BLDData
     {
         private readonly TelroLia.Common.Value oDB = new TelroLia.Common.Value(
-            UnitType.Temperature,95);
+            UnitType.DEGREESF,95);
         private readonly TelroLia.Common.Value cap = new TelroLia.Common.Value(
-            UnitType.Power, 0.0);
+            UnitType.BTUPERHR, 0.0);
     }
 
     /// <summary>
@@ -193,13 +193,13 @@ namespace TelroLia.Libraries
         #region Private Fields
         EString coilControl = new EString("CoilStrings",0);
         Value supplyT = new TelroLia.Common.Value(
-            UnitType.Temperature, 55.0);
+            UnitType.DEGREESF, 55.0);
         Value resetHigh = new TelroLia.Common.Value(
-            UnitType.Temperature, 64.4);
+            UnitType.DEGREESF, 64.4);
         Value resetLow = new TelroLia.Common.Value(
-UnitType.Temperature, 55.0);
-        Value output = new TelroLia.Common.Value(UnitType.Power, 0.0);
-        Value sensible = new TelroLia.Common.Value(UnitType.Power, 0.0);
+UnitType.DEGREESF, 55.0);
+        Value output = new TelroLia.Common.Value(UnitType.BTUPERHR, 0.0);
+        Value sensible = new TelroLia.Common.Value(UnitType.BTUPERHR, 0.0);
         /// <summary>
         /// Defaults 11.7, 12.2 and 14.0.
         /// </summary>

@@ -3,7 +3,7 @@ using System.Xml.Serialization;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 using TelroLia.Common;
-using TelroLia.Common.AppUnits;
+using static TelroLia.Common.AppUnits;
 using TelroLia.Standards;
 using static TelroLia.Common.math;
 
@@ -427,7 +427,7 @@ namespace TelroLia.Libraries
             {
                 // A missing heating capacity is derived from output, e.g. output 100 gives
                 // 1,200,000.
-                this.heatingcapacity = new Value(UnitType.Power, (double)(this.output * 12000.0));
+                this.heatingcapacity = new Value(UnitType.BTUPERHR, (double)(this.output * 12000.0));
             }
             // Zero EER is taken as unset and reset to the 10.0 default.
             if (this.eer == 0)
@@ -477,34 +477,34 @@ namespace TelroLia.Libraries
         #region Private Fields
         private bool airCooled = false;
         EString type = new EString("ChillerStrings", 0);
-        Value efficiency = new Value(UnitType.DimensionLess, 0.5);
+        Value efficiency = new Value(UnitType.NONE, 0.5);
         double eer = 10.0;
         /// <summary>
         /// Kept only as the source for IPLV when older data left it at zero.
         /// </summary>
-        Value iplv = new Value(UnitType.DimensionLess, 0.5);
+        Value iplv = new Value(UnitType.NONE, 0.5);
         double iPLV = 0.4;
-        Value output = new Value(UnitType.PercentNormalized, 0.0);
-        Value heatingcapacity = new Value(UnitType.Power, 0.0);
+        Value output = new Value(UnitType.NONE, 0.0);
+        Value heatingcapacity = new Value(UnitType.BTUPERHR, 0.0);
         double cOP = 4.0;
         double burnerEff = 0.83;
         Value kWTonStart = new TelroLia.Common.Value(
-           UnitType.DimensionLess, 0.96);
+           UnitType.NONE, 0.96);
         Value kWTonEnd = new TelroLia.Common.Value(
-            UnitType.DimensionLess, 0.96);
+            UnitType.NONE, 0.96);
         double perReduction = 2.0;
         Value evapDeltaT = new TelroLia.Common.Value(
-            UnitType.TemperatureDifference, 10.0);
-        Value refrigT = new TelroLia.Common.Value(UnitType.Temperature, 26.0);
+            UnitType.DELTAT, 10.0);
+        Value refrigT = new TelroLia.Common.Value(UnitType.DEGREESF, 26.0);
         double hrRatio = 0.95;
         private bool userCurve = false;
         private double minRatio = 0.25;
         Value cHWS = new TelroLia.Common.Value(
-        UnitType.Temperature, 44.0);
+        UnitType.DEGREESF, 44.0);
         Value cWS = new TelroLia.Common.Value(
-            UnitType.Temperature, 85.0);
+            UnitType.DEGREESF, 85.0);
         Value oAT = new TelroLia.Common.Value(
-            UnitType.Temperature, 95.0);
+            UnitType.DEGREESF, 95.0);
         List<CurvePoint> curvePoints = new List<CurvePoint>();
         #endregion //Private Fields
 

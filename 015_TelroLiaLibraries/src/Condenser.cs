@@ -1,7 +1,7 @@
 using System;
 using System.Xml.Serialization;
 using TelroLia.Common;
-using TelroLia.Common.AppUnits;
+using static TelroLia.Common.AppUnits;
 using TelroLia.Standards;
 
 namespace TelroLia.Libraries

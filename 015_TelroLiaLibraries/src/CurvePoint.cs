@@ -1,7 +1,7 @@
 using System;
 using System.Xml.Serialization;
 using TelroLia.Common;
-using TelroLia.Common.AppUnits;
+using static TelroLia.Common.AppUnits;
 using TelroLia.Standards;
 using static TelroLia.Common.math;
 
@@ -86,10 +86,10 @@ namespace TelroLia.Libraries
         /// starts at the rated condition.
         /// </summary>
         Value cHW = new TelroLia.Common.Value(
-            UnitType.Temperature, 44.0);
+            UnitType.DEGREESF, 44.0);
         Value cW = new TelroLia.Common.Value(
-            UnitType.Temperature, 85.0);
-        Value cap = new TelroLia.Common.Value(UnitType.PercentNormalized, 0.0);
+            UnitType.DEGREESF, 85.0);
+        Value cap = new TelroLia.Common.Value(UnitType.NONE, 0.0);
 
         #endregion //Private Fields 
 

@@ -1,7 +1,7 @@
 using System;
 using System.Xml.Serialization;
 using TelroLia.Common;
-using TelroLia.Common.AppUnits;
+using static TelroLia.Common.AppUnits;
 using TelroLia.Standards;
 
 namespace TelroLia.Libraries
@@ -140,7 +140,7 @@ namespace TelroLia.Libraries
         private double fanAdj = 0.0;
         EString type = new EString("EconStrings",0);
         TelroLia.Common.Value limitT = new TelroLia.Common.Value(
-            UnitType.Temperature, 75); 
+            UnitType.DEGREESF, 75); 
         #endregion //Private Fields
 
     }

@@ -1,7 +1,7 @@
 using System;
 using System.Xml.Serialization;
 using TelroLia.Common;
-using TelroLia.Common.AppUnits;
+using static TelroLia.Common.AppUnits;
 using TelroLia.Standards;
 
 namespace TelroLia.Libraries
@@ -153,7 +153,7 @@ namespace TelroLia.Libraries
         /// </summary>
         private double dirEff = 0.8;
         private double inDirEff = 0.8;
-        private TelroLia.Common.Value flowRate = new TelroLia.Common.Value(UnitType.FlowRate, 0.0);
+        private TelroLia.Common.Value flowRate = new TelroLia.Common.Value(UnitType.CFM, 0.0);
         private bool returnAir = false;
         /// <summary>
         /// New coolers start as integrated and not using return air.

@@ -1,6 +1,6 @@
 using System;
 using TelroLia.Common;
-using TelroLia.Common.AppUnits;
+using static TelroLia.Common.AppUnits;
 using TelroLia.Standards;
 
 namespace TelroLia.Libraries
@@ -149,7 +149,7 @@ namespace TelroLia.Libraries
 		// Dividers add a flat 0.05 to the table value, for any pane count.
 		if (Dividers)
 			d+= 0.05;
-        return new Value(UnitType.HIn, d); //convert to IP
+        return new Value(UnitType.BTUPERHRSQFTF, d); //convert to IP
       }
     }
 
@@ -355,7 +355,7 @@ namespace TelroLia.Libraries
         // 0.202 + 0.867 * 0.50 = 0.6355.
         d = sf[n] + df[n] * uCOG;
 
-        return new Value(UnitType.HIn, d);
+        return new Value(UnitType.BTUPERHRSQFTF, d);
       }
     }
     public int StdSkyType
@@ -435,9 +435,9 @@ namespace TelroLia.Libraries
 	//range "Default", "Center of Glass", "Labeled"
     private EString uSource = new EString("USourceStrings", 0);
     //Btu/F-ft2-hr range 0 - 1.31
-    private Value uCOG = new Value(UnitType.HIn, 0.65);
+    private Value uCOG = new Value(UnitType.BTUPERHRSQFTF, 0.65);
     //Btu/F-ft2-hr range 0 - 1.31 BTU/f-ft²hr
-    private Value uLabeled = new Value(UnitType.HIn, 0.65);
+    private Value uLabeled = new Value(UnitType.BTUPERHRSQFTF, 0.65);
     //0.13-0.86
     private double sHGCCenter = 0.50;
     //0.13-0.86

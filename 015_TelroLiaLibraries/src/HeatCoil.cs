@@ -1,7 +1,7 @@
 using System;
 using System.Xml.Serialization;
 using TelroLia.Common;
-using TelroLia.Common.AppUnits;
+using static TelroLia.Common.AppUnits;
 using TelroLia.Standards;
 
 namespace TelroLia.Libraries
@@ -101,7 +101,7 @@ namespace TelroLia.Libraries
         }
         #region Private Fields
         Value temp = new TelroLia.Common.Value(
-            UnitType.Temperature, 0);
+            UnitType.DEGREESF, 0);
         #endregion //Private Fields
 
     }
@@ -132,7 +132,7 @@ namespace TelroLia.Libraries
 
         #region Private Fields 
         Value deltaT = new TelroLia.Common.Value(
-            UnitType.TemperatureDifference, 40.0);
+            UnitType.DELTAT, 40.0);
         #endregion //Private Fields 
 
     }

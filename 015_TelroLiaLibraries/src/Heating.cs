@@ -45,7 +45,7 @@ namespace TelroLia.Libraries
       }
     }
 
-    Value supplyT = new Value(AppUnits.UnitType.TEMP, 105);
+    Value supplyT = new Value(AppUnits.UnitType.DEGREESF, 105);
 
     [BackingTypeNotifiesPropertyChanges]
     public Value SupplyT
@@ -64,7 +64,7 @@ namespace TelroLia.Libraries
       }
     }
 
-    Value output = new Value(AppUnits.UnitType.POWER, 0);
+    Value output = new Value(AppUnits.UnitType.BTUPERHR, 0);
 
     [BackingTypeNotifiesPropertyChanges]
     public Value Output
@@ -83,7 +83,7 @@ namespace TelroLia.Libraries
       }
     }
 
-    Value output17 = new Value(AppUnits.UnitType.POWER, 0);
+    Value output17 = new Value(AppUnits.UnitType.BTUPERHR, 0);
 
     [BackingTypeNotifiesPropertyChanges]
     public Value Output17
@@ -125,7 +125,7 @@ namespace TelroLia.Libraries
       }
     }
 
-    Value suppOutput = new Value(AppUnits.UnitType.POWER, 0);
+    Value suppOutput = new Value(AppUnits.UnitType.BTUPERHR, 0);
 
     public Value SuppOutput
     {

@@ -143,7 +143,7 @@ namespace TelroLia.Libraries {
             return null;
         }
         // For example, "New boiler" for LibType.boiler.
-        item.Name = "New " + libType.ToString();
+        item.Name = "New " + libraryManager.LibName(libType).ToLower();
         return item;
       }
     }

@@ -15,6 +15,16 @@ namespace TelroLia.Libraries
             assembly=0, fenestration, overhang, sidefin, central, 
             zonal, chiller, tower, boiler, schedule,
             luminaire,
+            // Names the callers use for the same eleven libraries (same stored values).
+            Assemblies = assembly, All = assembly, US = assembly,
+            Fenestration = fenestration, FrameType = fenestration, DaylightSkylight = fenestration, DaylightWindow = fenestration,
+            Overhang = overhang, Overhangs = overhang, Sidefin = sidefin, Sidefins = sidefin,
+            Central = central, CENTRAL = central, HeatPump = central, CoolingEquipment = central,
+            Zonal = zonal, HeatingEquipment = zonal, Chiller = chiller, Chillers = chiller,
+            Tower = tower, Towers = tower, ThermalModuleLib = tower,
+            Boiler = boiler, Boilers = boiler, HVACSystem = boiler,
+            Schedule = schedule, Schedules = schedule, UtilityRate = schedule,
+            Luminaire = luminaire, Luminaires = luminaire, Lighting = luminaire, Standard = luminaire, LCDwelling = luminaire,
         };
 
         [NonSerialized]
@@ -539,7 +549,7 @@ namespace TelroLia.Libraries
         public void Open()
         {
             Name = "Default Library";
-            foreach (LibType type in Enum.GetValues(typeof(LibType)))
+            foreach (LibType type in System.Linq.Enumerable.Distinct(System.Linq.Enumerable.Cast<LibType>(Enum.GetValues(typeof(LibType)))))
             {
                 OpenLibrary(type, LibName(type));
             }
@@ -612,7 +622,7 @@ namespace TelroLia.Libraries
         #region Saving
         public void Save()
         {
-            foreach (LibType type in Enum.GetValues(typeof(LibType)))
+            foreach (LibType type in System.Linq.Enumerable.Distinct(System.Linq.Enumerable.Cast<LibType>(Enum.GetValues(typeof(LibType)))))
             {
                 SaveLibrary(type, LibName(type));
             }

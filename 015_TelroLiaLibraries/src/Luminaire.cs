@@ -1,7 +1,7 @@
 using System;
 using System.Linq;
 using TelroLia.Common;
-using TelroLia.Common.AppUnits;
+using static TelroLia.Common.AppUnits;
 
 namespace TelroLia.Libraries {
 	#region Documentation
@@ -16,7 +16,7 @@ namespace TelroLia.Libraries {
 		private TrackType trackType = TrackType.LengthWatts;
 		private double fixtWatts = 0.0;
 		private double vaBranch = 0.0;
-		private Value trackLength = new Value(UnitType.Ft);
+		private Value trackLength = new Value(UnitType.FEET);
 		/// <summary>
 		/// These defaults feed the Panel track calculation.
 		/// </summary>

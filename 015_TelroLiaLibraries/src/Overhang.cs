@@ -1,6 +1,6 @@
 using System;
 using TelroLia.Common;
-using TelroLia.Common.AppUnits;
+using static TelroLia.Common.AppUnits;
 
 namespace TelroLia.Libraries {
 	#region Documentation
@@ -14,11 +14,11 @@ namespace TelroLia.Libraries {
 		/// <summary>
 		/// All dimensions start at zero feet.
 		/// </summary>
-		private Value depth = new Value(UnitType.Ft, 0.0);
-		private Value dist = new Value(UnitType.Ft, 0.0);
-		private Value lExt = new Value(UnitType.Ft, 0.0);
-		private Value rExt = new Value(UnitType.Ft, 0.0);
-		private Value flap = new Value(UnitType.Ft, 0.0); 
+		private Value depth = new Value(UnitType.FEET, 0.0);
+		private Value dist = new Value(UnitType.FEET, 0.0);
+		private Value lExt = new Value(UnitType.FEET, 0.0);
+		private Value rExt = new Value(UnitType.FEET, 0.0);
+		private Value flap = new Value(UnitType.FEET, 0.0); 
 		#endregion
 		
 		#region Properties

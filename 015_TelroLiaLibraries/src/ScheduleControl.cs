@@ -248,7 +248,7 @@ namespace TelroLia.Libraries
 
         private void InitializeComponent()
         {
-            components = new Container();
+            components = new System.ComponentModel.Container();
             var resources = new ComponentResourceManager(typeof(ScheduleControl));
             splitContainer1 = new SplitContainer();
             schedulesDataGridView = new DataGridView();

@@ -68,10 +68,10 @@ namespace TelroLia.Libraries
 			}
 		}
 
-		Value lDepth = new Value(AppUnits.UnitType.ft, 0);
-		Value lDist = new Value(AppUnits.UnitType.ft, 0);
-		Value rDepth = new Value(AppUnits.UnitType.ft, 0);
-		Value rDist = new Value(AppUnits.UnitType.ft, 0);
+		Value lDepth = new Value(AppUnits.UnitType.FEET, 0);
+		Value lDist = new Value(AppUnits.UnitType.FEET, 0);
+		Value rDepth = new Value(AppUnits.UnitType.FEET, 0);
+		Value rDist = new Value(AppUnits.UnitType.FEET, 0);
 
 		/// <summary>
 		/// Copies field references rather than going through the setters, so no change

@@ -13,18 +13,18 @@ namespace TelroLia.Libraries
 		TowerType type;
 		TowerFanType fanType;
 
-		Value output = new Value(AppUnits.UnitType.Tons, 0);
+		Value output = new Value(AppUnits.UnitType.TONS, 0);
 		bool reset = true;
-		Value approach = new Value(AppUnits.UnitType.TempD, 10);
-		Value setpoint = new Value(AppUnits.UnitType.Fahrenheit, 80);
-		Value minWaterTemp = new Value(AppUnits.UnitType.Fahrenheit, 66);
+		Value approach = new Value(AppUnits.UnitType.DELTAT, 10);
+		Value setpoint = new Value(AppUnits.UnitType.DEGREESF, 80);
+		Value minWaterTemp = new Value(AppUnits.UnitType.DEGREESF, 66);
 
 		Motor motor = new Motor();
 
 		/// <summary>
 		/// Built without an initial amount, unlike the other values.
 		/// </summary>
-		Value flowRate = new Value(AppUnits.UnitType.gpm);
+		Value flowRate = new Value(AppUnits.UnitType.GPM);
 
 		public TowerType Type
 		{
@@ -167,7 +167,7 @@ namespace TelroLia.Libraries
 		protected void OnDeserialized(System.Runtime.Serialization.StreamingContext c)
 		{
 			if (this.flowRate == null)
-				this.flowRate = new Value(AppUnits.UnitType.gpm, Output * 150.0);
+				this.flowRate = new Value(AppUnits.UnitType.GPM, Output * 150.0);
 		}
 
 		#endregion

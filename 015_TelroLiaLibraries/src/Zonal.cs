@@ -106,9 +106,9 @@ namespace TelroLia.Libraries
 			set { if (cycleFan != value) { cycleFan = value; NotifyChange("CycleFan"); } }
 		}
 
-		Value heatOutput = new Value(AppUnits.UnitType.Btu_hr, 0);
-		Value coolOutput = new Value(AppUnits.UnitType.Btu_hr, 0);
-		Value sensibleOutput = new Value(AppUnits.UnitType.Btu_hr, 0);
+		Value heatOutput = new Value(AppUnits.UnitType.BTUPERHR, 0);
+		Value coolOutput = new Value(AppUnits.UnitType.BTUPERHR, 0);
+		Value sensibleOutput = new Value(AppUnits.UnitType.BTUPERHR, 0);
 		Fan fan = new Fan();
 
 		public Zonal() { }

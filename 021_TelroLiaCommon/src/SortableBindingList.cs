@@ -20,6 +20,16 @@ namespace TelroLia.Common
         protected override bool IsSortedCore { get { return isSorted; } }
         protected override ListSortDirection SortDirectionCore { get { return sortDirection; } }
         protected override PropertyDescriptor SortPropertyCore { get { return sortProperty; } }
+        protected override bool SupportsSearchingCore { get { return true; } }
+
+        protected override int FindCore(PropertyDescriptor property, object key)
+        {
+            for (int i = 0; i < Items.Count; i++)
+            {
+                if (Equals(property.GetValue(Items[i]), key)) return i;
+            }
+            return -1;
+        }
 
         protected override void ApplySortCore(PropertyDescriptor property, ListSortDirection direction)
         {

@@ -1,0 +1,113 @@
+namespace TelroLia.Libraries
+{
+	// The editors of the library items that have no editor of their own: each shows the item's
+	// properties that its callers and the calculations read, through LibraryItemEditor.
+
+	public class FenestrationControl : LibraryItemEditor
+	{
+		public FenestrationControl()
+		{
+		}
+
+		public FenestrationControl(LibraryManager libMgr)
+			: base(libMgr, LibraryManager.LibType.fenestration, typeof(Fenestration), "Type", "RatingType", "UFactor", "SHGC", "VLT", "NPanes", "Frame", "Tinted", "Dividers", "Operable")
+		{
+		}
+	}
+
+	public class OverhangControl : LibraryItemEditor
+	{
+		public OverhangControl()
+		{
+		}
+
+		public OverhangControl(LibraryManager libMgr)
+			: base(libMgr, LibraryManager.LibType.overhang, typeof(Overhang), "Depth", "Dist", "LExt", "RExt", "Flap")
+		{
+		}
+	}
+
+	public class SidefinControl : LibraryItemEditor
+	{
+		public SidefinControl()
+		{
+		}
+
+		public SidefinControl(LibraryManager libMgr)
+			: base(libMgr, LibraryManager.LibType.sidefin, typeof(Sidefin), "LDepth", "LDist", "RDepth", "RDist")
+		{
+		}
+	}
+
+	public class CentralControl : LibraryItemEditor
+	{
+		public CentralControl()
+		{
+		}
+
+		public CentralControl(LibraryManager libMgr)
+			: base(libMgr, LibraryManager.LibType.central, typeof(Central), "SystemType", "CoolOutput", "HeatOutput", "EER", "SEER", "HSPF", "COP", "FanOperation", "Guideline36", "HeatRecovery")
+		{
+		}
+	}
+
+	public class ZonalControl : LibraryItemEditor
+	{
+		public ZonalControl()
+		{
+		}
+
+		public ZonalControl(LibraryManager libMgr)
+			: base(libMgr, LibraryManager.LibType.zonal, typeof(Zonal), "Type", "ZonalType", "HeatOutput", "CoolOutput", "SensibleOutput", "CFMRatio", "CycleFan")
+		{
+		}
+	}
+
+	public class ChillerControl : LibraryItemEditor
+	{
+		public ChillerControl()
+		{
+		}
+
+		public ChillerControl(LibraryManager libMgr)
+			: base(libMgr, LibraryManager.LibType.chiller, typeof(Chiller), "Type", "Output", "Efficiency", "EER", "IPLV", "COP", "AirCooled", "CHWS", "CWS")
+		{
+		}
+	}
+
+	public class TowerControl : LibraryItemEditor
+	{
+		public TowerControl()
+		{
+		}
+
+		public TowerControl(LibraryManager libMgr)
+			: base(libMgr, LibraryManager.LibType.tower, typeof(Tower), "Type", "FanType", "Output", "Approach", "Setpoint", "MinWaterTemp", "FlowRate", "Reset", "Centrifugal")
+		{
+		}
+	}
+
+	public class BoilerControl : LibraryItemEditor
+	{
+		public BoilerControl()
+		{
+		}
+
+		public BoilerControl(LibraryManager libMgr)
+			: base(libMgr, LibraryManager.LibType.boiler, typeof(Boiler), "Type", "BoilerFuel", "Input", "Volume", "EnergyFactor", "RecoveryEff", "Standby", "Pilot", "FirstHourRating")
+		{
+		}
+	}
+
+	public class LuminaireControl : LibraryItemEditor
+	{
+		public LuminaireControl()
+		{
+		}
+
+		public LuminaireControl(LibraryManager libMgr)
+			: base(libMgr, LibraryManager.LibType.luminaire, typeof(Luminaire), "LuminaireType", "TrackType", "Watts", "FixtWatts", "Volts", "NumberOfHeads", "WattsPerHead", "TrackLength", "Amps")
+		{
+		}
+	}
+}

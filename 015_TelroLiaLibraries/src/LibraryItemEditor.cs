@@ -1,0 +1,273 @@
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using TelroLia.Common;
+
+namespace TelroLia.Libraries
+{
+	/// <summary>
+	/// The plain library editor that the item editors share: the list of items on the left, the
+	/// navigator (add, delete, move, export) on top, and on the right one labeled field per
+	/// edited property, named after the property: a ValueEdit for a Value, a check box for a
+	/// bool, a drop-down for an EString or an enum, and a text box otherwise.
+	/// </summary>
+	public class LibraryItemEditor : LibraryEditorBase
+	{
+		private IContainer components;
+		private SplitContainer splitContainer1;
+		private DataGridView itemsDataGridView;
+		private DataGridViewTextBoxColumn nameColumn;
+		private BindingSource itemsBindingSource;
+		private BindingNavigator itemsBindingNavigator;
+		private ToolStripButton bindingNavigatorAddNewItem;
+		private ToolStripButton bindingNavigatorDeleteItem;
+		private ToolStripSplitButton exportStripButton;
+		private TableLayoutPanel propertiesPanel;
+		private Type itemType;
+
+		public LibraryItemEditor()
+		{
+			InitializeComponent();
+		}
+
+		public LibraryItemEditor(LibraryManager libMgr, LibraryManager.LibType type, Type itemType, params string[] properties)
+			: base(libMgr, type)
+		{
+			InitializeComponent();
+			this.itemType = itemType;
+			itemsBindingSource.DataSource = itemType;
+			AddField("Name");
+			foreach (string property in properties)
+			{
+				AddField(property);
+			}
+
+			libraryGrid = itemsDataGridView;
+			bindingSource = itemsBindingSource;
+			bindingNavigator = itemsBindingNavigator;
+			setupMoveUpDown();
+			bindingNavigatorDeleteItem.Click += Delete;
+			bindingNavigatorAddNewItem.Click += Add;
+			exportStripButton.DropDownOpening += exportStripButton_DropDownOpening;
+			exportStripButton.Click += exportStripButton_Click;
+		}
+
+		public override BindingSource BindingSource()
+		{
+			return itemsBindingSource;
+		}
+
+		/// <summary>
+		/// Finds the row of an item by Name; a name not in the list gives the first row.
+		/// </summary>
+		protected override int CurrentIndex(object value)
+		{
+			int index = 0;
+			foreach (object item in itemsBindingSource.List)
+			{
+				if (((Data)item).Name == ((Data)value).Name)
+				{
+					return index;
+				}
+				index++;
+			}
+			return 0;
+		}
+
+		private void AddField(string property)
+		{
+			PropertyDescriptor descriptor = TypeDescriptor.GetProperties(itemType)[property];
+			if (descriptor == null)
+			{
+				return;
+			}
+			Control edit;
+			string bindTo = "Text";
+			string dataMember = property;
+			Type propertyType = descriptor.PropertyType;
+			if (typeof(Value).IsAssignableFrom(propertyType))
+			{
+				edit = new ValueEdit();
+				bindTo = "Value";
+			}
+			else if (propertyType == typeof(bool))
+			{
+				edit = new CheckBox();
+				bindTo = "Checked";
+			}
+			else if (typeof(EString).IsAssignableFrom(propertyType))
+			{
+				ComboBox combo = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList };
+				EString sample = descriptor.GetValue(Activator.CreateInstance(itemType)) as EString;
+				if (sample != null && sample.List != null)
+				{
+					combo.Items.AddRange(sample.List.ToArray());
+				}
+				edit = combo;
+				bindTo = "SelectedIndex";
+				dataMember = property + ".Index";
+			}
+			else if (propertyType.IsEnum)
+			{
+				ComboBox combo = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList };
+				foreach (object member in Enum.GetValues(propertyType))
+				{
+					combo.Items.Add(member);
+				}
+				edit = combo;
+				bindTo = "SelectedItem";
+			}
+			else
+			{
+				edit = new TextBox { ReadOnly = descriptor.IsReadOnly };
+			}
+			edit.Name = property;
+			edit.Dock = DockStyle.Fill;
+			int row = propertiesPanel.RowCount++;
+			propertiesPanel.RowStyles.Add(new RowStyle(SizeType.Absolute, 26F));
+			propertiesPanel.Controls.Add(new Label { Text = descriptor.DisplayName, AutoSize = true, Anchor = AnchorStyles.Left }, 0, row);
+			propertiesPanel.Controls.Add(edit, 1, row);
+			edit.DataBindings.Add(new Binding(bindTo, itemsBindingSource, dataMember, true, DataSourceUpdateMode.OnPropertyChanged));
+		}
+
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing && components != null)
+			{
+				components.Dispose();
+			}
+			base.Dispose(disposing);
+		}
+
+		private void InitializeComponent()
+		{
+			components = new System.ComponentModel.Container();
+			splitContainer1 = new SplitContainer();
+			itemsDataGridView = new DataGridView();
+			nameColumn = new DataGridViewTextBoxColumn();
+			itemsBindingSource = new BindingSource(components);
+			propertiesPanel = new TableLayoutPanel();
+			itemsBindingNavigator = new BindingNavigator(components);
+			ToolStripLabel bindingNavigatorCountItem = new ToolStripLabel();
+			ToolStripButton bindingNavigatorMoveFirstItem = new ToolStripButton();
+			ToolStripButton bindingNavigatorMovePreviousItem = new ToolStripButton();
+			ToolStripTextBox bindingNavigatorPositionItem = new ToolStripTextBox();
+			ToolStripButton bindingNavigatorMoveNextItem = new ToolStripButton();
+			ToolStripButton bindingNavigatorMoveLastItem = new ToolStripButton();
+			bindingNavigatorAddNewItem = new ToolStripButton();
+			bindingNavigatorDeleteItem = new ToolStripButton();
+			exportStripButton = new ToolStripSplitButton();
+			((ISupportInitialize)splitContainer1).BeginInit();
+			splitContainer1.Panel1.SuspendLayout();
+			splitContainer1.Panel2.SuspendLayout();
+			splitContainer1.SuspendLayout();
+			((ISupportInitialize)itemsDataGridView).BeginInit();
+			((ISupportInitialize)itemsBindingSource).BeginInit();
+			((ISupportInitialize)itemsBindingNavigator).BeginInit();
+			itemsBindingNavigator.SuspendLayout();
+			SuspendLayout();
+			// 
+			// splitContainer1
+			// 
+			splitContainer1.Dock = DockStyle.Fill;
+			splitContainer1.BorderStyle = BorderStyle.Fixed3D;
+			splitContainer1.Name = "splitContainer1";
+			splitContainer1.Panel1.Controls.Add(itemsDataGridView);
+			splitContainer1.Panel2.AutoScroll = true;
+			splitContainer1.Panel2.Controls.Add(propertiesPanel);
+			splitContainer1.Size = new Size(943, 503);
+			splitContainer1.SplitterDistance = 265;
+			// 
+			// itemsDataGridView
+			// 
+			itemsDataGridView.AllowUserToAddRows = false;
+			itemsDataGridView.AllowUserToDeleteRows = false;
+			itemsDataGridView.AutoGenerateColumns = false;
+			itemsDataGridView.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
+			itemsDataGridView.Columns.Add(nameColumn);
+			itemsDataGridView.DataSource = itemsBindingSource;
+			itemsDataGridView.Dock = DockStyle.Fill;
+			itemsDataGridView.Name = "itemsDataGridView";
+			itemsDataGridView.ReadOnly = true;
+			itemsDataGridView.RowHeadersVisible = false;
+			itemsDataGridView.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+			nameColumn.DataPropertyName = "Name";
+			nameColumn.HeaderText = "Name";
+			nameColumn.Name = "nameColumn";
+			// 
+			// propertiesPanel
+			// 
+			propertiesPanel.AutoSize = true;
+			propertiesPanel.ColumnCount = 2;
+			propertiesPanel.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 160F));
+			propertiesPanel.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 220F));
+			propertiesPanel.Location = new Point(3, 3);
+			propertiesPanel.Name = "propertiesPanel";
+			propertiesPanel.RowCount = 0;
+			// 
+			// itemsBindingNavigator
+			// 
+			itemsBindingNavigator.AddNewItem = null;
+			itemsBindingNavigator.DeleteItem = null;
+			itemsBindingNavigator.BindingSource = itemsBindingSource;
+			itemsBindingNavigator.CountItem = bindingNavigatorCountItem;
+			itemsBindingNavigator.MoveFirstItem = bindingNavigatorMoveFirstItem;
+			itemsBindingNavigator.MoveLastItem = bindingNavigatorMoveLastItem;
+			itemsBindingNavigator.MoveNextItem = bindingNavigatorMoveNextItem;
+			itemsBindingNavigator.MovePreviousItem = bindingNavigatorMovePreviousItem;
+			itemsBindingNavigator.PositionItem = bindingNavigatorPositionItem;
+			itemsBindingNavigator.Items.AddRange(new ToolStripItem[] {
+				bindingNavigatorMoveFirstItem,
+				bindingNavigatorMovePreviousItem,
+				new ToolStripSeparator(),
+				bindingNavigatorPositionItem,
+				bindingNavigatorCountItem,
+				new ToolStripSeparator(),
+				bindingNavigatorMoveNextItem,
+				bindingNavigatorMoveLastItem,
+				new ToolStripSeparator(),
+				bindingNavigatorAddNewItem,
+				bindingNavigatorDeleteItem,
+				new ToolStripSeparator(),
+				exportStripButton});
+			itemsBindingNavigator.Name = "itemsBindingNavigator";
+			bindingNavigatorCountItem.Text = "of {0}";
+			bindingNavigatorMoveFirstItem.Text = "|<";
+			bindingNavigatorMovePreviousItem.Text = "<";
+			bindingNavigatorPositionItem.AutoSize = false;
+			bindingNavigatorPositionItem.Size = new Size(50, 21);
+			bindingNavigatorMoveNextItem.Text = ">";
+			bindingNavigatorMoveLastItem.Text = ">|";
+			bindingNavigatorAddNewItem.Image = Properties.Resources.Add;
+			bindingNavigatorAddNewItem.Text = "Add new";
+			bindingNavigatorAddNewItem.DisplayStyle = ToolStripItemDisplayStyle.Image;
+			bindingNavigatorDeleteItem.Image = Properties.Resources.Delete;
+			bindingNavigatorDeleteItem.Text = "Delete";
+			bindingNavigatorDeleteItem.DisplayStyle = ToolStripItemDisplayStyle.Image;
+			exportStripButton.Image = Properties.Resources.Export;
+			exportStripButton.Text = "Export";
+			// 
+			// LibraryItemEditor
+			// 
+			AutoScaleDimensions = new SizeF(6f, 13f);
+			AutoScaleMode = AutoScaleMode.Font;
+			Controls.Add(splitContainer1);
+			Controls.Add(itemsBindingNavigator);
+			Name = "LibraryItemEditor";
+			Size = new Size(946, 534);
+			splitContainer1.Panel1.ResumeLayout(false);
+			splitContainer1.Panel2.ResumeLayout(false);
+			splitContainer1.Panel2.PerformLayout();
+			((ISupportInitialize)splitContainer1).EndInit();
+			splitContainer1.ResumeLayout(false);
+			((ISupportInitialize)itemsDataGridView).EndInit();
+			((ISupportInitialize)itemsBindingSource).EndInit();
+			((ISupportInitialize)itemsBindingNavigator).EndInit();
+			itemsBindingNavigator.ResumeLayout(false);
+			itemsBindingNavigator.PerformLayout();
+			ResumeLayout(false);
+			PerformLayout();
+		}
+	}
+}

@@ -1,0 +1,117 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using TelroLia.Common;
+using TelroLia.Libraries;
+using Xunit;
+
+namespace TelroLia.Libraries.Tests
+{
+    public class LibraryTests
+    {
+        private static string NewFolder()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "libtests-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            return dir;
+        }
+
+        private static Overhang NewOverhang(string name, double depth)
+        {
+            Overhang overhang = new Overhang { Name = name };
+            overhang.Depth.Val = depth;
+            return overhang;
+        }
+
+        [Fact]
+        public void SavedLibrariesOpenAgainWithTheirItems()
+        {
+            string dir = NewFolder();
+            using (LibraryManager saved = new LibraryManager(dir))
+            {
+                saved.Overhangs.Add(NewOverhang("Deep overhang", 4));
+                saved.Luminaires.Add(new Luminaire { Name = "Downlight", FixtWatts = 26 });
+                saved.Save();
+            }
+
+            using (LibraryManager opened = new LibraryManager(dir))
+            {
+                opened.OpenLibrary(LibraryManager.LibType.Overhangs, opened.LibName(LibraryManager.LibType.Overhangs));
+                opened.OpenLibrary(LibraryManager.LibType.Luminaires, opened.LibName(LibraryManager.LibType.Luminaires));
+
+                Assert.Equal(4, opened.Overhangs.Find("Deep overhang").Depth.Val);
+                Assert.Equal(26, opened.Luminaires.Find("Downlight").FixtWatts);
+            }
+            Assert.True(File.Exists(Path.Combine(dir, "Defaults.lib")));
+        }
+
+        [Fact]
+        public void ExportWithNameConflictKeepsBothUnderNewName()
+        {
+            using (LibraryManager source = new LibraryManager { Name = "Source" })
+            using (LibraryManager destination = new LibraryManager { Name = "Project" })
+            {
+                Overhang exported = NewOverhang("Standard overhang", 2);
+                source.Overhangs.Add(exported);
+                destination.Overhangs.Add(NewOverhang("Standard overhang", 1));
+
+                // In the conflict dialog the user renames the item instead of overwriting, then
+                // confirms the closing message.
+                Timer timer = new Timer { Interval = 200 };
+                timer.Tick += delegate
+                {
+                    ExportDialog dialog = Application.OpenForms.OfType<ExportDialog>().FirstOrDefault();
+                    if (dialog != null)
+                    {
+                        MergeItem conflict = dialog.Conflicts.Single();
+                        conflict.Overwrite = false;
+                        conflict.NewName = "Standard overhang 2";
+                        dialog.DialogResult = DialogResult.OK;
+                        return;
+                    }
+                    foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                    {
+                        timer.Stop();
+                        form.DialogResult = DialogResult.OK;
+                        form.Close();
+                    }
+                };
+                timer.Start();
+
+                LibraryManager.Export(new ExportEntry(new List<LibData> { exported }, LibraryManager.LibType.Overhangs, source, destination));
+                timer.Stop();
+
+                Assert.Equal(1, destination.Overhangs.Find("Standard overhang").Depth.Val);
+                Assert.Equal(2, destination.Overhangs.Find("Standard overhang 2").Depth.Val);
+                Assert.Equal("Standard overhang", exported.Name);
+            }
+        }
+
+        [Fact]
+        public void ItemIsEditedInItsEditor()
+        {
+            using (LibraryManager manager = new LibraryManager { Name = "Project" })
+            using (Form form = new Form())
+            {
+                manager.Overhangs.Add(NewOverhang("Overhang", 2));
+                EditorControl editor = manager.Editor(LibraryManager.LibType.Overhangs);
+                editor.BindControls(manager.Overhangs);
+                form.Controls.Add(editor);
+                form.Show();
+
+                Application.DoEvents();
+
+                TextBox name = (TextBox)editor.Controls.Find("Name", true).Single();
+                Assert.Equal("Overhang", name.Text);
+                name.Text = "Porch overhang";
+                name.DataBindings["Text"].WriteValue();
+                editor.EndEdit();
+
+                Assert.Same(manager.Overhangs[0], editor.SelectedItem);
+                Assert.Equal("Porch overhang", manager.Overhangs[0].Name);
+            }
+        }
+    }
+}
