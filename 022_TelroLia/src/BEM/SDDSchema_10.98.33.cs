@@ -16,6 +16,12 @@ namespace TelroLia.BEM {
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("FID (fault indicator)")]
         FIDfaultindicator,
+        
+        /// <remarks/>
+        WithVerif,
+        
+        /// <remarks/>
+        WithoutVerif,
     }
     
     /// <remarks/>
@@ -26,6 +32,9 @@ namespace TelroLia.BEM {
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("Building Summary (csv)")]
         BuildingSummarycsv,
+        
+        /// <remarks/>
+        Performance,
     }
     
     /// <remarks/>
@@ -43,6 +52,9 @@ namespace TelroLia.BEM {
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("Proposed and Standard")]
         ProposedandStandard,
+        
+        /// <remarks/>
+        TDVEnergy,
     }
     
     /// <remarks/>
@@ -57,6 +69,12 @@ namespace TelroLia.BEM {
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("- specify -")]
         specify,
+        
+        /// <remarks/>
+        Specify,
+        
+        /// <remarks/>
+        Default,
     }
     
     /// <remarks/>
@@ -69,6 +87,12 @@ namespace TelroLia.BEM {
         
         /// <remarks/>
         Gas,
+        
+        /// <remarks/>
+        GAS,
+        
+        /// <remarks/>
+        ELECTRIC,
     }
     
     /// <remarks/>
@@ -83,6 +107,12 @@ namespace TelroLia.BEM {
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("- specify -")]
         specify,
+        
+        /// <remarks/>
+        Specify,
+        
+        /// <remarks/>
+        Default,
     }
     
     /// <remarks/>
@@ -136,6 +166,12 @@ namespace TelroLia.BEM {
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("Fixed Flow")]
         FixedFlow,
+        
+        /// <remarks/>
+        NoCoolingVentFan,
+        
+        /// <remarks/>
+        WithCoolingVentFan,
     }
     
     /// <remarks/>
@@ -186,6 +222,36 @@ namespace TelroLia.BEM {
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("Slab Floors")]
         SlabFloors,
+        
+        /// <remarks/>
+        CeilingBelowAttic,
+        
+        /// <remarks/>
+        ExtWall,
+        
+        /// <remarks/>
+        IntFlr,
+        
+        /// <remarks/>
+        ExtFlr,
+        
+        /// <remarks/>
+        UGFloor,
+        
+        /// <remarks/>
+        IntWall,
+        
+        /// <remarks/>
+        Roof,
+        
+        /// <remarks/>
+        UGWall,
+        
+        /// <remarks/>
+        AtticRoof,
+        
+        /// <remarks/>
+        Ceiling,
     }
     
     /// <remarks/>
@@ -314,6 +380,42 @@ namespace TelroLia.BEM {
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("SIPS Floor")]
         SIPSFloor,
+        
+        /// <remarks/>
+        UNKNOWN,
+        
+        /// <remarks/>
+        Wall_FramedElsewhere,
+        
+        /// <remarks/>
+        SteelFramed,
+        
+        /// <remarks/>
+        Slab_Floor,
+        
+        /// <remarks/>
+        WoodFramed,
+        
+        /// <remarks/>
+        MetalFramed,
+        
+        /// <remarks/>
+        Masonry,
+        
+        /// <remarks/>
+        WoodFramed_Ceiling,
+        
+        /// <remarks/>
+        HighMassElsewhere,
+        
+        /// <remarks/>
+        BlockLogStrawBail,
+        
+        /// <remarks/>
+        MetalFramed_Floor,
+        
+        /// <remarks/>
+        WoodFramed_Floor,
     }
     
     /// <remarks/>
@@ -332,6 +434,9 @@ namespace TelroLia.BEM {
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("Sealed and Mechanically Ventilated")]
         SealedandMechanicallyVentilated,
+        
+        /// <remarks/>
+        Unvented,
     }
     
     /// <remarks/>
@@ -349,6 +454,12 @@ namespace TelroLia.BEM {
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("Heat Pump")]
         HeatPump,
+        
+        /// <remarks/>
+        ResistanceElements,
+        
+        /// <remarks/>
+        NaturalGas,
     }
     
     /// <remarks/>
@@ -401,6 +512,30 @@ namespace TelroLia.BEM {
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("Residential-Duty Commercial Storage (UEF)")]
         ResidentialDutyCommercialStorageUEF,
+        
+        /// <remarks/>
+        GasWaterHeater,
+        
+        /// <remarks/>
+        GasCommTankedWH,
+        
+        /// <remarks/>
+        GasLargeStorageWH,
+        
+        /// <remarks/>
+        ElecCommTankedWH,
+        
+        /// <remarks/>
+        GasPoolHeater,
+        
+        /// <remarks/>
+        GasTanklessWH,
+        
+        /// <remarks/>
+        GasInstantWH,
+        
+        /// <remarks/>
+        None,
     }
     
     /// <remarks/>
@@ -435,6 +570,27 @@ namespace TelroLia.BEM {
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("12.0")]
         Item120,
+        
+        /// <remarks/>
+        R0,
+        
+        /// <remarks/>
+        R4,
+        
+        /// <remarks/>
+        R6,
+        
+        /// <remarks/>
+        R8,
+        
+        /// <remarks/>
+        R10,
+        
+        /// <remarks/>
+        R12,
+        
+        /// <remarks/>
+        R13,
     }
     
     /// <remarks/>
@@ -453,6 +609,12 @@ namespace TelroLia.BEM {
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("Existing (not specified)")]
         Existingnotspecified,
+        
+        /// <remarks/>
+        DefaultKnown,
+        
+        /// <remarks/>
+        None,
     }
     
     /// <remarks/>
@@ -467,6 +629,9 @@ namespace TelroLia.BEM {
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("Raised Light Floor")]
         RaisedLightFloor,
+        
+        /// <remarks/>
+        RaisedFloor,
     }
     
     /// <remarks/>
@@ -480,5 +645,8 @@ namespace TelroLia.BEM {
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("Insect Screen (default)")]
         InsectScreendefault,
+        
+        /// <remarks/>
+        No,
     }
 }

@@ -574,6 +574,9 @@ namespace TelroLia.BEM.HPXML {
         
         /// <remarks/>
         other,
+        
+        /// <remarks/>
+        manual,
     }
     /// <remarks/>
     [System.SerializableAttribute()]
@@ -724,6 +727,9 @@ namespace TelroLia.BEM.HPXML {
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("unconditioned space")]
         unconditionedspace,
+        
+        /// <remarks/>
+        unconditionedspaceno,
     }
     /// <remarks/>
     [System.SerializableAttribute()]
@@ -970,6 +976,9 @@ namespace TelroLia.BEM.HPXML {
         
         /// <remarks/>
         other,
+        
+        /// <remarks/>
+        shower,
     }
     /// <remarks/>
     [System.SerializableAttribute()]
@@ -1000,6 +1009,15 @@ namespace TelroLia.BEM.HPXML {
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("space-heating boiler with tankless coil")]
         spaceheatingboilerwithtanklesscoil,
+        
+        /// <remarks/>
+        heatpump,
+        
+        /// <remarks/>
+        storage,
+        
+        /// <remarks/>
+        tanklesscoil1gal,
     }
     /// <remarks/>
     [System.SerializableAttribute()]
@@ -1068,6 +1086,9 @@ namespace TelroLia.BEM.HPXML {
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("energy modeling")]
         energymodeling,
+        
+        /// <remarks/>
+        tmy3,
     }
     /// <remarks/>
     [System.SerializableAttribute()]
