@@ -8,7 +8,7 @@ namespace TelroLia.UI.Process
     {
         const string token1 = "REPORT_USER";
         const string token2 = "REPORT_PASSWORD";       
-        private static string EndPoint = "https://nonresdocs.com/RGPrescriptiveNR2025/ReportingService.svc/{0}/REPORT_USER/REPORT_PASSWORD/false/false";
+        private static string EndPoint = System.Configuration.ConfigurationManager.AppSettings["CECReportEndPoint"] ?? "https://nonresdocs.com/RGPrescriptiveNR2025/ReportingService.svc/{0}/REPORT_USER/REPORT_PASSWORD/false/false";
         protected override string Provider => "CEC";
 
         public async Task<FormType> PostPDF<FormType>(FormType form, string formTag) {

@@ -35,7 +35,7 @@ namespace TelroLia.UI.Process {
         public string Password { get; }
         public string LastError { get; set; }
 
-        private readonly string BaseUri = "https://www.calenergy.org/api/v1/";
+        private readonly string BaseUri = System.Configuration.ConfigurationManager.AppSettings["CHEERSAPIBaseUri"] ?? "https://www.calenergy.org/api/v1/";
 
         public CHEERSAPI()
         {

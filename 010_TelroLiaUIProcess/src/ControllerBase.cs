@@ -66,7 +66,7 @@ namespace TelroLia.UI.Process {
         {
             // The value is returned only after codeBlock succeeds. Otherwise Use throws.
             Y retVal = default(Y);
-            Use((item) => retVal = codeBlock(item));
+            Use((item) => { retVal = codeBlock(item); });
             return retVal;
         }
         public static void Use(UseServiceDelegate<T> codeBlock)

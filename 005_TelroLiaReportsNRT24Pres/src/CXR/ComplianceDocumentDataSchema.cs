@@ -6,7 +6,7 @@ namespace TelroLia.Reports.NRT24Pres.CXR {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlType(Namespace="http://www.compliance-schema.example/besm/comp")]
+    [System.Xml.Serialization.XmlType(Namespace="http://www.lmonte.com/besm/comp")]
     public class ComplianceDocumentDataSchema {
 
         private DeclarationsNRCCPRF[] declarationsNRCCPRFField;

@@ -5,8 +5,8 @@ namespace TelroLia.Reports.NRT24Pres.CXR {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://schemas.example/besm/NRCCCXR01E")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://schemas.example/besm/NRCCCXR01E", IsNullable=false)]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCCXR01E")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.lmonte.com/besm/NRCCCXR01E", IsNullable=false)]
     public class ComplianceDocumentPackage {
         
         private ComplianceDocumentPackageDocID docIDField;

@@ -6,7 +6,7 @@ namespace TelroLia.Reports.NRT24Pres.CXR {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.example/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     public partial class FieldTechnicianNRCA {
         
         private string documentAuthor01NameField;

@@ -7,7 +7,7 @@ namespace TelroLia.Reports.NRT24Pres.CXR {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.formschema.example/besm/NRCCCXR01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCCXR01E")]
     public partial class NRCCCXR01ESection_C {
         
         private object c_BeginNote1Field;

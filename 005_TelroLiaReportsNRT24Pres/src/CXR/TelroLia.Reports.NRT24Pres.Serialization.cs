@@ -3,7 +3,7 @@ namespace TelroLia.Reports.NRT24Pres.CXR {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.schemahost.example/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     public class HeaderNRCC {
         
         private string header00_T24P6CoverageField;
@@ -79,7 +79,7 @@ namespace TelroLia.Reports.NRT24Pres.CXR {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.schemahost.example/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     public class Payload {
         
         private string addressHashField;
@@ -231,7 +231,7 @@ namespace TelroLia.Reports.NRT24Pres.CXR {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.schemahost.example/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     public class ResponsiblePersonNRCC {
         
         private string responsibleDesigner01_NameNRCCField;
@@ -383,7 +383,7 @@ namespace TelroLia.Reports.NRT24Pres.CXR {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.schemahost.example/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     public class DeclarationsNRCC {
         
         private DocumentAuthorNRCC documentAuthorNRCCField;
@@ -413,7 +413,7 @@ namespace TelroLia.Reports.NRT24Pres.CXR {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.schemahost.example/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     public class ContactInformation {
         
         private string emailField;
@@ -445,7 +445,7 @@ namespace TelroLia.Reports.NRT24Pres.CXR {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.schemahost.example/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     public class ComplianceDocumentsRequiredNonResidential {
         
         private bool requireNRCAEnv02FField;
@@ -959,7 +959,7 @@ namespace TelroLia.Reports.NRT24Pres.CXR {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.schemahost.example/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     public class CAL_Green {
     }
     
@@ -967,7 +967,7 @@ namespace TelroLia.Reports.NRT24Pres.CXR {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.schemahost.example/besm/NRCCCXR01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCCXR01E")]
     public class ComplianceDocumentPackageDocumentData {
         
         private HeaderNRCC headerField;
@@ -1031,8 +1031,8 @@ namespace TelroLia.Reports.NRT24Pres.CXR {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.schemahost.example/besm/NRCCCXR01E")]
-    [System.Xml.Serialization.XmlRootAttribute("nRCCCXR01E", Namespace="http://www.schemahost.example/besm/NRCCCXR01E", IsNullable=false)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/NRCCCXR01E")]
+    [System.Xml.Serialization.XmlRootAttribute("nRCCCXR01E", Namespace="http://www.lmonte.com/besm/NRCCCXR01E", IsNullable=false)]
     public class NRCCCXR01E {
         
         private NRCCCXR01ESection_A section_AField;
@@ -1205,7 +1205,7 @@ namespace TelroLia.Reports.NRT24Pres.CXR {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.schemahost.example/besm/NRCCCXR01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCCXR01E")]
     public class NRCCCXR01ESection_A {
         
         private object a_BeforeNote1Field;

@@ -14,7 +14,7 @@ namespace TelroLia.Reports.NRT24Pres.CXR
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://schemas.example/besm/NRCCCXR01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCCXR01E")]
     public class NRCCCXR01ESection_HEnergyEfficiencyDetailsBOD {
         
         private CompliancePath h03_CompliancePathField;
@@ -522,7 +522,7 @@ namespace TelroLia.Reports.NRT24Pres.CXR
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://schemas.example/besm/NRCCCXR01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCCXR01E")]
     public class NRCCCXR01ESection_HEnergyEfficiencyDetailsBODH_IndoorDesignConditions {
         
         private object h18Row0Col1HeadingField;
@@ -795,7 +795,7 @@ namespace TelroLia.Reports.NRT24Pres.CXR
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://schemas.example/besm/NRCCCXR01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCCXR01E")]
     public class NRCCCXR01ESection_HEnergyEfficiencyDetailsBODTableHAddSystemRow {
         
         private string h_AddSystemTitle_SystemDescriptionField;
@@ -830,7 +830,7 @@ namespace TelroLia.Reports.NRT24Pres.CXR
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://schemas.example/besm/NRCCCXR01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCCXR01E")]
     public class NRCCCXR01ESection_I {
         
         private object i_BeginNote1Field;
@@ -875,7 +875,7 @@ namespace TelroLia.Reports.NRT24Pres.CXR
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://schemas.example/besm/NRCCCXR01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCCXR01E")]
     public class NRCCCXR01ESection_IDesignReviewChecklist {
         
         private string i02_DesignReviewEnvelopeDetailsField;
@@ -988,7 +988,7 @@ namespace TelroLia.Reports.NRT24Pres.CXR
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://schemas.example/besm/NRCCCXR01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCCXR01E")]
     public class NRCCCXR01ESection_J {
         
         private object j_BeginNote1Field;

@@ -6,7 +6,7 @@ namespace TelroLia.Reports.NRT24Pres.ELC {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.schemas.example/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     public partial class ResponsiblePersonNRCV {
         
         private string responsiblePerson1_ResponsiblePersonCompanyNRCVField;
@@ -157,7 +157,7 @@ namespace TelroLia.Reports.NRT24Pres.ELC {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.schemas.example/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     public partial class ResponsiblePersonNRCI {
         
         private string responsibleInstaller01_NameNRCIField;
@@ -322,7 +322,7 @@ namespace TelroLia.Reports.NRT24Pres.ELC {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.schemas.example/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     public partial class ResponsiblePersonNRCA {
         
         private string responsibleAcceptancePerson01_NameNRCAField;
@@ -483,7 +483,7 @@ namespace TelroLia.Reports.NRT24Pres.ELC {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.schemas.example/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     public partial class MandatoryMeasure {
     }
 
@@ -492,7 +492,7 @@ namespace TelroLia.Reports.NRT24Pres.ELC {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.schemas.example/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     public partial class HeaderNRCV {
         
         private string header01_ProjectNameField;
@@ -552,7 +552,7 @@ namespace TelroLia.Reports.NRT24Pres.ELC {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.schemas.example/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     public partial class HeaderNRCI {
         
         private string header00_T24P6CoverageField;
@@ -635,7 +635,7 @@ namespace TelroLia.Reports.NRT24Pres.ELC {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.schemas.example/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     public partial class HeaderNRCCPRF {
         
         private string header01_ProjectNameField;
@@ -693,7 +693,7 @@ namespace TelroLia.Reports.NRT24Pres.ELC {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.schemas.example/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     public partial class HeaderNRCA {
         
         private string header01_ProjectNameField;
@@ -778,7 +778,7 @@ namespace TelroLia.Reports.NRT24Pres.ELC {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.schemas.example/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     public partial class FooterNRPSR {
         
         private System.DateTime reportGeneratedDateField;
@@ -812,7 +812,7 @@ namespace TelroLia.Reports.NRT24Pres.ELC {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.schemas.example/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     public partial class FooterNRCCPRF {
         
         private string complianceDocumentStandardsTitleField;
@@ -858,7 +858,7 @@ namespace TelroLia.Reports.NRT24Pres.ELC {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.schemas.example/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     public partial class FooterNRCC {
         
         private string footer01_RevisionDateNRCCField;
@@ -879,7 +879,7 @@ namespace TelroLia.Reports.NRT24Pres.ELC {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.schemas.example/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     public partial class FooterLMCC {
     }
 
@@ -888,7 +888,7 @@ namespace TelroLia.Reports.NRT24Pres.ELC {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.schemas.example/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     public partial class Footer {
         
         private string footer01_RegistrationNumberField;
@@ -960,7 +960,7 @@ namespace TelroLia.Reports.NRT24Pres.ELC {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.schemas.example/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     public partial class FieldTechnicianNRCA {
         
         private string documentAuthor01NameField;

@@ -6,8 +6,8 @@ namespace TelroLia.Reports.NRT24Pres.ELC {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.reportschema.example/besm/NRCCELC01E")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.reportschema.example/besm/NRCCELC01E", IsNullable=false)]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCELC01E")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.lmonte.com/besm/NRCCELC01E", IsNullable=false)]
     public class ComplianceDocumentPackage {
         
         private ComplianceDocumentPackageDocID docIDField;
@@ -101,7 +101,7 @@ namespace TelroLia.Reports.NRT24Pres.ELC {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.reportschema.example/besm/NRCCELC01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCELC01E")]
     public class ComplianceDocumentPackageDocID {
         
         private ComplianceDocumentTagNR docField;

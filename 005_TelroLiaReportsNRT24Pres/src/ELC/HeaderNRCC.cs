@@ -5,7 +5,7 @@ namespace TelroLia.Reports.NRT24Pres.ELC {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.schemas.example/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     public class HeaderNRCC {
         
         private string header00_T24P6CoverageField;

@@ -5,7 +5,7 @@ namespace TelroLia.Reports.NRT24Pres.ELC {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://schemas.example/besm/NRCCELC01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCELC01E")]
     public class NRCCELC01ESection_IRow {
         
         private string i01_SpaceDescriptionField;
@@ -125,7 +125,7 @@ namespace TelroLia.Reports.NRT24Pres.ELC {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://schemas.example/besm/NRCCELC01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCELC01E")]
     public class NRCCELC01ESection_IRow1 {
         
         private string i_Exception01_ElectricalServiceNameField;
@@ -157,7 +157,7 @@ namespace TelroLia.Reports.NRT24Pres.ELC {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://schemas.example/besm/NRCCELC01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCELC01E")]
     public class NRCCELC01ESection_J {
         
         private object j_BeginNote1Field;
@@ -352,7 +352,7 @@ namespace TelroLia.Reports.NRT24Pres.ELC {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://schemas.example/besm/NRCCELC01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCELC01E")]
     public class NRCCELC01ESection_JFurnaceReqs {
         
         private bool j02_Ready240VField;
@@ -382,7 +382,7 @@ namespace TelroLia.Reports.NRT24Pres.ELC {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://schemas.example/besm/NRCCELC01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCELC01E")]
     public class NRCCELC01ESection_JCookTopReqs {
         
         private bool j04_Ready240VField;
@@ -412,7 +412,7 @@ namespace TelroLia.Reports.NRT24Pres.ELC {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://schemas.example/besm/NRCCELC01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCELC01E")]
     public class NRCCELC01ESection_JDryerReqs {
         
         private bool j06_Ready240VField;
@@ -442,7 +442,7 @@ namespace TelroLia.Reports.NRT24Pres.ELC {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://schemas.example/besm/NRCCELC01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCELC01E")]
     public class NRCCELC01ESection_JDryerSharedReqs {
         
         private bool j08_Future240VField;
@@ -461,7 +461,7 @@ namespace TelroLia.Reports.NRT24Pres.ELC {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://schemas.example/besm/NRCCELC01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCELC01E")]
     public class NRCCELC01ESection_JWaterHeaterIndividualDwellingUnitReqs {
         
         private bool j09_Ready125VField;
@@ -491,7 +491,7 @@ namespace TelroLia.Reports.NRT24Pres.ELC {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://schemas.example/besm/NRCCELC01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCELC01E")]
     public class NRCCELC01ESection_JWaterHeaterMultipleDwellingUnitReqs {
         
         private bool j17_HeatPumpWHReadyField;
@@ -510,7 +510,7 @@ namespace TelroLia.Reports.NRT24Pres.ELC {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://schemas.example/besm/NRCCELC01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCELC01E")]
     public class NRCCELC01ESection_Nrci {
 
         private object nrci_BeginNote1Field;
@@ -563,7 +563,7 @@ namespace TelroLia.Reports.NRT24Pres.ELC {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://schemas.example/besm/NRCCELC01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCELC01E")]
     public class NRCCELC01ESection_Nrca {
 
         private object nrca_BeginNote1Field;
@@ -639,7 +639,7 @@ namespace TelroLia.Reports.NRT24Pres.ELC {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://schemas.example/besm/NRCCELC01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCELC01E")]
     public class ComplianceDocumentPackageDocumentDataSection_MandatoryMeasureBlock {
 
         private object mM_BeforeNote1Field;
@@ -930,7 +930,7 @@ namespace TelroLia.Reports.NRT24Pres.ELC {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://schemas.example/besm/NRCCELC01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCELC01E")]
     public class ComplianceDocumentPackageDocumentDataSection_DwellUnitMandatoryMeasureBlock {
 
         private object duMM_BeforeNote1Field;

@@ -5,8 +5,8 @@ namespace TelroLia.Reports.NRT24Pres.ELC {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.schemas.example/besm/NRCCELC01E")]
-    [System.Xml.Serialization.XmlRootAttribute("nRCCELC01E", Namespace="http://www.schemas.example/besm/NRCCELC01E", IsNullable=false)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/NRCCELC01E")]
+    [System.Xml.Serialization.XmlRootAttribute("nRCCELC01E", Namespace="http://www.lmonte.com/besm/NRCCELC01E", IsNullable=false)]
     public class NRCCELC01E {
         
         private NRCCELC01ESection_A section_AField;

@@ -6,7 +6,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.besm-schemas.example/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     public partial class DocumentAuthorNRCC {
         
         private string documentAuthor01NameField;

@@ -6,7 +6,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.formschema.example/besm/NRCCENV01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCENV01E")]
     public partial class NRCCENV01ESection_FFCalc3UF {
         
         private NRCCENV01ESection_FFCalc3UFFCalc3UF01_AreaWeightAvgType fCalc3UF01_AreaWeightAvgTypeField;
@@ -87,7 +87,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.formschema.example/besm/NRCCENV01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCENV01E")]
     public partial class NRCCENV01ESection_G {
         
         private object g_BeginNote1Field;
@@ -133,7 +133,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.formschema.example/besm/NRCCENV01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCENV01E")]
     public partial class NRCCENV01ESection_GRow {
         
         private string g01_RoofAssemblyNameField;
@@ -226,7 +226,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.formschema.example/besm/NRCCENV01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCENV01E")]
     public partial class NRCCENV01ESection_GRowG07toG10Choice {
         
         private object itemField;
@@ -249,7 +249,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.formschema.example/besm/NRCCENV01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCENV01E")]
     public partial class NRCCENV01ESection_GRowG07toG10ChoiceG07toG10 {
         
         private CoolRoofComplianceMethod g07_CoolRoofComplianceMethodField;
@@ -393,7 +393,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.formschema.example/besm/NRCCENV01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCENV01E")]
     public partial class NRCCENV01ESection_H {
         
         private object h_BeginNote1Field;
@@ -726,7 +726,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.formschema.example/besm/NRCCENV01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCENV01E")]
     public partial class NRCCENV01ESection_HHframed {
         
         private bool hframed01_UseInAreaWeightedAveUfactorField;
@@ -820,7 +820,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.formschema.example/besm/NRCCENV01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCENV01E")]
     public partial class NRCCENV01ESection_HHframedRow {
         
         private string hframed03_WallAssemblyNameField;
@@ -1002,7 +1002,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.formschema.example/besm/NRCCENV01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCENV01E")]
     public partial class NRCCENV01ESection_HHframedRowHframed07Frame {
         
         private NRCCENV01ESection_HHframedRowHframed07FrameHframed07_PartitionFramingMaterial hframed07_PartitionFramingMaterialField;
@@ -1047,7 +1047,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.formschema.example/besm/NRCCENV01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCENV01E")]
     public partial class NRCCENV01ESection_HHframedRowHframed12UF {
         
         private object itemField;
@@ -1071,7 +1071,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.formschema.example/besm/NRCCENV01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCENV01E")]
     public partial class NRCCENV01ESection_HHframedRowHframed12UFHframed12JA4 {
         
         private decimal itemField;

@@ -5,8 +5,8 @@ namespace TelroLia.Reports.NRT24Pres.ENV {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.schema-host.example/besm/NRCCENV01E")]
-    [System.Xml.Serialization.XmlRootAttribute("nRCCENV01E", Namespace="http://www.schema-host.example/besm/NRCCENV01E", IsNullable=false)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/NRCCENV01E")]
+    [System.Xml.Serialization.XmlRootAttribute("nRCCENV01E", Namespace="http://www.lmonte.com/besm/NRCCENV01E", IsNullable=false)]
     public class NRCCENV01E {
         
         private NRCCENV01ESection_A section_AField;

@@ -6,7 +6,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.reportschema.example/besm/NRCCENV01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCENV01E")]
     public class NRCCENV01ESection_K {
         
         private object k_BeginNote1Field;

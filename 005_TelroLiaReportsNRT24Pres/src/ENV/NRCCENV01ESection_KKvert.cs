@@ -6,7 +6,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.reportschema.example/besm/NRCCENV01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCENV01E")]
     public class NRCCENV01ESection_KKvert {
         
         private NRCCENV01ESection_KKvertRow[] tableKvertField;
@@ -103,7 +103,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.reportschema.example/besm/NRCCENV01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCENV01E")]
     public class NRCCENV01ESection_KKvertRow {
         
         private string kvert01_ExteriorWallNameField;

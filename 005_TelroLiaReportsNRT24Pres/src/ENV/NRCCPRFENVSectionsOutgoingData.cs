@@ -3,7 +3,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV
     using System.Xml.Serialization;
 
     /// <remarks/>
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.lmonte.com/besm/NRCCENV01E")]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     public enum NRCCENV01ESection_FFmetalpRowFmetalp06_TopLevelOccupancy
@@ -18,7 +18,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV
     }
 
     /// <remarks/>
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.lmonte.com/besm/NRCCENV01E")]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     public enum NRCCENV01ESection_FFmetalpRowFmetalp08_NotApplicableMessage
@@ -27,7 +27,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV
     }
 
     /// <remarks/>
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.lmonte.com/besm/NRCCENV01E")]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     public enum NRCCENV01ESection_FFmetalpRowFmetalp09_NotApplicableMessage
@@ -36,7 +36,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV
     }
 
     /// <remarks/>
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.lmonte.com/besm/NRCCENV01E")]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     public enum NRCCENV01ESection_FFmetalpRowFmetalp10_ConstructionSpecificationMethod
@@ -45,7 +45,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV
     }
 
     /// <remarks/>
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.lmonte.com/besm/NRCCENV01E")]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     public enum NRCCENV01ESection_FFmetalpRowFmetalp10_NotApplicableMessage
@@ -54,7 +54,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV
     }
 
     /// <remarks/>
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.lmonte.com/besm/NRCCENV01E")]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     public enum NRCCENV01ESection_FFmetalpRowFmetalp11_NotApplicableMessage
@@ -63,7 +63,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV
     }
 
     /// <remarks/>
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.lmonte.com/besm/NRCCENV01E")]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     public enum NRCCENV01ESection_FFmetalpRowFmetalp12_NotApplicableMessage
@@ -72,7 +72,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV
     }
 
     /// <remarks/>
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.lmonte.com/besm/NRCCENV01E")]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     public enum NRCCENV01ESection_FFmetalpRowFmetalp13_NotApplicableMessage
@@ -81,7 +81,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV
     }
 
     /// <remarks/>
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.lmonte.com/besm/NRCCENV01E")]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     public enum NRCCENV01ESection_FFspanRowFspan04_Status
@@ -92,16 +92,18 @@ namespace TelroLia.Reports.NRT24Pres.ENV
     }
 
     /// <remarks/>
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.lmonte.com/besm/NRCCENV01E")]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     public enum NRCCENV01ESection_FFspanRowFspan05_NotApplicableMessage
     {
         BlankGrayedOut,
+        // Names the report form uses for these members.
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item = BlankGrayedOut,
     }
 
     /// <remarks/>
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.lmonte.com/besm/NRCCENV01E")]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     public enum NRCCENV01ESection_FFspanRowFspan06_TopLevelOccupancy
@@ -116,7 +118,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV
     }
 
     /// <remarks/>
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.lmonte.com/besm/NRCCENV01E")]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     public enum NRCCENV01ESection_FFspanRowFspan08_NotApplicableMessage
@@ -125,25 +127,29 @@ namespace TelroLia.Reports.NRT24Pres.ENV
     }
 
     /// <remarks/>
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.lmonte.com/besm/NRCCENV01E")]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     public enum NRCCENV01ESection_FFspanRowFspan09_NotApplicableMessage
     {
         BlankGrayedOut,
+        // Names the report form uses for these members.
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item = BlankGrayedOut,
     }
 
     /// <remarks/>
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.lmonte.com/besm/NRCCENV01E")]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     public enum NRCCENV01ESection_FFspanRowFspan10_NotApplicableMessage
     {
         BlankGrayedOut,
+        // Names the report form uses for these members.
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item = BlankGrayedOut,
     }
 
     /// <remarks/>
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.lmonte.com/besm/NRCCENV01E")]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     public enum NRCCENV01ESection_FFspanRowFspan11_ContinuousInsulationNR
@@ -174,7 +180,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV
     }
 
     /// <remarks/>
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.lmonte.com/besm/NRCCENV01E")]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     public enum NRCCENV01ESection_FFspanRowFspan11_NotApplicableMessage
@@ -183,7 +189,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV
     }
 
     /// <remarks/>
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.lmonte.com/besm/NRCCENV01E")]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     public enum NRCCENV01ESection_FFspanRowFspan12_ConstructionSpecificationMethod
@@ -194,7 +200,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV
     }
 
     /// <remarks/>
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.lmonte.com/besm/NRCCENV01E")]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     public enum NRCCENV01ESection_FFspanRowFspan12_NotApplicableMessage
@@ -203,7 +209,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV
     }
 
     /// <remarks/>
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.lmonte.com/besm/NRCCENV01E")]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     public enum NRCCENV01ESection_FFspanRowFspan13_NotApplicableMessage
@@ -212,7 +218,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV
     }
 
     /// <remarks/>
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.lmonte.com/besm/NRCCENV01E")]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     public enum NRCCENV01ESection_FFspanRowFspan14UFFspan14_NotApplicableMessage
@@ -221,7 +227,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV
     }
 
     /// <remarks/>
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.lmonte.com/besm/NRCCENV01E")]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     public enum NRCCENV01ESection_FFspanRowFspan15_NotApplicableMessage
@@ -230,7 +236,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV
     }
 
     /// <remarks/>
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.lmonte.com/besm/NRCCENV01E")]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     public enum NRCCENV01ESection_GRowG03_Status
@@ -241,7 +247,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV
     }
 
     /// <remarks/>
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.lmonte.com/besm/NRCCENV01E")]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     public enum NRCCENV01ESection_GRowG04_TopLevelOccupancy
@@ -260,7 +266,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV
     }
 
     /// <remarks/>
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.lmonte.com/besm/NRCCENV01E")]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     public enum NRCCENV01ESection_GRowG05_RoofSlope
@@ -271,7 +277,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV
     }
 
     /// <remarks/>
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.lmonte.com/besm/NRCCENV01E")]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     public enum NRCCENV01ESection_GRowG07toG10ChoiceG07toG10G08a_NotApplicableMessage
@@ -280,7 +286,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV
     }
 
     /// <remarks/>
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.lmonte.com/besm/NRCCENV01E")]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     public enum NRCCENV01ESection_GRowG07toG10ChoiceG07toG10G08b_NotApplicableMessage
@@ -289,7 +295,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV
     }
 
     /// <remarks/>
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.lmonte.com/besm/NRCCENV01E")]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     public enum NRCCENV01ESection_GRowG07toG10ChoiceG07toG10G08c_NotApplicableMessage
@@ -298,7 +304,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV
     }
 
     /// <remarks/>
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.lmonte.com/besm/NRCCENV01E")]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     public enum NRCCENV01ESection_GRowG07toG10ChoiceG07toG10G09a_NotApplicableMessage
@@ -307,7 +313,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV
     }
 
     /// <remarks/>
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.lmonte.com/besm/NRCCENV01E")]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     public enum NRCCENV01ESection_GRowG07toG10ChoiceG07toG10G09b_NotApplicableMessage
@@ -316,7 +322,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV
     }
 
     /// <remarks/>
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.lmonte.com/besm/NRCCENV01E")]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     public enum NRCCENV01ESection_GRowG07toG10ChoiceG07toG10G09c_NotApplicableMessage
@@ -325,7 +331,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV
     }
 
     /// <remarks/>
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.lmonte.com/besm/NRCCENV01E")]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     public enum NRCCENV01ESection_GRowG07toG10ChoiceG07toG10G10_NotApplicableMessage
@@ -334,7 +340,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV
     }
 
     /// <remarks/>
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.lmonte.com/besm/NRCCENV01E")]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     public enum NRCCENV01ESection_GRowG07toG10ChoiceG07toG10NA_NotApplicableMessage
@@ -343,16 +349,18 @@ namespace TelroLia.Reports.NRT24Pres.ENV
     }
 
     /// <remarks/>
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.lmonte.com/besm/NRCCENV01E")]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     public enum NRCCENV01ESection_HHCalc1UFHCalc1UF01_AreaWeightAvgType
     {
         MetalFramed,
+        // Names the report form uses for these members.
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item = MetalFramed,
     }
 
     /// <remarks/>
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.lmonte.com/besm/NRCCENV01E")]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     public enum NRCCENV01ESection_HHCalc2UFHCalc2UF_TotalsHeavyHCalc2UF01Heavy_WallMass
@@ -361,7 +369,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV
     }
 
     /// <remarks/>
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.lmonte.com/besm/NRCCENV01E")]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     public enum NRCCENV01ESection_HHCalc2UFHCalc2UF_TotalsHeavyHCalc2UF03Heavy_NotApplicableMessage
@@ -370,7 +378,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV
     }
 
     /// <remarks/>
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.lmonte.com/besm/NRCCENV01E")]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     public enum NRCCENV01ESection_HHCalc2UFHCalc2UF_TotalsLightHCalc2UF01Light_WallMass
@@ -379,7 +387,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV
     }
 
     /// <remarks/>
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.lmonte.com/besm/NRCCENV01E")]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     public enum NRCCENV01ESection_HHCalc2UFHCalc2UF_TotalsLightHCalc2UF03Light_NotApplicableMessage
@@ -388,7 +396,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV
     }
 
     /// <remarks/>
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.lmonte.com/besm/NRCCENV01E")]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     public enum NRCCENV01ESection_HHCalc2UFRowHCalc2UF01_AreaWeightAvgType
@@ -407,7 +415,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV
     }
 
     /// <remarks/>
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.lmonte.com/besm/NRCCENV01E")]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     public enum NRCCENV01ESection_HHCalc2UFRowHCalc2UF03_NotApplicableMessage
@@ -416,7 +424,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV
     }
 
     /// <remarks/>
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.lmonte.com/besm/NRCCENV01E")]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     public enum NRCCENV01ESection_HHCalc3UFRowHCalc3UF01_AreaWeightAvgType
@@ -433,16 +441,18 @@ namespace TelroLia.Reports.NRT24Pres.ENV
     }
 
     /// <remarks/>
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.lmonte.com/besm/NRCCENV01E")]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     public enum NRCCENV01ESection_HHCalc4UFHCalc4UF01_AreaWeightAvgType
     {
         MetalBuilding,
+        // Names the report form uses for these members.
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item = MetalBuilding,
     }
 
     /// <remarks/>
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.lmonte.com/besm/NRCCENV01E")]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     public enum NRCCENV01ESection_HHICFRowHICF03_TopLevelOccupancy
@@ -459,7 +469,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV
     }
 
     /// <remarks/>
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.lmonte.com/besm/NRCCENV01E")]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     public enum NRCCENV01ESection_HHICFRowHICF07_InsulationType
@@ -474,7 +484,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV
     }
 
     /// <remarks/>
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.lmonte.com/besm/NRCCENV01E")]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     public enum NRCCENV01ESection_HHICFRowHICF11_NotApplicableMessage
@@ -483,7 +493,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV
     }
 
     /// <remarks/>
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.lmonte.com/besm/NRCCENV01E")]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     public enum NRCCENV01ESection_HHSIPSRowHSIPS03a_TopLevelOccupancy
@@ -499,10 +509,13 @@ namespace TelroLia.Reports.NRT24Pres.ENV
         RelocableSchoolBuildingAllZones,
 
         ResidentialMF,
+        // The report form names these members by their place (ItemNN = place NN).
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item1 = 1,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item2 = 2,
     }
 
     /// <remarks/>
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.lmonte.com/besm/NRCCENV01E")]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     public enum NRCCENV01ESection_HHSIPSRowHSIPS03b_Status
@@ -513,7 +526,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV
     }
 
     /// <remarks/>
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.lmonte.com/besm/NRCCENV01E")]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     public enum NRCCENV01ESection_HHSIPSRowHSIPS04_NotApplicableMessage
@@ -522,16 +535,18 @@ namespace TelroLia.Reports.NRT24Pres.ENV
     }
 
     /// <remarks/>
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.lmonte.com/besm/NRCCENV01E")]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     public enum NRCCENV01ESection_HHSIPSRowHSIPS05_NotApplicableMessage
     {
         BlankGrayedOut,
+        // Names the report form uses for these members.
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item = BlankGrayedOut,
     }
 
     /// <remarks/>
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.lmonte.com/besm/NRCCENV01E")]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     public enum NRCCENV01ESection_HHSIPSRowHSIPS05_SplineType
@@ -546,16 +561,18 @@ namespace TelroLia.Reports.NRT24Pres.ENV
     }
 
     /// <remarks/>
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.lmonte.com/besm/NRCCENV01E")]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     public enum NRCCENV01ESection_HHSIPSRowHSIPS06_NotApplicableMessage
     {
         BlankGrayedOut,
+        // Names the report form uses for these members.
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item = BlankGrayedOut,
     }
 
     /// <remarks/>
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.lmonte.com/besm/NRCCENV01E")]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     public enum NRCCENV01ESection_HHSIPSRowHSIPS06_PanelThickness
@@ -577,7 +594,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV
     }
 
     /// <remarks/>
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.lmonte.com/besm/NRCCENV01E")]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     public enum NRCCENV01ESection_HHSIPSRowHSIPS08_ContinuousInsulationNR
@@ -596,7 +613,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV
     }
 
     /// <remarks/>
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.lmonte.com/besm/NRCCENV01E")]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     public enum NRCCENV01ESection_HHSIPSRowHSIPS08_NotApplicableMessage
@@ -605,7 +622,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV
     }
 
     /// <remarks/>
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.lmonte.com/besm/NRCCENV01E")]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     public enum NRCCENV01ESection_HHSIPSRowHSIPS09_ConstructionSpecificationMethod
@@ -613,10 +630,12 @@ namespace TelroLia.Reports.NRT24Pres.ENV
         RValue,
 
         UFactor,
+        // The report form names these members by their place (ItemNN = place NN).
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item1 = 1,
     }
 
     /// <remarks/>
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.lmonte.com/besm/NRCCENV01E")]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     public enum NRCCENV01ESection_HHSIPSRowHSIPS10_InsulationRValueLimit
@@ -625,7 +644,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV
     }
 
     /// <remarks/>
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.lmonte.com/besm/NRCCENV01E")]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     public enum NRCCENV01ESection_HHSIPSRowHSIPS11UFHSIPS11_NotApplicableMessage
@@ -634,7 +653,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV
     }
 
     /// <remarks/>
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.lmonte.com/besm/NRCCENV01E")]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     public enum NRCCENV01ESection_HHSIPSRowHSIPS12_NotApplicableMessage
@@ -643,7 +662,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV
     }
 
     /// <remarks/>
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.lmonte.com/besm/NRCCENV01E")]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     public enum NRCCENV01ESection_HHconcreteRowHconcrete03_TopLevelOccupancy
@@ -660,7 +679,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV
     }
 
     /// <remarks/>
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.lmonte.com/besm/NRCCENV01E")]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     public enum NRCCENV01ESection_HHconcreteRowHconcrete08FrameHconcrete08Hconcrete08_PartitionFramingMaterial
@@ -675,7 +694,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV
     }
 
     /// <remarks/>
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.lmonte.com/besm/NRCCENV01E")]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     public enum NRCCENV01ESection_HHconcreteRowHconcrete08FrameHconcrete08_NotApplicableMessage
@@ -684,7 +703,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV
     }
 
     /// <remarks/>
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.lmonte.com/besm/NRCCENV01E")]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     public enum NRCCENV01ESection_HHconcreteRowHconcrete09_CavityInsulationNR
@@ -735,7 +754,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV
     }
 
     /// <remarks/>
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.lmonte.com/besm/NRCCENV01E")]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     public enum NRCCENV01ESection_HHconcreteRowHconcrete09_NotApplicableMessage
@@ -744,7 +763,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV
     }
 
     /// <remarks/>
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.lmonte.com/besm/NRCCENV01E")]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     public enum NRCCENV01ESection_HHconcreteRowHconcrete11UFHconcrete11JA4Hconcrete11_NotApplicableMessage
@@ -753,7 +772,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV
     }
 
     /// <remarks/>
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.lmonte.com/besm/NRCCENV01E")]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     public enum NRCCENV01ESection_HHconcreteRowHconcrete12_NotApplicableMessage
@@ -762,7 +781,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV
     }
 
     /// <remarks/>
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.lmonte.com/besm/NRCCENV01E")]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     public enum NRCCENV01ESection_HHframedRowHframed04a_TopLevelOccupancy
@@ -778,10 +797,13 @@ namespace TelroLia.Reports.NRT24Pres.ENV
         ResidentialMF,
 
         ResidentialNR,
+        // The report form names these members by their place (ItemNN = place NN).
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item1 = 1,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item2 = 2,
     }
 
     /// <remarks/>
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.lmonte.com/besm/NRCCENV01E")]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     public enum NRCCENV01ESection_HHframedRowHframed04b_Status
@@ -792,7 +814,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV
     }
 
     /// <remarks/>
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.lmonte.com/besm/NRCCENV01E")]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     public enum NRCCENV01ESection_HHframedRowHframed05_NotApplicableMessage
@@ -801,7 +823,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV
     }
 
     /// <remarks/>
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.lmonte.com/besm/NRCCENV01E")]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     public enum NRCCENV01ESection_HHframedRowHframed06_WallType
@@ -814,11 +836,13 @@ namespace TelroLia.Reports.NRT24Pres.ENV
 
         ExteriorWallMFGT,
 
-        WallTypeOther
+        WallTypeOther,
+        // The report form names these members by their place (ItemNN = place NN).
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item1 = 1,
     }
 
     /// <remarks/>
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.lmonte.com/besm/NRCCENV01E")]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     public enum NRCCENV01ESection_HHframedRowHframed07FrameHframed07_FramingSize
@@ -834,7 +858,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV
     }
 
     /// <remarks/>
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.formschema.example/besm/NRCCENV01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.lmonte.com/besm/NRCCENV01E")]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     public enum NRCCENV01ESection_HHframedRowHframed07FrameHframed07_FramingSpacing

@@ -6,7 +6,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.reportschema.example/besm/NRCCENV01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCENV01E")]
     public partial class NRCCENV01ESection_KKsky {
         
         private bool ksky00_Adding16SkyMFField;
@@ -88,7 +88,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.reportschema.example/besm/NRCCENV01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCENV01E")]
     public partial class NRCCENV01ESection_KKskyperf {
         
         private bool kskyperf01_UseInAreaWeightedAveUfactorField;

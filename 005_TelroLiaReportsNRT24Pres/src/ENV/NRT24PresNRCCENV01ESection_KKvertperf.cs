@@ -6,7 +6,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.reportschema.example/besm/NRCCENV01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCENV01E")]
     public partial class NRCCENV01ESection_KKvertperf {
         
         private bool kvertperf01_UseInAreaWeightedAveUfactorField;
@@ -103,7 +103,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.reportschema.example/besm/NRCCENV01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCENV01E")]
     public partial class NRCCENV01ESection_KKvertperfRow {
         
         private string kvertperf04_FenestrationNameField;
@@ -364,7 +364,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.reportschema.example/besm/NRCCENV01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCENV01E")]
     public partial class NRCCENV01ESection_KKvertperfRowKvertperf06Occup {
         
         private object itemField;
@@ -385,7 +385,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.reportschema.example/besm/NRCCENV01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCENV01E")]
     public partial class NRCCENV01ESection_KKvertperfRowKvertperf06OccupKvertperf06 {
         
         private NRCCENV01ESection_KKvertperfRowKvertperf06OccupKvertperf06Kvertperf06_TopLevelOccupancy kvertperf06_TopLevelOccupancyField;
@@ -415,7 +415,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.reportschema.example/besm/NRCCENV01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCENV01E")]
     public partial class NRCCENV01ESection_KKvertperfRowKvertperfNA6 {
         
         private bool kvertperf14_WindowProjectingField;
@@ -578,7 +578,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.reportschema.example/besm/NRCCENV01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCENV01E")]
     public partial class NRCCENV01ESection_KKvertperfRowKvertperf110Defaults {
         
         private object itemField;
@@ -693,7 +693,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.reportschema.example/besm/NRCCENV01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCENV01E")]
     public partial class NRCCENV01ESection_KKvertperfRowKvertperfOverhang {
         
         private decimal kvertperf26_SHGCField;

@@ -5,8 +5,8 @@ namespace TelroLia.Reports.NRT24Pres.ENV {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.schemas.example/besm/NRCCENV01E")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.schemas.example/besm/NRCCENV01E", IsNullable=false)]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCENV01E")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.lmonte.com/besm/NRCCENV01E", IsNullable=false)]
     public partial class ComplianceDocumentPackage {
         
         private ComplianceDocumentPackageDocID docIDField;
@@ -108,7 +108,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.schemas.example/besm/NRCCENV01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCENV01E")]
     public partial class ComplianceDocumentPackageDocID {
         
         private ComplianceDocumentTagNR docField;
@@ -201,7 +201,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.schemas.example/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     public partial class ResponsiblePersonNRCV {
         
         private string responsiblePerson1_ResponsiblePersonCompanyNRCVField;
@@ -352,7 +352,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.schemas.example/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     public partial class ResponsiblePersonNRCI {
         
         private string responsibleInstaller01_NameNRCIField;
@@ -517,7 +517,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.schemas.example/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     public partial class ResponsiblePersonNRCA {
         
         private string responsibleAcceptancePerson01_NameNRCAField;
@@ -678,7 +678,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.schemas.example/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     public partial class MandatoryMeasure {
     }
 
@@ -687,7 +687,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.schemas.example/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     public partial class HeaderNRCV {
         
         private string header01_ProjectNameField;
@@ -747,7 +747,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.schemas.example/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     public partial class HeaderNRCI {
         
         private string header00_T24P6CoverageField;

@@ -4,7 +4,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.schemas.example/besm/NRCCENV01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCENV01E")]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class NRCCENV01ESection_HHmetalpRow {
         
@@ -165,7 +165,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.schemas.example/besm/NRCCENV01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCENV01E")]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class NRCCENV01ESection_HHlog {
         
@@ -247,7 +247,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.schemas.example/besm/NRCCENV01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCENV01E")]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class NRCCENV01ESection_HHlogRow {
         
@@ -381,7 +381,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.schemas.example/besm/NRCCENV01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCENV01E")]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class NRCCENV01ESection_HHlogRowHlog06Frame {
         
@@ -405,7 +405,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.schemas.example/besm/NRCCENV01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCENV01E")]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class NRCCENV01ESection_HHlogRowHlog06FrameHlog06 {
         
@@ -451,7 +451,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.schemas.example/besm/NRCCENV01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCENV01E")]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class NRCCENV01ESection_HHlogRowHlog09UF {
         
@@ -474,7 +474,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.schemas.example/besm/NRCCENV01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCENV01E")]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class NRCCENV01ESection_HHlogRowHlog09UFHlog09JA4 {
         
@@ -527,7 +527,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.schemas.example/besm/NRCCENV01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCENV01E")]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class NRCCENV01ESection_HHstraw {
         
@@ -609,7 +609,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.schemas.example/besm/NRCCENV01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCENV01E")]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class NRCCENV01ESection_HHstrawRow {
         
@@ -775,7 +775,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.schemas.example/besm/NRCCENV01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCENV01E")]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class NRCCENV01ESection_HHICF {
         
@@ -857,7 +857,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.schemas.example/besm/NRCCENV01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCENV01E")]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class NRCCENV01ESection_HHICFRow {
         
@@ -1012,7 +1012,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.schemas.example/besm/NRCCENV01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCENV01E")]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class NRCCENV01ESection_HHICFRowHICF10UF {
         
@@ -1035,7 +1035,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.schemas.example/besm/NRCCENV01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCENV01E")]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class NRCCENV01ESection_HHICFRowHICF10UFHICF10JA4 {
         

@@ -6,7 +6,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV {
 	[System.SerializableAttribute()]
 	[System.Diagnostics.DebuggerStepThroughAttribute()]
 	[System.ComponentModel.DesignerCategoryAttribute("code")]
-	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.complianceschema.example/besm/comp")]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
 	public class ResponsiblePersonLightingDesigner {
 		
 		private string responsibleLightingDesigner01_NameField;
@@ -167,7 +167,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV {
 	[System.SerializableAttribute()]
 	[System.Diagnostics.DebuggerStepThroughAttribute()]
 	[System.ComponentModel.DesignerCategoryAttribute("code")]
-	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.complianceschema.example/besm/comp")]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
 	public class ResponsiblePersonMechanicalDesigner {
 		
 		private string responsibleMechanicalDesigner01_NameField;
@@ -328,7 +328,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV {
 	[System.SerializableAttribute()]
 	[System.Diagnostics.DebuggerStepThroughAttribute()]
 	[System.ComponentModel.DesignerCategoryAttribute("code")]
-	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.complianceschema.example/besm/comp")]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
 	public class DocumentAuthor {
 		
 		private string documentAuthor01NameField;
@@ -493,7 +493,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV {
 	[System.SerializableAttribute()]
 	[System.Diagnostics.DebuggerStepThroughAttribute()]
 	[System.ComponentModel.DesignerCategoryAttribute("code")]
-	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.complianceschema.example/besm/comp")]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
 	public class HeaderNRCC {
 		
 		private string header00_T24P6CoverageField;
@@ -576,7 +576,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV {
 	[System.SerializableAttribute()]
 	[System.Diagnostics.DebuggerStepThroughAttribute()]
 	[System.ComponentModel.DesignerCategoryAttribute("code")]
-	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.complianceschema.example/besm/comp")]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
 	public class Payload {
 		
 		private string addressHashField;
@@ -741,7 +741,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV {
 	[System.SerializableAttribute()]
 	[System.Diagnostics.DebuggerStepThroughAttribute()]
 	[System.ComponentModel.DesignerCategoryAttribute("code")]
-	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.complianceschema.example/besm/comp")]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
 	public class ResponsiblePersonNRCC {
 		
 		private string responsibleDesigner01_NameNRCCField;
@@ -906,7 +906,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV {
 	[System.SerializableAttribute()]
 	[System.Diagnostics.DebuggerStepThroughAttribute()]
 	[System.ComponentModel.DesignerCategoryAttribute("code")]
-	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.complianceschema.example/besm/comp")]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
 	public class DeclarationsNRCC {
 		
 		private DocumentAuthorNRCC documentAuthorNRCCField;
@@ -939,7 +939,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV {
 	[System.SerializableAttribute()]
 	[System.Diagnostics.DebuggerStepThroughAttribute()]
 	[System.ComponentModel.DesignerCategoryAttribute("code")]
-	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.complianceschema.example/besm/comp")]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
 	public class ContactInformation {
 		
 		private string emailField;
@@ -974,7 +974,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV {
 	[System.SerializableAttribute()]
 	[System.Diagnostics.DebuggerStepThroughAttribute()]
 	[System.ComponentModel.DesignerCategoryAttribute("code")]
-	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.complianceschema.example/besm/comp")]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
 	public class ComplianceDocumentsRequiredNonResidential {
 		
 		private bool requireNRCAEnv02FField;
@@ -1535,7 +1535,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV {
 	[System.SerializableAttribute()]
 	[System.Diagnostics.DebuggerStepThroughAttribute()]
 	[System.ComponentModel.DesignerCategoryAttribute("code")]
-	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.complianceschema.example/besm/comp")]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
 	public class CAL_Green {
 	}
 }

@@ -6,7 +6,7 @@ namespace TelroLia.Reports.NRT24Pres.LTI {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.formschema.example/besm/NRCCLTI01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCLTI01E")]
     public partial class NRCCLTI01ESection_B {
         
         private object b_BeginNote1Field;
@@ -295,7 +295,7 @@ namespace TelroLia.Reports.NRT24Pres.LTI {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.formschema.example/besm/NRCCLTI01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCLTI01E")]
     public partial class NRCCLTI01ESection_BNewLighting {
         
         private NRCCLTI01ESection_BNewLightingBnew02_LightingPrescriptiveMethodNR bnew02_LightingPrescriptiveMethodNRField;
@@ -378,7 +378,7 @@ namespace TelroLia.Reports.NRT24Pres.LTI {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.formschema.example/besm/NRCCLTI01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCLTI01E")]
     public partial class NRCCLTI01ESection_BNewLightingGarage {
         
         private NRCCLTI01ESection_BNewLightingGarageBpark02_LightingPrescriptiveMethodNR bpark02_LightingPrescriptiveMethodNRField;
@@ -461,7 +461,7 @@ namespace TelroLia.Reports.NRT24Pres.LTI {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.formschema.example/besm/NRCCLTI01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCLTI01E")]
     public partial class NRCCLTI01ESection_BRow {
         
         private LightingPrescriptiveMethodNR baltered02_LightingPrescriptiveMethodNRField;
@@ -544,7 +544,7 @@ namespace TelroLia.Reports.NRT24Pres.LTI {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.formschema.example/besm/NRCCLTI01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCLTI01E")]
     public partial class NRCCLTI01ESection_BRow1 {
         
         private NRCCLTI01ESection_BRowBalteredPark02_LightingPrescriptiveMethodNR balteredPark02_LightingPrescriptiveMethodNRField;
@@ -627,7 +627,7 @@ namespace TelroLia.Reports.NRT24Pres.LTI {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.formschema.example/besm/NRCCLTI01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCLTI01E")]
     public partial class NRCCLTI01ESection_C {
         
         private object c_BeginNote1Field;

@@ -4,7 +4,7 @@ namespace TelroLia.Reports.NRT24Pres.LTI {
     using System.Xml.Serialization;
     
     
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.schemas.example/besm/NRCCLTI01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCLTI01E")]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     public enum NRCCLTI01ESection_RRowR02_SpaceFunction {
@@ -160,9 +160,81 @@ namespace TelroLia.Reports.NRT24Pres.LTI {
         TransportationFunctionTicketing,
         
         VideoConferencingStudio,
+        // The report form names these members by their place (ItemNN = place NN).
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item0 = 0,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item1 = 1,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item2 = 2,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item3 = 3,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item4 = 4,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item5 = 5,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item6 = 6,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item7 = 7,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item8 = 8,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item9 = 9,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item10 = 10,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item12 = 12,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item13 = 13,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item14 = 14,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item15 = 15,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item16 = 16,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item17 = 17,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item18 = 18,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item19 = 19,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item20 = 20,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item21 = 21,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item22 = 22,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item23 = 23,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item24 = 24,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item25 = 25,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item26 = 26,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item27 = 27,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item28 = 28,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item29 = 29,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item30 = 30,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item31 = 31,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item32 = 32,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item33 = 33,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item34 = 34,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item35 = 35,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item36 = 36,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item37 = 37,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item38 = 38,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item39 = 39,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item40 = 40,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item41 = 41,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item42 = 42,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item43 = 43,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item44 = 44,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item45 = 45,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item46 = 46,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item47 = 47,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item48 = 48,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item49 = 49,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item50 = 50,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item51 = 51,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item52 = 52,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item54 = 54,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item55 = 55,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item56 = 56,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item57 = 57,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item58 = 58,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item60 = 60,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item61 = 61,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item62 = 62,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item64 = 64,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item65 = 65,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item66 = 66,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item67 = 67,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item68 = 68,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item69 = 69,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item71 = 71,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item72 = 72,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item73 = 73,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item74 = 74,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item75 = 75,
     }
     
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.schemas.example/besm/NRCCLTI01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCLTI01E")]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     public enum NRCCLTI01ESection_RRowR02_WholeBuildingOccupancy {
@@ -204,7 +276,7 @@ namespace TelroLia.Reports.NRT24Pres.LTI {
         SportsArenaBuilding,
     }
     
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.schemas.example/besm/NRCCLTI01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCLTI01E")]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     public enum NRCCLTI01ESection_SS01_PAFCreditType {
@@ -214,9 +286,11 @@ namespace TelroLia.Reports.NRT24Pres.LTI {
         HorizontalSlats,
         
         LightShelves,
+        // Names the report form uses for these members.
+        [System.Xml.Serialization.XmlIgnoreAttribute()] HorizontalSlat = HorizontalSlats,
     }
     
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.schemas.example/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     public enum NotApplicableMessage {
@@ -245,7 +319,7 @@ namespace TelroLia.Reports.NRT24Pres.LTI {
         NotProvided,
     }
     
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.schemas.example/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     public enum PrimarySkylitDaylightControlsIncluded {
@@ -273,7 +347,7 @@ namespace TelroLia.Reports.NRT24Pres.LTI {
         SkylightShaded,
     }
     
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.schemas.example/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     public enum SecondaryDaylightControlsIncluded {
@@ -303,7 +377,7 @@ namespace TelroLia.Reports.NRT24Pres.LTI {
         SkylightShaded,
     }
     
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.schemas.example/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     public enum ShutOffControlsArea {
@@ -331,7 +405,7 @@ namespace TelroLia.Reports.NRT24Pres.LTI {
         Vacancy,
     }
     
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.schemas.example/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     public enum SmallApertureColorChange {
@@ -343,7 +417,7 @@ namespace TelroLia.Reports.NRT24Pres.LTI {
         OccupancyNonres,
     }
     
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.schemas.example/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     public enum State2LetterCode {
@@ -463,7 +537,7 @@ namespace TelroLia.Reports.NRT24Pres.LTI {
         WY,
     }
     
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.schemas.example/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     public enum T24StandardsCodeYear {

@@ -4,14 +4,7 @@ namespace TelroLia.Reports.NRT24Pres.LTI {
     using System;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.schemas.example/besm/NRCCLTI01E")]
-    public class NRCCLTI01ESection_C {
-        
-        private object c_BeginNote1Field;
+    public partial class NRCCLTI01ESection_C {
         
         private NRCCLTI01ESection_CRow[] tableAllowedWattageField;
         
@@ -20,15 +13,6 @@ namespace TelroLia.Reports.NRT24Pres.LTI {
         private decimal c04Totals_PowerAllowedTotalField;
         
         private string cErrorMessage_SectionErrorMessageField;
-        
-        public object C_BeginNote1 {
-            get {
-                return this.c_BeginNote1Field;
-            }
-            set {
-                this.c_BeginNote1Field = value;
-            }
-        }
         
         [System.Xml.Serialization.XmlArrayItemAttribute("Row", IsNullable=false)]
         public NRCCLTI01ESection_CRow[] TableAllowedWattage {

@@ -8,7 +8,7 @@ namespace TelroLia.Reports.NRT24Pres.LTI {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.schemas.example/besm/NRCCLTI01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCLTI01E")]
     public class NRCCLTI01ESection_GRow {
         
         private string g01_TrackLightingNameField;
@@ -117,7 +117,7 @@ namespace TelroLia.Reports.NRT24Pres.LTI {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.schemas.example/besm/NRCCLTI01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCLTI01E")]
     public class NRCCLTI01ESection_GRowTrackLightingCalculation {
         
         private object itemField;
@@ -153,7 +153,7 @@ namespace TelroLia.Reports.NRT24Pres.LTI {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.schemas.example/besm/NRCCLTI01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCLTI01E")]
     public class NRCCLTI01ESection_GRowTrackLightingCalculationG03iCalculationMethod {
         
         private object itemField;
@@ -174,7 +174,7 @@ namespace TelroLia.Reports.NRT24Pres.LTI {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.schemas.example/besm/NRCCLTI01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCLTI01E")]
     public class NRCCLTI01ESection_GRowTrackLightingCalculationG03iCalculationMethodG03iTrackHeadPower {
         
         private string g03i01_LuminaireCountByTypeField;
@@ -238,7 +238,7 @@ namespace TelroLia.Reports.NRT24Pres.LTI {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.schemas.example/besm/NRCCLTI01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCLTI01E")]
     public class NRCCLTI01ESection_GRowTrackLightingCalculationG03iCalculationMethodG03iTrackLengthPower {
         
         private decimal g03i01_TrackLightingLengthField;
@@ -305,7 +305,7 @@ namespace TelroLia.Reports.NRT24Pres.LTI {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.schemas.example/besm/NRCCLTI01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCLTI01E")]
     public class NRCCLTI01ESection_GRowTrackLightingCalculationG03iiiCalculationMethod {
         
         private decimal g03iii01_TrackLightingBranchCircuitPowerField;

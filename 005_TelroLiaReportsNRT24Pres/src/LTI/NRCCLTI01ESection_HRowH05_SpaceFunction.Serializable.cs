@@ -3,7 +3,7 @@ namespace TelroLia.Reports.NRT24Pres.LTI {
 
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://schemas.example/besm/NRCCLTI01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCLTI01E")]
     public enum NRCCLTI01ESection_HRowH05_SpaceFunction {
         AllOthersSpace,
         AudienceSeatingArea,
@@ -81,5 +81,11 @@ namespace TelroLia.Reports.NRT24Pres.LTI {
         TransportationFunctionConcourseBaggage,
         TransportationFunctionTicketing,
         VideoConferencingStudio,
+        // Names the report form uses for these members.
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Corridor = CorridorArea,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Financial = FinancialTransactionsArea,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Laboratory = LaboratoryScientific,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Pharmacy = PharmacyArea,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Restrooms = Restroom,
     }
 }

@@ -3,7 +3,7 @@ namespace TelroLia.Reports.NRT24Pres.LTI {
 
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://schemas.example/besm/NRCCLTI01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCLTI01E")]
     public enum NRCCLTI01ESection_IIu_UnconditionedRowIu02_WholeBuildingOccupancy {
         AllOthersBuildings,
         AssemblyBuilding,

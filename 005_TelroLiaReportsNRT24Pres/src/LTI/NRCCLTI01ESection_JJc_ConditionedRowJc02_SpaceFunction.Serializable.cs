@@ -3,7 +3,7 @@ namespace TelroLia.Reports.NRT24Pres.LTI {
 
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://schemas.example/besm/NRCCLTI01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCLTI01E")]
     public enum NRCCLTI01ESection_JJc_ConditionedRowJc02_SpaceFunction {
         AllOthersSpace,
         AudienceSeatingArea,
@@ -80,5 +80,24 @@ namespace TelroLia.Reports.NRT24Pres.LTI {
         TransportationFunctionConcourseBaggage,
         TransportationFunctionTicketing,
         VideoConferencingStudio,
+        // Names the report form uses for these members.
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Audience_Seating_Area = AudienceSeatingArea,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Auditorium_Area = AuditoriumArea,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Civic_Meeting_Place_Area = CivicMeetingPlaceArea,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Classroom__Lecture__Training__Vocational_Areas = ClassroomLectureTrainingVocationalArea,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Copy_Room = CopyRoom,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Corridor_Area = CorridorArea,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Electrical__Mechanical__Telephone_Rooms = ElectricalMechanicalTelephoneRoom,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Hotel_Function_Area = HotelFunctionArea,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Laboratory_Scientific = LaboratoryScientific,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Laundry_Area = Laundry,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Library__Reading_Area_ = LibraryReadingArea,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Lobby_Main_Entry = LobbyMainEntry,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Parking_Garage_Area_Daylight_Adaptation_Zones = ParkingGarageAreaDaylightAdaptationZone,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Pharmacy_Area = PharmacyArea,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Religious_Worship_Area = ReligiousWorshipArea,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Restrooms = Restroom,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Transportation_Function_Ticketing_Area = TransportationFunctionTicketing,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Videoconferencing_Studio = VideoConferencingStudio,
     }
 }

@@ -1,5 +1,5 @@
 namespace TelroLia.Reports.NRT24Pres.LTI {
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.formschema.example/besm/NRCCLTI01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCLTI01E")]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]

@@ -5,8 +5,8 @@ namespace TelroLia.Reports.NRT24Pres.LTI {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.soldadex.com/besm/NRCCLTI01E")]
-    [System.Xml.Serialization.XmlRootAttribute("nRCCLTI01E", Namespace="http://www.soldadex.com/besm/NRCCLTI01E", IsNullable=false)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/NRCCLTI01E")]
+    [System.Xml.Serialization.XmlRootAttribute("nRCCLTI01E", Namespace="http://www.lmonte.com/besm/NRCCLTI01E", IsNullable=false)]
     public class NRCCLTI01E {
         
         private NRCCLTI01ESection_A section_AField;
@@ -201,7 +201,7 @@ namespace TelroLia.Reports.NRT24Pres.LTI {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.soldadex.com/besm/NRCCLTI01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCLTI01E")]
     public class NRCCLTI01ESection_A {
         
         private object a_BeforeNote1Field;

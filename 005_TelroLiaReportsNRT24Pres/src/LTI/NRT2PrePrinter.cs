@@ -8,7 +8,7 @@ namespace TelroLia.Reports.NRT24Pres.LTI
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.schema-host.example/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     public class ResponsiblePersonNRCV {
         private string responsiblePerson1_ResponsiblePersonCompanyNRCVField;
         private System.DateTime responsiblePerson10_HERS_RaterDateSignedField;
@@ -148,7 +148,7 @@ namespace TelroLia.Reports.NRT24Pres.LTI
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.schema-host.example/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     public class ResponsiblePersonNRCI {
         private string responsibleInstaller01_NameNRCIField;
         private byte[] responsibleInstaller02_SignatureNRCIField;
@@ -302,7 +302,7 @@ namespace TelroLia.Reports.NRT24Pres.LTI
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.schema-host.example/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     public class ResponsiblePersonNRCA {
         private string responsibleAcceptancePerson01_NameNRCAField;
         private byte[] responsibleAcceptancePerson02_SignatureNRCAField;
@@ -451,7 +451,7 @@ namespace TelroLia.Reports.NRT24Pres.LTI
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.schema-host.example/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     public class MandatoryMeasure {
     }
     /// <remarks/>
@@ -459,7 +459,7 @@ namespace TelroLia.Reports.NRT24Pres.LTI
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.schema-host.example/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     public class HeaderNRCV {
         
         private string header01_ProjectNameField;
@@ -518,7 +518,7 @@ namespace TelroLia.Reports.NRT24Pres.LTI
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.schema-host.example/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     public class HeaderNRCI {
         
         private string header00_T24P6CoverageField;
@@ -600,7 +600,7 @@ namespace TelroLia.Reports.NRT24Pres.LTI
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.schema-host.example/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     public class HeaderNRCCPRF {
         
         private string header01_ProjectNameField;
@@ -657,7 +657,7 @@ namespace TelroLia.Reports.NRT24Pres.LTI
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.schema-host.example/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     public class HeaderNRCA {
         
         private string header01_ProjectNameField;
@@ -742,7 +742,7 @@ namespace TelroLia.Reports.NRT24Pres.LTI
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.schema-host.example/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     public class FooterNRPSR {
         
         private System.DateTime reportGeneratedDateField;
@@ -775,7 +775,7 @@ namespace TelroLia.Reports.NRT24Pres.LTI
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.schema-host.example/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     public class FooterNRCCPRF {
         
         private string complianceDocumentStandardsTitleField;
@@ -820,7 +820,7 @@ namespace TelroLia.Reports.NRT24Pres.LTI
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.schema-host.example/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     public class FooterNRCC {
         
         private string footer01_RevisionDateNRCCField;
@@ -840,7 +840,7 @@ namespace TelroLia.Reports.NRT24Pres.LTI
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.schema-host.example/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     public class FooterLMCC {
     }
 
@@ -849,7 +849,7 @@ namespace TelroLia.Reports.NRT24Pres.LTI
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.schema-host.example/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     public class Footer {
         
         private string footer01_RegistrationNumberField;
@@ -920,7 +920,7 @@ namespace TelroLia.Reports.NRT24Pres.LTI
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.schema-host.example/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     public class FieldTechnicianNRCA {
         
         private string documentAuthor01NameField;

@@ -7,7 +7,7 @@ namespace TelroLia.Reports.NRT24Pres.LTI {
 [System.SerializableAttribute()]
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
-[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.compliance-schema.example/besm/comp")]
+[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
 public class ComplianceDocumentDataSchema {
     
     private DeclarationsNRCCPRF[] declarationsNRCCPRFField;
@@ -234,7 +234,7 @@ public class ComplianceDocumentDataSchema {
 [System.SerializableAttribute()]
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
-[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.compliance-schema.example/besm/comp")]
+[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
 public class DeclarationsNRCCPRF {
     
     private DocumentAuthorNRCC documentAuthorNRCCField;
@@ -268,7 +268,7 @@ public class DeclarationsNRCCPRF {
 [System.SerializableAttribute()]
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
-[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.compliance-schema.example/besm/comp")]
+[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
 public class DocumentAuthorNRCC {
     
     private string documentAuthor01NameField;
@@ -433,7 +433,7 @@ public class DocumentAuthorNRCC {
 [System.SerializableAttribute()]
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
-[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.compliance-schema.example/besm/comp")]
+[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
 public class ResponsiblePersonNRCCPRF {
     
     private ResponsiblePersonDesigner[] responsiblePersonDesignerField;
@@ -491,7 +491,7 @@ public class ResponsiblePersonNRCCPRF {
 [System.SerializableAttribute()]
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
-[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.compliance-schema.example/besm/comp")]
+[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
 public class ResponsiblePersonDesigner {
     
     private string responsibleDesigner01_NameNRCCField;
@@ -664,7 +664,7 @@ public class ResponsiblePersonDesigner {
 [System.SerializableAttribute()]
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
-[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.compliance-schema.example/besm/comp")]
+[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
 public class ResponsiblePersonEnvelopeDesigner {
     
     private string responsibleEnvelopeDesigner01_NameField;
@@ -825,7 +825,7 @@ public class ResponsiblePersonEnvelopeDesigner {
 [System.SerializableAttribute()]
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
-[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.compliance-schema.example/besm/comp")]
+[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
 public class ResponsiblePersonLightingDesigner {
     
     private string responsibleLightingDesigner01_NameField;
@@ -986,7 +986,7 @@ public class ResponsiblePersonLightingDesigner {
 [System.SerializableAttribute()]
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
-[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.compliance-schema.example/besm/comp")]
+[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
 public class ResponsiblePersonMechanicalDesigner {
     
     private string responsibleMechanicalDesigner01_NameField;
@@ -1147,7 +1147,7 @@ public class ResponsiblePersonMechanicalDesigner {
 [System.SerializableAttribute()]
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
-[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.compliance-schema.example/besm/comp")]
+[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
 public class DocumentAuthor {
     
     private string documentAuthor01NameField;

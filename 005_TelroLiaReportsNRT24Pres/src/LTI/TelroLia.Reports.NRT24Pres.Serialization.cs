@@ -5,7 +5,7 @@ namespace TelroLia.Reports.NRT24Pres.LTI {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.formschema.example/besm/NRCCLTI01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCLTI01E")]
     public partial class NRCCLTI01ESection_KKu_Unconditioned {
         
         private object ku_UnconditionedLabelField;
@@ -184,7 +184,7 @@ namespace TelroLia.Reports.NRT24Pres.LTI {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.formschema.example/besm/NRCCLTI01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCLTI01E")]
     public partial class NRCCLTI01ESection_KKu_UnconditionedRow {
         
         private string ku02_SpaceDescriptionField;
@@ -355,7 +355,7 @@ namespace TelroLia.Reports.NRT24Pres.LTI {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.formschema.example/besm/NRCCLTI01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCLTI01E")]
     public partial class NRCCLTI01ESection_L {
         
         private object l_ColumnHeading02To04Field;
@@ -412,7 +412,7 @@ namespace TelroLia.Reports.NRT24Pres.LTI {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.formschema.example/besm/NRCCLTI01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCLTI01E")]
     public partial class NRCCLTI01ESection_LLc_Conditioned {
         
         private object lc_ConditionedLabelField;
@@ -471,7 +471,7 @@ namespace TelroLia.Reports.NRT24Pres.LTI {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.formschema.example/besm/NRCCLTI01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCLTI01E")]
     public partial class NRCCLTI01ESection_LLc_ConditionedRow {
         
         private string lc01_SpaceDescriptionField;
@@ -565,7 +565,7 @@ namespace TelroLia.Reports.NRT24Pres.LTI {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.formschema.example/besm/NRCCLTI01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCLTI01E")]
     public partial class NRCCLTI01ESection_LLc_ConditionedRowRow {
         
         private string lc05_LuminaireNameField;
@@ -647,7 +647,7 @@ namespace TelroLia.Reports.NRT24Pres.LTI {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.formschema.example/besm/NRCCLTI01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCLTI01E")]
     public partial class NRCCLTI01ESection_LLu_Unconditioned {
         
         private object lu_UnconditionedLabelField;
@@ -706,7 +706,7 @@ namespace TelroLia.Reports.NRT24Pres.LTI {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.formschema.example/besm/NRCCLTI01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCLTI01E")]
     public partial class NRCCLTI01ESection_LLu_UnconditionedRow {
         
         private string lu01_SpaceDescriptionField;
@@ -800,7 +800,7 @@ namespace TelroLia.Reports.NRT24Pres.LTI {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.formschema.example/besm/NRCCLTI01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCLTI01E")]
     public partial class NRCCLTI01ESection_LLu_UnconditionedRowRow {
         
         private string lu05_LuminaireNameField;
@@ -882,7 +882,7 @@ namespace TelroLia.Reports.NRT24Pres.LTI {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.formschema.example/besm/NRCCLTI01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCLTI01E")]
     public partial class NRCCLTI01ESection_M {
         
         private object m_ColumnHeading02To04Field;
@@ -939,7 +939,7 @@ namespace TelroLia.Reports.NRT24Pres.LTI {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.formschema.example/besm/NRCCLTI01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCLTI01E")]
     public partial class NRCCLTI01ESection_MMc_Conditioned {
         
         private object mc_ConditionedLabelField;
@@ -998,7 +998,7 @@ namespace TelroLia.Reports.NRT24Pres.LTI {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.formschema.example/besm/NRCCLTI01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCLTI01E")]
     public partial class NRCCLTI01ESection_MMc_ConditionedRow {
         
         private string mc01_SpaceDescriptionField;
@@ -1092,7 +1092,7 @@ namespace TelroLia.Reports.NRT24Pres.LTI {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.formschema.example/besm/NRCCLTI01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCLTI01E")]
     public partial class NRCCLTI01ESection_MMc_ConditionedRowRow {
         
         private string mc05_LuminaireNameField;

@@ -5,8 +5,8 @@ namespace TelroLia.Reports.NRT24Pres.LTO {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.soldadex.com/besm/NRCCLTO01E")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.soldadex.com/besm/NRCCLTO01E", IsNullable=false)]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCLTO01E")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.lmonte.com/besm/NRCCLTO01E", IsNullable=false)]
     public partial class ComplianceDocumentPackage {
 
 		private ComplianceDocumentPackageDocID docIDField;
@@ -103,7 +103,7 @@ namespace TelroLia.Reports.NRT24Pres.LTO {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.soldadex.com/besm/NRCCLTO01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCLTO01E")]
     public partial class ComplianceDocumentPackageDocID {
         
         private ComplianceDocumentTagNR docField;
@@ -189,7 +189,7 @@ namespace TelroLia.Reports.NRT24Pres.LTO {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.soldadex.com/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     public partial class ResponsiblePersonNRCV {
         
         private string responsiblePerson1_ResponsiblePersonCompanyNRCVField;
@@ -328,7 +328,7 @@ namespace TelroLia.Reports.NRT24Pres.LTO {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.soldadex.com/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     public partial class ResponsiblePersonNRCI {
         
         private string responsibleInstaller01_NameNRCIField;
@@ -480,7 +480,7 @@ namespace TelroLia.Reports.NRT24Pres.LTO {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.soldadex.com/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     public partial class ResponsiblePersonNRCA {
         
         private string responsibleAcceptancePerson01_NameNRCAField;
@@ -628,7 +628,7 @@ namespace TelroLia.Reports.NRT24Pres.LTO {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.soldadex.com/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     public partial class MandatoryMeasure {
     }
 }

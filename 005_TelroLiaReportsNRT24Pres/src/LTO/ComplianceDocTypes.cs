@@ -4,7 +4,7 @@ namespace TelroLia.Reports.NRT24Pres.LTO {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.compliance-schema.example/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     public class ResponsiblePersonEnvelopeDesigner {
         
         private string responsibleEnvelopeDesigner01_NameField;
@@ -151,7 +151,7 @@ namespace TelroLia.Reports.NRT24Pres.LTO {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.compliance-schema.example/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     public class ResponsiblePersonLightingDesigner {
         
         private string responsibleLightingDesigner01_NameField;
@@ -298,7 +298,7 @@ namespace TelroLia.Reports.NRT24Pres.LTO {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.compliance-schema.example/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     public class ResponsiblePersonMechanicalDesigner {
         
         private string responsibleMechanicalDesigner01_NameField;
@@ -445,7 +445,7 @@ namespace TelroLia.Reports.NRT24Pres.LTO {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.compliance-schema.example/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     public class DocumentAuthor {
         
         private string documentAuthor01NameField;

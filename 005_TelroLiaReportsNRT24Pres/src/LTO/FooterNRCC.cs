@@ -7,7 +7,7 @@ namespace TelroLia.Reports.NRT24Pres.LTO
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.compliance-schema.example/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.lmonte.com/besm/comp")]
     public class FooterNRCC
     {
         private string footer01_RevisionDateNRCCField;

@@ -4,7 +4,7 @@ namespace TelroLia.Reports.NRT24Pres.LTO {
     using System.Xml.Serialization;
     
     
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.schemas.example/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     public enum AutoScheduleControlsOutdoors {
@@ -22,7 +22,7 @@ namespace TelroLia.Reports.NRT24Pres.LTO {
         TunnelsNA,
     }
     
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.schemas.example/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     public enum BackLightRatingBUG {
@@ -40,7 +40,7 @@ namespace TelroLia.Reports.NRT24Pres.LTO {
         B5,
     }
     
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.schemas.example/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     public enum BackLightRatingLimitBUG {
@@ -58,7 +58,7 @@ namespace TelroLia.Reports.NRT24Pres.LTO {
         NoLimit,
     }
     
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.schemas.example/besm/com")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/com")]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     public enum ClimateZone {
@@ -112,7 +112,7 @@ namespace TelroLia.Reports.NRT24Pres.LTO {
         Item9,
     }
     
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.schemas.example/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     public enum ComplianceDocumentTagNR {
@@ -246,9 +246,11 @@ namespace TelroLia.Reports.NRT24Pres.LTO {
         NRGPDE,
         
         NRPSRE,
+        // The report form names this member so.
+        [System.Xml.Serialization.XmlIgnoreAttribute()] NRCC_PRC_E = 44,
     }
     
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.schemas.example/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     public enum ComplianceDocumentTitleNR {
@@ -305,9 +307,11 @@ namespace TelroLia.Reports.NRT24Pres.LTO {
         
         [System.Xml.Serialization.XmlEnumAttribute("Solar And Battery")]
         SolarAndBattery,
+        // The report form names this member so.
+        [System.Xml.Serialization.XmlIgnoreAttribute()] NRCC_LTO_01_E = 13,
     }
     
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.schemas.example/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     public enum ComplianceDocumentTypeNR {
@@ -329,9 +333,11 @@ namespace TelroLia.Reports.NRT24Pres.LTO {
         CertificateInstallationNR,
         
         ProjectReportNR,
+        // The report form names this member so.
+        [System.Xml.Serialization.XmlIgnoreAttribute()] NRCC = 1,
     }
     
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.schemas.example/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     public enum DisplayTagNR {
@@ -417,7 +423,7 @@ namespace TelroLia.Reports.NRT24Pres.LTO {
         NRPSR01E,
     }
     
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.schemas.example/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     public enum DoLightingControlsComply {
@@ -429,7 +435,7 @@ namespace TelroLia.Reports.NRT24Pres.LTO {
         DoesNotComply,
     }
     
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.schemas.example/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     public enum ExceptionalConditionMessageCCLTOE {
@@ -451,7 +457,7 @@ namespace TelroLia.Reports.NRT24Pres.LTO {
         UserChangedSelectionInCA,
     }
     
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.schemas.example/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     public enum GlareRatingBUG {
@@ -467,7 +473,7 @@ namespace TelroLia.Reports.NRT24Pres.LTO {
         G4,
     }
     
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.schemas.example/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     public enum GlareRatingLimitBUG {
@@ -483,7 +489,7 @@ namespace TelroLia.Reports.NRT24Pres.LTO {
         G4,
     }
     
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.schemas.example/besm/comp", IncludeInSchema=false)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp", IncludeInSchema=false)]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     public enum ItemChoiceType {
@@ -495,7 +501,7 @@ namespace TelroLia.Reports.NRT24Pres.LTO {
         documentAuthor08StateString,
     }
     
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.schemas.example/besm/comp", IncludeInSchema=false)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp", IncludeInSchema=false)]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     public enum ItemChoiceType1 {
@@ -507,7 +513,7 @@ namespace TelroLia.Reports.NRT24Pres.LTO {
         responsiblePerson09_StateString,
     }
     
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.schemas.example/besm/comp", IncludeInSchema=false)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp", IncludeInSchema=false)]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     public enum ItemChoiceType2 {
@@ -519,7 +525,7 @@ namespace TelroLia.Reports.NRT24Pres.LTO {
         documentAuthor08StateString,
     }
     
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.schemas.example/besm/comp", IncludeInSchema=false)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp", IncludeInSchema=false)]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     public enum ItemChoiceType3 {
@@ -531,7 +537,7 @@ namespace TelroLia.Reports.NRT24Pres.LTO {
         responsibleInstaller08_StateString,
     }
     
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.schemas.example/besm/NRCCLTO01E", IncludeInSchema=false)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/NRCCLTO01E", IncludeInSchema=false)]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     public enum ItemChoiceType4 {
@@ -541,7 +547,7 @@ namespace TelroLia.Reports.NRT24Pres.LTO {
         F03_LuminaireWattsPerLF,
     }
     
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.schemas.example/besm/NRCCLTO01E", IncludeInSchema=false)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/NRCCLTO01E", IncludeInSchema=false)]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     public enum ItemChoiceType5 {
@@ -551,7 +557,7 @@ namespace TelroLia.Reports.NRT24Pres.LTO {
         J07_LuminaireWattsPerLF,
     }
     
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.schemas.example/besm/NRCCLTO01E", IncludeInSchema=false)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/NRCCLTO01E", IncludeInSchema=false)]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     public enum ItemChoiceType6 {
@@ -561,7 +567,7 @@ namespace TelroLia.Reports.NRT24Pres.LTO {
         K06_LuminaireWattsPerLF,
     }
     
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.schemas.example/besm/NRCCLTO01E", IncludeInSchema=false)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/NRCCLTO01E", IncludeInSchema=false)]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     public enum ItemChoiceType7 {
@@ -571,7 +577,7 @@ namespace TelroLia.Reports.NRT24Pres.LTO {
         L06_LuminaireWattsPerLF,
     }
     
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.schemas.example/besm/NRCCLTO01E", IncludeInSchema=false)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/NRCCLTO01E", IncludeInSchema=false)]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     public enum ItemChoiceType8 {
@@ -581,7 +587,7 @@ namespace TelroLia.Reports.NRT24Pres.LTO {
         M07_LuminaireWattsPerLF,
     }
     
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.schemas.example/besm/NRCCLTO01E", IncludeInSchema=false)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/NRCCLTO01E", IncludeInSchema=false)]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     public enum ItemChoiceType9 {
@@ -591,7 +597,7 @@ namespace TelroLia.Reports.NRT24Pres.LTO {
         N03_LuminaireWattsPerLF,
     }
     
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.schemas.example/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     public enum LuminaireAlteredPercentRange {
@@ -603,7 +609,7 @@ namespace TelroLia.Reports.NRT24Pres.LTO {
         LT10Percent,
     }
     
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.schemas.example/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     public enum LuminairePowerCutoffCompliance {
@@ -635,7 +641,7 @@ namespace TelroLia.Reports.NRT24Pres.LTO {
         CalGreenNA,
     }
     
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.schemas.example/besm/com")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/com")]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     public enum LuminaireStatus {
@@ -649,7 +655,7 @@ namespace TelroLia.Reports.NRT24Pres.LTO {
         New,
     }
     
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.schemas.example/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     public enum MotionSensorCompliance {

@@ -4,7 +4,7 @@ namespace TelroLia.Reports.NRT24Pres.LTO {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.reportschema.example/besm/NRCCLTO01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCLTO01E")]
     public class NRCCLTO01ESection_F {
         
         private object f_BeginNote1Field;
@@ -136,7 +136,7 @@ namespace TelroLia.Reports.NRT24Pres.LTO {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.reportschema.example/besm/NRCCLTO01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCLTO01E")]
     public class NRCCLTO01ESection_FRow {
         
         private string f01_LuminaireNameField;
@@ -298,7 +298,7 @@ namespace TelroLia.Reports.NRT24Pres.LTO {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.reportschema.example/besm/NRCCLTO01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCLTO01E")]
     public class NRCCLTO01ESection_FRow1 {
         
         private string f_Exception01_LuminaireNameField;

@@ -4,7 +4,7 @@ namespace TelroLia.Reports.NRT24Pres.LTO {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.reportschema.example/besm/NRCCLTO01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCLTO01E")]
     public class NRCCLTO01ESection_G {
         
         private object g_BeginNote1Field;
@@ -113,7 +113,7 @@ namespace TelroLia.Reports.NRT24Pres.LTO {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.reportschema.example/besm/NRCCLTO01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCLTO01E")]
     public class NRCCLTO01ESection_GRow {
         
         private string g01_LuminaireNameField;

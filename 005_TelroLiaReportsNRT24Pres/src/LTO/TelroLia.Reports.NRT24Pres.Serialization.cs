@@ -5,7 +5,7 @@ namespace TelroLia.Reports.NRT24Pres.LTO {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.compliance-schemas.example/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     public partial class ComplianceDocumentsRequiredNonResidential {
         
         private bool requireNRCAEnv02FField;
@@ -519,7 +519,7 @@ namespace TelroLia.Reports.NRT24Pres.LTO {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.compliance-schemas.example/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     public partial class CAL_Green {
     }
 
@@ -527,7 +527,7 @@ namespace TelroLia.Reports.NRT24Pres.LTO {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.compliance-schemas.example/besm/NRCCLTO01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCLTO01E")]
     public partial class ComplianceDocumentPackageDocumentData {
         
         private HeaderNRCC headerField;
@@ -602,8 +602,8 @@ namespace TelroLia.Reports.NRT24Pres.LTO {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.compliance-schemas.example/besm/NRCCLTO01E")]
-    [System.Xml.Serialization.XmlRootAttribute("nRCCLTO01E", Namespace="http://www.compliance-schemas.example/besm/NRCCLTO01E", IsNullable=false)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/NRCCLTO01E")]
+    [System.Xml.Serialization.XmlRootAttribute("nRCCLTO01E", Namespace="http://www.lmonte.com/besm/NRCCLTO01E", IsNullable=false)]
     public partial class NRCCLTO01E {
         
         private NRCCLTO01ESection_A section_AField;
@@ -787,7 +787,7 @@ namespace TelroLia.Reports.NRT24Pres.LTO {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.compliance-schemas.example/besm/NRCCLTO01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCLTO01E")]
     public partial class NRCCLTO01ESection_A {
         
         private object a_BeginNote1Field;
@@ -908,7 +908,7 @@ namespace TelroLia.Reports.NRT24Pres.LTO {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.compliance-schemas.example/besm/NRCCLTO01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCLTO01E")]
     public partial class NRCCLTO01ESection_B {
         
         private object b_BeginNote1Field;
@@ -971,7 +971,7 @@ namespace TelroLia.Reports.NRT24Pres.LTO {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.compliance-schemas.example/besm/NRCCLTO01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCLTO01E")]
     public partial class NRCCLTO01ESection_BLightingScope {
         
         private object itemField;
@@ -1003,7 +1003,7 @@ namespace TelroLia.Reports.NRT24Pres.LTO {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.compliance-schemas.example/besm/NRCCLTO01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCLTO01E")]
     public partial class NRCCLTO01ESection_BLightingScopeAlteredLighting {
         
         private bool b02_DoesAlterationIncreaseLightingLoadField;
@@ -1080,7 +1080,7 @@ namespace TelroLia.Reports.NRT24Pres.LTO {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.compliance-schemas.example/besm/NRCCLTO01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCLTO01E")]
     public partial class NRCCLTO01ESection_C {
         
         private object c_BeginNote1Field;
@@ -1258,7 +1258,7 @@ namespace TelroLia.Reports.NRT24Pres.LTO {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.compliance-schemas.example/besm/NRCCLTO01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCLTO01E")]
     public partial class NRCCLTO01ESection_D {
         
         private object d_BeginNote1Field;
@@ -1301,7 +1301,7 @@ namespace TelroLia.Reports.NRT24Pres.LTO {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.compliance-schemas.example/besm/NRCCLTO01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCLTO01E")]
     public partial class NRCCLTO01ESection_DRow {
         
         private string d01_SectionTitleField;

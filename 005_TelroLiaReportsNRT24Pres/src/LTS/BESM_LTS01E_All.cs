@@ -6,7 +6,7 @@ namespace TelroLia.Reports.NRT24Pres.LTS {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.soldadex.com/besm/NRCCLTS01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCLTS01E")]
     public partial class NRCCLTS01ESection_GRow {
         
         private string g01_LightedSignNameField;
@@ -122,7 +122,7 @@ namespace TelroLia.Reports.NRT24Pres.LTS {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.soldadex.com/besm/NRCCLTS01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCLTS01E")]
     public partial class NRCCLTS01ESection_GRow1 {
         
         private string g_Exception01_LightedSignNameField;
@@ -154,7 +154,7 @@ namespace TelroLia.Reports.NRT24Pres.LTS {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.soldadex.com/besm/NRCCLTS01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCLTS01E")]
     public partial class NRCCLTS01ESection_Nrci {
         
         private object nrci_BeginNote1Field;
@@ -211,7 +211,7 @@ namespace TelroLia.Reports.NRT24Pres.LTS {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.soldadex.com/besm/NRCCLTS01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCLTS01E")]
     public partial class NRCCLTS01ESection_Nrca {
         
         private object nrca_BeginNote1Field;
@@ -230,7 +230,7 @@ namespace TelroLia.Reports.NRT24Pres.LTS {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.soldadex.com/besm/NRCCLTS01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCLTS01E")]
     public partial class ComplianceDocumentPackageDocumentDataSection_MandatoryMeasureBlock {
         
         private object mM_BeforeNote1Field;
@@ -373,7 +373,7 @@ namespace TelroLia.Reports.NRT24Pres.LTS {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.soldadex.com/besm/NRCCLTS01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCLTS01E")]
     public partial class ComplianceDocumentPackageDocumentDataSection_MultifamilylMandatoryMeasureBlock {
         
         private object mM_BeforeNote1Field;

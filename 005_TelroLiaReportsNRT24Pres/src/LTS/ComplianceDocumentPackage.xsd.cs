@@ -7,8 +7,8 @@ namespace TelroLia.Reports.NRT24Pres.LTS
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.compliance-schemas.example/besm/NRCCLTS01E")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.compliance-schemas.example/besm/NRCCLTS01E", IsNullable = false)]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.lmonte.com/besm/NRCCLTS01E")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.lmonte.com/besm/NRCCLTS01E", IsNullable = false)]
     public partial class ComplianceDocumentPackage
     {
 
@@ -133,7 +133,7 @@ namespace TelroLia.Reports.NRT24Pres.LTS
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.compliance-schemas.example/besm/NRCCLTS01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.lmonte.com/besm/NRCCLTS01E")]
     public partial class ComplianceDocumentPackageDocID
     {
 

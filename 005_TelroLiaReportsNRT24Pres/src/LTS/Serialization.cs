@@ -9,7 +9,7 @@ namespace TelroLia.Reports.NRT24Pres.LTS {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.schema-host.example/besm/NRCCLTS01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCLTS01E")]
     public partial class ComplianceDocumentPackageDocumentData {
         
         private HeaderNRCC headerField;
@@ -84,8 +84,8 @@ namespace TelroLia.Reports.NRT24Pres.LTS {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.schema-host.example/besm/NRCCLTS01E")]
-    [System.Xml.Serialization.XmlRootAttribute("nRCCLTS01E", Namespace="http://www.schema-host.example/besm/NRCCLTS01E", IsNullable=false)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/NRCCLTS01E")]
+    [System.Xml.Serialization.XmlRootAttribute("nRCCLTS01E", Namespace="http://www.lmonte.com/besm/NRCCLTS01E", IsNullable=false)]
     public partial class NRCCLTS01E {
         
         private NRCCLTS01ESection_A section_AField;
@@ -192,7 +192,7 @@ namespace TelroLia.Reports.NRT24Pres.LTS {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.schema-host.example/besm/NRCCLTS01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCLTS01E")]
     public partial class NRCCLTS01ESection_A {
         
         private object a_BeforeNote1Field;
@@ -324,7 +324,7 @@ namespace TelroLia.Reports.NRT24Pres.LTS {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.schema-host.example/besm/NRCCLTS01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCLTS01E")]
     public partial class NRCCLTS01ESection_B {
         
         private object b_BeginNote1Field;
@@ -378,7 +378,7 @@ namespace TelroLia.Reports.NRT24Pres.LTS {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.schema-host.example/besm/NRCCLTS01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCLTS01E")]
     public partial class NRCCLTS01ESection_BRow {
         
         private string b01_LightedSignNameField;
@@ -443,7 +443,7 @@ namespace TelroLia.Reports.NRT24Pres.LTS {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.schema-host.example/besm/NRCCLTS01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCLTS01E")]
     public partial class NRCCLTS01ESection_C {
         
         private object c_BeginNote1Field;
@@ -474,7 +474,7 @@ namespace TelroLia.Reports.NRT24Pres.LTS {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.schema-host.example/besm/NRCCLTS01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCLTS01E")]
     public partial class NRCCLTS01ESection_CRow {
         
         private string c01_LightedSignNameField;
@@ -600,7 +600,7 @@ namespace TelroLia.Reports.NRT24Pres.LTS {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.schema-host.example/besm/NRCCLTS01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCLTS01E")]
     public partial class NRCCLTS01ESection_D {
         
         private object d__ToolTipField;
@@ -654,7 +654,7 @@ namespace TelroLia.Reports.NRT24Pres.LTS {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.schema-host.example/besm/NRCCLTS01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCLTS01E")]
     public partial class NRCCLTS01ESection_DRow {
         
         private string d01_SectionTitleField;
@@ -686,7 +686,7 @@ namespace TelroLia.Reports.NRT24Pres.LTS {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.schema-host.example/besm/NRCCLTS01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCLTS01E")]
     public partial class NRCCLTS01ESection_E {
         
         private object e_BeginNote1Field;
@@ -717,7 +717,7 @@ namespace TelroLia.Reports.NRT24Pres.LTS {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.schema-host.example/besm/NRCCLTS01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCLTS01E")]
     public partial class NRCCLTS01ESection_F {
         
         private object f_BeginNote1Field;
@@ -794,7 +794,7 @@ namespace TelroLia.Reports.NRT24Pres.LTS {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.schema-host.example/besm/NRCCLTS01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCLTS01E")]
     public partial class NRCCLTS01ESection_FRow {
         
         private string f01_LightedSignNameField;
@@ -966,7 +966,7 @@ namespace TelroLia.Reports.NRT24Pres.LTS {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.schema-host.example/besm/NRCCLTS01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCLTS01E")]
     public partial class NRCCLTS01ESection_FRowRow {
         
         private string f10_LuminaireNameField;
@@ -1030,7 +1030,7 @@ namespace TelroLia.Reports.NRT24Pres.LTS {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.schema-host.example/besm/NRCCLTS01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCLTS01E")]
     public partial class NRCCLTS01ESection_FRow2 {
         
         private string f_Exception01_LightedSignNameField;
@@ -1062,7 +1062,7 @@ namespace TelroLia.Reports.NRT24Pres.LTS {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.schema-host.example/besm/NRCCLTS01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCLTS01E")]
     public partial class NRCCLTS01ESection_G {
         
         private object g_BeginNote1Field;

@@ -3,7 +3,7 @@ namespace TelroLia.Reports.NRT24Pres.MCH {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlType(AnonymousType=true, Namespace="http://www.compliance-schemas.example/besm/NRCCMCH01E")]
+    [System.Xml.Serialization.XmlType(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCMCH01E")]
     public class ComplianceDocumentPackageDocumentData {
         private HeaderNRCC headerField;
 
@@ -77,7 +77,7 @@ namespace TelroLia.Reports.NRT24Pres.MCH {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.compliance-schemas.example/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     public class Payload {
         private string addressHashField;
         
@@ -231,8 +231,8 @@ namespace TelroLia.Reports.NRT24Pres.MCH {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.compliance-schemas.example/besm/NRCCMCH01E")]
-    [System.Xml.Serialization.XmlRootAttribute("nRCCMCH01E", Namespace="http://www.compliance-schemas.example/besm/NRCCMCH01E", IsNullable=false)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/NRCCMCH01E")]
+    [System.Xml.Serialization.XmlRootAttribute("nRCCMCH01E", Namespace="http://www.lmonte.com/besm/NRCCMCH01E", IsNullable=false)]
     public class NRCCMCH01E {
         private NRCCMCH01ESection_A section_AField;
 
@@ -426,7 +426,7 @@ namespace TelroLia.Reports.NRT24Pres.MCH {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.compliance-schemas.example/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     public class HeaderNRCC {
         private string header00_T24P6CoverageField;
 
@@ -501,7 +501,7 @@ namespace TelroLia.Reports.NRT24Pres.MCH {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.compliance-schemas.example/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     public class DeclarationsNRCC {
         private DocumentAuthorNRCC documentAuthorNRCCField;
 
@@ -530,7 +530,7 @@ namespace TelroLia.Reports.NRT24Pres.MCH {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.compliance-schemas.example/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     public class DocumentAuthor {
         private string documentAuthor01NameField;
 
@@ -681,7 +681,7 @@ namespace TelroLia.Reports.NRT24Pres.MCH {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.compliance-schemas.example/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     public class ResponsiblePersonNRCC {
         private string responsibleDesigner01_NameNRCCField;
 
@@ -832,7 +832,7 @@ namespace TelroLia.Reports.NRT24Pres.MCH {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.compliance-schemas.example/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     public class ComplianceDocumentsRequiredNonResidential {
         private bool requireNRCAEnv02FField;
 
@@ -1345,7 +1345,7 @@ namespace TelroLia.Reports.NRT24Pres.MCH {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.compliance-schemas.example/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     public class CAL_Green {
     }
     
@@ -1353,7 +1353,7 @@ namespace TelroLia.Reports.NRT24Pres.MCH {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.compliance-schemas.example/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     public class ContactInformation {
         private string emailField;
         

@@ -5,7 +5,7 @@ namespace TelroLia.Reports.NRT24Pres.MCH {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.schemas.example/besm/NRCCMCH01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCMCH01E")]
     public class NRCCMCH01ESection_FRowFdEfficiency {
         
         private object itemField;
@@ -31,7 +31,7 @@ namespace TelroLia.Reports.NRT24Pres.MCH {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.schemas.example/besm/NRCCMCH01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCMCH01E")]
     public class NRCCMCH01ESection_FRowFdEfficiencyFdAirSourceHeatPump {
         
         private object itemField;
@@ -177,7 +177,7 @@ namespace TelroLia.Reports.NRT24Pres.MCH {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.schemas.example/besm/NRCCMCH01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCMCH01E")]
     public class NRCCMCH01ESection_FRowFdEfficiencyFdCOP {
         
         private decimal fd06a_ChillerCOPField;
@@ -218,7 +218,7 @@ namespace TelroLia.Reports.NRT24Pres.MCH {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.schemas.example/besm/NRCCMCH01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCMCH01E")]
     public class NRCCMCH01ESection_FRowFdEfficiencyFdCOP_IPLV {
         
         private decimal fd06a_EfficiencyCOPField;
@@ -292,7 +292,7 @@ namespace TelroLia.Reports.NRT24Pres.MCH {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.schemas.example/besm/NRCCMCH01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCMCH01E")]
     public class NRCCMCH01ESection_FRowFdEfficiencyFdEER_IPLV {
         
         private decimal fd06a_EfficiencyEERField;
@@ -366,7 +366,7 @@ namespace TelroLia.Reports.NRT24Pres.MCH {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.schemas.example/besm/NRCCMCH01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCMCH01E")]
     public class NRCCMCH01ESection_FRowFdEfficiencyFdHeatRecoveryChiller {
         
         private decimal fd06a_EfficiencyCOPField;
@@ -506,7 +506,7 @@ namespace TelroLia.Reports.NRT24Pres.MCH {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.schemas.example/besm/NRCCMCH01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCMCH01E")]
     public class NRCCMCH01ESection_FRowFdEfficiencyFdKWperTon_IPLV {
         
         private decimal fd06a_EfficiencyKWperTonField;
@@ -580,7 +580,7 @@ namespace TelroLia.Reports.NRT24Pres.MCH {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.schemas.example/besm/NRCCMCH01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCMCH01E")]
     public class NRCCMCH01ESection_FRowFdEfficiencyFd_NotApplicableMessage {
         
         private NRCCMCH01ESection_FRowFdEfficiencyFd_NotApplicableMessageFd06a_NotApplicableMessage fd06a_NotApplicableMessageField;
@@ -654,7 +654,7 @@ namespace TelroLia.Reports.NRT24Pres.MCH {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.schemas.example/besm/NRCCMCH01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCMCH01E")]
     public class NRCCMCH01ESection_FRow9 {
         
         private string fe01_HeatRejectionNameField;

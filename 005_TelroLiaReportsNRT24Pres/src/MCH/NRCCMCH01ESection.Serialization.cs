@@ -9,7 +9,7 @@ namespace TelroLia.Reports.NRT24Pres.MCH {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.schemahost.example/besm/NRCCMCH01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCMCH01E")]
     public class NRCCMCH01ESection_Nrcv {
         
         private object nrcvBeginNote1Field;

@@ -4,7 +4,7 @@ namespace TelroLia.Reports.NRT24Pres.MCH {
 	[System.SerializableAttribute()]
 	[System.Diagnostics.DebuggerStepThroughAttribute()]
 	[System.ComponentModel.DesignerCategoryAttribute("code")]
-	[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.schemas.example/besm/NRCCMCH01E")]
+	[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCMCH01E")]
 	public partial class NRCCMCH01ESection_Nrca {
 		
 		private object nrcaBeginNote1Field;

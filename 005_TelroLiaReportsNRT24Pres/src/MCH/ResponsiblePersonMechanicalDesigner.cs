@@ -4,7 +4,7 @@ namespace TelroLia.Reports.NRT24Pres.MCH {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.schemas.example/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     public partial class ResponsiblePersonMechanicalDesigner {
         
         private string responsibleMechanicalDesigner01_NameField;

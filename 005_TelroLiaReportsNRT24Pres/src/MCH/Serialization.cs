@@ -6,7 +6,7 @@ namespace TelroLia.Reports.NRT24Pres.MCH {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.schemas.example/besm/NRCCMCH01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCMCH01E")]
     public class NRCCMCH01ESection_HRow1 {
         
         private string hdwell01_FanSystemNameField;
@@ -177,7 +177,7 @@ namespace TelroLia.Reports.NRT24Pres.MCH {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.schemas.example/besm/NRCCMCH01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCMCH01E")]
     public class NRCCMCH01ESection_HRow2 {
         
         private string hexhaust01_FanSystemNameField;
@@ -347,7 +347,7 @@ namespace TelroLia.Reports.NRT24Pres.MCH {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.schemas.example/besm/NRCCMCH01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCMCH01E")]
     public class NRCCMCH01ESection_HRow3 {
         
         private string hdoas01_HvacSystemNameField;
@@ -429,7 +429,7 @@ namespace TelroLia.Reports.NRT24Pres.MCH {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.schemas.example/besm/NRCCMCH01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCMCH01E")]
     public class NRCCMCH01ESection_HRow4 {
         
         private string hfei01_FanNameField;
@@ -477,7 +477,7 @@ namespace TelroLia.Reports.NRT24Pres.MCH {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.schemas.example/besm/NRCCMCH01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCMCH01E")]
     public class NRCCMCH01ESection_I {
         
         private object i_BeginNote1Field;
@@ -523,7 +523,7 @@ namespace TelroLia.Reports.NRT24Pres.MCH {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.schemas.example/besm/NRCCMCH01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCMCH01E")]
     public class NRCCMCH01ESection_IRow {
         
         private string i01_ControlSystemNameField;
@@ -677,7 +677,7 @@ namespace TelroLia.Reports.NRT24Pres.MCH {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.schemas.example/besm/NRCCMCH01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCMCH01E")]
     public class NRCCMCH01ESection_J {
         
         private object j_BeginNote1Field;
@@ -985,7 +985,7 @@ namespace TelroLia.Reports.NRT24Pres.MCH {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.schemas.example/besm/NRCCMCH01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCMCH01E")]
     public class NRCCMCH01ESection_JRow {
         
         private string j04_VentilationSystemNameField;
@@ -1080,7 +1080,7 @@ namespace TelroLia.Reports.NRT24Pres.MCH {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.schemas.example/besm/NRCCMCH01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCMCH01E")]
     public class NRCCMCH01ESection_JRowRow {
         
         private string j08_SpaceNameField;

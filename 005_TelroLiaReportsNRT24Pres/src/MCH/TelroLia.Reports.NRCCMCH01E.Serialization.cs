@@ -4,7 +4,7 @@ namespace TelroLia.Reports.NRT24Pres.MCH {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.soldadex.com/besm/NRCCMCH01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCMCH01E")]
     public class NRCCMCH01ESection_A {
 
         private object a_BeforeNote1Field;
@@ -160,7 +160,7 @@ namespace TelroLia.Reports.NRT24Pres.MCH {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.soldadex.com/besm/NRCCMCH01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCMCH01E")]
     public class NRCCMCH01ESection_B {
 
         private object b_BeginNote1Field;
@@ -470,7 +470,7 @@ namespace TelroLia.Reports.NRT24Pres.MCH {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.soldadex.com/besm/NRCCMCH01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCMCH01E")]
     public class NRCCMCH01ESection_C {
 
         private object c_BeginNote1Field;
@@ -903,7 +903,7 @@ namespace TelroLia.Reports.NRT24Pres.MCH {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.soldadex.com/besm/NRCCMCH01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCMCH01E")]
     public class NRCCMCH01ESection_D {
 
         private object d_BeginNote1Field;
@@ -950,7 +950,7 @@ namespace TelroLia.Reports.NRT24Pres.MCH {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.soldadex.com/besm/NRCCMCH01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCMCH01E")]
     public class NRCCMCH01ESection_DRow {
 
         private string d01_SectionTitleField;
@@ -985,7 +985,7 @@ namespace TelroLia.Reports.NRT24Pres.MCH {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.soldadex.com/besm/NRCCMCH01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCMCH01E")]
     public class NRCCMCH01ESection_E {
 
         private object e_BeginNote1Field;
@@ -1019,7 +1019,7 @@ namespace TelroLia.Reports.NRT24Pres.MCH {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.soldadex.com/besm/NRCCMCH01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCMCH01E")]
     public class NRCCMCH01ESection_F {
 
         private object f_BeginNote1Field;
@@ -1302,7 +1302,7 @@ namespace TelroLia.Reports.NRT24Pres.MCH {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.soldadex.com/besm/NRCCMCH01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCMCH01E")]
     public class NRCCMCH01ESection_FRow {
 
         private string fscs01_SpaceConditioningSystemNameField;

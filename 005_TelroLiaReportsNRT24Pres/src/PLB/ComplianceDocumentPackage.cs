@@ -10,8 +10,8 @@ namespace TelroLia.Reports.NRT24Pres.PLB
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.schemas.example/besm/NRCCPLB01E")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.schemas.example/besm/NRCCPLB01E", IsNullable=false)]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCPLB01E")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.lmonte.com/besm/NRCCPLB01E", IsNullable=false)]
     public partial class ComplianceDocumentPackage {
         
         private ComplianceDocumentPackageDocID docIDField;
@@ -105,7 +105,7 @@ namespace TelroLia.Reports.NRT24Pres.PLB
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.schemas.example/besm/NRCCPLB01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCPLB01E")]
     public partial class ComplianceDocumentPackageDocID {
         
         private ComplianceDocumentTagNR docField;

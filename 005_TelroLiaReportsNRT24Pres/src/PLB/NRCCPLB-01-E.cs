@@ -4,7 +4,7 @@ namespace TelroLia.Reports.NRT24Pres.PLB {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.formschema.example/besm/NRCCPLB01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCPLB01E")]
     public class NRCCPLB01ESection_FDwellingUnitEquipment {
         
         private object f16SubheadingField;
@@ -123,7 +123,7 @@ namespace TelroLia.Reports.NRT24Pres.PLB {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.formschema.example/besm/NRCCPLB01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCPLB01E")]
     public class NRCCPLB01ESection_FDwellingUnitEquipmentCentralWH {
         
         private object f22BeginNoteField;
@@ -241,7 +241,7 @@ namespace TelroLia.Reports.NRT24Pres.PLB {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.formschema.example/besm/NRCCPLB01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCPLB01E")]
     public class NRCCPLB01ESection_GRecircLoops {
         
         private AirReleaseValve g01_AirReleaseValveField;
@@ -348,7 +348,7 @@ namespace TelroLia.Reports.NRT24Pres.PLB {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.formschema.example/besm/NRCCPLB01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCPLB01E")]
     public class NRCCPLB01ESection_GDistributionIndivUnits {
         
         private HeatPumpDistRequirement g10_HeatPumpDistRequirementField;

@@ -5,7 +5,7 @@ namespace TelroLia.Reports.NRT24Pres.PLB {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.formschema.example/besm/NRCCPLB01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCPLB01E")]
     public class NRCCPLB01ESection_FRow2 {
         private object f16SubheadingField;
     
@@ -124,7 +124,7 @@ namespace TelroLia.Reports.NRT24Pres.PLB {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.formschema.example/besm/NRCCPLB01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCPLB01E")]
     public class NRCCPLB01ESection_FRow3 {
         private string f18To20Subheading_WaterHeatingSystemNameField;
     
@@ -198,7 +198,7 @@ namespace TelroLia.Reports.NRT24Pres.PLB {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.formschema.example/besm/NRCCPLB01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCPLB01E")]
     public class NRCCPLB01ESection_FRowF22Heading {
         private bool f22a_HeatPumpAppliesField;
     
@@ -227,7 +227,7 @@ namespace TelroLia.Reports.NRT24Pres.PLB {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.formschema.example/besm/NRCCPLB01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCPLB01E")]
     public class NRCCPLB01ESection_FRow4 {
         private string dwellingUnit_WaterHeatingSystemNameField;
 
@@ -345,7 +345,7 @@ namespace TelroLia.Reports.NRT24Pres.PLB {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.formschema.example/besm/NRCCPLB01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCPLB01E")]
     public class NRCCPLB01ESection_G {
         private object g_BeginNote1Field;
 
@@ -422,7 +422,7 @@ namespace TelroLia.Reports.NRT24Pres.PLB {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.formschema.example/besm/NRCCPLB01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCPLB01E")]
     public class NRCCPLB01ESection_GRow {
         private string recircLoops_WaterHeatingSystemNameField;
     
@@ -573,7 +573,7 @@ namespace TelroLia.Reports.NRT24Pres.PLB {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.formschema.example/besm/NRCCPLB01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCPLB01E")]
     public class NRCCPLB01ESection_GRow1 {
         private string distributionIndivUnits_WaterHeatingSystemNameField;
     
@@ -625,7 +625,7 @@ namespace TelroLia.Reports.NRT24Pres.PLB {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.formschema.example/besm/NRCCPLB01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCPLB01E")]
     public class NRCCPLB01ESection_GRow2 {
         private string g13ToG15_WaterHeatingSystemNameField;
     
@@ -681,7 +681,7 @@ namespace TelroLia.Reports.NRT24Pres.PLB {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.formschema.example/besm/NRCCPLB01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCPLB01E")]
     public class NRCCPLB01ESection_GGpit {
         private NRCCPLB01ESection_GGpitGpit01_PipeFluidTempRange gpit01_PipeFluidTempRangeField;
     
@@ -956,7 +956,7 @@ namespace TelroLia.Reports.NRT24Pres.PLB {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.formschema.example/besm/NRCCPLB01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCPLB01E")]
     public class NRCCPLB01ESection_H {
         private object h_BeginNote1Field;
 

@@ -7,7 +7,7 @@ namespace TelroLia.Reports.NRT24Pres.PLB {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.plbschema.example/besm/NRCCPLB01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCPLB01E")]
     public partial class NRCCPLB01ESection_HRow {
         
         private string h_WaterHeatingSystemNameField;
@@ -138,7 +138,7 @@ namespace TelroLia.Reports.NRT24Pres.PLB {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.plbschema.example/besm/NRCCPLB01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCPLB01E")]
     public partial class NRCCPLB01ESection_I {
         
         private object i_BeginNote1Field;
@@ -232,7 +232,7 @@ namespace TelroLia.Reports.NRT24Pres.PLB {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.plbschema.example/besm/NRCCPLB01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCPLB01E")]
     public partial class NRCCPLB01ESection_ITableI_Individual {
         
         private string individualField;
@@ -278,7 +278,7 @@ namespace TelroLia.Reports.NRT24Pres.PLB {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.plbschema.example/besm/NRCCPLB01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCPLB01E")]
     public partial class NRCCPLB01ESection_IRow {
         
         private string multipleDwellingsField;
@@ -348,7 +348,7 @@ namespace TelroLia.Reports.NRT24Pres.PLB {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.plbschema.example/besm/NRCCPLB01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCPLB01E")]
     public partial class NRCCPLB01ESection_J {
         
         private object pool_BeginNote1Field;
@@ -394,7 +394,7 @@ namespace TelroLia.Reports.NRT24Pres.PLB {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.plbschema.example/besm/NRCCPLB01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCPLB01E")]
     public partial class NRCCPLB01ESection_JRow {
         
         private PoolSpaHeated pool_PoolSpaHeatedField;
@@ -536,7 +536,7 @@ namespace TelroLia.Reports.NRT24Pres.PLB {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.plbschema.example/besm/NRCCPLB01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCPLB01E")]
     public partial class NRCCPLB01ESection_JPoolSingleTenant {
         
         private string poolSingle_SystemDescriptionField;
@@ -642,7 +642,7 @@ namespace TelroLia.Reports.NRT24Pres.PLB {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.plbschema.example/besm/NRCCPLB01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCPLB01E")]
     public partial class NRCCPLB01ESection_Nrci {
         
         private object nrciSubtitleField;
@@ -712,7 +712,7 @@ namespace TelroLia.Reports.NRT24Pres.PLB {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.plbschema.example/besm/NRCCPLB01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCPLB01E")]
     public partial class NRCCPLB01ESection_Nrca {
         
         private object nrcaBeginNote1Field;
@@ -733,7 +733,7 @@ namespace TelroLia.Reports.NRT24Pres.PLB {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.plbschema.example/besm/NRCCPLB01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCPLB01E")]
     public partial class NRCCPLB01ESection_Nrcv {
         
         private object nrcvSubtitleField;
@@ -766,7 +766,7 @@ namespace TelroLia.Reports.NRT24Pres.PLB {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.plbschema.example/besm/NRCCPLB01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCPLB01E")]
     public partial class ComplianceDocumentPackageDocumentDataSection_MandatoryMeasureBlock {
         
         private object mM_BeforeNote1Field;

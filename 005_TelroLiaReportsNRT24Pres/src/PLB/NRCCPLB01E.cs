@@ -7,8 +7,8 @@ namespace TelroLia.Reports.NRT24Pres.PLB {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.compliance-schemas.example/besm/NRCCPLB01E")]
-    [System.Xml.Serialization.XmlRootAttribute("nRCCPLB01E", Namespace="http://www.compliance-schemas.example/besm/NRCCPLB01E", IsNullable=false)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/NRCCPLB01E")]
+    [System.Xml.Serialization.XmlRootAttribute("nRCCPLB01E", Namespace="http://www.lmonte.com/besm/NRCCPLB01E", IsNullable=false)]
     public class NRCCPLB01E {
         
         private NRCCPLB01ESection_A section_AField;

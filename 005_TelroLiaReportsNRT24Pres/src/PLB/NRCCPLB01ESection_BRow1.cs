@@ -6,7 +6,7 @@ namespace TelroLia.Reports.NRT24Pres.PLB {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.formschema.example/besm/NRCCPLB01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCPLB01E")]
     public class NRCCPLB01ESection_BRow1 {
         
         private NRCCPLB01ESection_BRowB01b_PlumbingProjectScope b01b_PlumbingProjectScopeField;

@@ -7,7 +7,7 @@ namespace TelroLia.Reports.NRT24Pres.PRC {
 [System.SerializableAttribute()]
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
-[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.schemas.example/besm/NRCCPRC01E")]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCPRC01E")]
 public class ComplianceDocumentPackageDocumentDataSection_MandatoryMeasureBlock {
     
     private object mM_BeforeNote1Field;

@@ -12,7 +12,7 @@ namespace TelroLia.Reports.NRT24Pres.PRC {
     [SerializableAttribute()]
     [DebuggerStepThroughAttribute()]
     [DesignerCategoryAttribute("code")]
-    [XmlTypeAttribute(Namespace="http://www.compliance-schemas.example/besm/comp")]
+    [XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     public class HeaderNRCC {
         
         private string header00_T24P6CoverageField;

@@ -4,7 +4,7 @@ namespace TelroLia.Reports.NRT24Pres.PRC {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.formschema.example/besm/NRCCPRC01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCPRC01E")]
     public class NRCCPRC01ESection_R {
         
         private object pool_BeginNote1Field;
@@ -46,7 +46,7 @@ namespace TelroLia.Reports.NRT24Pres.PRC {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.formschema.example/besm/NRCCPRC01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCPRC01E")]
     public class NRCCPRC01ESection_RRow {
         
         private string pool01_SystemDescriptionField;
@@ -154,7 +154,7 @@ namespace TelroLia.Reports.NRT24Pres.PRC {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.formschema.example/besm/NRCCPRC01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCPRC01E")]
     public class NRCCPRC01ESection_RPoolSingleTenant {
         
         private NRCCPRC01ESection_RPoolSingleTenantPool09_PoolSpaOneTenantReqs pool09_PoolSpaOneTenantReqsField;

@@ -8,7 +8,7 @@ namespace TelroLia.Reports.NRT24Pres.PRC {
     [global::System.SerializableAttribute()]
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.schema-host.example/besm/NRCCPRC01E")]
+    [global::System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCPRC01E")]
     public partial class NRCCPRC01ESection_C {
         
         /// <summary>
@@ -222,7 +222,7 @@ namespace TelroLia.Reports.NRT24Pres.PRC {
     [global::System.SerializableAttribute()]
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.schema-host.example/besm/NRCCPRC01E")]
+    [global::System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCPRC01E")]
     public partial class NRCCPRC01ESection_D {
         
         private object d_BeginNote1Field;
@@ -278,7 +278,7 @@ namespace TelroLia.Reports.NRT24Pres.PRC {
     [global::System.SerializableAttribute()]
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.schema-host.example/besm/NRCCPRC01E")]
+    [global::System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCPRC01E")]
     public partial class NRCCPRC01ESection_DRow {
         
         private string d01_SectionTitleField;
@@ -317,7 +317,7 @@ namespace TelroLia.Reports.NRT24Pres.PRC {
     [global::System.SerializableAttribute()]
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.schema-host.example/besm/NRCCPRC01E")]
+    [global::System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCPRC01E")]
     public partial class NRCCPRC01ESection_E {
         
         private object e_BeginNote1Field;
@@ -351,7 +351,7 @@ namespace TelroLia.Reports.NRT24Pres.PRC {
     [global::System.SerializableAttribute()]
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.schema-host.example/besm/NRCCPRC01E")]
+    [global::System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCPRC01E")]
     public partial class NRCCPRC01ESection_F {
         
         private object f_BeginNote1Field;
@@ -594,7 +594,7 @@ namespace TelroLia.Reports.NRT24Pres.PRC {
     [global::System.SerializableAttribute()]
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.schema-host.example/besm/NRCCPRC01E")]
+    [global::System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCPRC01E")]
     public partial class NRCCPRC01ESection_FFins {
         
         /// <summary>
@@ -851,7 +851,7 @@ namespace TelroLia.Reports.NRT24Pres.PRC {
     [global::System.SerializableAttribute()]
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.schema-host.example/besm/NRCCPRC01E")]
+    [global::System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCPRC01E")]
     public partial class NRCCPRC01ESection_FRow {
         
         private string fslab01_SpaceNameField;
@@ -889,7 +889,7 @@ namespace TelroLia.Reports.NRT24Pres.PRC {
     [global::System.SerializableAttribute()]
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.schema-host.example/besm/NRCCPRC01E")]
+    [global::System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCPRC01E")]
     public partial class NRCCPRC01ESection_FFfan {
         
         private object ffan03To04LabelField;
@@ -951,7 +951,7 @@ namespace TelroLia.Reports.NRT24Pres.PRC {
     [global::System.SerializableAttribute()]
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.schema-host.example/besm/NRCCPRC01E")]
+    [global::System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCPRC01E")]
     public partial class NRCCPRC01ESection_FFfanRow {
         
         private string ffan01_FanNameField;
@@ -1079,7 +1079,7 @@ namespace TelroLia.Reports.NRT24Pres.PRC {
     [global::System.SerializableAttribute()]
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.schema-host.example/besm/NRCCPRC01E")]
+    [global::System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCPRC01E")]
     public partial class NRCCPRC01ESection_FFcon {
         
         private object fcon01labelField;
@@ -1219,7 +1219,7 @@ namespace TelroLia.Reports.NRT24Pres.PRC {
     [global::System.SerializableAttribute()]
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.schema-host.example/besm/NRCCPRC01E")]
+    [global::System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCPRC01E")]
     public partial class NRCCPRC01ESection_FFconRow {
         
         private string fconair02_ComponentNameField;

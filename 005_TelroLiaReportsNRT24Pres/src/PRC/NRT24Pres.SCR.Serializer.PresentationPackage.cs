@@ -12,8 +12,8 @@ namespace TelroLia.Reports.NRT24Pres.PRC
 	[Serializable()]
 	[DebuggerStepThrough()]
 	[DesignerCategory("code")]
-	[XmlType(AnonymousType = true, Namespace = "http://www.soldadex.com/besm/NRCCPRC01E")]
-	[XmlRoot(Namespace = "http://www.soldadex.com/besm/NRCCPRC01E", IsNullable = false)]
+	[XmlType(AnonymousType = true, Namespace = "http://www.lmonte.com/besm/NRCCPRC01E")]
+	[XmlRoot(Namespace = "http://www.lmonte.com/besm/NRCCPRC01E", IsNullable = false)]
 	public class ComplianceDocumentPackage
 	{
 		private ComplianceDocumentPackageDocID docIDField;
@@ -129,7 +129,7 @@ namespace TelroLia.Reports.NRT24Pres.PRC
 	[Serializable()]
 	[DebuggerStepThrough()]
 	[DesignerCategory("code")]
-	[XmlType(AnonymousType = true, Namespace = "http://www.soldadex.com/besm/NRCCPRC01E")]
+	[XmlType(AnonymousType = true, Namespace = "http://www.lmonte.com/besm/NRCCPRC01E")]
 	public class ComplianceDocumentPackageDocID
 	{
 		private ComplianceDocumentTagNR docField;
@@ -234,7 +234,7 @@ namespace TelroLia.Reports.NRT24Pres.PRC
 	[Serializable()]
 	[DebuggerStepThrough()]
 	[DesignerCategory("code")]
-	[XmlType(Namespace = "http://www.soldadex.com/besm/comp")]
+	[XmlType(Namespace = "http://www.lmonte.com/besm/comp")]
 	public class ResponsiblePersonNRCV
 	{
 		private string responsiblePerson1_ResponsiblePersonCompanyNRCVField;

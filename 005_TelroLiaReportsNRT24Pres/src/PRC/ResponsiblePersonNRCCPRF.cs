@@ -12,7 +12,7 @@ namespace TelroLia.Reports.NRT24Pres.PRC {
     [SerializableAttribute()]
     [DebuggerStepThroughAttribute()]
     [DesignerCategoryAttribute("code")]
-    [XmlTypeAttribute(Namespace="http://www.compliance-schemas.example/besm/comp")]
+    [XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     public class ResponsiblePersonNRCCPRF {
         
         private ResponsiblePersonDesigner[] responsiblePersonDesignerField;
@@ -65,7 +65,7 @@ namespace TelroLia.Reports.NRT24Pres.PRC {
     [SerializableAttribute()]
     [DebuggerStepThroughAttribute()]
     [DesignerCategoryAttribute("code")]
-    [XmlTypeAttribute(Namespace="http://www.compliance-schemas.example/besm/comp")]
+    [XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     public class ResponsiblePersonDesigner {
         
         private string responsibleDesigner01_NameNRCCField;
@@ -224,7 +224,7 @@ namespace TelroLia.Reports.NRT24Pres.PRC {
     [SerializableAttribute()]
     [DebuggerStepThroughAttribute()]
     [DesignerCategoryAttribute("code")]
-    [XmlTypeAttribute(Namespace="http://www.compliance-schemas.example/besm/comp")]
+    [XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     public class ResponsiblePersonEnvelopeDesigner {
         
         private string responsibleEnvelopeDesigner01_NameField;
@@ -372,7 +372,7 @@ namespace TelroLia.Reports.NRT24Pres.PRC {
     [SerializableAttribute()]
     [DebuggerStepThroughAttribute()]
     [DesignerCategoryAttribute("code")]
-    [XmlTypeAttribute(Namespace="http://www.compliance-schemas.example/besm/comp")]
+    [XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     public class ResponsiblePersonLightingDesigner {
         
         private string responsibleLightingDesigner01_NameField;
@@ -520,7 +520,7 @@ namespace TelroLia.Reports.NRT24Pres.PRC {
     [SerializableAttribute()]
     [DebuggerStepThroughAttribute()]
     [DesignerCategoryAttribute("code")]
-    [XmlTypeAttribute(Namespace="http://www.compliance-schemas.example/besm/comp")]
+    [XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     public class ResponsiblePersonMechanicalDesigner {
         
         private string responsibleMechanicalDesigner01_NameField;

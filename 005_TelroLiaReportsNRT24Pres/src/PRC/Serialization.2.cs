@@ -3,7 +3,7 @@ namespace TelroLia.Reports.NRT24Pres.PRC {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.besm-schemas.example/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     public partial class ResponsiblePersonNRCC {
         
         private string responsibleDesigner01_NameNRCCField;
@@ -155,7 +155,7 @@ namespace TelroLia.Reports.NRT24Pres.PRC {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.besm-schemas.example/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     public partial class DeclarationsNRCC {
         
         private DocumentAuthorNRCC documentAuthorNRCCField;
@@ -185,7 +185,7 @@ namespace TelroLia.Reports.NRT24Pres.PRC {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.besm-schemas.example/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     public partial class ContactInformation {
         
         private string emailField;
@@ -217,7 +217,7 @@ namespace TelroLia.Reports.NRT24Pres.PRC {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.besm-schemas.example/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     public partial class ComplianceDocumentsRequiredNonResidential {
         
         private bool requireNRCAEnv02FField;
@@ -731,7 +731,7 @@ namespace TelroLia.Reports.NRT24Pres.PRC {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.besm-schemas.example/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     public partial class CAL_Green {
     }
     
@@ -739,7 +739,7 @@ namespace TelroLia.Reports.NRT24Pres.PRC {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.besm-schemas.example/besm/NRCCPRC01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCPRC01E")]
     public partial class ComplianceDocumentPackageDocumentData {
         
         private HeaderNRCC headerField;
@@ -803,8 +803,8 @@ namespace TelroLia.Reports.NRT24Pres.PRC {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.besm-schemas.example/besm/NRCCPRC01E")]
-    [System.Xml.Serialization.XmlRootAttribute("nRCCPRC01E", Namespace="http://www.besm-schemas.example/besm/NRCCPRC01E", IsNullable=false)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/NRCCPRC01E")]
+    [System.Xml.Serialization.XmlRootAttribute("nRCCPRC01E", Namespace="http://www.lmonte.com/besm/NRCCPRC01E", IsNullable=false)]
     public partial class NRCCPRC01E {
         
         private NRCCPRC01ESection_A section_AField;
@@ -1032,7 +1032,7 @@ namespace TelroLia.Reports.NRT24Pres.PRC {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.besm-schemas.example/besm/NRCCPRC01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCPRC01E")]
     public partial class NRCCPRC01ESection_A {
         
         private object a_BeginNote1Field;
@@ -1186,7 +1186,7 @@ namespace TelroLia.Reports.NRT24Pres.PRC {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.besm-schemas.example/besm/NRCCPRC01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCPRC01E")]
     public partial class NRCCPRC01ESection_B {
         
         private object b_BeginNote1Field;

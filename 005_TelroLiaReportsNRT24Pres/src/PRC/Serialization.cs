@@ -7,7 +7,7 @@ namespace TelroLia.Reports.NRT24Pres.PRC {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.compliance-schema.example/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     public class ResponsiblePersonNRCI {
         
         private string responsibleInstaller01_NameNRCIField;
@@ -172,7 +172,7 @@ namespace TelroLia.Reports.NRT24Pres.PRC {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.compliance-schema.example/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     public class ResponsiblePersonNRCA {
         
         private string responsibleAcceptancePerson01_NameNRCAField;
@@ -333,7 +333,7 @@ namespace TelroLia.Reports.NRT24Pres.PRC {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.compliance-schema.example/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     public class MandatoryMeasure {
     }
 
@@ -342,7 +342,7 @@ namespace TelroLia.Reports.NRT24Pres.PRC {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.compliance-schema.example/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     public class HeaderNRCV {
         
         private string header01_ProjectNameField;
@@ -402,7 +402,7 @@ namespace TelroLia.Reports.NRT24Pres.PRC {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.compliance-schema.example/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     public class HeaderNRCI {
         
         private string header00_T24P6CoverageField;
@@ -485,7 +485,7 @@ namespace TelroLia.Reports.NRT24Pres.PRC {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.compliance-schema.example/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     public class HeaderNRCCPRF {
         
         private string header01_ProjectNameField;
@@ -543,7 +543,7 @@ namespace TelroLia.Reports.NRT24Pres.PRC {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.compliance-schema.example/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     public class HeaderNRCA {
         
         private string header01_ProjectNameField;
@@ -628,7 +628,7 @@ namespace TelroLia.Reports.NRT24Pres.PRC {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.compliance-schema.example/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     public class FooterNRPSR {
         
         private System.DateTime reportGeneratedDateField;
@@ -662,7 +662,7 @@ namespace TelroLia.Reports.NRT24Pres.PRC {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.compliance-schema.example/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     public class FooterNRCCPRF {
         
         private string complianceDocumentStandardsTitleField;
@@ -708,7 +708,7 @@ namespace TelroLia.Reports.NRT24Pres.PRC {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.compliance-schema.example/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     public class FooterNRCC {
         
         private string footer01_RevisionDateNRCCField;
@@ -729,7 +729,7 @@ namespace TelroLia.Reports.NRT24Pres.PRC {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.compliance-schema.example/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     public class FooterLMCC {
     }
 
@@ -738,7 +738,7 @@ namespace TelroLia.Reports.NRT24Pres.PRC {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.compliance-schema.example/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     public class Footer {
         
         private string footer01_RegistrationNumberField;
@@ -810,7 +810,7 @@ namespace TelroLia.Reports.NRT24Pres.PRC {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.compliance-schema.example/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     public class FieldTechnicianNRCA {
         
         private string documentAuthor01NameField;
@@ -958,7 +958,7 @@ namespace TelroLia.Reports.NRT24Pres.PRC {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.compliance-schema.example/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     public class ComplianceDocumentDataSchema {
         
         private DeclarationsNRCCPRF[] declarationsNRCCPRFField;
@@ -1185,7 +1185,7 @@ namespace TelroLia.Reports.NRT24Pres.PRC {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.compliance-schema.example/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     public class DeclarationsNRCCPRF {
         
         private DocumentAuthorNRCC documentAuthorNRCCField;

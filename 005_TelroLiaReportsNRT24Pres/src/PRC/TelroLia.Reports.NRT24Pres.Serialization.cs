@@ -3,7 +3,7 @@ namespace TelroLia.Reports.NRT24Pres.PRC {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.schemas.example/besm/NRCCPRC01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCPRC01E")]
     public partial class NRCCPRC01ESection_ORow {
         
         private string o01_SystemDescriptionField;
@@ -100,7 +100,7 @@ namespace TelroLia.Reports.NRT24Pres.PRC {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.schemas.example/besm/NRCCPRC01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCPRC01E")]
     public partial class NRCCPRC01ESection_P {
         
         private object hort_BeginNote1Field;
@@ -199,7 +199,7 @@ namespace TelroLia.Reports.NRT24Pres.PRC {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.schemas.example/besm/NRCCPRC01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCPRC01E")]
     public partial class NRCCPRC01ESection_PRow {
         
         private string hort01_HvacSystemNameField;
@@ -241,7 +241,7 @@ namespace TelroLia.Reports.NRT24Pres.PRC {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.schemas.example/besm/NRCCPRC01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCPRC01E")]
     public partial class NRCCPRC01ESection_PRow1 {
         
         private string hortLtg01_SystemDescriptionField;
@@ -335,7 +335,7 @@ namespace TelroLia.Reports.NRT24Pres.PRC {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.schemas.example/besm/NRCCPRC01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCPRC01E")]
     public partial class NRCCPRC01ESection_PRow2 {
         
         private object hortEnv_BeginNote1Field;
@@ -425,7 +425,7 @@ namespace TelroLia.Reports.NRT24Pres.PRC {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.schemas.example/besm/NRCCPRC01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCPRC01E")]
     public partial class NRCCPRC01ESection_Q {
         
         private object steam_BeginNote1Field;
@@ -488,7 +488,7 @@ namespace TelroLia.Reports.NRT24Pres.PRC {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.schemas.example/besm/NRCCPRC01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCPRC01E")]
     public partial class NRCCPRC01ESection_Nrci {
         
         private object nrci_BeginNote1Field;

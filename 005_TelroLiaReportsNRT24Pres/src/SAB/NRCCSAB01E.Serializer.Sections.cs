@@ -4,7 +4,7 @@ namespace TelroLia.Reports.NRT24Pres.SAB
 	[System.ComponentModel.DesignerCategoryAttribute("code")]
 	[System.Diagnostics.DebuggerStepThroughAttribute()]
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
-	[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.soldadex.com/besm/NRCCSAB01E")]
+	[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCSAB01E")]
 	public class NRCCSAB01ESection_Nrci 
 	{
 		
@@ -113,7 +113,7 @@ namespace TelroLia.Reports.NRT24Pres.SAB
 	[System.ComponentModel.DesignerCategoryAttribute("code")]
 	[System.Diagnostics.DebuggerStepThroughAttribute()]
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
-	[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.soldadex.com/besm/NRCCSAB01E")]
+	[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCSAB01E")]
 	public class NRCCSAB01ESection_Nrca 
 	{
 		
@@ -136,7 +136,7 @@ namespace TelroLia.Reports.NRT24Pres.SAB
 	[System.ComponentModel.DesignerCategoryAttribute("code")]
 	[System.Diagnostics.DebuggerStepThroughAttribute()]
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
-	[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.soldadex.com/besm/NRCCSAB01E")]
+	[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCSAB01E")]
 	public class ComplianceDocumentPackageDocumentDataSection_MandatoryMeasureBlock 
 	{
 		
@@ -387,7 +387,7 @@ namespace TelroLia.Reports.NRT24Pres.SAB
 	[System.ComponentModel.DesignerCategoryAttribute("code")]
 	[System.Diagnostics.DebuggerStepThroughAttribute()]
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
-	[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.soldadex.com/besm/NRCCSAB01E")]
+	[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCSAB01E")]
 	public class ComplianceDocumentPackageDocumentDataSection_DwellUnitMandatoryMeasureBlock 
 	{
 		
@@ -653,7 +653,7 @@ namespace TelroLia.Reports.NRT24Pres.SAB
 	[System.ComponentModel.DesignerCategoryAttribute("code")]
 	[System.Diagnostics.DebuggerStepThroughAttribute()]
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
-	[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.soldadex.com/besm/NRCCSAB01E")]
+	[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCSAB01E")]
 	public class ComplianceDocumentPackageDocumentDataSection_MFMandatoryMeasureBlock 
 	{
 		

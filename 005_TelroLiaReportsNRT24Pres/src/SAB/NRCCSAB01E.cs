@@ -4,7 +4,7 @@ namespace TelroLia.Reports.NRT24Pres.SAB {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.formvendor.example/besm/NRCCSAB01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCSAB01E")]
     public partial class NRCCSAB01ESection_A {
         
         private object a_BeforeNote1Field;
@@ -170,7 +170,7 @@ namespace TelroLia.Reports.NRT24Pres.SAB {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.formvendor.example/besm/NRCCSAB01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCSAB01E")]
     public partial class NRCCSAB01ESection_B {
         
         private object b_BeginNote1Field;
@@ -234,7 +234,7 @@ namespace TelroLia.Reports.NRT24Pres.SAB {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.formvendor.example/besm/NRCCSAB01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCSAB01E")]
     public partial class NRCCSAB01ESection_BBSolarReady {
         
         private bool b01a_IsProjectAllocatedSolarZoneField;
@@ -345,7 +345,7 @@ namespace TelroLia.Reports.NRT24Pres.SAB {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.formvendor.example/besm/NRCCSAB01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCSAB01E")]
     public partial class NRCCSAB01ESection_BBpv {
         
         private bool bpv01a_SystemIncludesPVField;
@@ -441,7 +441,7 @@ namespace TelroLia.Reports.NRT24Pres.SAB {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.formvendor.example/besm/NRCCSAB01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCSAB01E")]
     public partial class NRCCSAB01ESection_BBdhw {
         
         private bool bdhw01a_SystemIncludesSolarDHWField;
@@ -460,7 +460,7 @@ namespace TelroLia.Reports.NRT24Pres.SAB {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.formvendor.example/besm/NRCCSAB01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCSAB01E")]
     public partial class NRCCSAB01ESection_C {
         
         private object c_BeginNote1Field;
@@ -787,7 +787,7 @@ namespace TelroLia.Reports.NRT24Pres.SAB {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.formvendor.example/besm/NRCCSAB01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCSAB01E")]
     public partial class NRCCSAB01ESection_D {
         
         private object d_BeginNote1Field;
@@ -830,7 +830,7 @@ namespace TelroLia.Reports.NRT24Pres.SAB {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.formvendor.example/besm/NRCCSAB01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCSAB01E")]
     public partial class NRCCSAB01ESection_DRow {
         
         private string d01_SectionExceptionalConditionNotesField;
@@ -862,7 +862,7 @@ namespace TelroLia.Reports.NRT24Pres.SAB {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.formvendor.example/besm/NRCCSAB01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCSAB01E")]
     public partial class NRCCSAB01ESection_E {
         
         private object e_BeginNote1Field;
@@ -893,7 +893,7 @@ namespace TelroLia.Reports.NRT24Pres.SAB {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.formvendor.example/besm/NRCCSAB01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCSAB01E")]
     public partial class NRCCSAB01ESection_F {
         
         private object f_BeginNote1Field;
@@ -1114,7 +1114,7 @@ namespace TelroLia.Reports.NRT24Pres.SAB {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.formvendor.example/besm/NRCCSAB01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCSAB01E")]
     public partial class NRCCSAB01ESection_FChoiceSubAreas {
         
         private object itemField;

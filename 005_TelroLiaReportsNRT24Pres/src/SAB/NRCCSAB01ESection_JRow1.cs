@@ -4,7 +4,7 @@ namespace TelroLia.Reports.NRT24Pres.SAB {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.formschema.example/besm/NRCCSAB01E")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCSAB01E")]
     public class NRCCSAB01ESection_JRow1 {
         
         private NRCCSAB01ESection_JRowBat01_WholeBuildingOccupancy bat01_WholeBuildingOccupancyField;

@@ -3,7 +3,7 @@ namespace TelroLia.Reports.NRT24Pres.SAB {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.compliance-schema.example/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     public partial class FieldTechnicianNRCA {
         
         private string documentAuthor01NameField;
@@ -139,7 +139,7 @@ namespace TelroLia.Reports.NRT24Pres.SAB {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.compliance-schema.example/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     public partial class ComplianceDocumentDataSchema {
         
         private DeclarationsNRCCPRF[] declarationsNRCCPRFField;
@@ -347,7 +347,7 @@ namespace TelroLia.Reports.NRT24Pres.SAB {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.compliance-schema.example/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     public partial class DeclarationsNRCCPRF {
         
         private DocumentAuthorNRCC documentAuthorNRCCField;
@@ -378,7 +378,7 @@ namespace TelroLia.Reports.NRT24Pres.SAB {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.compliance-schema.example/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     public partial class DocumentAuthorNRCC {
         
         private string documentAuthor01NameField;
@@ -530,7 +530,7 @@ namespace TelroLia.Reports.NRT24Pres.SAB {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.compliance-schema.example/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     public partial class ResponsiblePersonNRCCPRF {
         
         private ResponsiblePersonDesigner[] responsiblePersonDesignerField;
@@ -583,7 +583,7 @@ namespace TelroLia.Reports.NRT24Pres.SAB {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.compliance-schema.example/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     public partial class ResponsiblePersonDesigner {
         
         private string responsibleDesigner01_NameNRCCField;
@@ -742,7 +742,7 @@ namespace TelroLia.Reports.NRT24Pres.SAB {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.compliance-schema.example/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     public partial class ResponsiblePersonEnvelopeDesigner {
         
         private string responsibleEnvelopeDesigner01_NameField;
@@ -890,7 +890,7 @@ namespace TelroLia.Reports.NRT24Pres.SAB {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.compliance-schema.example/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     public partial class ResponsiblePersonLightingDesigner {
         
         private string responsibleLightingDesigner01_NameField;
@@ -1038,7 +1038,7 @@ namespace TelroLia.Reports.NRT24Pres.SAB {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.compliance-schema.example/besm/comp")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     public partial class ResponsiblePersonMechanicalDesigner {
         
         private string responsibleMechanicalDesigner01_NameField;
