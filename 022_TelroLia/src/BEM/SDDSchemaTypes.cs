@@ -1338,12 +1338,14 @@ namespace TelroLia.BEM {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     [System.SerializableAttribute()]
     public enum RefrigerantTypeType {
+        Unknown,
     }
 
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     [System.SerializableAttribute()]
     public enum RoofDeckLayerType {
+        None,
     }
 
     /// <remarks/>
@@ -1439,6 +1441,7 @@ namespace TelroLia.BEM {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     [System.SerializableAttribute()]
     public enum WallExtFinishLayerType {
+        None,
     }
 
     /// <remarks/>

@@ -1230,6 +1230,7 @@ namespace TelroLia.CBEM {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     [System.SerializableAttribute()]
     public enum AtticFloorLayerType {
+        None,
     }
 
     /// <remarks/>
@@ -1244,6 +1245,7 @@ namespace TelroLia.CBEM {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     [System.SerializableAttribute()]
     public enum BatteryControlType {
+        None,
     }
 
     /// <remarks/>
@@ -1437,6 +1439,7 @@ namespace TelroLia.CBEM {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     [System.SerializableAttribute()]
     public enum CrawlSpaceType {
+        Standard,
     }
 
     /// <remarks/>
@@ -1470,6 +1473,7 @@ namespace TelroLia.CBEM {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     [System.SerializableAttribute()]
     public enum DHWPipeLocation {
+        Unknown,
     }
 
     /// <remarks/>
@@ -1601,6 +1605,7 @@ namespace TelroLia.CBEM {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     [System.SerializableAttribute()]
     public enum ExhaustSysType {
+        None,
     }
 
     /// <remarks/>
@@ -1793,12 +1798,14 @@ namespace TelroLia.CBEM {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     [System.SerializableAttribute()]
     public enum FuncClassMthdType {
+        None,
     }
 
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     [System.SerializableAttribute()]
     public enum FurnIgnTypeType {
+        Standard,
     }
 
     /// <remarks/>
@@ -1916,12 +1923,14 @@ namespace TelroLia.CBEM {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     [System.SerializableAttribute()]
     public enum HtPumpDefCtrlType {
+        None,
     }
 
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     [System.SerializableAttribute()]
     public enum HtPumpDefHtSrcType {
+        None,
     }
 
     /// <remarks/>
@@ -1961,18 +1970,21 @@ namespace TelroLia.CBEM {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     [System.SerializableAttribute()]
     public enum KitExhHoodDutyType {
+        Unknown,
     }
 
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     [System.SerializableAttribute()]
     public enum KitExhHoodStyleType {
+        Unknown,
     }
 
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     [System.SerializableAttribute()]
     public enum LumCatType {
+        Unknown,
     }
 
     /// <remarks/>
@@ -2004,6 +2016,7 @@ namespace TelroLia.CBEM {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     [System.SerializableAttribute()]
     public enum MtrTypeType {
+        Standard,
     }
 
     /// <remarks/>
@@ -2073,6 +2086,7 @@ namespace TelroLia.CBEM {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     [System.SerializableAttribute()]
     public enum ParallelBoxFanCtrlMthdType {
+        Standard,
     }
 
     /// <remarks/>
@@ -2103,6 +2117,7 @@ namespace TelroLia.CBEM {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     [System.SerializableAttribute()]
     public enum RefrigerantTypeType {
+        Unknown,
     }
 
     /// <remarks/>
@@ -2134,18 +2149,21 @@ namespace TelroLia.CBEM {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     [System.SerializableAttribute()]
     public enum ResDHWSysType {
+        Standard,
     }
 
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     [System.SerializableAttribute()]
     public enum ResSpcDHWFeatures {
+        None,
     }
 
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     [System.SerializableAttribute()]
     public enum RoofDeckLayerType {
+        None,
     }
 
     /// <remarks/>
@@ -2207,6 +2225,7 @@ namespace TelroLia.CBEM {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     [System.SerializableAttribute()]
     public enum SkyltReqExcptType {
+        None,
     }
 
     /// <remarks/>
@@ -2428,6 +2447,7 @@ namespace TelroLia.CBEM {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     [System.SerializableAttribute()]
     public enum WallExtFinishLayerType {
+        None,
     }
 
     /// <remarks/>
@@ -2450,6 +2470,7 @@ namespace TelroLia.CBEM {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     [System.SerializableAttribute()]
     public enum ZnSysClgCtrlType {
+        None,
     }
 
     /// <remarks/>

@@ -1999,6 +1999,8 @@ namespace TelroLia.BEM.HPXML {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://hpxmlonline.com/2019/10")]
     public enum ApplianceThirdPartyCertifications_simple {
+        [System.Xml.Serialization.XmlEnumAttribute("Energy Star")]
+        EnergyStar,
     }
 
     /// <remarks/>
@@ -2006,6 +2008,7 @@ namespace TelroLia.BEM.HPXML {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://hpxmlonline.com/2019/10")]
     public enum BatteryCapacityUnits_simple {
+        kWh,
     }
 
     /// <remarks/>
@@ -2013,6 +2016,7 @@ namespace TelroLia.BEM.HPXML {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://hpxmlonline.com/2019/10")]
     public enum BatteryCoolingStrategy_simple {
+        passive,
     }
 
     /// <remarks/>
@@ -2020,6 +2024,7 @@ namespace TelroLia.BEM.HPXML {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://hpxmlonline.com/2019/10")]
     public enum BatteryLocation_simple {
+        attic,
     }
 
     /// <remarks/>
@@ -2027,6 +2032,8 @@ namespace TelroLia.BEM.HPXML {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://hpxmlonline.com/2019/10")]
     public enum BatteryType_simple {
+        [System.Xml.Serialization.XmlEnumAttribute("Li-ion")]
+        Liion,
     }
 
     /// <remarks/>
@@ -2034,6 +2041,8 @@ namespace TelroLia.BEM.HPXML {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://hpxmlonline.com/2019/10")]
     public enum BooleanWithNA_simple {
+        [System.Xml.Serialization.XmlEnumAttribute("true")]
+        @true,
     }
 
     /// <remarks/>
@@ -2096,6 +2105,7 @@ namespace TelroLia.BEM.HPXML {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://hpxmlonline.com/2019/10")]
     public enum ClothesDryerControlType_simple {
+        timer,
     }
 
     /// <remarks/>
@@ -2103,6 +2113,7 @@ namespace TelroLia.BEM.HPXML {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://hpxmlonline.com/2019/10")]
     public enum ClothesDryerType_simple {
+        dryer,
     }
 
     /// <remarks/>
@@ -2110,6 +2121,8 @@ namespace TelroLia.BEM.HPXML {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://hpxmlonline.com/2019/10")]
     public enum ClothesWasherType_simple {
+        [System.Xml.Serialization.XmlEnumAttribute("top loader")]
+        toploader,
     }
 
     /// <remarks/>
@@ -2117,6 +2130,8 @@ namespace TelroLia.BEM.HPXML {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://hpxmlonline.com/2019/10")]
     public enum CompressorType_simple {
+        [System.Xml.Serialization.XmlEnumAttribute("single stage")]
+        singlestage,
     }
 
     /// <remarks/>
@@ -2124,6 +2139,8 @@ namespace TelroLia.BEM.HPXML {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://hpxmlonline.com/2019/10")]
     public enum ConnectedDeviceCommunicationProtocol_simple {
+        [System.Xml.Serialization.XmlEnumAttribute("Wi-Fi")]
+        WiFi,
     }
 
     /// <remarks/>
@@ -2148,6 +2165,8 @@ namespace TelroLia.BEM.HPXML {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://hpxmlonline.com/2019/10")]
     public enum DHWThirdPartyCertification_simple {
+        [System.Xml.Serialization.XmlEnumAttribute("Energy Star")]
+        EnergyStar,
     }
 
     /// <remarks/>
@@ -2155,6 +2174,7 @@ namespace TelroLia.BEM.HPXML {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://hpxmlonline.com/2019/10")]
     public enum DataSource {
+        user,
     }
 
     /// <remarks/>
@@ -2162,6 +2182,7 @@ namespace TelroLia.BEM.HPXML {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://hpxmlonline.com/2019/10")]
     public enum DehumidifierType_simple {
+        portable,
     }
 
     /// <remarks/>
@@ -2169,6 +2190,7 @@ namespace TelroLia.BEM.HPXML {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://hpxmlonline.com/2019/10")]
     public enum DiameterDimension_simple {
+        inner,
     }
 
     /// <remarks/>
@@ -2176,6 +2198,7 @@ namespace TelroLia.BEM.HPXML {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://hpxmlonline.com/2019/10")]
     public enum DishwasherType_simple {
+        uncategorized,
     }
 
     /// <remarks/>
@@ -2183,6 +2206,8 @@ namespace TelroLia.BEM.HPXML {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://hpxmlonline.com/2019/10")]
     public enum DoorMaterial_simple {
+        [System.Xml.Serialization.XmlEnumAttribute("solid wood")]
+        solidwood,
     }
 
     /// <remarks/>
@@ -2190,6 +2215,8 @@ namespace TelroLia.BEM.HPXML {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://hpxmlonline.com/2019/10")]
     public enum DoorThirdPartyCertifications_simple {
+        [System.Xml.Serialization.XmlEnumAttribute("Energy Star")]
+        EnergyStar,
     }
 
     /// <remarks/>
@@ -2197,6 +2224,7 @@ namespace TelroLia.BEM.HPXML {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://hpxmlonline.com/2019/10")]
     public enum DoorType_simple {
+        interior,
     }
 
     /// <remarks/>
@@ -2245,6 +2273,8 @@ namespace TelroLia.BEM.HPXML {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://hpxmlonline.com/2019/10")]
     public enum EVChargingConnector_simple {
+        [System.Xml.Serialization.XmlEnumAttribute("SAE J1772")]
+        SAEJ1772,
     }
 
     /// <remarks/>
@@ -2260,6 +2290,7 @@ namespace TelroLia.BEM.HPXML {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://hpxmlonline.com/2019/10")]
     public enum FanSpeed_simple {
+        low,
     }
 
     /// <remarks/>
@@ -2267,6 +2298,7 @@ namespace TelroLia.BEM.HPXML {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://hpxmlonline.com/2019/10")]
     public enum FloorCovering_simple {
+        carpet,
     }
 
     /// <remarks/>
@@ -2274,6 +2306,8 @@ namespace TelroLia.BEM.HPXML {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://hpxmlonline.com/2019/10")]
     public enum FoundationThermalBoundary_simple {
+        [System.Xml.Serialization.XmlEnumAttribute("frame floor")]
+        framefloor,
     }
 
     /// <remarks/>
@@ -2292,6 +2326,7 @@ namespace TelroLia.BEM.HPXML {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://hpxmlonline.com/2019/10")]
     public enum FramingType_simple {
+        platform,
     }
 
     /// <remarks/>
@@ -2299,6 +2334,7 @@ namespace TelroLia.BEM.HPXML {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://hpxmlonline.com/2019/10")]
     public enum FreezerStyle_simple {
+        uncategorized,
     }
 
     /// <remarks/>
@@ -2316,6 +2352,7 @@ namespace TelroLia.BEM.HPXML {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://hpxmlonline.com/2019/10")]
     public enum GeothermalLoop_simple {
+        open,
     }
 
     /// <remarks/>
@@ -2323,6 +2360,7 @@ namespace TelroLia.BEM.HPXML {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://hpxmlonline.com/2019/10")]
     public enum GrossOrNet_simple {
+        gross,
     }
 
     /// <remarks/>
@@ -2330,6 +2368,8 @@ namespace TelroLia.BEM.HPXML {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://hpxmlonline.com/2019/10")]
     public enum HVACInstallationStandard_simple {
+        [System.Xml.Serialization.XmlEnumAttribute("ACCA 5 QI HVAC")]
+        ACCA5QIHVAC,
     }
 
     /// <remarks/>
@@ -2337,6 +2377,7 @@ namespace TelroLia.BEM.HPXML {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://hpxmlonline.com/2019/10")]
     public enum HVACMaintenanceSchedule_simple {
+        none,
     }
 
     /// <remarks/>
@@ -2344,6 +2385,8 @@ namespace TelroLia.BEM.HPXML {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://hpxmlonline.com/2019/10")]
     public enum HVACSizingCalcs_simple {
+        [System.Xml.Serialization.XmlEnumAttribute("manual j")]
+        manualj,
     }
 
     /// <remarks/>
@@ -2351,6 +2394,8 @@ namespace TelroLia.BEM.HPXML {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://hpxmlonline.com/2019/10")]
     public enum HVACThirdPartyCertification_simple {
+        [System.Xml.Serialization.XmlEnumAttribute("Energy Star")]
+        EnergyStar,
     }
 
     /// <remarks/>
@@ -2385,6 +2430,7 @@ namespace TelroLia.BEM.HPXML {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://hpxmlonline.com/2019/10")]
     public enum HotWaterResetControl_simple {
+        seasonal,
     }
 
     /// <remarks/>
@@ -2392,6 +2438,7 @@ namespace TelroLia.BEM.HPXML {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://hpxmlonline.com/2019/10")]
     public enum HydronicDistributionType_simple {
+        radiator,
     }
 
     /// <remarks/>
@@ -2467,6 +2514,7 @@ namespace TelroLia.BEM.HPXML {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://hpxmlonline.com/2019/10")]
     public enum MeasuredOrEstimated_simple {
+        estimated,
     }
 
     /// <remarks/>
@@ -2474,6 +2522,7 @@ namespace TelroLia.BEM.HPXML {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://hpxmlonline.com/2019/10")]
     public enum PVModuleType_simple {
+        standard,
     }
 
     /// <remarks/>
@@ -2489,6 +2538,7 @@ namespace TelroLia.BEM.HPXML {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://hpxmlonline.com/2019/10")]
     public enum PVSystemOwnership_simple {
+        leased,
     }
 
     /// <remarks/>
@@ -2496,6 +2546,7 @@ namespace TelroLia.BEM.HPXML {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://hpxmlonline.com/2019/10")]
     public enum PVTracking_simple {
+        @fixed,
     }
 
     /// <remarks/>
@@ -2511,6 +2562,8 @@ namespace TelroLia.BEM.HPXML {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://hpxmlonline.com/2019/10")]
     public enum PlugLoadControlType_simple {
+        [System.Xml.Serialization.XmlEnumAttribute("advanced power strip for AV")]
+        advancedpowerstripforAV,
     }
 
     /// <remarks/>
@@ -2518,6 +2571,7 @@ namespace TelroLia.BEM.HPXML {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://hpxmlonline.com/2019/10")]
     public enum PlugLoadLocation_simple {
+        interior,
     }
 
     /// <remarks/>
@@ -2525,6 +2579,8 @@ namespace TelroLia.BEM.HPXML {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://hpxmlonline.com/2019/10")]
     public enum PlugLoadType_simple {
+        [System.Xml.Serialization.XmlEnumAttribute("TV plasma")]
+        TVplasma,
     }
 
     /// <remarks/>
@@ -2532,6 +2588,8 @@ namespace TelroLia.BEM.HPXML {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://hpxmlonline.com/2019/10")]
     public enum PoolHeaterUnits_simple {
+        [System.Xml.Serialization.XmlEnumAttribute("kWh/year")]
+        kWhyear,
     }
 
     /// <remarks/>
@@ -2547,6 +2605,8 @@ namespace TelroLia.BEM.HPXML {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://hpxmlonline.com/2019/10")]
     public enum RefrigeratorStyle_simple {
+        [System.Xml.Serialization.XmlEnumAttribute("side-by-side")]
+        sidebyside,
     }
 
     /// <remarks/>
@@ -2554,6 +2614,7 @@ namespace TelroLia.BEM.HPXML {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://hpxmlonline.com/2019/10")]
     public enum endUseType_simple {
+        Heating,
     }
 
 }
