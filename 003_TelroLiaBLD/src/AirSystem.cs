@@ -58,7 +58,7 @@ namespace TelroLia.BLD
 		// end of overrides
 		#region Public Properties
 
-		public Container Zones
+		public TelroLia.Common.Container Zones
 		{
 			get
 			{
@@ -1028,7 +1028,7 @@ namespace TelroLia.BLD
 		{
 			get
 			{
-				Value area = new Value(AppUnits.UnitType.Area, FloorArea());
+				Value area = new Value(AppUnits.UnitType.SQFT, FloorArea());
 				return "CFA: " + area.Format();
 			}
 		}
@@ -1299,7 +1299,7 @@ namespace TelroLia.BLD
 			double CFA = FloorArea(AllStandards.SingleFamilySet() + AllStandards.MultiFamilySet());
 			int NStories = Building.NumberOfStories();
 			bool HPAirHandling = Central != null && Central.Heating.HeatingType == HeatingType.Heatpump;
-			Ducts.InitResT24Temps(CZone, false);
+			Ducts.InitResT24Temps(CZone, false, Central != null && Central.Economizer.HasEconomizer);
 			Ducts.InitResT24Airflow(CZone, CFA, HPAirHandling);
 			InitResDuctAreas(CFA, NStories);
 		}
@@ -1654,7 +1654,7 @@ namespace TelroLia.BLD
 		{
 			if (Central == null || Central.Cooling.FanHeatIncluded)
 				return 0;
-			if (Central.SupplyFan.Type != FanType.BlowThru)
+			if (Central.SupplyFan.Type != (int)FanType.BlowThru)
 				return 0;
 			return Central.SupplyFan.Motor.Btuh() * Multiplier;
 		}
@@ -1663,7 +1663,7 @@ namespace TelroLia.BLD
 		{
 			if (Central == null || Central.Cooling.FanHeatIncluded)
 				return 0;
-			if (Central.SupplyFan.Type != FanType.DrawThru)
+			if (Central.SupplyFan.Type != (int)FanType.DrawThru)
 				return 0;
 			return Central.SupplyFan.Motor.Btuh() * Multiplier;
 		}
@@ -1682,6 +1682,23 @@ namespace TelroLia.BLD
 				if (z.Conditioned())
 					total += z.ExhaustCFM();
 			return total;
+		}
+
+		public bool ExhaustFan()
+		{
+			return ExhaustCFM() > 0;
+		}
+
+		/// <summary>
+		/// The exhaust the standard requires of the system's conditioned zones, in cfm.
+		/// </summary>
+		public double T24ExhaustCFM()
+		{
+			double cfm = 0;
+			foreach (Zone z in Zones)
+				if (z.Conditioned())
+					cfm += z.T24Exhaust() * z.FloorArea();
+			return cfm;
 		}
 
 		public bool Is100()
@@ -2122,10 +2139,10 @@ namespace TelroLia.BLD
 				if (CWB[2] == 0)
 					CWB[2] = CWB[0];
 				double effdb = CDB[1];
-				if (Central.EvapCooler.Type < FlowType.Prim_Sec)			// if not a two stage unit
+				if (Central.EvapCooler.EvapCoolType < EvapCoolType.Direct)			// if not a two stage unit
 					effdb = Psy.DBDepression(effdb, CWB[1], Central.EvapCooler.InDirEff);
 				dbp = effectiveness * effdb + (1 - effectiveness) * CDB[1];
-				if (Central.EvapCooler.Type > FlowType.Parallel)
+				if (Central.EvapCooler.EvapCoolType > EvapCoolType.Indirect)
 					effdb = Psy.DBDepression(dbp, CWB[2], Central.EvapCooler.DirEff);
 				CDB[2] = effectiveness * effdb + (1 - effectiveness) * CDB[1];
 				SystemLoad.SensibleEvap.ImpValue = (CDB[1] - CDB[2]) * EstimatedFlow * Location.AirSens;			// Btuh
@@ -2204,7 +2221,7 @@ namespace TelroLia.BLD
 		{
 			// Furnace output factor versus outdoor dry bulb, linearly interpolated between the
 			// listed pairs.
-			Lookup1D FEPFD = new Lookup1D("-4.0, 0.5030,15.8, 0.7665,24.8, 0.8863,37.4, 1.0540", Lookup1D.TableType.Linear, true);
+			Lookup1D FEPFD = new Lookup1D("-4.0, 0.5030,15.8, 0.7665,24.8, 0.8863,37.4, 1.0540", Lookup1D.TableType.VLookup, true);
 			Heat = 0;
 			Aux = 0;
 			if (Central == null || Central.Heating.HeatingType == HeatingType.NA)
@@ -2476,7 +2493,7 @@ namespace TelroLia.BLD
 		public double[] CWB;
 		[NonSerialized]
 		private SystemLoad systemLoad;
-		private Value pressureDrop = new Value(AppUnits.UnitType.PressureDrop, 0);
+		private Value pressureDrop = new Value(AppUnits.UnitType.STATIC, 0);
 		[NonSerialized]
 		public int TStat;
 		[NonSerialized]
@@ -2514,9 +2531,9 @@ namespace TelroLia.BLD
 		private double hDistLoss = 10;				// non residental duct losses
 		private double cDistLoss = 10;
 		private EString hydronic = new EString("HydronicStrings");
-		private Value whFanAirflow = new Value(AppUnits.UnitType.Airflow);
-		private Value coolingAirflow = new Value(AppUnits.UnitType.AirflowPerTon, 350);
-		private Value coolingFanPower = new Value(AppUnits.UnitType.Power, .58);
+		private Value whFanAirflow = new Value(AppUnits.UnitType.CFM);
+		private Value coolingAirflow = new Value(AppUnits.UnitType.CFMPERTON, 350);
+		private Value coolingFanPower = new Value(AppUnits.UnitType.WATTSPERCFM, .58);
 		private ConstType distType = ConstType.New;
 		private MCHThermostatType thermostattype = MCHThermostatType.YesCentralSystem;
 		private MCHShutoffType shutoff = MCHShutoffType.Yes110F;

@@ -294,6 +294,8 @@ namespace TelroLia.BLD
 		#region Function to allow for more than one child with the same name but different type
 		// also allows an item to verify multiple object types in the same lineage
 
+		public bool CheckType( string type ) { return CheckType( type, false ); }
+
 		public bool CheckType( string type, bool NewOnly ) // replacement for [thisOne == GetType().Name] tests
 		{
 			// With NewOnly false, only the class name is compared; with true, the item must also
@@ -361,7 +363,7 @@ namespace TelroLia.BLD
 
 		#region Local Members
 
-		protected Value area = new Value( UnitType.Area );
+		protected Value area = new Value( UnitType.SQFT );
 		[NonSerialized] public double ResUFactor;
 		private Assembly assembly, existAssembly;
 		[NonSerialized] public int MassIndex; // for carrentHrAll8760
@@ -485,7 +487,7 @@ namespace TelroLia.BLD
 			get {
 				// Core and Plenum zones get an empty U-factor and no standard lookup.
 				if( CAEnvStd == null || Assembly == null || Zone.ZoneType == ZoneType.Core
-					|| Zone.ZoneType == ZoneType.Plenum ) { return new Value( UnitType.UFactor );	}
+					|| Zone.ZoneType == ZoneType.Plenum ) { return new Value( UnitType.BTUPERHRSQFTF );	}
 				switch( (int)Type )
 				{
 					case (int)ConstType.New:
@@ -496,7 +498,7 @@ namespace TelroLia.BLD
 							// U-factor from ResAltT24U; other altered surfaces use the altered
 							// table.
 							if( Zone.ZoneType == ZoneType.Conditioned ) { // worthless component
-								return new Value( UnitType.UFactor, ResAltT24U );
+								return new Value( UnitType.BTUPERHRSQFTF, ResAltT24U );
 							} else {
 								return CAEnvStd.StdAltOpaqueU( JA4Index() );
 							}
@@ -510,21 +512,21 @@ namespace TelroLia.BLD
 
 		public Value Std901U {
 			get {
-				if( DOEEnvStd == null || Assembly == null ) { return new Value(UnitType.UFactor ); }
+				if( DOEEnvStd == null || Assembly == null ) { return new Value(UnitType.BTUPERHRSQFTF ); }
 				return DOEEnvStd.StdOpaqueU( JA4Index() );
 			}
 		}
 
 		public Value UFactor {
 			get {
-				return( Assembly == null )? new Value( UnitType.UFactor )
+				return( Assembly == null )? new Value( UnitType.BTUPERHRSQFTF )
 					: Assembly.UFactor;
 			}
 		}
 
 		public Value LayersUFactor {
 			get {
-				return( Assembly == null )? new Value( UnitType.UFactor )
+				return( Assembly == null )? new Value( UnitType.BTUPERHRSQFTF )
 					: Assembly.LayersUFactor;
 			}
 		}
@@ -628,7 +630,7 @@ namespace TelroLia.BLD
 			}
 		}
 
-		private Value height = new Value( UnitType.Height, 8.0 );
+		private Value height = new Value( UnitType.FEET, 8.0 );
 		[BackingTypeNotifiesPropertyChangesAttribute]
 		public Value Height {
 			get { return height; }
@@ -640,7 +642,7 @@ namespace TelroLia.BLD
 			}
 		}
 
-		private Value width = new Value( UnitType.Height );
+		private Value width = new Value( UnitType.FEET );
 		[BackingTypeNotifiesPropertyChangesAttribute]
 		public Value Width {
 			get { return width; }
@@ -703,8 +705,8 @@ namespace TelroLia.BLD
 			// Older files lack height, so both height and width are rebuilt with the defaults, 8.0
 			// and 0.
 			if( height == null ) {
-				height = new Value( UnitType.Height, 8.0 );
-				width = new Value( UnitType.Height );
+				height = new Value( UnitType.FEET, 8.0 );
+				width = new Value( UnitType.FEET );
 			}
 		}
 
@@ -729,7 +731,7 @@ namespace TelroLia.BLD
 		public override Value StdT24U {
 			get {
 				return( EnableException && Exception > 0 )
-					? new Value( UnitType.UFactor, EnvStd.PrescriptiveWallU( Assembly.Description ) ) // always T24
+					? new Value( UnitType.BTUPERHRSQFTF, EnvStd.PrescriptiveWallU( Assembly.Description ) ) // always T24
 					: base.StdT24U;
 			}
 		}
@@ -742,7 +744,7 @@ namespace TelroLia.BLD
 				// would throw on the cast.
 				if( !( child is Door ) ) { // panel test
 					Skylight skylight = ( Skylight ) child;
-					if( skylight.NewFenestration != null && skylight.NewFenestration.Type == OpeningType.Rated ) {
+					if( skylight.NewFenestration != null && skylight.NewFenestration.Type == (int)OpeningType.Rated ) {
 						result += skylight.Area;
 					}
 				}
@@ -959,7 +961,7 @@ namespace TelroLia.BLD
 
 		Room nextto;
 			private bool attic, diffdwelling;
-		private Value elevation = new Value( UnitType.Height, 0.0 );
+		private Value elevation = new Value( UnitType.FEET, 0.0 );
 
 		#endregion
 

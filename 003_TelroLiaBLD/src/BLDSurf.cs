@@ -62,7 +62,7 @@ public class Floor : Surface
 public class Slab : Surface
 {
 SlabType slabtype;	// for HERS model
-Value perimeter = new Value( AppUnits.UnitType.Length );	// DetachAttach
+Value perimeter = new Value( AppUnits.UnitType.FEET );	// DetachAttach
 	//----- Editable
 	[BackingTypeNotifiesPropertyChanges]
 	public Value Perimeter
@@ -126,7 +126,7 @@ Value perimeter = new Value( AppUnits.UnitType.Length );	// DetachAttach
 [Serializable]
 public class UGWall : Surface
 {
-Value depth = new Value( AppUnits.UnitType.Depth );
+Value depth = new Value( AppUnits.UnitType.FEET );
 	//----- Editable
 	[BackingTypeNotifiesPropertyChanges]
 	public Value Depth
@@ -159,7 +159,7 @@ Value depth = new Value( AppUnits.UnitType.Depth );
 public class UGFloor : Surface
 {
 SlabType slabtype;	// for HERS model
-Value depth = new Value( AppUnits.UnitType.Depth );
+Value depth = new Value( AppUnits.UnitType.FEET );
 	//----- Editable
 	[BackingTypeNotifiesPropertyChanges]
 	public Value Depth
@@ -189,7 +189,7 @@ Value depth = new Value( AppUnits.UnitType.Depth );
 	{
 		// Initializers do not run on deserialization, so older files without a depth leave it
 		// null; a zero depth is supplied so HeatLoss and the editor have a value.
-		if ( depth == null ) depth = new Value( AppUnits.UnitType.Depth, 0 );
+		if ( depth == null ) depth = new Value( AppUnits.UnitType.FEET, 0 );
 	}
 	//---------------------------------------------- Property Overrides
 	public override Assembly Default()
@@ -378,7 +378,7 @@ int multiplier;
 string refCode;
 Common.LightingControl control;
 LightingAddAllowance addallowance;
-Value length = new Value( AppUnits.UnitType.Length, 0 );
+Value length = new Value( AppUnits.UnitType.FEET, 0 );
 bool exempt;
 
 	public override string ItemType {get { return "Lighting"; }}
@@ -461,7 +461,7 @@ bool exempt;
 		if ( (int)control > 9 ) control = Common.LightingControl.None;
 		// Files saved before Length existed deserialize with a null length; this restores a zero
 		// length so EnableLength and the editor never see null.
-		if ( length == null ) length = new Value( AppUnits.UnitType.Length, 0 );
+		if ( length == null ) length = new Value( AppUnits.UnitType.FEET, 0 );
 	}
 	public bool EnableLength
 	{
@@ -990,7 +990,7 @@ int acceptance;
 [Serializable]
 public class PRCBoiler : PRCEquip
 {
-Value input = new Value( AppUnits.UnitType.Heat );	//DetachAttach
+Value input = new Value( AppUnits.UnitType.BTUPERHR );	//DetachAttach
 	[BackingTypeNotifiesPropertyChanges]
 	public Value Input
 	{
@@ -1017,8 +1017,8 @@ string reference;
 /// </summary>
 int orientation = 180;	//DA
 bool lowSlope;
-Value length = new Value( AppUnits.UnitType.Length, 5 ); //DA
-Value area = new Value( AppUnits.UnitType.Area );   //DetachAttach
+Value length = new Value( AppUnits.UnitType.FEET, 5 ); //DA
+Value area = new Value( AppUnits.UnitType.SQFT );   //DetachAttach
 	public string Reference
 	{
 		get { return reference; }
@@ -1091,7 +1091,7 @@ Value area = new Value( AppUnits.UnitType.Area );   //DetachAttach
 		if ( length == null )
 		{
 			orientation = 180;
-			length = new Value( AppUnits.UnitType.Length, 5 );
+			length = new Value( AppUnits.UnitType.FEET, 5 );
 		}
 	}
 

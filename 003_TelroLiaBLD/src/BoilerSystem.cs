@@ -18,9 +18,9 @@ namespace TelroLia.BLD
 		/// </summary>
 		EString		type = new EString("TypeStrings", 1);
 		int			multiplier = 1;
-		Value		pipeLen = new Value(AppUnits.UnitType.Dimension);
-		Value		pipeDiameter = new Value(AppUnits.UnitType.SmallDimension, 0.5);
-		Value		insulThickness = new Value(AppUnits.UnitType.SmallDimension, 0.5);
+		Value		pipeLen = new Value(AppUnits.UnitType.FEET);
+		Value		pipeDiameter = new Value(AppUnits.UnitType.INCHES, 0.5);
+		Value		insulThickness = new Value(AppUnits.UnitType.INCHES, 0.5);
 		Pump		pump = new Pump();
 		PipingType	pipingType;
 		DataList<PipingSystem> piping = new DataList<PipingSystem>();

@@ -550,7 +550,7 @@ namespace TelroLia.BLD
       }
     }
 
-    private Value existingFloorArea = new Value(AppUnits.UnitType.FEET2, 0);
+    private Value existingFloorArea = new Value(AppUnits.UnitType.SQFT, 0);
     [BackingTypeNotifiesPropertyChanges]
     public Value ExistingFloorArea
     {
@@ -3188,7 +3188,7 @@ namespace TelroLia.BLD
       }
       if (existingFloorArea == null)
       {
-        existingFloorArea = new Value(AppUnits.UnitType.FEET2, 0);
+        existingFloorArea = new Value(AppUnits.UnitType.SQFT, 0);
       }
       if (pvArrays == null)
       {
@@ -4206,7 +4206,7 @@ namespace TelroLia.BLD
             Lighting lighting = component as Lighting;
             if (lighting != null && lighting.Luminaire != null)
             {
-              if (lighting.Control == LightingControl.PARTIAL_ON_SENSOR || lighting.Control == LightingControl.OCCUPANT_SENSOR)
+              if (lighting.Control == Common.LightingControl.PARTIAL_ON_SENSOR || lighting.Control == Common.LightingControl.OCCUPANT_SENSOR)
               {
                 names.Add(zone.Name);
               }
@@ -4229,7 +4229,7 @@ namespace TelroLia.BLD
             Lighting lighting = component as Lighting;
             // This relies on the enum order: every control value after MULTI_LEVEL_SENSOR
             // qualifies.
-            if (lighting != null && lighting.Luminaire != null && lighting.Control > LightingControl.MULTI_LEVEL_SENSOR)
+            if (lighting != null && lighting.Luminaire != null && lighting.Control > Common.LightingControl.MULTI_LEVEL_SENSOR)
             {
               names.Add(zone.Name);
             }
@@ -4402,7 +4402,7 @@ namespace TelroLia.BLD
     {
       get
       {
-        Value cfa = new Value(AppUnits.UnitType.FEET2, FloorArea());
+        Value cfa = new Value(AppUnits.UnitType.SQFT, FloorArea());
         return "CFA: " + cfa.Format();
       }
     }
@@ -5070,7 +5070,7 @@ namespace TelroLia.BLD
     {
       foreach (Plant plant in PlantsOnly)
       {
-        if (plant.FloorArea(AllStandards.MultiFamilySet()) > 0 && plant.DHWSystem.Distribution >= DistType.RECIRC_W_R0 &&
+        if (plant.FloorArea(AllStandards.MultiFamilySet()) > 0 && plant.DHWSystem.Distribution >= DHWDist.RecircPB &&
             plant.DHWSystem.Central)
         {
           return true;
@@ -5085,7 +5085,7 @@ namespace TelroLia.BLD
       {
         if (plant.FloorArea(AllStandards.MultiFamilySet()) > 0)
         {
-          if (plant.DHWSystem.Distribution >= DistType.RECIRC_W_R0 || plant.DHWSystem.CompactDist != CompactDistType.NONE)
+          if (plant.DHWSystem.Distribution >= DHWDist.RecircPB || plant.DHWSystem.CompactDist != DHWCompactDistType.None)
           {
             if (!plant.DHWSystem.Central)
             {

@@ -1,5 +1,5 @@
 using TelroLia.Common;
-using TelroLia.Common.AppUnits;
+using static TelroLia.Common.AppUnits;
 using System;
 using TelroLia.Standards;
 using TelroLia.Libraries;

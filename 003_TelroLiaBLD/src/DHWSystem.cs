@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.Serialization;
 using TelroLia.Common;
-using TelroLia.Common.AppUnits;
+using static TelroLia.Common.AppUnits;
 using TelroLia.Standards;
 using TelroLia.Libraries;
 using AMS.TextBox;
@@ -26,7 +26,7 @@ namespace TelroLia.BLD
        		/// These initializers do not run when an older project is deserialized, so
        		/// OnDeserialized restores loopInsul and loopCount when the saved data lacks them.
        		/// </summary>
-       		private int loopCount =1;		private Value loopInsul = new Value(UnitType.R_IP_BTUIN, 1.5);	private double solarAzimuth= 180.0;	private Value gpd = new Value(UnitType.VOL_IP_GAL, 50.0);
+       		private int loopCount =1;		private Value loopInsul = new Value(UnitType.INCHES, 1.5);	private double solarAzimuth= 180.0;	private Value gpd = new Value(UnitType.GALLONS, 50.0);
 		//PLOOP = loopPerimeter, TLOOP = loopRunInterior,PHLOC = hpLocation, HWC = hpCondenserOutside, HPR = hpRoom, ACD = compactDist;
 		private DHWDist distribution;	private bool central;		private HPDHWLocationType hpLocation;	private DHWCompactDistType compactDist;	private DHWLoopLocat loopLocat;
 		private bool hpCondenserOutside;	private Room hpRoom;				//Room value for HPLOC = 3;
@@ -52,10 +52,10 @@ namespace TelroLia.BLD
 		/// The CHPWH tank values are Value objects that may be missing from older saved projects,
 		/// and OnDeserialized rebuilds them with these same defaults.
 		/// </summary>
-		private Value cHPWHPrimTankVol= new Value(UnitType.VOL_IP_GAL, 100.0);
+		private Value cHPWHPrimTankVol= new Value(UnitType.GALLONS, 100.0);
 		private int cHPWHTankCount=1;
-		private Value cHPWHTankRVal= new Value(UnitType.R_IP_FT2hrFinH, 20.0);
-		private Value cHPWHTankSetpoint= new Value( UnitType.TEMP_F, 140.0);
+		private Value cHPWHTankRVal= new Value(UnitType.RVALUE, 20.0);
+		private Value cHPWHTankSetpoint= new Value( UnitType.DEGREESF, 140.0);
 		private bool cHPWHTankLoc;//TLOC
 		private Room cHPWHTankZone;
 		private bool cHPWHSrcAirLoc;//ALOC
@@ -71,10 +71,10 @@ namespace TelroLia.BLD
 		private string cHPWHLoopTankNEEABrand;
 		private string cHPWHLoopTankNEEAModel;
 		private int cHPWHLoopTankCompCnt=1;
-		private Value cHPWHLoopTankVol= new Value(UnitType.VOL_IP_GAL, 100.0);
+		private Value cHPWHLoopTankVol= new Value(UnitType.GALLONS, 100.0);
 		private int cHPWHLoopTankTankCnt=1;
-		private Value cHPWHLoopTankRVal= new Value(UnitType.R_IP_FT2hrFinH, 20.0);
-		private Value cHPWHLoopTankSetpoint= new Value( UnitType.TEMP_F, 130.0);
+		private Value cHPWHLoopTankRVal= new Value(UnitType.RVALUE, 20.0);
+		private Value cHPWHLoopTankSetpoint= new Value( UnitType.DEGREESF, 130.0);
 		private bool cHPWHLoopTankLoc;//TLOC
 			private Room cHPWHLoopTankZone;
 		private bool cHPWHLoopTankSrcAirLoc;//ALOC
@@ -811,7 +811,7 @@ namespace TelroLia.BLD
 			if(loopInsul == null)
 			{
 				loopCount =1;
-				loopInsul = new Value(UnitType.R_IP_BTUIN, 1.5);
+				loopInsul = new Value(UnitType.INCHES, 1.5);
 			}
 
 
@@ -822,14 +822,14 @@ namespace TelroLia.BLD
 			{
 				// CHPWH table values data
 				cHPWHNumComp=1;
-				cHPWHPrimTankVol = new Value(UnitType.VOL_IP_GAL, 100.0);
+				cHPWHPrimTankVol = new Value(UnitType.GALLONS, 100.0);
 				cHPWHTankCount=1;
-				cHPWHTankRVal = new Value(UnitType.R_IP_FT2hrFinH, 20.0);
+				cHPWHTankRVal = new Value(UnitType.RVALUE, 20.0);
 
 				cHPWHLoopTankCompCnt =1;
-				cHPWHLoopTankVol = new Value(UnitType.VOL_IP_GAL, 100.0);
+				cHPWHLoopTankVol = new Value(UnitType.GALLONS, 100.0);
 				cHPWHLoopTankTankCnt =1;
-				cHPWHLoopTankRVal = new Value(UnitType.R_IP_FT2hrFinH, 20.0);
+				cHPWHLoopTankRVal = new Value(UnitType.RVALUE, 20.0);
 			}
 
 			// A loop tank type of "Heat Pump" is no longer a choice and is cleared to empty, which
@@ -841,8 +841,8 @@ namespace TelroLia.BLD
 			// not checked on its own.
 			if(cHPWHTankSetpoint == null)
 			{
-				cHPWHTankSetpoint = new Value(UnitType.TEMP_F, 140.0);
-				cHPWHLoopTankSetpoint = new Value(UnitType.TEMP_F, 130.0);
+				cHPWHTankSetpoint = new Value(UnitType.DEGREESF, 140.0);
+				cHPWHLoopTankSetpoint = new Value(UnitType.DEGREESF, 130.0);
 			}
 
 		}

@@ -25,15 +25,15 @@ namespace TelroLia.BLD
 		/// <summary>
 		/// Defaults to 8 in inch-thickness units.
 		/// </summary>
-		private Value ductRValue = new Value(AppUnits.UnitType.InchThickness, 8);
+		private Value ductRValue = new Value(AppUnits.UnitType.RVALUE, 8);
 		private bool lessThan12;
 		/// <summary>
 		/// Default leakage figure of 5; it is held apart from DuctLeakageType and is not checked
 		/// against it.
 		/// </summary>
 		private double leakage = 5;
-		private Value supplyArea = new Value(AppUnits.UnitType.Area);
-		private Value returnArea = new Value(AppUnits.UnitType.Area);
+		private Value supplyArea = new Value(AppUnits.UnitType.SQFT);
+		private Value returnArea = new Value(AppUnits.UnitType.SQFT);
 		private bool ductDesign;
 		private BindingList<Duct> ducts = new BindingList<Duct>();
 		#endregion	

@@ -19,10 +19,10 @@ namespace TelroLia.BLD
     /// <summary>
     /// The defaults are 6.67 by 3.0 in Thickness units, giving about 20 units of area.
     /// </summary>
-    private Value height=new Value(AppUnits.UnitType.Thickness,6.67);
-    private Value width=new Value(AppUnits.UnitType.Thickness,3.0);
-    private Value x=new Value(AppUnits.UnitType.Thickness);
-    private Value y=new Value(AppUnits.UnitType.Thickness);
+    private Value height=new Value(AppUnits.UnitType.INCHES,6.67);
+    private Value width=new Value(AppUnits.UnitType.INCHES,3.0);
+    private Value x=new Value(AppUnits.UnitType.INCHES);
+    private Value y=new Value(AppUnits.UnitType.INCHES);
 
     /**************************************************
       <summary>
@@ -155,10 +155,10 @@ namespace TelroLia.BLD
       // defaults too.
       if(x==null)
       {
-        height=new Value(AppUnits.UnitType.Thickness,6.67);
-        width=new Value(AppUnits.UnitType.Thickness,3.0);
-        x=new Value(AppUnits.UnitType.Thickness);
-        y=new Value(AppUnits.UnitType.Thickness);
+        height=new Value(AppUnits.UnitType.INCHES,6.67);
+        width=new Value(AppUnits.UnitType.INCHES,3.0);
+        x=new Value(AppUnits.UnitType.INCHES);
+        y=new Value(AppUnits.UnitType.INCHES);
       }
     }
   

@@ -12,8 +12,8 @@ namespace TelroLia.BLD
 		/// <summary>
 		/// Starts at 8 in small-diameter units.
 		/// </summary>
-		private Value diameter = new Value(AppUnits.UnitType.SmallDiameter, 8);
-		private Value length = new Value(AppUnits.UnitType.FeetLength);
+		private Value diameter = new Value(AppUnits.UnitType.INCHES, 8);
+		private Value length = new Value(AppUnits.UnitType.FEET);
 		private bool buried;
 		private DuctRValueType rvalue;
 		private AtticRValueType atticRValue;

@@ -3,7 +3,7 @@ using System.Runtime.Serialization;
 using DataTypes;
 using TelroLia.Common;
 using TelroLia.Standards;
-using TelroLia.Common.AppUnits;
+using static TelroLia.Common.AppUnits;
 
 namespace TelroLia.BLD 
 {
@@ -16,7 +16,7 @@ namespace TelroLia.BLD
 		// Backing store
 
 		// [d.5] floor area
-		private Value floorArea = new Value(UnitType.SquareFeet, 0);
+		private Value floorArea = new Value(UnitType.SQFT, 0);
 
 		// [d.6] number of like units
 		private double multiplier = 1;
@@ -88,16 +88,16 @@ namespace TelroLia.BLD
 		private ConstType iaqFanStatus = ConstType.Computed;
 
 		// The fan airflow for all the fans.
-		private Value iaqFanAirflow = new Value(UnitType.CubicFeet);
+		private Value iaqFanAirflow = new Value(UnitType.CFM);
 
 		//  Distance of kitchen from the closest ac unit
-		private Value distanceKitchen = new Value(UnitType.Meters,20);
+		private Value distanceKitchen = new Value(UnitType.FEET,20);
 
 		// Distance of master bedroom from closest ac unit
-		private Value distanceMaster = new Value(UnitType.Meters,20);
+		private Value distanceMaster = new Value(UnitType.FEET,20);
 
 		// Distance of other bedroom from closest ac unit
-		private Value distanceOther = new Value(UnitType.Meters,20);
+		private Value distanceOther = new Value(UnitType.FEET,20);
 
 		// The drain heat recovery type acts as enumerated type for DhwDrain HR panel
 		private DHWDrainRecoveryType drainHRType;
@@ -881,7 +881,7 @@ namespace TelroLia.BLD
 			// Area is scaled by the number of like units and always returned as a new Value in
 			// square feet, so changes to the result never reach FloorArea. Example: 850 sq ft with
 			// multiplier 4 gives 3400.
-			get { return new Value(UnitType.SquareFeet, Multiplier * FloorArea); }
+			get { return new Value(UnitType.SQFT, Multiplier * FloorArea); }
 		}
 		#endregion
 
@@ -929,12 +929,12 @@ namespace TelroLia.BLD
 			if (distanceKitchen == null)
 			{
 				// Initializes distances
-				distanceKitchen = new Value(UnitType.Meters, 20);
+				distanceKitchen = new Value(UnitType.FEET, 20);
 				// A null kitchen distance is taken to mean every field in this group is absent.
 				// The master and other distances and the shower and drain recovery fields are only
 				// filled here, never checked one by one.
-				distanceMaster = new Value(UnitType.Meters, 20);
-				distanceOther = new Value(UnitType.Meters, 20);
+				distanceMaster = new Value(UnitType.FEET, 20);
+				distanceOther = new Value(UnitType.FEET, 20);
 				// These shower and efficiency defaults match the field initializers, so a loaded
 				// old project and a new dwelling start out the same.
 				totalShowers = 2;

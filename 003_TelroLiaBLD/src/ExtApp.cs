@@ -13,8 +13,8 @@ namespace TelroLia.BLD
 	[Serializable()]
 	public class ExtApp : BLDBase
 	{
-		Value area = new Value(AppUnits.UnitType.Area);
-		Value length = new Value(AppUnits.UnitType.Dimension);
+		Value area = new Value(AppUnits.UnitType.SQFT);
+		Value length = new Value(AppUnits.UnitType.FEET);
 		/// <summary>
 		/// Defaults to one unit so count-based tasks produce an allowance before the user enters a
 		/// count.
@@ -77,7 +77,7 @@ namespace TelroLia.BLD
 					{	quantity = value;	NotifyChange("Quantity");	}	}
 		}
 
-		public Container Fixtures
+		public TelroLia.Common.Container Fixtures
 		{
 			get {	return Items; }
 			set {	Items = value; }

@@ -28,7 +28,7 @@ namespace TelroLia.BLD
         /// <summary>
         /// Starts in gas units, so a new FuelUse is never without a Value.
         /// </summary>
-        private Value hourlyUse = new Value(AppUnits.UnitType.GasUnits);
+        private Value hourlyUse = new Value(AppUnits.UnitType.THERMS);
         [BackingTypeNotifiesPropertyChanges]
         public Value HourlyUse
         {

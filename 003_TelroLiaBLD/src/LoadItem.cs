@@ -58,7 +58,7 @@ namespace TelroLia.BLD
 				if (chiller != null)
 					value = (double)(chiller.Output*(double)multiplier);
 			}
-			return new Value(AppUnits.UnitType.Power, value);
+			return new Value(AppUnits.UnitType.TONS, value);
 		}
 	}
 }

@@ -11,7 +11,7 @@ namespace TelroLia.BLD
 	public class LoadRange : BLDData
 	{
 		// Private data
-		Value range = new Value(AppUnits.UnitType.Power);
+		Value range = new Value(AppUnits.UnitType.TONS);
 		/// <summary>
 		/// Fixed at four; LoadItem1 to LoadItem4 and Capacity index all four, so a shorter array
 		/// would throw.
@@ -81,7 +81,7 @@ namespace TelroLia.BLD
 			// Empty slots return zero, so the sum covers only assigned chillers and storage.
 			for(int i=0; i<4; i++)
 				value += (double)loadItem[i].Capacity(Plant);
-			return new Value(AppUnits.UnitType.Power, value);
+			return new Value(AppUnits.UnitType.TONS, value);
 		}
 	}
 }

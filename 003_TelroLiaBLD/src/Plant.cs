@@ -28,7 +28,7 @@ namespace TelroLia.BLD
         /// <summary>
         /// Default chilled-water supply temperature, in the temperature unit of Value.
         /// </summary>
-        private Value cHWS = new Value(AppUnits.UnitType.Temperature, 44.0);
+        private Value cHWS = new Value(AppUnits.UnitType.DEGREESF, 44.0);
         private bool chwreset;
         private Pump cHW2Pump = new Pump();
         /// <summary>
@@ -51,18 +51,18 @@ namespace TelroLia.BLD
         /// <summary>
         /// Default hot-water boiler setpoint, in the temperature unit of Value.
         /// </summary>
-        private Value boilerSetpoint = new Value(AppUnits.UnitType.Temperature, 140.0);
+        private Value boilerSetpoint = new Value(AppUnits.UnitType.DEGREESF, 140.0);
         private bool hwreset;
         private DHWSystem dhwSystem = new DHWSystem();
         private DHWSystem dhwSystem2 = new DHWSystem();
         private string exceptionalName = "";
         private string exceptionalDescription;
-        private UtilityYear exceptionalElec = new UtilityYear(AppUnits.UnitType.Electric, AppUnits.UnitType.ElecIntensity);
-        private UtilityYear exceptionalGas = new UtilityYear(AppUnits.UnitType.Gas, AppUnits.UnitType.GasIntensity);
-        public UtilityYear ExceptionalElec2 = new UtilityYear(AppUnits.UnitType.Electric, AppUnits.UnitType.ElecIntensity);
-        public UtilityYear ExceptionalElec3 = new UtilityYear(AppUnits.UnitType.Electric, AppUnits.UnitType.ElecIntensity);
-        public UtilityYear ExceptionalGas2 = new UtilityYear(AppUnits.UnitType.Gas, AppUnits.UnitType.GasIntensity);
-        public UtilityYear ExceptionalGas3 = new UtilityYear(AppUnits.UnitType.Gas, AppUnits.UnitType.GasIntensity);
+        private UtilityYear exceptionalElec = new UtilityYear(AppUnits.UnitType.KWH, AppUnits.UnitType.KBTUPERSQFT);
+        private UtilityYear exceptionalGas = new UtilityYear(AppUnits.UnitType.THERMS, AppUnits.UnitType.KBTUPERSQFT);
+        public UtilityYear ExceptionalElec2 = new UtilityYear(AppUnits.UnitType.KWH, AppUnits.UnitType.KBTUPERSQFT);
+        public UtilityYear ExceptionalElec3 = new UtilityYear(AppUnits.UnitType.KWH, AppUnits.UnitType.KBTUPERSQFT);
+        public UtilityYear ExceptionalGas2 = new UtilityYear(AppUnits.UnitType.THERMS, AppUnits.UnitType.KBTUPERSQFT);
+        public UtilityYear ExceptionalGas3 = new UtilityYear(AppUnits.UnitType.THERMS, AppUnits.UnitType.KBTUPERSQFT);
         private BindingList<Sequence> sequences2 = new BindingList<Sequence> { };
 
         ~Plant()
@@ -159,7 +159,7 @@ namespace TelroLia.BLD
         {
             get
             {
-                Value v = new Value(AppUnits.UnitType.Area, FloorArea());
+                Value v = new Value(AppUnits.UnitType.SQFT, FloorArea());
                 return "CFA: " + v.Format();
             }
         }
@@ -175,7 +175,7 @@ namespace TelroLia.BLD
         /// The plant's children are its air systems; AddChild creates a new AirSystem under this
         /// plant.
         /// </summary>
-        public Container Systems
+        public TelroLia.Common.Container Systems
         {
             get
             {
@@ -494,6 +494,22 @@ namespace TelroLia.BLD
             }
         }
 
+        /// <summary>
+        /// The plant's second hot water system, read by the reports and the HPXML export.
+        /// </summary>
+        public DHWSystem DHWSystem2
+        {
+            get { return dhwSystem2; }
+        }
+
+        /// <summary>
+        /// The first water heater of the plant's hot water system (new or existing by its status).
+        /// </summary>
+        public Boiler EBoiler()
+        {
+            return dhwSystem.Boiler;
+        }
+
         [BackingTypeNotifiesPropertyChanges]
         public ChillerSystem[] ChillerSystem
         {
@@ -614,10 +630,10 @@ namespace TelroLia.BLD
             // Only ExceptionalElec2 is tested; all four are assumed to be absent together.
             if (ExceptionalElec2 == null)
             {
-                ExceptionalElec2 = new UtilityYear(AppUnits.UnitType.Electric, AppUnits.UnitType.ElecIntensity);
-                ExceptionalElec3 = new UtilityYear(AppUnits.UnitType.Electric, AppUnits.UnitType.ElecIntensity);
-                ExceptionalGas2 = new UtilityYear(AppUnits.UnitType.Gas, AppUnits.UnitType.GasIntensity);
-                ExceptionalGas3 = new UtilityYear(AppUnits.UnitType.Gas, AppUnits.UnitType.GasIntensity);
+                ExceptionalElec2 = new UtilityYear(AppUnits.UnitType.KWH, AppUnits.UnitType.KBTUPERSQFT);
+                ExceptionalElec3 = new UtilityYear(AppUnits.UnitType.KWH, AppUnits.UnitType.KBTUPERSQFT);
+                ExceptionalGas2 = new UtilityYear(AppUnits.UnitType.THERMS, AppUnits.UnitType.KBTUPERSQFT);
+                ExceptionalGas3 = new UtilityYear(AppUnits.UnitType.THERMS, AppUnits.UnitType.KBTUPERSQFT);
             }
         }
         public bool WaterCooled
@@ -985,7 +1001,7 @@ namespace TelroLia.BLD
                             {
                                 if (z.Zonal.HeatOutput > 0)
                                 {
-                                    if (((HeatCoil)s.Central.Reheat).Type == HCType.HWReheat)
+                                    if (((HeatCoil)s.Central.Reheat).HWHeat)
                                     {
                                         t += z.ZonalMult;
                                     }

@@ -29,7 +29,7 @@ namespace TelroLia.BLD
         /// The defaults of 20000 gal and 1000 sqft give a nonzero volume, so TurnsPerDay can be
         /// worked out as soon as a pool is created.
         /// </summary>
-        private Value poolVolume = new Value(AppUnits.UnitType.Gallons, 20000);
+        private Value poolVolume = new Value(AppUnits.UnitType.GALLONS, 20000);
         [BackingTypeNotifiesPropertyChanges]
         public Value PoolVolume
         {
@@ -42,7 +42,7 @@ namespace TelroLia.BLD
             }
         }
 
-        private Value surfaceArea = new Value(AppUnits.UnitType.Sqft, 1000);
+        private Value surfaceArea = new Value(AppUnits.UnitType.SQFT, 1000);
         [BackingTypeNotifiesPropertyChanges]
         public Value SurfaceArea
         {
@@ -53,7 +53,7 @@ namespace TelroLia.BLD
             }
         }
 
-        private Value suctionDiameter = new Value(AppUnits.UnitType.Inches, 2.0);
+        private Value suctionDiameter = new Value(AppUnits.UnitType.INCHES, 2.0);
         [BackingTypeNotifiesPropertyChanges]
         public Value SuctionDiameter
         {
@@ -63,7 +63,7 @@ namespace TelroLia.BLD
                 if (suctionDiameter != value) { suctionDiameter = DetachAttach((INotifyPropertyChanged)suctionDiameter, (INotifyPropertyChanged)value) as Value; NotifyChange("SuctionDiameter"); }
             }
         }
-        private Value returnDiameter = new Value(AppUnits.UnitType.Inches, 2.0);
+        private Value returnDiameter = new Value(AppUnits.UnitType.INCHES, 2.0);
         [BackingTypeNotifiesPropertyChanges]
         public Value ReturnDiameter
         {
@@ -92,7 +92,7 @@ namespace TelroLia.BLD
             }
         }
       
-        private Value pumpPower = new Value(AppUnits.UnitType.Horsepower, 1.50);
+        private Value pumpPower = new Value(AppUnits.UnitType.HP, 1.50);
         [BackingTypeNotifiesPropertyChanges]
         public Value PumpPower
         {
@@ -140,7 +140,7 @@ namespace TelroLia.BLD
         public int HighSpeedHours
         { get { return highspeedHours; } set { if (highspeedHours != value) { highspeedHours = value; NotifyChange("HighSpeedHours"); } } }
 
-        private Value cleanerPower = new Value(AppUnits.UnitType.Horsepower, 1.0);
+        private Value cleanerPower = new Value(AppUnits.UnitType.HP, 1.0);
         [BackingTypeNotifiesPropertyChanges]
         public Value CleanerPower
         {
@@ -328,7 +328,7 @@ namespace TelroLia.BLD
             // sqft default.
             if (surfaceArea == null)
             {
-                surfaceArea = new Value(AppUnits.UnitType.Sqft, 1000);
+                surfaceArea = new Value(AppUnits.UnitType.SQFT, 1000);
             }
         }
     }

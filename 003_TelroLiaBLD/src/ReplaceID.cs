@@ -53,6 +53,9 @@ namespace TelroLia.BLD
 		 OAACperHour,
 		 HeatingTemp,
 		 CoolingTemp,
-		 Loads
+		 Loads,
+		 // The first member of each category; Replacement adds the category's index to it.
+		 Window = Glazing, StandardLighting = PropLPD, StandardEquipment = ReceptacleSens, StandardOccupancy = Occupancy,
+		 StandardInfiltration = Infiltration, ScheduleThermostat = LightingSch, AHU = Central
 	}
 }

@@ -49,7 +49,7 @@ namespace TelroLia.BLD
 		private ComboBox occupancyComboBox;
 		private TelroLia.Common.EnumComboBox enumComboBox1;
 		private TelroLia.Common.EnumComboBox enumComboBox2;
-		private Container components;
+		private System.ComponentModel.Container components;
 		private DoubleEdit ventilationFindDoubleEdit;
 		private DoubleEdit ventilationRepDoubleEdit;
 		private TelroLia.Common.EnumListBox enumListBox1;

@@ -40,7 +40,7 @@ namespace TelroLia.BLD
         }
 
 
-        Value pD1 = new Value(AppUnits.UnitType.PeopleDensity, 1.20);
+        Value pD1 = new Value(AppUnits.UnitType.WATTSPERSQFT, 1.20);
         public Value PDFind
         {
             get { return pD1; }
@@ -49,7 +49,7 @@ namespace TelroLia.BLD
         }
 
 
-        Value pD2 = new Value(AppUnits.UnitType.PeopleDensity, 1.0);
+        Value pD2 = new Value(AppUnits.UnitType.WATTSPERSQFT, 1.0);
         public Value PDRep
         {
             get { return pD2; }
@@ -135,7 +135,7 @@ namespace TelroLia.BLD
 
         }
 
-        Value staticFind = new Value(AppUnits.UnitType.NCRate, 0.0);
+        Value staticFind = new Value(AppUnits.UnitType.STATIC, 0.0);
         public Value StaticFind
         {
             get { return staticFind; }
@@ -144,7 +144,7 @@ namespace TelroLia.BLD
         }
 
 
-        Value staticReplace = new Value(AppUnits.UnitType.NCRate, 0.5);
+        Value staticReplace = new Value(AppUnits.UnitType.STATIC, 0.5);
         public Value StaticReplace
         {
             get { return staticReplace; }
@@ -171,7 +171,7 @@ namespace TelroLia.BLD
         }
 
 
-        Value density1 = new Value(AppUnits.UnitType.Density, 100d);
+        Value density1 = new Value(AppUnits.UnitType.SQFTPEROCC, 100d);
         public Value DensityFind
         {
             get { return density1; }
@@ -180,7 +180,7 @@ namespace TelroLia.BLD
         }
 
 
-        Value density2 = new Value(AppUnits.UnitType.Density, 100d);
+        Value density2 = new Value(AppUnits.UnitType.SQFTPEROCC, 100d);
         public Value DensityRep
         {
             get { return density2; }
@@ -189,7 +189,7 @@ namespace TelroLia.BLD
         }
 
 
-        Value gain1 = new Value(AppUnits.UnitType.Gain, 255d);
+        Value gain1 = new Value(AppUnits.UnitType.BTUPERHROCC, 255d);
         public Value GainFind
         {
             get { return gain1; }
@@ -198,7 +198,7 @@ namespace TelroLia.BLD
         }
 
 
-        Value gain2 = new Value(AppUnits.UnitType.Gain, 255d);
+        Value gain2 = new Value(AppUnits.UnitType.BTUPERHROCC, 255d);
         public Value GainRep
         {
             get { return gain2; }
@@ -206,7 +206,7 @@ namespace TelroLia.BLD
 
         }
 
-        Value oACFMPerOcc1 = new Value(AppUnits.UnitType.CFMPerPerson, 15d);
+        Value oACFMPerOcc1 = new Value(AppUnits.UnitType.CFMPEROCC, 15d);
         public Value OACFMPerOccFind
         {
             get { return oACFMPerOcc1; }
@@ -215,7 +215,7 @@ namespace TelroLia.BLD
         }
 
 
-        Value oACFMPerOcc2 = new Value(AppUnits.UnitType.CFMPerPerson, 15d);
+        Value oACFMPerOcc2 = new Value(AppUnits.UnitType.CFMPEROCC, 15d);
         public Value OACFMPerOccRep
         {
             get { return oACFMPerOcc2; }
@@ -241,7 +241,7 @@ namespace TelroLia.BLD
         }
 
 
-        Value temp1 = new Value(AppUnits.UnitType.DegreesFahrenheitTemperature, 70d);
+        Value temp1 = new Value(AppUnits.UnitType.DEGREESF, 70d);
         public Value TempFind
         {
             get { return temp1; }
@@ -250,7 +250,7 @@ namespace TelroLia.BLD
         }
 
 
-        Value temp2 = new Value(AppUnits.UnitType.DegreesFahrenheitTemperature, 70d);
+        Value temp2 = new Value(AppUnits.UnitType.DEGREESF, 70d);
         public Value TempRep
         {
             get { return temp2; }

@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Runtime.Serialization;
 using System.Windows.Forms;
 using TelroLia.Common;
-using TelroLia.Common.AppUnits;
+using static TelroLia.Common.AppUnits;
 using TelroLia.Results;
 using TelroLia.Standards;
 
@@ -13,26 +13,26 @@ namespace TelroLia.BLD
   [Serializable]
   public class Room : BLDBase
   {
-    private Value floorArea = new Value(UnitType.Area);
+    private Value floorArea = new Value(UnitType.SQFT);
 
-    private Value winterIDB = new Value(UnitType.TempFahrenheit, 70);
-    private Value summerIDB = new Value(UnitType.TempFahrenheit, 74);
-    private Value sidelitArea = new Value(UnitType.Area, 0);
-    private Value skylitArea = new Value(UnitType.Area, 0);
-    private Value occDensity = new Value(UnitType.AreaPerPerson);
+    private Value winterIDB = new Value(UnitType.DEGREESF, 70);
+    private Value summerIDB = new Value(UnitType.DEGREESF, 74);
+    private Value sidelitArea = new Value(UnitType.SQFT, 0);
+    private Value skylitArea = new Value(UnitType.SQFT, 0);
+    private Value occDensity = new Value(UnitType.SQFTPEROCC);
     private double aCperHour;
-    private Value occSensible = new Value(UnitType.Btu, 255);
-    private Value occLatent = new Value(UnitType.Btu, 225);
+    private Value occSensible = new Value(UnitType.BTUPERHROCC, 255);
+    private Value occLatent = new Value(UnitType.BTUPERHROCC, 225);
     private bool fixedSeating;
     private double fixedNumberOfOccs;
-    private Value oACFMperOcc = new Value(UnitType.CFMPerPerson);
-    private Value equipSensible = new Value(UnitType.W_M2);
-    private Value equipLatent = new Value(UnitType.W_M2);
-    private Value gasSensible = new Value(UnitType.BtuhPerArea);
-    private Value processSensible = new Value(UnitType.W_M2);
-    private Value processLatent = new Value(UnitType.W_M2);
-    private Value processLPD = new Value(UnitType.W_M2);
-    private Value dHWGPH = new Value(UnitType.GPH);
+    private Value oACFMperOcc = new Value(UnitType.CFMPEROCC);
+    private Value equipSensible = new Value(UnitType.WATTSPERSQFT);
+    private Value equipLatent = new Value(UnitType.WATTSPERSQFT);
+    private Value gasSensible = new Value(UnitType.BTUPERHRSQFT);
+    private Value processSensible = new Value(UnitType.WATTSPERSQFT);
+    private Value processLatent = new Value(UnitType.WATTSPERSQFT);
+    private Value processLPD = new Value(UnitType.WATTSPERSQFT);
+    private Value dHWGPH = new Value(UnitType.GPHPEROCC);
 
     /// <summary>
     /// Kept out of serialization; it only holds surfaces between OnDelete and OnUnDelete, and the
@@ -524,7 +524,7 @@ namespace TelroLia.BLD
       // with its unit so later gain sums do not throw.
       if (gasSensible == null)
       {
-        gasSensible = new Value(UnitType.BtuhPerArea);
+        gasSensible = new Value(UnitType.BTUPERHRSQFT);
       }
     }
 
@@ -571,7 +571,7 @@ namespace TelroLia.BLD
     public Value PropLPD
     {
       // The floor area reciprocal is used so the density is built from total room watts per area.
-      get { return new Value(UnitType.W_M2, (PropLP()*math.recip(floorArea))); }
+      get { return new Value(UnitType.WATTSPERSQFT, (PropLP()*math.recip(floorArea))); }
     }
 
     public double PropLP()

@@ -17,7 +17,7 @@ namespace TelroLia.BLD
 		private EString signtype = new EString( "SignStrings", (int) Sign_Type.Cabinet );
 		private string symbol;
 		private int multiplier;
-		private Value area = new Value( AppUnits.UnitType.Area );
+		private Value area = new Value( AppUnits.UnitType.SQFT );
 		private bool neon;
 		private bool lED;
 		private LTSLocation location;

@@ -15,12 +15,12 @@ namespace TelroLia.BLD
   [Serializable]
   public class Skylight : BLDBase
   {
-    private Value area=new Value(AppUnits.UnitType.Area);
+    private Value area=new Value(AppUnits.UnitType.SQFT);
     private Fenestration fenestration, existFenestration;
     private double wellReflectance=.7;
-    private Value wellHeight=new Value(AppUnits.UnitType.Thickness);
-    private Value wellWidth=new Value(AppUnits.UnitType.Thickness);
-    private Value wellLength=new Value(AppUnits.UnitType.Thickness);
+    private Value wellHeight=new Value(AppUnits.UnitType.INCHES);
+    private Value wellWidth=new Value(AppUnits.UnitType.INCHES);
+    private Value wellLength=new Value(AppUnits.UnitType.INCHES);
 
     /// <summary>
     /// SC of Interior shading
@@ -314,14 +314,14 @@ namespace TelroLia.BLD
         if(CAEnvStd==null || Fenestration==null ||
             Zone.ZoneType==ZoneType.Lobby ||
             Zone.ZoneType==ZoneType.Healthcare) 
-          return new Value(AppUnits.UnitType.UFactor);
+          return new Value(AppUnits.UnitType.BTUPERHRSQFTF);
         switch(Type)
         {
-          case AssemblyType.New:
-          case AssemblyType.Alteration:
+          case (int)ConstType.New:
+          case (int)ConstType.Aleared:
             // The limit is looked up by the glazing's skylight category, which must be a valid
             // index into SkylightU.
-            return new Value(AppUnits.UnitType.UFactor,CAEnvStd.SkylightU[Fenestration.StdSkyType]);
+            return new Value(AppUnits.UnitType.BTUPERHRSQFTF,CAEnvStd.SkylightU[Fenestration.StdSkyType]);
           default:
             // Existing glazing is judged against itself: the requirement is its own existing
             // U-factor.
@@ -340,14 +340,14 @@ namespace TelroLia.BLD
     {
       get
       {
-        if(DOEEnvStd==null || Fenestration==null) return new Value(AppUnits.UnitType.UFactor);
+        if(DOEEnvStd==null || Fenestration==null) return new Value(AppUnits.UnitType.BTUPERHRSQFTF);
         switch(Type)
         {
-          case AssemblyType.New:
-          case AssemblyType.Alteration:
+          case (int)ConstType.New:
+          case (int)ConstType.Aleared:
             // The requirement depends on the whole building's window-to-wall ratio, so it changes
             // when glazing elsewhere changes.
-            return new Value(AppUnits.UnitType.UFactor,DOEEnvStd.Std901GlassU(Building.WWR()));
+            return new Value(AppUnits.UnitType.BTUPERHRSQFTF,DOEEnvStd.Std901GlassU(Building.WWR()));
           default:
             return ExistFenestration.UFactor;
         }
@@ -364,7 +364,7 @@ namespace TelroLia.BLD
     {
       get
       {
-        if(Fenestration==null) return new Value(AppUnits.UnitType.UFactor);
+        if(Fenestration==null) return new Value(AppUnits.UnitType.BTUPERHRSQFTF);
         return Fenestration.UFactor;
       }
     }
@@ -387,8 +387,8 @@ namespace TelroLia.BLD
           return 0.0;
         switch(Type)
         {
-          case AssemblyType.New:
-          case AssemblyType.Alteration:
+          case (int)ConstType.New:
+          case (int)ConstType.Aleared:
             return CAEnvStd.SkylightSHGC[Fenestration.StdSkyType];
           default:
             return ExistFenestration.SHGC;
@@ -410,8 +410,8 @@ namespace TelroLia.BLD
         if(DOEEnvStd==null || Fenestration==null) return 0.0;
         switch(Type)
         {
-          case AssemblyType.New:
-          case AssemblyType.Alteration:
+          case (int)ConstType.New:
+          case (int)ConstType.Aleared:
             return DOEEnvStd.Std901GlassSHGC(Building.WWR());
           default:
             return ExistFenestration.SHGC;
@@ -450,8 +450,8 @@ namespace TelroLia.BLD
           Zone.ZoneType==ZoneType.Healthcare) return 0.0;
         switch(Type)
         {
-          case AssemblyType.New:
-          case AssemblyType.Alteration:
+          case (int)ConstType.New:
+          case (int)ConstType.Aleared:
             return CAEnvStd.SkylightVT[Fenestration.StdSkyType];
           default:
             return ExistFenestration.VLT;
@@ -473,8 +473,8 @@ namespace TelroLia.BLD
         if(DOEEnvStd==null || Fenestration==null) return 0.0;
         switch(Type)
         {
-          case AssemblyType.New:
-          case AssemblyType.Alteration:
+          case (int)ConstType.New:
+          case (int)ConstType.Aleared:
             return DOEEnvStd.Std901GlassVT(Building.WWR());
           default:
             return ExistFenestration.VLT;

@@ -20,7 +20,7 @@ namespace TelroLia.BLD
         /// These defaults are in feet: elevation 0.7, floor to floor 9, ceiling 8, window head 6.7.
         /// No rule here keeps the ceiling height at or below the floor-to-floor height.
         /// </summary>
-        private Value elevation = new Value(AppUnits.UnitType.Feet, 0.7);
+        private Value elevation = new Value(AppUnits.UnitType.FEET, 0.7);
         [BackingTypeNotifiesPropertyChanges]
 		public Value Elevation
 		{
@@ -28,7 +28,7 @@ namespace TelroLia.BLD
 			set { if (elevation != value) { elevation = DetachAttach(elevation, value) as Value; NotifyChange("Elevation"); }}
 		}
 
-        private Value floorToFloor = new Value(AppUnits.UnitType.Feet, 9.0);
+        private Value floorToFloor = new Value(AppUnits.UnitType.FEET, 9.0);
         [BackingTypeNotifiesPropertyChanges]
 		public Value FloorToFloor
 		{
@@ -36,7 +36,7 @@ namespace TelroLia.BLD
 			set { if (floorToFloor != value) { floorToFloor = DetachAttach(floorToFloor, value) as Value; NotifyChange("FloorToFloor"); }}
 		}
 
-        private Value ceilingHeight = new Value(AppUnits.UnitType.Feet, 8.0);
+        private Value ceilingHeight = new Value(AppUnits.UnitType.FEET, 8.0);
         [BackingTypeNotifiesPropertyChanges]
         public Value CeilingHeight
 		{
@@ -44,7 +44,7 @@ namespace TelroLia.BLD
 			set { if (ceilingHeight != value) { ceilingHeight = DetachAttach(ceilingHeight, value) as Value; NotifyChange("CeilingHeight"); }}
 		}
 
-        private Value windowHeadHeight = new Value(AppUnits.UnitType.Feet, 6.7);
+        private Value windowHeadHeight = new Value(AppUnits.UnitType.FEET, 6.7);
         [BackingTypeNotifiesPropertyChanges]
 		public Value WindowHeadHeight
 		{
@@ -64,7 +64,7 @@ namespace TelroLia.BLD
             // never null after deserializing.
             if (windowHeadHeight == null)
             {
-                windowHeadHeight = new Value(AppUnits.UnitType.Feet, 6.7);
+                windowHeadHeight = new Value(AppUnits.UnitType.FEET, 6.7);
             }
         }
     }

@@ -1,6 +1,6 @@
 using System;
 using TelroLia.Common;
-using TelroLia.Common.AppUnits;
+using static TelroLia.Common.AppUnits;
 using TelroLia.Standards;
 
 namespace TelroLia.BLD
@@ -18,13 +18,13 @@ namespace TelroLia.BLD
 		private Standards.Schedule chargeSchedule;
 
 		private int multiplier=1;
-		private Value capacity = new Value(UnitType.CAPACITY_IP_DEK);
-		private Value supplyRate = new Value(UnitType.FLOW_IP_GPM);
-		private Value tankArea = new Value(UnitType.AREA_IP_FT2);
+		private Value capacity = new Value(UnitType.TONHRS);
+		private Value supplyRate = new Value(UnitType.GPM);
+		private Value tankArea = new Value(UnitType.SQFT);
 		/// <summary>
 		/// Tank R-value defaults to 20. TankUA divides by it, so zero is not a usable value.
 		/// </summary>
-		private Value tankR = new Value(UnitType.R_IP_FT2hrFinH, 20.0);
+		private Value tankR = new Value(UnitType.RVALUE, 20.0);
 		private double auxiliary;
 
 		public TES():base()

@@ -124,7 +124,7 @@ namespace TelroLia.BLD
             this.towerLibControl.Mgr = null;
             this.towerLibControl.Name = "towerLibControl";
             this.netHelpProvider1.SetNetHelpContextId(this.towerLibControl, ((System.UInt32)(0u)));
-            this.towerLibControl.NetHelpId = ((System.UInt32)(736014u));
+            this.towerLibControl.NetHelpId = ((int)(736014u));
             this.towerLibControl.Size = new System.Drawing.Size(244, 24);
             this.towerLibControl.TabIndex = 1;
             // 

@@ -17,10 +17,10 @@ namespace TelroLia.BLD
   [Serializable]
   public class Window : Skylight
   {
-    private Value height=new Value(AppUnits.UnitType.Thickness);
-    private Value width=new Value(AppUnits.UnitType.Thickness);
-    private Value x=new Value(AppUnits.UnitType.Thickness);
-    private Value y=new Value(AppUnits.UnitType.Thickness);
+    private Value height=new Value(AppUnits.UnitType.INCHES);
+    private Value width=new Value(AppUnits.UnitType.INCHES);
+    private Value x=new Value(AppUnits.UnitType.INCHES);
+    private Value y=new Value(AppUnits.UnitType.INCHES);
     private Overhang overhang;
     private Sidefin sidefin;
 
@@ -204,15 +204,15 @@ namespace TelroLia.BLD
       get
       {
         // Unlike skylights, Lobby and Healthcare zones are not exempt for windows.
-        if(CAEnvStd==null || Fenestration==null) return new Value(AppUnits.UnitType.UFactor);
+        if(CAEnvStd==null || Fenestration==null) return new Value(AppUnits.UnitType.BTUPERHRSQFTF);
         switch(Type)
         {
-          case AssemblyType.New:
+          case (int)ConstType.New:
             // New windows use a limit looked up by T24 glass type; altered windows use one fixed
             // limit whatever their type.
-            return new Value(AppUnits.UnitType.UFactor,CAEnvStd.GlassU[Fenestration.StdT24Type]);
-          case AssemblyType.Alteration:
-            return new Value(AppUnits.UnitType.UFactor,CAEnvStd.GlassAltU);
+            return new Value(AppUnits.UnitType.BTUPERHRSQFTF,CAEnvStd.GlassU[Fenestration.StdT24Type]);
+          case (int)ConstType.Aleared:
+            return new Value(AppUnits.UnitType.BTUPERHRSQFTF,CAEnvStd.GlassAltU);
           default:
             return ExistFenestration.UFactor;
         }
@@ -229,12 +229,12 @@ namespace TelroLia.BLD
     {
       get
       {
-        if(DOEEnvStd==null || Fenestration==null) return new Value(AppUnits.UnitType.UFactor);
+        if(DOEEnvStd==null || Fenestration==null) return new Value(AppUnits.UnitType.BTUPERHRSQFTF);
         switch(Type)
         {
-          case AssemblyType.New:
-          case AssemblyType.Alteration:
-            return new Value(AppUnits.UnitType.UFactor,DOEEnvStd.Std901GlassU(Building.WWR()));
+          case (int)ConstType.New:
+          case (int)ConstType.Aleared:
+            return new Value(AppUnits.UnitType.BTUPERHRSQFTF,DOEEnvStd.Std901GlassU(Building.WWR()));
           default:
             return ExistFenestration.UFactor;
         }
@@ -255,9 +255,9 @@ namespace TelroLia.BLD
         if(CAEnvStd==null || Fenestration==null) return 0.0;
         switch(Type)
         {
-          case AssemblyType.New:
+          case (int)ConstType.New:
             return CAEnvStd.GlassSHGC[Fenestration.StdT24Type];
-          case AssemblyType.Alteration:
+          case (int)ConstType.Aleared:
             return CAEnvStd.GlassAltSHGC;
           default:
             return ExistFenestration.SHGC;
@@ -278,8 +278,8 @@ namespace TelroLia.BLD
         if(DOEEnvStd==null || Fenestration==null) return 0.0;
         switch(Type)
         {
-          case AssemblyType.New:
-          case AssemblyType.Alteration:
+          case (int)ConstType.New:
+          case (int)ConstType.Aleared:
             return DOEEnvStd.Std901GlassSHGC(Building.WWR());
           default:
             return ExistFenestration.SHGC;
@@ -301,8 +301,8 @@ namespace TelroLia.BLD
         if(CAEnvStd==null || Fenestration==null) return 0.0;
         switch(Type)
         {
-          case AssemblyType.New:
-          case AssemblyType.Alteration:
+          case (int)ConstType.New:
+          case (int)ConstType.Aleared:
             // VT uses the type lookup for altered windows too, unlike U-factor and SHGC.
             return CAEnvStd.GlassVT[Fenestration.StdT24Type];
           default:
@@ -324,8 +324,8 @@ namespace TelroLia.BLD
         if(DOEEnvStd==null || Fenestration==null) return 0.0;
         switch(Type)
         {
-          case AssemblyType.New:
-          case AssemblyType.Alteration:
+          case (int)ConstType.New:
+          case (int)ConstType.Aleared:
             return DOEEnvStd.Std901GlassVT(Building.WWR());
           default:
             return ExistFenestration.VLT;
@@ -405,8 +405,8 @@ namespace TelroLia.BLD
       // both are missing.
       if(x==null)
       {
-        x=new Value(AppUnits.UnitType.Thickness);
-        y=new Value(AppUnits.UnitType.Thickness);
+        x=new Value(AppUnits.UnitType.INCHES);
+        y=new Value(AppUnits.UnitType.INCHES);
       }
     }
   

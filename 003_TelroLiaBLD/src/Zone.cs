@@ -38,10 +38,10 @@ namespace TelroLia.BLD
 		ASHRAEZoneType ashraeZoneType = ASHRAEZoneType.Office;
 		PVBatteryType pvoccupancy;
 		int floorNo = 1;
-		Value displayPerimNES = new Value(AppUnits.UnitType.FeetInches);
-		Value displayPerimW = new Value(AppUnits.UnitType.FeetInches);
+		Value displayPerimNES = new Value(AppUnits.UnitType.FEET);
+		Value displayPerimW = new Value(AppUnits.UnitType.FEET);
 		EString propLighting = new EString("PropLightingStrings");
-		Value modelledLPD = new Value(AppUnits.UnitType.LPD);
+		Value modelledLPD = new Value(AppUnits.UnitType.WATTSPERSQFT);
 		EString lightType = new EString("LStrings", 1);
 		LtgStatusType ltgStatus;
 		double zonalMult = 1.0;
@@ -50,7 +50,7 @@ namespace TelroLia.BLD
 		double oAACperHour;
 		Value flowRate = new Value(AppUnits.UnitType.CFM);
 		Value heatingflowRate = new Value(AppUnits.UnitType.CFM);
-		Value pipeLength = new Value(AppUnits.UnitType.FeetInches);
+		Value pipeLength = new Value(AppUnits.UnitType.FEET);
 		bool dcv;
 		VentSourceType ventSource;
 		bool windowInterlock;
@@ -68,7 +68,7 @@ namespace TelroLia.BLD
 		bool fumeHoodContaminant;
 		KitchenHoodStyleType kitchenHoodStyle;
 		KitchenHoodDutyType kitchenHoodDuty;
-		Value kitchenHoodLength = new Value(AppUnits.UnitType.FeetInches);
+		Value kitchenHoodLength = new Value(AppUnits.UnitType.FEET);
 		int nToiletShower;
 		bool toiletShowerCont;
 		ADUType adu;
@@ -1392,7 +1392,7 @@ namespace TelroLia.BLD
 		{
 			get
 			{
-				Value v = new Value(AppUnits.UnitType.ValueSF, FloorArea());
+				Value v = new Value(AppUnits.UnitType.SQFT, FloorArea());
 				return "CFA: " + v.Format();
 			}
 		}
@@ -1401,7 +1401,7 @@ namespace TelroLia.BLD
 		/// The area of one copy of the zone: the multiplied area divided back by the story
 		/// multiplier.
 		/// </summary>
-		public Value ZoneArea => new Value(AppUnits.UnitType.ValueSF, FloorArea() / Multiplier());
+		public Value ZoneArea => new Value(AppUnits.UnitType.SQFT, FloorArea() / Multiplier());
 
 		public double FloorArea()
 		{
@@ -1471,7 +1471,7 @@ namespace TelroLia.BLD
 
 		public Value DwellingOA => new Value(AppUnits.UnitType.CFM, dwelling.StdOA);
 
-		public Value PropVentilation => new Value(AppUnits.UnitType.CFMperSF, OccupancyCFM() * math.recip(FloorArea()));
+		public Value PropVentilation => new Value(AppUnits.UnitType.CFMPERSQFT, OccupancyCFM() * math.recip(FloorArea()));
 
         public Value StdVentilation
 		{
@@ -1479,12 +1479,12 @@ namespace TelroLia.BLD
 			{
 				var v = AllStandards.VentStd(VentFunction);
 				if (v == null)
-					return new Value(AppUnits.UnitType.CFMperSF, 0);
+					return new Value(AppUnits.UnitType.CFMPERSQFT, 0);
 				return v.OAperArea;
 			}
 		}
 
-		public Value PropExhaustFan => new Value(AppUnits.UnitType.CFMperSF, ExhaustCFM() * math.recip(FloorArea()));
+		public Value PropExhaustFan => new Value(AppUnits.UnitType.CFMPERSQFT, ExhaustCFM() * math.recip(FloorArea()));
 
         public Value StdExhaustFan
 		{
@@ -1492,7 +1492,7 @@ namespace TelroLia.BLD
 			{
 				var v = AllStandards.VentStd(VentFunction);
 				if (v == null)
-					return new Value(AppUnits.UnitType.CFMperSF, 0);
+					return new Value(AppUnits.UnitType.CFMPERSQFT, 0);
 				// Exhaust per fixture in cfm: 50 continuous or 70 intermittent by default, 20/50
 				// for shower rooms and 25/50 for private toilets. The larger of fixture-based and
 				// area-based exhaust is used, e.g. 4 fixtures × 70 over 200 sf = 1.4 cfm/sf.
@@ -1502,9 +1502,14 @@ namespace TelroLia.BLD
 				if (ventfunction == "Exhaust - Toilets, private")
 					cfm = ToiletShowerCont ? 25 : 50;
 				double c = System.Math.Max((cfm * NToiletShower).DividedBy(FloorArea()), v.ExhperArea);
-				return new Value(AppUnits.UnitType.CFMperSF, c);
+				return new Value(AppUnits.UnitType.CFMPERSQFT, c);
 			}
 		}
+
+		/// <summary>
+		/// The required exhaust per floor area, in cfm/sf.
+		/// </summary>
+		public double T24Exhaust() => (double)StdExhaustFan;
 
 		public double T24Vent()
 		{
@@ -1711,7 +1716,7 @@ namespace TelroLia.BLD
 				OccStd s = AllStandards.OccStd(Occupancy);
 				if (s != null)
 					return s.LPD;
-				return new Value(AppUnits.UnitType.LPD, 0);
+				return new Value(AppUnits.UnitType.WATTSPERSQFT, 0);
 			}
 		}
 
@@ -1722,7 +1727,7 @@ namespace TelroLia.BLD
 				LtgStd lp = AllStandards.LtgStd(ashraeOccupancy);
 				if (lp != null)
 					return lp.LPD;
-				return new Value(AppUnits.UnitType.LPD, 0);
+				return new Value(AppUnits.UnitType.WATTSPERSQFT, 0);
 			}
 		}
 
@@ -1730,7 +1735,7 @@ namespace TelroLia.BLD
 		/// The added allowance watts are spread over the multiplied floor area and added to the
 		/// base standard LPD.
 		/// </summary>
-		public Value StandardT24LPD =>  new Value(AppUnits.UnitType.LPD, StandardLPD + (AddAllowedCond() + AddAllowedUncond()) * Multiplier() * math.recip(FloorArea()));
+		public Value StandardT24LPD =>  new Value(AppUnits.UnitType.WATTSPERSQFT, StandardLPD + (AddAllowedCond() + AddAllowedUncond()) * Multiplier() * math.recip(FloorArea()));
 
         public Value InstalledLPD
 		{
@@ -1740,7 +1745,7 @@ namespace TelroLia.BLD
 				foreach (Room i in Rooms)
 					lp += i.PropLP();
 				var l = lp * Multiplier() * math.recip(FloorArea());
-				return new Value(AppUnits.UnitType.LPD, l);
+				return new Value(AppUnits.UnitType.WATTSPERSQFT, l);
 			}
 		}
 
@@ -1790,7 +1795,7 @@ namespace TelroLia.BLD
 
 		public double PropLPD() => PropLPD(true);
 
-        public Value AdjustedLPD =>  new Value(AppUnits.UnitType.LPD, (double)InstalledLPD - PAFProposedLPD());
+        public Value AdjustedLPD =>  new Value(AppUnits.UnitType.WATTSPERSQFT, (double)InstalledLPD - PAFProposedLPD());
 
         public double LPDOverride()
 		{

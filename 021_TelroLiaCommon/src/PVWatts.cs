@@ -13,7 +13,7 @@ namespace TelroLia.Common
         /// The API key from settings is appended straight after the question mark, so that stored
         /// value must carry its own parameter name.
         /// </summary>
-        const string baseurl = "https://developer.nlr.gov/api/pvwatts/v8.json?";
+        static string baseurl => Settings.Default.PVWattsUrl;
         double capacity;
 
         class Outputs

@@ -1120,7 +1120,7 @@ namespace TelroLia.Calculations
         /// </summary>
         /// <param name="component"></param>
         /// <param name="NewAssembly"></param>
-        private void AlterSurface(Component component, TelroLia.Libraries.Assembly NewAssembly, LibraryManager LibMgr)
+        private void AlterSurface(BLD.Component component, TelroLia.Libraries.Assembly NewAssembly, LibraryManager LibMgr)
         {
             // The direct cast throws if the component is not a Surface. Callers only pass
             // components that have passed a Roof, Wall or Floor type check.

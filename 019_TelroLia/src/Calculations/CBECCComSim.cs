@@ -3,15 +3,6 @@ using TelroLia.BLD;
 using TelroLia.Common;
 using TelroLia.EPProject;
 using TelroLia.Results;
-using TelroLia.Standards.DataTypes;
-using TelroLia.Standards.DataTypes.Constructions;
-using TelroLia.Standards.DataTypes.Envelope;
-using TelroLia.Standards.DataTypes.LightingTypes;
-using TelroLia.Standards.DataTypes.Lists;
-using TelroLia.Standards.DataTypes.Materials;
-using TelroLia.Standards.DataTypes.Spaces;
-using TelroLia.Standards.DataTypes.WindowTypes;
-using TelroLia.Standards.Tables;
 using Microsoft.VisualBasic.FileIO;
 using System;
 using System.Diagnostics;
@@ -155,7 +146,7 @@ namespace TelroLia.Calculations
             }
         }
 
-        public async Task UploadToAce(byte[] nrccprfBytes)                                           
+        public async System.Threading.Tasks.Task UploadToAce(byte[] nrccprfBytes)                                           
         {
             try
             {

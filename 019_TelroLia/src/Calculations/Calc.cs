@@ -7,7 +7,6 @@ using TelroLia.LEED;
 using Infralution.Localization;
 using TelroLia.BLD;
 using TelroLia.EPProject;
-using TelroLia.NRT24;
 
 namespace TelroLia.Calculations
 {

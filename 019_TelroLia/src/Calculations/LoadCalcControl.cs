@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
-using BEM;
 using TelroLia.Results;
 
 namespace TelroLia.Calculations

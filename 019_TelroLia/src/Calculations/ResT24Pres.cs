@@ -1,19 +1,11 @@
 using System;
 using System.Linq;
 using DataTypes;
-using Reporting;
 using TelroLia.Common;
 using TelroLia.Standards;
-using BEM;
 
 using TelroLia.LEED;
 using TelroLia.BLD;
-using TelroLia.EPLib;
-using TelroLia.Calculations.Compliance;
-using TelroLia.Weather;
-using TelroLia.Plots;
-using TelroLia.Sim.NRT24;
-using TelroLia.Reports.ResT24Pres;
 using TelroLia.Reports.NRT24Pres;
 
 namespace TelroLia.Calculations

@@ -5,7 +5,6 @@ using TelroLia.EPProject;
 using TelroLia.Reports;
 using TelroLia.Results;
 using TelroLia.Standards;
-using TelroLia.Reports.NRT24Pres.Serialization;
 using static TelroLia.Common.User;
 
 namespace TelroLia.Calculations

@@ -9,7 +9,6 @@ namespace TelroLia.EPProject
 	using TelroLia.CBEM;
 	using TelroLia.Libraries;
 	using TelroLia.Standards;
-	using TelroLia.Reports.NRT24Pres.Serialization;
 
 	public partial class ProjectToComBEM 
 	{

@@ -5,10 +5,8 @@ using TelroLia.BLD;
 using TelroLia.Common;
 using TelroLia.Libraries;
 using TelroLia.Reports;
-using TelroLia.ReportInputProject;
 using System.Linq;
 using TelroLia.CBEM;
-using TelroLia.CSE;
 
 namespace TelroLia.EPProject
 {

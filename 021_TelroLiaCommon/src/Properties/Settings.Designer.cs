@@ -36,5 +36,17 @@ namespace TelroLia.Common.Properties {
                 this["NRELapikey"] = value;
             }
         }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://developer.nlr.gov/api/pvwatts/v8.json?")]
+        public string PVWattsUrl {
+            get {
+                return ((string)(this["PVWattsUrl"]));
+            }
+            set {
+                this["PVWattsUrl"] = value;
+            }
+        }
     }
 }

@@ -1,0 +1,57 @@
+using System;
+using System.ComponentModel;
+using System.Windows.Forms;
+
+using TelroLia.Common;
+
+namespace TelroLia.BLD.Editors
+{
+  /// <summary>
+  /// Lays out the plain editors whose designer files are missing: one labeled row per property of
+  /// the edited node, each control bound to the editor's BindingSource by the property's name. The
+  /// control follows the property's type: Value, EString, enum, bool, else a text box.
+  /// </summary>
+  internal static class EditorLayout
+  {
+    public static BindingSource Build(EditorControl owner, Type dataType, params string[] labelsAndProperties)
+    {
+      BindingSource bs = new BindingSource();
+      bs.DataSource = dataType;
+      TableLayoutPanel table = new TableLayoutPanel();
+      table.ColumnCount = 2;
+      table.AutoScroll = true;
+      table.Dock = DockStyle.Fill;
+      table.ColumnStyles.Add(new ColumnStyle(SizeType.AutoSize));
+      table.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100F));
+      for (int i = 0; i + 1 < labelsAndProperties.Length; i += 2)
+        AddRow(table, bs, dataType, labelsAndProperties[i], labelsAndProperties[i + 1]);
+      owner.Controls.Add(table);
+      return bs;
+    }
+
+    public static Control AddRow(TableLayoutPanel table, BindingSource bs, Type dataType, string label, string property)
+    {
+      PropertyDescriptor pd = TypeDescriptor.GetProperties(dataType)[property];
+      Type t = pd.PropertyType;
+      Control c;
+      string bound;
+      if (t == typeof(Value)) { c = new ValueEdit(); bound = "Value"; }
+      else if (t == typeof(EString)) { c = new EStringEdit(); bound = "EString"; }
+      else if (t.IsEnum) { c = new EnumComboBox(); bound = "Enum"; }
+      else if (t == typeof(bool)) { c = new CheckBox(); bound = "Checked"; }
+      else { c = new TextBox(); bound = "Text"; }
+      c.Name = property;
+      c.Anchor = AnchorStyles.Left | AnchorStyles.Right;
+      c.Enabled = !pd.IsReadOnly;
+      c.DataBindings.Add(new Binding(bound, bs, property, true, DataSourceUpdateMode.OnPropertyChanged));
+      Label l = new Label();
+      l.Text = label;
+      l.AutoSize = true;
+      l.Anchor = AnchorStyles.Left;
+      table.RowCount++;
+      table.Controls.Add(l, 0, table.RowCount - 1);
+      table.Controls.Add(c, 1, table.RowCount - 1);
+      return c;
+    }
+  }
+}

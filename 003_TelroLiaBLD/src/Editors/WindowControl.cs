@@ -1,0 +1,29 @@
+using System.ComponentModel;
+using System.Windows.Forms;
+using TelroLia.Common;
+using TelroLia.BLD.Editors;
+
+namespace TelroLia.BLD
+{
+  [Description("Settings for the window.")]
+  public class WindowControl : EditorControl
+  {
+    private System.Windows.Forms.BindingSource windowBindingSource;
+
+    public WindowControl()
+    {
+      InitializeComponent();
+    }
+
+    public override System.Windows.Forms.BindingSource BindingSource()
+    {
+      return windowBindingSource;
+    }
+
+    private void InitializeComponent()
+    {
+      windowBindingSource = EditorLayout.Build(this, typeof(Window),
+        "Name:", "Name", "Status:", "Type", "Area:", "Area", "Height:", "Height", "Width:", "Width", "X:", "X", "Y:", "Y");
+    }
+  }
+}

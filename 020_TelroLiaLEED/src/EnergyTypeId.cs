@@ -1,0 +1,26 @@
+namespace TelroLia.LEED
+{
+	// Energy type reference of a LEED table row (the xsd classes of CIBSE_Weather_Data.cs use it); written from its callers.
+	[System.Serializable]
+	public class EnergyTypeId
+	{
+		public string energyTypeIdRef = "";
+
+		public bool energyTypeIdRefIsElectricity()
+		{
+			return energyTypeIdRef == "Electricity";
+		}
+	}
+
+	[System.Serializable]
+	public class BaselineEnergyTypeId
+	{
+		public EnergyTypeId EnergyTypeId = new EnergyTypeId();
+	}
+
+	[System.Serializable]
+	public class ProposedEnergyTypeId
+	{
+		public EnergyTypeId EnergyTypeId = new EnergyTypeId();
+	}
+}
