@@ -5592,5 +5592,11 @@ namespace TelroLia.BLD
       }
     }
     #endregion
+
+    // Shorter forms the envelope report calls: all components, every side.
+    public double NetArea(string type, OccSet OccSet) { return NetArea(type, OccSet, false); }
+    public double GlassArea(OccSet OccSet) { return GlassArea(OccSet, false, ""); }
+    public double GlassArea(OccSet OccSet, bool NewOnly) { return GlassArea(OccSet, NewOnly, ""); }
+    public double DoorArea(OccSet OccSet) { return DoorArea(OccSet, false); }
   }
 }

@@ -386,7 +386,7 @@ namespace TelroLia.BLD
       // 
       this.checkBox1.Anchor = System.Windows.Forms.AnchorStyles.Left;
       this.checkBox1.AutoSize = true;
-      this.checkBox1.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.lightingBindingSource, "Exempt", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+      this.checkBox1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.lightingBindingSource, "Exempt", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
       this.checkBox1.Location = new System.Drawing.Point(150, 299);
       this.checkBox1.Name = "checkBox1";
       this.netHelpProvider1.SetNetHelpContextId(this.checkBox1, 734377);

@@ -61,8 +61,10 @@ namespace TelroLia.BLD
       this.plantBindingSource.DataSource = typeof(TelroLia.BLD.Plant);
       this.plantBindingSource.CurrentChanged += new System.EventHandler(this.plantBindingSource_CurrentChanged);
       this.boilerBindingSource.DataSource = typeof(TelroLia.BLD.BoilerSystem);
-      this.dhwBindingSource.DataMember = "DHWSystem";
-      this.dhwBindingSource.DataSource = this.plantBindingSource;
+      // The hot water source follows the plant's DHWSystem (set when the plant changes; Mono
+      // does not follow a DataMember chain to a plant source that is still empty).
+      this.dhwBindingSource.DataSource = typeof(TelroLia.BLD.DHWSystem);
+      this.plantBindingSource.CurrentChanged += new System.EventHandler(this.plantBindingSource_DHWChanged);
       this.dhwBindingSource.CurrentChanged += new System.EventHandler(this.dhwBindingSource_CurrentChanged);
       // tabPage1: the plant's name and its boiler system
       this.nameTextBox.DataBindings.Add(new Binding("Text", this.plantBindingSource, "Name", true, DataSourceUpdateMode.OnPropertyChanged));
@@ -125,6 +127,13 @@ namespace TelroLia.BLD
       this.Controls.Add(this.tabControl1);
       this.Name = "PlantControl";
       this.ResumeLayout(false);
+    }
+
+    private void plantBindingSource_DHWChanged(object sender, System.EventArgs e)
+    {
+      Plant p = plantBindingSource.Current as Plant;
+      if (p != null)
+        dhwBindingSource.DataSource = p.DHWSystem;
     }
 
     private void LibRow(TelroLia.Libraries.LibControl lib, BindingSource bs, string member)

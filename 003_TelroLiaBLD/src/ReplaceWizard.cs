@@ -1744,7 +1744,7 @@ namespace TelroLia.BLD
             // checkBox2
             // 
             this.checkBox2.AutoSize = true;
-            this.checkBox2.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.replacementBindingSource, "BoolReplace", true));
+            this.checkBox2.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.replacementBindingSource, "BoolReplace", true));
             this.checkBox2.Location = new System.Drawing.Point(134, 63);
             this.checkBox2.Name = "checkBox2";
             this.checkBox2.Size = new System.Drawing.Size(80, 17);
@@ -1755,7 +1755,7 @@ namespace TelroLia.BLD
             // checkBox1
             // 
             this.checkBox1.AutoSize = true;
-            this.checkBox1.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.replacementBindingSource, "BoolFind", true));
+            this.checkBox1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.replacementBindingSource, "BoolFind", true));
             this.checkBox1.Location = new System.Drawing.Point(134, 27);
             this.checkBox1.Name = "checkBox1";
             this.checkBox1.Size = new System.Drawing.Size(80, 17);

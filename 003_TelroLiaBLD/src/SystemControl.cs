@@ -760,7 +760,7 @@ namespace TelroLia.BLD
             // checkBox22
             // 
             this.checkBox22.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.checkBox22.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.airSystemBindingSource, "DOAS", true));
+            this.checkBox22.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.airSystemBindingSource, "DOAS", true));
             this.checkBox22.Location = new System.Drawing.Point(227, 192);
             this.checkBox22.Name = "checkBox22";
             this.netHelpProvider1.SetNetHelpContextId(this.checkBox22, 1411);
@@ -875,7 +875,7 @@ namespace TelroLia.BLD
             // 
             this.systemSATCheckBox.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.tableLayoutPanel1.SetColumnSpan(this.systemSATCheckBox, 3);
-            this.systemSATCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.airSystemBindingSource, "SystemSAT", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.systemSATCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.airSystemBindingSource, "SystemSAT", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.systemSATCheckBox.Location = new System.Drawing.Point(3, 160);
             this.systemSATCheckBox.Name = "systemSATCheckBox";
             this.netHelpProvider1.SetNetHelpContextId(this.systemSATCheckBox, 734400);
@@ -886,7 +886,7 @@ namespace TelroLia.BLD
             // skylightsCheckBox
             // 
             this.tableLayoutPanel1.SetColumnSpan(this.skylightsCheckBox, 3);
-            this.skylightsCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.airSystemBindingSource, "Skylights", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.skylightsCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.airSystemBindingSource, "Skylights", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.skylightsCheckBox.Location = new System.Drawing.Point(3, 282);
             this.skylightsCheckBox.Name = "skylightsCheckBox";
             this.netHelpProvider1.SetNetHelpContextId(this.skylightsCheckBox, 631252);
@@ -898,7 +898,7 @@ namespace TelroLia.BLD
             // checkBox2
             // 
             this.checkBox2.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.checkBox2.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.airSystemBindingSource, "HeatedOnly", true));
+            this.checkBox2.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.airSystemBindingSource, "HeatedOnly", true));
             this.checkBox2.Location = new System.Drawing.Point(227, 254);
             this.checkBox2.Name = "checkBox2";
             this.netHelpProvider1.SetNetHelpContextId(this.checkBox2, 631251);
@@ -910,7 +910,7 @@ namespace TelroLia.BLD
             // 
             this.checkBox1.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.tableLayoutPanel1.SetColumnSpan(this.checkBox1, 2);
-            this.checkBox1.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.airSystemBindingSource, "Exempt", true));
+            this.checkBox1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.airSystemBindingSource, "Exempt", true));
             this.checkBox1.Location = new System.Drawing.Point(3, 223);
             this.checkBox1.Name = "checkBox1";
             this.netHelpProvider1.SetNetHelpContextId(this.checkBox1, 734398);
@@ -922,7 +922,7 @@ namespace TelroLia.BLD
             // 
             this.checkBox12.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.tableLayoutPanel1.SetColumnSpan(this.checkBox12, 2);
-            this.checkBox12.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.airSystemBindingSource, "Healthcare", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.checkBox12.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.airSystemBindingSource, "Healthcare", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.checkBox12.Location = new System.Drawing.Point(3, 192);
             this.checkBox12.Name = "checkBox12";
             this.netHelpProvider1.SetNetHelpContextId(this.checkBox12, 734397);
@@ -964,7 +964,7 @@ namespace TelroLia.BLD
             // checkBox7
             // 
             this.checkBox7.AutoSize = true;
-            this.checkBox7.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.airSystemBindingSource, "DistLessThan40", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.checkBox7.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.airSystemBindingSource, "DistLessThan40", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.checkBox7.DataBindings.Add(new System.Windows.Forms.Binding("Enabled", this.airSystemBindingSource, "DistExistNew", true));
             this.checkBox7.Location = new System.Drawing.Point(364, 12);
             this.checkBox7.Name = "checkBox7";
@@ -977,7 +977,7 @@ namespace TelroLia.BLD
             // checkBox6
             // 
             this.checkBox6.AutoSize = true;
-            this.checkBox6.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.airSystemBindingSource, "DistExistNew", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.checkBox6.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.airSystemBindingSource, "DistExistNew", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.checkBox6.Location = new System.Drawing.Point(24, 12);
             this.checkBox6.Name = "checkBox6";
             this.netHelpProvider1.SetNetHelpContextId(this.checkBox6, 734308);
@@ -1085,7 +1085,7 @@ namespace TelroLia.BLD
             // 
             // duct25CheckBox
             // 
-            this.duct25CheckBox.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.airSystemBindingSource, "Duct25", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.duct25CheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.airSystemBindingSource, "Duct25", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.duct25CheckBox.Location = new System.Drawing.Point(3, 3);
             this.duct25CheckBox.Name = "duct25CheckBox";
             this.netHelpProvider1.SetNetHelpContextId(this.duct25CheckBox, 734282);
@@ -1236,7 +1236,7 @@ namespace TelroLia.BLD
             // 
             this.checkBox3.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.tableLayoutPanel2.SetColumnSpan(this.checkBox3, 4);
-            this.checkBox3.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.airSystemBindingSource, "SDHV", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.checkBox3.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.airSystemBindingSource, "SDHV", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.checkBox3.DataBindings.Add(new System.Windows.Forms.Binding("Enabled", this.airSystemBindingSource, "HasDucts", true));
             this.checkBox3.Location = new System.Drawing.Point(108, 54);
             this.checkBox3.Name = "checkBox3";
@@ -1249,7 +1249,7 @@ namespace TelroLia.BLD
             // 
             this.checkBox11.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.checkBox11.AutoSize = true;
-            this.checkBox11.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.airSystemBindingSource, "WHFanToOutside", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.checkBox11.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.airSystemBindingSource, "WHFanToOutside", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.checkBox11.Location = new System.Drawing.Point(343, 13);
             this.checkBox11.Name = "checkBox11";
             this.netHelpProvider1.SetNetHelpContextId(this.checkBox11, 734002);
@@ -1262,7 +1262,7 @@ namespace TelroLia.BLD
             // 
             this.checkBox8.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.checkBox8.AutoSize = true;
-            this.checkBox8.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.airSystemBindingSource, "WoodHeat", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.checkBox8.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.airSystemBindingSource, "WoodHeat", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.checkBox8.Location = new System.Drawing.Point(3, 56);
             this.checkBox8.Name = "checkBox8";
             this.netHelpProvider1.SetNetHelpContextId(this.checkBox8, 0);
@@ -1398,7 +1398,7 @@ namespace TelroLia.BLD
             // 
             this.tXVCheckBox.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.tableLayoutPanel7.SetColumnSpan(this.tXVCheckBox, 2);
-            this.tXVCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.airSystemBindingSource, "VerifiedRC", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.tXVCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.airSystemBindingSource, "VerifiedRC", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.tXVCheckBox.Location = new System.Drawing.Point(3, 6);
             this.tXVCheckBox.Name = "tXVCheckBox";
             this.netHelpProvider1.SetNetHelpContextId(this.tXVCheckBox, 734332);
@@ -1540,7 +1540,7 @@ namespace TelroLia.BLD
             // 
             this.checkBox9.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.tableLayoutPanel11.SetColumnSpan(this.checkBox9, 2);
-            this.checkBox9.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.airSystemBindingSource, "HPExempt", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.checkBox9.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.airSystemBindingSource, "HPExempt", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.checkBox9.Location = new System.Drawing.Point(3, 261);
             this.checkBox9.Name = "checkBox9";
             this.netHelpProvider1.SetNetHelpContextId(this.checkBox9, 1415);
@@ -1624,7 +1624,7 @@ namespace TelroLia.BLD
             // 
             this.checkBox21.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.tableLayoutPanel11.SetColumnSpan(this.checkBox21, 2);
-            this.checkBox21.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.airSystemBindingSource, "SmallestSize", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.checkBox21.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.airSystemBindingSource, "SmallestSize", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.checkBox21.Location = new System.Drawing.Point(3, 229);
             this.checkBox21.Name = "checkBox21";
             this.netHelpProvider1.SetNetHelpContextId(this.checkBox21, 1128);
@@ -1649,7 +1649,7 @@ namespace TelroLia.BLD
             // checkBox35
             // 
             this.checkBox35.AutoSize = true;
-            this.checkBox35.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.airSystemBindingSource, "CurbAlt", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.checkBox35.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.airSystemBindingSource, "CurbAlt", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.checkBox35.Location = new System.Drawing.Point(417, 17);
             this.checkBox35.Name = "checkBox35";
             this.netHelpProvider1.SetNetHelpContextId(this.checkBox35, 1420);
@@ -1661,7 +1661,7 @@ namespace TelroLia.BLD
             // checkBox24
             // 
             this.checkBox24.AutoSize = true;
-            this.checkBox24.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.airSystemBindingSource, "GT6Floors", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.checkBox24.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.airSystemBindingSource, "GT6Floors", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.checkBox24.Location = new System.Drawing.Point(18, 17);
             this.checkBox24.Name = "checkBox24";
             this.netHelpProvider1.SetNetHelpContextId(this.checkBox24, 0);
@@ -1716,7 +1716,7 @@ namespace TelroLia.BLD
             // 
             this.checkBox34.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.checkBox34.AutoSize = true;
-            this.checkBox34.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.airSystemBindingSource, "ReturnSoundTrap", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.checkBox34.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.airSystemBindingSource, "ReturnSoundTrap", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.checkBox34.Location = new System.Drawing.Point(3, 232);
             this.checkBox34.Name = "checkBox34";
             this.netHelpProvider1.SetNetHelpContextId(this.checkBox34, 0);
@@ -1729,7 +1729,7 @@ namespace TelroLia.BLD
             // 
             this.checkBox33.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.checkBox33.AutoSize = true;
-            this.checkBox33.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.airSystemBindingSource, "ExhaustFilters", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.checkBox33.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.airSystemBindingSource, "ExhaustFilters", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.checkBox33.Location = new System.Drawing.Point(3, 201);
             this.checkBox33.Name = "checkBox33";
             this.netHelpProvider1.SetNetHelpContextId(this.checkBox33, 0);
@@ -1742,7 +1742,7 @@ namespace TelroLia.BLD
             // 
             this.checkBox32.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.checkBox32.AutoSize = true;
-            this.checkBox32.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.airSystemBindingSource, "BioSaftey", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.checkBox32.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.airSystemBindingSource, "BioSaftey", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.checkBox32.Location = new System.Drawing.Point(3, 173);
             this.checkBox32.Name = "checkBox32";
             this.netHelpProvider1.SetNetHelpContextId(this.checkBox32, 0);
@@ -1755,7 +1755,7 @@ namespace TelroLia.BLD
             // 
             this.checkBox31.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.checkBox31.AutoSize = true;
-            this.checkBox31.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.airSystemBindingSource, "LabVivarium", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.checkBox31.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.airSystemBindingSource, "LabVivarium", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.checkBox31.Location = new System.Drawing.Point(3, 145);
             this.checkBox31.Name = "checkBox31";
             this.netHelpProvider1.SetNetHelpContextId(this.checkBox31, 0);
@@ -1768,7 +1768,7 @@ namespace TelroLia.BLD
             // 
             this.checkBox30.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.checkBox30.AutoSize = true;
-            this.checkBox30.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.airSystemBindingSource, "ReturnControl", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.checkBox30.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.airSystemBindingSource, "ReturnControl", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.checkBox30.Location = new System.Drawing.Point(3, 117);
             this.checkBox30.Name = "checkBox30";
             this.netHelpProvider1.SetNetHelpContextId(this.checkBox30, 0);
@@ -1781,7 +1781,7 @@ namespace TelroLia.BLD
             // 
             this.checkBox16.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.checkBox16.AutoSize = true;
-            this.checkBox16.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.airSystemBindingSource, "DuctedReturn", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.checkBox16.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.airSystemBindingSource, "DuctedReturn", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.checkBox16.Location = new System.Drawing.Point(3, 89);
             this.checkBox16.Name = "checkBox16";
             this.netHelpProvider1.SetNetHelpContextId(this.checkBox16, 0);
@@ -1794,7 +1794,7 @@ namespace TelroLia.BLD
             // 
             this.checkBox17.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.checkBox17.AutoSize = true;
-            this.checkBox17.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.airSystemBindingSource, "ReturnRunaround", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.checkBox17.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.airSystemBindingSource, "ReturnRunaround", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.checkBox17.Location = new System.Drawing.Point(3, 61);
             this.checkBox17.Name = "checkBox17";
             this.netHelpProvider1.SetNetHelpContextId(this.checkBox17, 0);
@@ -1817,7 +1817,7 @@ namespace TelroLia.BLD
             // 
             this.checkBox18.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.checkBox18.AutoSize = true;
-            this.checkBox18.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.airSystemBindingSource, "ReturnFilter", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.checkBox18.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.airSystemBindingSource, "ReturnFilter", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.checkBox18.Location = new System.Drawing.Point(3, 33);
             this.checkBox18.Name = "checkBox18";
             this.netHelpProvider1.SetNetHelpContextId(this.checkBox18, 0);
@@ -1876,7 +1876,7 @@ namespace TelroLia.BLD
             // 
             this.checkBox29.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.checkBox29.AutoSize = true;
-            this.checkBox29.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.airSystemBindingSource, "LowTurndown", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.checkBox29.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.airSystemBindingSource, "LowTurndown", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.checkBox29.Location = new System.Drawing.Point(3, 279);
             this.checkBox29.Name = "checkBox29";
             this.netHelpProvider1.SetNetHelpContextId(this.checkBox29, 0);
@@ -1889,7 +1889,7 @@ namespace TelroLia.BLD
             // 
             this.checkBox28.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.checkBox28.AutoSize = true;
-            this.checkBox28.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.airSystemBindingSource, "FeedingTU", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.checkBox28.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.airSystemBindingSource, "FeedingTU", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.checkBox28.Location = new System.Drawing.Point(3, 248);
             this.checkBox28.Name = "checkBox28";
             this.netHelpProvider1.SetNetHelpContextId(this.checkBox28, 0);
@@ -1902,7 +1902,7 @@ namespace TelroLia.BLD
             // 
             this.checkBox27.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.checkBox27.AutoSize = true;
-            this.checkBox27.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.airSystemBindingSource, "SoundTrap", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.checkBox27.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.airSystemBindingSource, "SoundTrap", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.checkBox27.Location = new System.Drawing.Point(3, 221);
             this.checkBox27.Name = "checkBox27";
             this.netHelpProvider1.SetNetHelpContextId(this.checkBox27, 0);
@@ -1915,7 +1915,7 @@ namespace TelroLia.BLD
             // 
             this.checkBox26.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.checkBox26.AutoSize = true;
-            this.checkBox26.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.airSystemBindingSource, "AirBlender", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.checkBox26.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.airSystemBindingSource, "AirBlender", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.checkBox26.Location = new System.Drawing.Point(3, 194);
             this.checkBox26.Name = "checkBox26";
             this.netHelpProvider1.SetNetHelpContextId(this.checkBox26, 0);
@@ -1928,7 +1928,7 @@ namespace TelroLia.BLD
             // 
             this.checkBox25.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.checkBox25.AutoSize = true;
-            this.checkBox25.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.airSystemBindingSource, "GasPhase", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.checkBox25.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.airSystemBindingSource, "GasPhase", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.checkBox25.Location = new System.Drawing.Point(3, 167);
             this.checkBox25.Name = "checkBox25";
             this.netHelpProvider1.SetNetHelpContextId(this.checkBox25, 0);
@@ -1941,7 +1941,7 @@ namespace TelroLia.BLD
             // 
             this.checkBox23.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.checkBox23.AutoSize = true;
-            this.checkBox23.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.airSystemBindingSource, "CoilRunaround", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.checkBox23.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.airSystemBindingSource, "CoilRunaround", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.checkBox23.Location = new System.Drawing.Point(3, 140);
             this.checkBox23.Name = "checkBox23";
             this.netHelpProvider1.SetNetHelpContextId(this.checkBox23, 0);
@@ -1954,7 +1954,7 @@ namespace TelroLia.BLD
             // 
             this.checkBox20.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.checkBox20.AutoSize = true;
-            this.checkBox20.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.airSystemBindingSource, "HepaFilter", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.checkBox20.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.airSystemBindingSource, "HepaFilter", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.checkBox20.Location = new System.Drawing.Point(3, 59);
             this.checkBox20.Name = "checkBox20";
             this.netHelpProvider1.SetNetHelpContextId(this.checkBox20, 0);
@@ -1967,7 +1967,7 @@ namespace TelroLia.BLD
             // 
             this.checkBox14.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.checkBox14.AutoSize = true;
-            this.checkBox14.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.airSystemBindingSource, "Dehumidification", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.checkBox14.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.airSystemBindingSource, "Dehumidification", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.checkBox14.Location = new System.Drawing.Point(3, 113);
             this.checkBox14.Name = "checkBox14";
             this.netHelpProvider1.SetNetHelpContextId(this.checkBox14, 0);
@@ -1980,7 +1980,7 @@ namespace TelroLia.BLD
             // 
             this.checkBox13.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.checkBox13.AutoSize = true;
-            this.checkBox13.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.airSystemBindingSource, "Dessicant", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.checkBox13.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.airSystemBindingSource, "Dessicant", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.checkBox13.Location = new System.Drawing.Point(3, 86);
             this.checkBox13.Name = "checkBox13";
             this.netHelpProvider1.SetNetHelpContextId(this.checkBox13, 0);
@@ -2003,7 +2003,7 @@ namespace TelroLia.BLD
             // 
             this.checkBox10.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.checkBox10.AutoSize = true;
-            this.checkBox10.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.airSystemBindingSource, "Merv13Downstream", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.checkBox10.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.airSystemBindingSource, "Merv13Downstream", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.checkBox10.Location = new System.Drawing.Point(3, 32);
             this.checkBox10.Name = "checkBox10";
             this.netHelpProvider1.SetNetHelpContextId(this.checkBox10, 0);

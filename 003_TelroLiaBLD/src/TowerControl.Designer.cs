@@ -71,7 +71,7 @@ namespace TelroLia.BLD
             // 
             // towerHXCheckBox
             // 
-            this.towerHXCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.plantBindingSource, "TowerHX", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.towerHXCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.plantBindingSource, "TowerHX", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.towerHXCheckBox.Location = new System.Drawing.Point(92, 58);
             this.towerHXCheckBox.Name = "towerHXCheckBox";
             this.netHelpProvider1.SetNetHelpContextId(this.towerHXCheckBox, ((System.UInt32)(0u)));

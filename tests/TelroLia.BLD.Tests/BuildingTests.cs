@@ -1,0 +1,51 @@
+using System.Collections.Generic;
+using TelroLia.Common;
+using TelroLia.Libraries;
+using TelroLia.Results;
+using TelroLia.Standards;
+using Xunit;
+
+namespace TelroLia.BLD.Tests
+{
+    public class BuildingTests
+    {
+        internal static Building NewBuilding(out Room room, out Wall wall)
+        {
+            Building building = new Building(new LibraryManager());
+            building.Location = AllStandards.FindLocation("UNITED STATES", "CALIFORNIA", "SACRAMENTO EXECUTIVE AP");
+            Plant plant = new Plant(building);
+            AirSystem system = new AirSystem(plant);
+            Zone zone = new Zone(system);
+            zone.Name = "Office";
+            zone.ConditioningType = ConditioningType.Normal;
+            room = new Room(zone);
+            room.Name = "Open office";
+            room.FloorArea.Val = 1000;
+            wall = new Wall(room);
+            wall.Name = "South wall";
+            wall.Orientation = 180;
+            wall.Area.Val = 400;
+            wall.Assembly = new Assembly(AssemblyType.Wall);
+            Roof roof = new Roof(room);
+            roof.Area.Val = 1000;
+            roof.Assembly = new Assembly(AssemblyType.Roof);
+            return building;
+        }
+
+        [Fact]
+        public void CalculatesTheLoadsOfABuiltBuilding()
+        {
+            Room room;
+            Wall wall;
+            Building building = NewBuilding(out room, out wall);
+            List<SystemLoad> loads = null;
+            building.CalculateLoads(SummerDesignType.Cond2, false, WinterDesignType.Cond2, DesignDayType.Ignore, ref loads);
+
+            Assert.Equal(2, loads.Count);
+            Assert.Single(building.Rooms);
+            Assert.True(wall.HeatLoss() > 0);
+            Assert.True(loads[1].HeatLoad.Val > 0);
+            Assert.True(loads[1].SensibleLoad.Val > 0);
+        }
+    }
+}
