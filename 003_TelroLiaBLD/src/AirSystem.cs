@@ -1102,7 +1102,7 @@ namespace TelroLia.BLD
 			if (Central == null || Central.ComputerRoomUnit)
 				return false;
 			if (Central.SystemType == SystemType.ZonalConstant ||
-				Central.SystemType == SystemType.WaterLoopHP ||
+				Central.SystemType == SystemType.WaterLoopHeatPump ||
 				Central.SystemType == SystemType.MCHRooftop ||
 				Central.SystemType == SystemType.MCHZonal)
 				return true;
@@ -1173,7 +1173,7 @@ namespace TelroLia.BLD
 				{
 					if (z.Zonal.ZonalType == ZonalType.VAVBox)
 						return true;
-					if (z.Zonal.ZonalType == ZonalType.SeriesPIU)
+					if (z.Zonal.ZonalType == ZonalType.SFVAVBox)
 						return true;
 				}
 			return false;
@@ -1298,7 +1298,7 @@ namespace TelroLia.BLD
 			Ducts.DLF = (100 - DuctLeakage / 2) / 100;
 			double CFA = FloorArea(AllStandards.SingleFamilySet() + AllStandards.MultiFamilySet());
 			int NStories = Building.NumberOfStories();
-			bool HPAirHandling = Central != null && Central.Heating.HeatingType == HeatingType.Heatpump;
+			bool HPAirHandling = Central != null && Central.Heating.HeatingType == HeatingType.HeatPump;
 			Ducts.InitResT24Temps(CZone, false, Central != null && Central.Economizer.HasEconomizer);
 			Ducts.InitResT24Airflow(CZone, CFA, HPAirHandling);
 			InitResDuctAreas(CFA, NStories);
@@ -1467,7 +1467,7 @@ namespace TelroLia.BLD
 				fanw += LiquidDehum[i];
 			// Evaporative Cooling
 			double[] EvapCoolingPenalty = { .224, .188, .176, .231, .197, .177 };
-			if (Central.EvapCooler.EvapCoolType > EvapCoolType.NA)
+			if (Central.EvapCooler.EvapCoolType > EvapCoolType.None)
 				fanw += EvapCoolingPenalty[i];
 			// 100% OA
 			double[] OA100 = { 0, 0, 0, .07, .1, .107 };
@@ -2128,7 +2128,7 @@ namespace TelroLia.BLD
 			CWB[0] = SecondarySource ? oaFrom.Central.Cooling.SupplyT * .95 : Location.Wetbulb(Month, Hour);
 			CDB[1] = FractionOA * CDB[0] + (1 - FractionOA) * CDB[10];
 			double dbp = CDB[1];
-			if (Central != null && Central.EvapCooler.EvapCoolType != EvapCoolType.NA)
+			if (Central != null && Central.EvapCooler.EvapCoolType != EvapCoolType.None)
 			{
 				double effectiveness = Math.Min(1, Central.EvapCooler.FlowRate *
 					Multiplier * math.recip(EstimatedFlow));
@@ -2236,8 +2236,8 @@ namespace TelroLia.BLD
 					Heat *= math.CurveFit(Curves.SDLC55, HDB[2], 60);
 					break;
 				default:
-					if (Central.Heating.HeatingType == HeatingType.Heatpump ||
-						Central.Heating.HeatingType == HeatingType.Dualfuel)
+					if (Central.Heating.HeatingType == HeatingType.HeatPump ||
+						Central.Heating.HeatingType == HeatingType.DualFuelHeatPump)
 					{
 						Heat *= math.Cubic(Curves.SDLC52, HDB[0]);
 						Aux = Central.Heating.SuppOutput;
@@ -2432,8 +2432,8 @@ namespace TelroLia.BLD
 			OccSet mf = AllStandards.MultiFamilySet();
 			if (FloorArea(mf) > FloorArea(sf))
 				return false;
-			bool EW = GrossWallArea(sf + mf, OrientType.East) > 0;
-			bool ww = GrossWallArea(sf + mf, OrientType.West) > 0;
+			bool EW = GrossWallArea(sf + mf, OrientType.E) > 0;
+			bool ww = GrossWallArea(sf + mf, OrientType.W) > 0;
 			// Exactly one of east or west residential wall area means an end unit, treated as not
 			// single family.
 			if ((EW || ww) && (!EW || !ww))

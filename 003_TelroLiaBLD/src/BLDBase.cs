@@ -126,8 +126,8 @@ namespace TelroLia.BLD
 			set {	if( value ) { type.Index = (int)ConstType.New; } }
 		}
 		public bool Altered {
-			get { return (int)type == (int)ConstType.Aleared; }
-			set {	if( value ) { type.Index = (int)ConstType.Aleared; } }
+			get { return (int)type == (int)ConstType.Altered; }
+			set {	if( value ) { type.Index = (int)ConstType.Altered; } }
 		}
 		public bool Existing {
 			get { return (int)type == (int)ConstType.Existing; }
@@ -492,7 +492,7 @@ namespace TelroLia.BLD
 				{
 					case (int)ConstType.New:
 						return CAEnvStd.StdOpaqueU( JA4Index() );
-					case (int)ConstType.Aleared:
+					case (int)ConstType.Altered:
 						{
 							// An altered surface in a conditioned zone uses the prescriptive
 							// U-factor from ResAltT24U; other altered surfaces use the altered

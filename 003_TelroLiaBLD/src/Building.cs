@@ -120,7 +120,7 @@ namespace TelroLia.BLD
       {
         foreach (Zone zone in Zones)
         {
-          if (zone.ZoneType == ZoneType.RESIDENTIAL || zone.ZoneType == ZoneType.APARTMENT)
+          if (zone.ZoneType == ZoneType.Residential || zone.ZoneType == ZoneType.APARTMENT)
           {
             yield return zone.Dwelling;
           }
@@ -782,7 +782,7 @@ namespace TelroLia.BLD
 
     public bool EnableVentCoolHERS
     {
-      get { return ventCoolType == VentCoolType.WHOLE_HOUSE_FAN; }
+      get { return ventCoolType == VentCoolType.WHF; }
     }
 
     private PVSizingType pvSizing;
@@ -1166,7 +1166,7 @@ namespace TelroLia.BLD
         DataTypes.FuelType retval = DataTypes.FuelType.Gas;
         foreach (Zone zone in Zones)
         {
-          if (zone.ZoneType == ZoneType.RESIDENTIAL && zone.Dwelling.RangeIncluded && zone.Dwelling.RangeFuel == DataTypes.FuelType.Electric)
+          if (zone.ZoneType == ZoneType.Residential && zone.Dwelling.RangeIncluded && zone.Dwelling.RangeFuel == DataTypes.FuelType.Electric)
           {
             retval = DataTypes.FuelType.Electric;
           }
@@ -1182,7 +1182,7 @@ namespace TelroLia.BLD
         DataTypes.FuelType retval = DataTypes.FuelType.Gas;
         foreach (Zone zone in Zones)
         {
-          if (zone.ZoneType == ZoneType.RESIDENTIAL && zone.Dwelling.DryerIncluded && zone.Dwelling.DryerFuel == DataTypes.FuelType.Electric)
+          if (zone.ZoneType == ZoneType.Residential && zone.Dwelling.DryerIncluded && zone.Dwelling.DryerFuel == DataTypes.FuelType.Electric)
           {
             retval = DataTypes.FuelType.Electric;
           }
@@ -1334,7 +1334,7 @@ namespace TelroLia.BLD
 
     public bool EnableExistBedrooms
     {
-      get { return BuildType == BuildType.RESIDENTIAL; }
+      get { return BuildType == BuildType.Residential; }
     }
 
     /// <summary>
@@ -1554,60 +1554,60 @@ namespace TelroLia.BLD
     /// </summary>
     public bool StdStdLtg
     {
-      get { return outdoorLtgStdType == StandardLighting.STANDARD; }
+      get { return outdoorLtgStdType == StandardLighting.Standard; }
       set
       {
         if (value)
         {
-          OutdoorLtgStdType = StandardLighting.STANDARD;
+          OutdoorLtgStdType = StandardLighting.Standard;
         }
       }
     }
 
     public bool StdOverrideLtg
     {
-      get { return outdoorLtgStdType == StandardLighting.USER; }
+      get { return outdoorLtgStdType == StandardLighting.Override; }
       set
       {
         if (value)
         {
-          OutdoorLtgStdType = StandardLighting.USER;
+          OutdoorLtgStdType = StandardLighting.Override;
         }
       }
     }
 
     public bool PropStdLtg
     {
-      get { return outdoorLtgPropType == ProposedLighting.STANDARD; }
+      get { return outdoorLtgPropType == ProposedLighting.Standard; }
       set
       {
         if (value)
         {
-          OutdoorLtgPropType = ProposedLighting.STANDARD;
+          OutdoorLtgPropType = ProposedLighting.Standard;
         }
       }
     }
 
     public bool PropInstalledLtg
     {
-      get { return outdoorLtgPropType == ProposedLighting.INSTALLED; }
+      get { return outdoorLtgPropType == ProposedLighting.Installed; }
       set
       {
         if (value)
         {
-          OutdoorLtgPropType = ProposedLighting.INSTALLED;
+          OutdoorLtgPropType = ProposedLighting.Installed;
         }
       }
     }
 
     public bool PropOverrideLtg
     {
-      get { return OutdoorLtgPropType == ProposedLighting.USER; }
+      get { return OutdoorLtgPropType == ProposedLighting.Override; }
       set
       {
         if (value)
         {
-          OutdoorLtgPropType = ProposedLighting.USER;
+          OutdoorLtgPropType = ProposedLighting.Override;
         }
       }
     }
@@ -4051,7 +4051,7 @@ namespace TelroLia.BLD
     /// </summary>
     public double Outdoor901StdLP()
     {
-      if (OutdoorLtgStdType == StandardLighting.STANDARD)
+      if (OutdoorLtgStdType == StandardLighting.Standard)
       {
         return OutdoorStd901LP;
       }
@@ -4104,9 +4104,9 @@ namespace TelroLia.BLD
     {
       switch (OutdoorLtgPropType)
       {
-        case ProposedLighting.STANDARD:
+        case ProposedLighting.Standard:
           return OutdoorStd901LP;
-        case ProposedLighting.INSTALLED:
+        case ProposedLighting.Installed:
           return PropOutdoorLP;
         default:
           return outdoorLtgPropPower;
@@ -4154,13 +4154,13 @@ namespace TelroLia.BLD
       {
         names.Add("Whole Building EMCS");
       }
-      if (LTIControlWBShutoff == LTIControlWBShutoff.TIME_SWITCH)
+      if (LTIControlWBShutoff == LTIControlWBShutoff.TimeSwitch)
       {
         names.Add("Whole Building Time Switch");
       }
       foreach (LTIControl control in LTIControls)
       {
-        if (control.ControlAreaShutoff == LTIControlAreaShutoff.COUNTDOWN_TIMER || control.ControlAreaShutoff == LTIControlAreaShutoff.TIME_SWITCH)
+        if (control.ControlAreaShutoff == LTIControlAreaShutoff.Countdown || control.ControlAreaShutoff == LTIControlAreaShutoff.TimeSwitch)
         {
           names.Add(control.Name);
         }
@@ -5133,7 +5133,7 @@ namespace TelroLia.BLD
       double number = 0;
       foreach (Zone zone in Zones)
       {
-        if (zone.ZoneType == ZoneType.RESIDENTIAL || zone.ZoneType == ZoneType.APARTMENT)
+        if (zone.ZoneType == ZoneType.Residential || zone.ZoneType == ZoneType.APARTMENT)
         {
           // The dwelling multiplier is treated as at least 1, so a single unit whose multiplier is
           // 0 still counts its bedrooms.
@@ -5194,7 +5194,7 @@ namespace TelroLia.BLD
     {
       foreach (Zone zone in Zones)
       {
-        if (zone.ZoneType == ZoneType.GARAGE)
+        if (zone.ZoneType == ZoneType.Garage)
         {
           return true;
         }
@@ -5206,7 +5206,7 @@ namespace TelroLia.BLD
     {
       foreach (Zone zone in Zones)
       {
-        if (zone.ZoneType == ZoneType.GARAGE)
+        if (zone.ZoneType == ZoneType.Garage)
         {
           foreach (Room room in zone.Rooms)
           {
@@ -5235,8 +5235,8 @@ namespace TelroLia.BLD
       double ret = 0;
       foreach (Zone zone in Zones)
       {
-        if (zone.ZoneType == ZoneType.RESIDENTIAL ||
-            zone.ZoneType == ZoneType.GARAGE ||
+        if (zone.ZoneType == ZoneType.Residential ||
+            zone.ZoneType == ZoneType.Garage ||
             zone.ZoneType == ZoneType.APARTMENT ||
             zone.ZoneType == ZoneType.EXCEPTIONAL)
         {
@@ -5598,5 +5598,7 @@ namespace TelroLia.BLD
     public double GlassArea(OccSet OccSet) { return GlassArea(OccSet, false, ""); }
     public double GlassArea(OccSet OccSet, bool NewOnly) { return GlassArea(OccSet, NewOnly, ""); }
     public double DoorArea(OccSet OccSet) { return DoorArea(OccSet, false); }
+    public double GrossArea(string type, OccSet OccSet) { return GrossArea(type, OccSet, false); }
+    public double GrossWallArea(OccSet OccSet) { return GrossWallArea(OccSet, ""); }
   }
 }

@@ -927,7 +927,7 @@ namespace TelroLia.BLD
 		{
 			// A split system that includes its condenser counts as inside, the same as an inside
 			// unit.
-			get { return hpLocation == HPDHWLocationType.inside || hpLocation == HPDHWLocationType.splitIncludingCondenser; }
+			get { return hpLocation == HPDHWLocationType.Inside || hpLocation == HPDHWLocationType.splitIncludingCondenser; }
 		}
 		~DHWSystem()
 		{

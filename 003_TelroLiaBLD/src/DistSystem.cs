@@ -175,7 +175,7 @@ namespace TelroLia.BLD
 
 		public bool HasHeatingDucts
 		{
-			get {return HDist == HeatDistType.Ducts;}
+			get {return HDist == HeatDistType.Ducted;}
 		}
 		
 		public bool HasCooling

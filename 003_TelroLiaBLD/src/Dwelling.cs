@@ -42,7 +42,7 @@ namespace TelroLia.BLD
 		private bool rangeIncluded = true;
 
 		// [d.16] range fuel
-		private FuelType rangeFuel = FuelType.Natural_Gas;
+		private FuelType rangeFuel = FuelType.NaturalGas;
 
 		// [d.17] washer present
 		private bool washerIncluded = true;
@@ -51,7 +51,7 @@ namespace TelroLia.BLD
 		private bool dryerIncluded = true;
 
 		// [d.18] clothes dryer gas
-		private FuelType dryerFuel = FuelType.Natural_Gas;
+		private FuelType dryerFuel = FuelType.NaturalGas;
 
 		// Appliance questions
 

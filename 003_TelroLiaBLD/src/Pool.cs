@@ -205,7 +205,7 @@ namespace TelroLia.BLD
         /// and adds low-speed turnover.
         /// </summary>
         public bool MultipleSpeed { get { return pumpType > 0; } }
-        public bool VariableSpeed { get { return pumpType == PoolPumpType.Variable; } }
+        public bool VariableSpeed { get { return pumpType == PoolPumpType.VariableSpeed; } }
         /// <summary>
         /// The Value diameters take part in the arithmetic through their conversion to double. This
         /// is worked out again on every lookup, so changing the filter or a pipe size moves all the
@@ -255,7 +255,7 @@ namespace TelroLia.BLD
                 // A single-speed pump has no low speed, so it uses 0 W at low speed.
                 case PoolPumpType.SingleSpeed: return 0;
                 case PoolPumpType.TwoSpeed: return (LowWatts(pumpPower) * PumpMultiplier);
-                case PoolPumpType.Variable: return (VariableSpeedWatts(lowspeedRPM) * PumpMultiplier);
+                case PoolPumpType.VariableSpeed: return (VariableSpeedWatts(lowspeedRPM) * PumpMultiplier);
             }
             return 0;
         }
@@ -266,7 +266,7 @@ namespace TelroLia.BLD
             {
                 case PoolPumpType.SingleSpeed: return (SingleSpeedWatts(pumpPower) * PumpMultiplier);
                 case PoolPumpType.TwoSpeed: return (HighWatts(pumpPower) * PumpMultiplier);
-                case PoolPumpType.Variable: return (VariableSpeedWatts(highspeedRPM) * PumpMultiplier);
+                case PoolPumpType.VariableSpeed: return (VariableSpeedWatts(highspeedRPM) * PumpMultiplier);
             }
             return 0;
         }
@@ -285,7 +285,7 @@ namespace TelroLia.BLD
                 {
                     case PoolPumpType.SingleSpeed: FlowRate.ImpValue = 0.0; break;
                     case PoolPumpType.TwoSpeed: FlowRate.ImpValue = LowSpeedGPM(pumpPower); break;
-                    case PoolPumpType.Variable : FlowRate.ImpValue = VariableSpeedGPM(lowspeedRPM); break;
+                    case PoolPumpType.VariableSpeed : FlowRate.ImpValue = VariableSpeedGPM(lowspeedRPM); break;
                 }
                 // The multiplier scales the flow as it does the watts, so N identical pumps give N
                 // times the flow.
@@ -301,7 +301,7 @@ namespace TelroLia.BLD
                 {
                     case PoolPumpType.SingleSpeed: FlowRate.ImpValue = SingleSpeedGPM(pumpPower); break;
                     case PoolPumpType.TwoSpeed: FlowRate.ImpValue = HighSpeedGPM(pumpPower); break;
-                    case PoolPumpType.Variable: FlowRate.ImpValue = VariableSpeedGPM(highspeedRPM); break;
+                    case PoolPumpType.VariableSpeed: FlowRate.ImpValue = VariableSpeedGPM(highspeedRPM); break;
                 }
                 return FlowRate * pumpMultiplier;
             }

@@ -984,7 +984,7 @@ namespace TelroLia.BLD
             // 
             // libRepLibControl
             // 
-            this.libRepLibControl.AssemblyType = TelroLia.Common.AssemblyType.wall;
+            this.libRepLibControl.AssemblyType = TelroLia.Common.AssemblyType.Wall;
             this.libRepLibControl.DataBindings.Add(new System.Windows.Forms.Binding("Item", this.replacementBindingSource, "LibRep", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.libRepLibControl.DataBindings.Add(new System.Windows.Forms.Binding("Mgr", this.replacementBindingSource, "LibMgr", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.libRepLibControl.DefaultNewItem = null;
@@ -1011,7 +1011,7 @@ namespace TelroLia.BLD
             // 
             // libFindLibControl
             // 
-            this.libFindLibControl.AssemblyType = TelroLia.Common.AssemblyType.wall;
+            this.libFindLibControl.AssemblyType = TelroLia.Common.AssemblyType.Wall;
             this.libFindLibControl.DataBindings.Add(new System.Windows.Forms.Binding("Item", this.replacementBindingSource, "LibFind", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.libFindLibControl.DataBindings.Add(new System.Windows.Forms.Binding("Mgr", this.replacementBindingSource, "LibMgr", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.libFindLibControl.DefaultNewItem = null;
@@ -1942,19 +1942,19 @@ namespace TelroLia.BLD
 			libFindLibControl.LibType = this.libRepLibControl.LibType = LibraryManager.LibType.All;
 			switch(((Replacement)this.replacementBindingSource.DataSource).AssemblyType)
 			{
-				case ReplaceAssembly.wall:
+				case ReplaceAssembly.Wall:
 					this.libFindLibControl.Filter = this.libRepLibControl.Filter = "AssemblyType=wall";
 					break;
-				case ReplaceAssembly.roof:
+				case ReplaceAssembly.Roof:
 					this.libFindLibControl.Filter = this.libRepLibControl.Filter = "AssemblyType=roof";
 					break;
-				case ReplaceAssembly.floor:
+				case ReplaceAssembly.Floor:
 					this.libFindLibControl.Filter = this.libRepLibControl.Filter = "AssemblyType=floor";
 					break;
-				case ReplaceAssembly.door:
+				case ReplaceAssembly.Door:
 					this.libFindLibControl.Filter = this.libRepLibControl.Filter = "AssemblyType=door";
 					break;
-				case ReplaceAssembly.slab:
+				case ReplaceAssembly.Slab:
 					this.libFindLibControl.Filter = this.libRepLibControl.Filter = "AssemblyType=slab";
 					break;
 				default:
@@ -2036,20 +2036,20 @@ namespace TelroLia.BLD
 				case ReplaceOccupant.Occupancy:
 					this.Wizard.SelectedPage = this.selectOccupancy;
 					break;
-				case ReplaceOccupant.zonetype:
+				case ReplaceOccupant.ASHRAEZoneType:
 					this.Wizard.SelectedPage = this.selectASHRAEZoneType;
 					break;
-				case ReplaceOccupant.occtype:
+				case ReplaceOccupant.ASHRAEOccupancy:
 					this.Wizard.SelectedPage = this.selectASHRAEOccupancy;
 					break;
-				case ReplaceOccupant.density:
+				case ReplaceOccupant.Density:
 					this.Wizard.SelectedPage = this.selectOccDensity;
 					break;
-				case ReplaceOccupant.SensGainPerOcc:
-                case ReplaceOccupant.LatGainPerOcc:
+				case ReplaceOccupant.Sensible:
+                case ReplaceOccupant.Latent:
 					this.Wizard.SelectedPage = this.selectOccGain;
 					break;
-				case ReplaceOccupant.OACFMPerOcc:
+				case ReplaceOccupant.Ventilation:
 					this.Wizard.SelectedPage = this.selectOccVent;
 					break;
 			}
@@ -2077,7 +2077,7 @@ namespace TelroLia.BLD
 					this.Wizard.SelectedPage = this.selectLibrary;
 					libFindLibControl.LibType = this.libRepLibControl.LibType = LibraryManager.LibType.HeatingEquipment;
 					break;
-				case ReplaceMechanical.StaticPressure:
+				case ReplaceMechanical.Static:
 					this.Wizard.SelectedPage = this.selectStatic;
 					break;
 				case ReplaceMechanical.CoolingResetTemp:

@@ -426,11 +426,11 @@ namespace TelroLia.BLD
 
             switch (scopeType)
             {
-                case ReplaceScope.Selection:
+                case ReplaceScope.Selected:
                     return cursor > -1;
 
 
-                case ReplaceScope.Current:
+                case ReplaceScope.Cursor:
                     return cursor == 0;
 
                 default:

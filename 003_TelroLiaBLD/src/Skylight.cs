@@ -318,7 +318,7 @@ namespace TelroLia.BLD
         switch(Type)
         {
           case (int)ConstType.New:
-          case (int)ConstType.Aleared:
+          case (int)ConstType.Altered:
             // The limit is looked up by the glazing's skylight category, which must be a valid
             // index into SkylightU.
             return new Value(AppUnits.UnitType.BTUPERHRSQFTF,CAEnvStd.SkylightU[Fenestration.StdSkyType]);
@@ -344,7 +344,7 @@ namespace TelroLia.BLD
         switch(Type)
         {
           case (int)ConstType.New:
-          case (int)ConstType.Aleared:
+          case (int)ConstType.Altered:
             // The requirement depends on the whole building's window-to-wall ratio, so it changes
             // when glazing elsewhere changes.
             return new Value(AppUnits.UnitType.BTUPERHRSQFTF,DOEEnvStd.Std901GlassU(Building.WWR()));
@@ -388,7 +388,7 @@ namespace TelroLia.BLD
         switch(Type)
         {
           case (int)ConstType.New:
-          case (int)ConstType.Aleared:
+          case (int)ConstType.Altered:
             return CAEnvStd.SkylightSHGC[Fenestration.StdSkyType];
           default:
             return ExistFenestration.SHGC;
@@ -411,7 +411,7 @@ namespace TelroLia.BLD
         switch(Type)
         {
           case (int)ConstType.New:
-          case (int)ConstType.Aleared:
+          case (int)ConstType.Altered:
             return DOEEnvStd.Std901GlassSHGC(Building.WWR());
           default:
             return ExistFenestration.SHGC;
@@ -451,7 +451,7 @@ namespace TelroLia.BLD
         switch(Type)
         {
           case (int)ConstType.New:
-          case (int)ConstType.Aleared:
+          case (int)ConstType.Altered:
             return CAEnvStd.SkylightVT[Fenestration.StdSkyType];
           default:
             return ExistFenestration.VLT;
@@ -474,7 +474,7 @@ namespace TelroLia.BLD
         switch(Type)
         {
           case (int)ConstType.New:
-          case (int)ConstType.Aleared:
+          case (int)ConstType.Altered:
             return DOEEnvStd.Std901GlassVT(Building.WWR());
           default:
             return ExistFenestration.VLT;

@@ -211,7 +211,7 @@ namespace TelroLia.BLD
             // New windows use a limit looked up by T24 glass type; altered windows use one fixed
             // limit whatever their type.
             return new Value(AppUnits.UnitType.BTUPERHRSQFTF,CAEnvStd.GlassU[Fenestration.StdT24Type]);
-          case (int)ConstType.Aleared:
+          case (int)ConstType.Altered:
             return new Value(AppUnits.UnitType.BTUPERHRSQFTF,CAEnvStd.GlassAltU);
           default:
             return ExistFenestration.UFactor;
@@ -233,7 +233,7 @@ namespace TelroLia.BLD
         switch(Type)
         {
           case (int)ConstType.New:
-          case (int)ConstType.Aleared:
+          case (int)ConstType.Altered:
             return new Value(AppUnits.UnitType.BTUPERHRSQFTF,DOEEnvStd.Std901GlassU(Building.WWR()));
           default:
             return ExistFenestration.UFactor;
@@ -257,7 +257,7 @@ namespace TelroLia.BLD
         {
           case (int)ConstType.New:
             return CAEnvStd.GlassSHGC[Fenestration.StdT24Type];
-          case (int)ConstType.Aleared:
+          case (int)ConstType.Altered:
             return CAEnvStd.GlassAltSHGC;
           default:
             return ExistFenestration.SHGC;
@@ -279,7 +279,7 @@ namespace TelroLia.BLD
         switch(Type)
         {
           case (int)ConstType.New:
-          case (int)ConstType.Aleared:
+          case (int)ConstType.Altered:
             return DOEEnvStd.Std901GlassSHGC(Building.WWR());
           default:
             return ExistFenestration.SHGC;
@@ -302,7 +302,7 @@ namespace TelroLia.BLD
         switch(Type)
         {
           case (int)ConstType.New:
-          case (int)ConstType.Aleared:
+          case (int)ConstType.Altered:
             // VT uses the type lookup for altered windows too, unlike U-factor and SHGC.
             return CAEnvStd.GlassVT[Fenestration.StdT24Type];
           default:
@@ -325,7 +325,7 @@ namespace TelroLia.BLD
         switch(Type)
         {
           case (int)ConstType.New:
-          case (int)ConstType.Aleared:
+          case (int)ConstType.Altered:
             return DOEEnvStd.Std901GlassVT(Building.WWR());
           default:
             return ExistFenestration.VLT;

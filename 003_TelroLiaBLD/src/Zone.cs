@@ -106,11 +106,11 @@ namespace TelroLia.BLD
 							if ((int)zonetype == 5)
 								ZoneType = ZoneType.Unconditioned;
 							else
-								ZoneType = ZoneType.SingleFamily;
+								ZoneType = ZoneType.SF;
 							break;
 						case "Multi-Family":
 						case "High-Rise Residential Living Spaces":
-							ZoneType = ZoneType.MultiFamily;
+							ZoneType = ZoneType.MF;
 							break;
 						case "Hotel/Motel Guest Room":
 							ZoneType = ZoneType.Dorm;
@@ -227,15 +227,15 @@ namespace TelroLia.BLD
 			{
 				switch (zoneType)
 				{
-					case ZoneType.SingleFamily:
-					case ZoneType.MultiFamily:
+					case ZoneType.SF:
+					case ZoneType.MF:
 					case ZoneType.Dorm:
-						return ConditioningType.Normal;
+						return ConditioningType.Conditioned;
 					case ZoneType.Unconditioned:
 						return ConditioningType.Unconditioned;
 					case ZoneType.OpenOffice:
-						if (conditioningType == ConditioningType.Normal)
-							return ConditioningType.Normal;
+						if (conditioningType == ConditioningType.Conditioned)
+							return ConditioningType.Conditioned;
 						else
 							if (conditioningType == ConditioningType.Unconditioned)
 							return ConditioningType.Unconditioned;
@@ -267,9 +267,9 @@ namespace TelroLia.BLD
 				switch (zoneType)
 				{
 					case ZoneType.Unconditioned:
-					case ZoneType.SingleFamily:
+					case ZoneType.SF:
 						return "Single Family";
-					case ZoneType.MultiFamily:
+					case ZoneType.MF:
 						return "Multi-Family";
 					case ZoneType.OpenOffice:
 						return mfoccupancy;
@@ -316,8 +316,8 @@ namespace TelroLia.BLD
 				switch (zoneType)
 				{
 					case ZoneType.Unconditioned:
-					case ZoneType.SingleFamily:
-					case ZoneType.MultiFamily:
+					case ZoneType.SF:
+					case ZoneType.MF:
 						return "NA";
 					case ZoneType.OpenOffice:
 						return mfventfunction;
@@ -1064,7 +1064,7 @@ namespace TelroLia.BLD
 		{
 			get
 			{
-				if (ZoneType == ZoneType.Unconditioned || ZoneType == ZoneType.SingleFamily)
+				if (ZoneType == ZoneType.Unconditioned || ZoneType == ZoneType.SF)
 					return "# of Floors:";
 				else
 					return "Floor Number:";
@@ -1156,7 +1156,7 @@ namespace TelroLia.BLD
 		{
 			get
 			{
-				return zoneType == ZoneType.SingleFamily;
+				return zoneType == ZoneType.SF;
 			}
 		}
 
@@ -1164,7 +1164,7 @@ namespace TelroLia.BLD
 		{
 			get
 			{
-				return zoneType == ZoneType.MultiFamily || zoneType == ZoneType.OpenOffice;
+				return zoneType == ZoneType.MF || zoneType == ZoneType.OpenOffice;
 			}
 		}
 		public bool EnableNRExhaust
@@ -1182,7 +1182,7 @@ namespace TelroLia.BLD
 				// Single-family zones use local fans only when the building has non-default IAQ.
 				// Multifamily-style zones use them when either the dwelling's supply or its
 				// exhaust IAQ is non-default.
-				if ((zoneType == ZoneType.SingleFamily) &&
+				if ((zoneType == ZoneType.SF) &&
 					(Building.NonDefaultIAQ))
 					return true;
 				else if (EnableMFIAQFans)
@@ -1199,7 +1199,7 @@ namespace TelroLia.BLD
 				// && binds tighter than ||, so OpenOffice always qualifies, and MultiFamily
 				// qualifies only with non-default IAQ.
 				return zoneType == ZoneType.OpenOffice ||
-					zoneType == ZoneType.MultiFamily && Building.NonDefaultIAQ;
+					zoneType == ZoneType.MF && Building.NonDefaultIAQ;
 			}
 		}
 
@@ -1207,7 +1207,7 @@ namespace TelroLia.BLD
 		{
 			get
 			{
-				return EnableSF || zoneType == ZoneType.MultiFamily || zoneType == ZoneType.Dorm;
+				return EnableSF || zoneType == ZoneType.MF || zoneType == ZoneType.Dorm;
 			}
 
 		}
@@ -1334,14 +1334,14 @@ namespace TelroLia.BLD
 		{
 			// Residential zones count as conditioned whatever their conditioning type. Directly
 			// conditioned means Normal only.
-			return ZoneType == ZoneType.SingleFamily || 
-				ZoneType == ZoneType.MultiFamily || 
-				ConditioningType == ConditioningType.Normal || ConditioningType == ConditioningType.Economizer;
+			return ZoneType == ZoneType.SF || 
+				ZoneType == ZoneType.MF || 
+				ConditioningType == ConditioningType.Conditioned || ConditioningType == ConditioningType.Economizer;
 		}
 
 		public bool DirectlyConditioned()
 		{
-			return ConditioningType == ConditioningType.Normal;
+			return ConditioningType == ConditioningType.Conditioned;
 		}
 
 

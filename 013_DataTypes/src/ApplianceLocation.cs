@@ -15,8 +15,5 @@ namespace DataTypes
         Unconditioned,
         Conditioned,
         Inside,
-        InUnconditioned,
-        NotInstalled,
-        InConditioned
     }
 }

@@ -14,12 +14,8 @@ namespace DataTypes
         Fossil,
         Electric,
         FUEL_OIL,
-        GAS,
-        Electricity,
         Gas,
-        Natural_Gas,
         NaturalGas,
         Natural,
-        Naturalgas
     }
 }

@@ -381,7 +381,7 @@ namespace TelroLia.Libraries
             get
             {
                 // Indexes 1 and 2 report fuel oil, and every other index reports gas.
-                return ( this.type.Index > 0 && this.type.Index < 3) ? FuelType.FUEL_OIL : FuelType.GAS;
+                return ( this.type.Index > 0 && this.type.Index < 3) ? FuelType.FUEL_OIL : FuelType.Gas;
             }
         }
 
@@ -474,7 +474,7 @@ namespace TelroLia.Libraries
         /// over from an earlier choice does not enable them.
         /// </summary>
         public bool EnableNEEAHP { get { return this.hptype == HPWHType.NEEA && EnableHP; } }
-        public bool EnableComHP { get { return this.hptype == HPWHType.CommercialHeatPump && EnableHP; } }
+        public bool EnableComHP { get { return this.hptype == HPWHType.Commercial && EnableHP; } }
         public bool EnableTier { get { return this.hptype == HPWHType.HPWHColdClimate && EnableHP; } }
 
         /// <summary>

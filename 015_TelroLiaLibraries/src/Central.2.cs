@@ -420,7 +420,7 @@ namespace TelroLia.Libraries
     /// </summary>
     public bool NAECARated
     {
-      get { return !IsCHW() && NetCooling() < 65000 && SystemType != SystemType.PTAC && SystemType != SystemType.RAC && SystemType != SystemType.MultiZoneDirect && SystemType != SystemType.SmallHydronicHeatPump && SystemType != SystemType.EvapCooler && SystemType != SystemType.HydronicHeatPump; }
+      get { return !IsCHW() && NetCooling() < 65000 && SystemType != SystemType.PTAC && SystemType != SystemType.RAC && SystemType != SystemType.MultiZoneDirect && SystemType != SystemType.SmallHydronicHeatPump && SystemType != SystemType.Evap && SystemType != SystemType.HydronicHP; }
     }
 
 
@@ -437,7 +437,7 @@ namespace TelroLia.Libraries
     {
       get
       {
-        if (Heating.HeatingType != HeatingType.NoHeating)
+        if (Heating.HeatingType != HeatingType.None)
           return heating.Output;
         else
           return new Value(AppUnits.UnitType.BTUPERHR);
@@ -492,7 +492,7 @@ namespace TelroLia.Libraries
         case 12:
           return SystemType.DedicatedOASystem;
         case 13:
-          return SystemType.EvapCooler;
+          return SystemType.Evap;
         case 14:
           return SystemType.VRF;
         case 15:
@@ -516,12 +516,12 @@ namespace TelroLia.Libraries
     {
       switch (Heating.HeatType)
       {
-        case HeatType.NoHeating:
-          return HeatingType.NoHeating;
-        case HeatType.Gas:
+        case HeatType.None:
+          return HeatingType.None;
+        case HeatType.GasFurnace:
           return HeatingType.Gas;
         case HeatType.Electric:
-          return HeatingType.ResistanceElectric;
+          return HeatingType.ElectricResistance;
         case HeatType.HeatPump:
           return HeatingType.VariableCOPHeatPump;
         default:
@@ -677,7 +677,7 @@ namespace TelroLia.Libraries
       Heating.CoilControl.Index = 0;
       // Relies on enum order: NoHeating, or any value ordered before it, leaves the existing
       // heating settings alone.
-      if (heattype > HeatingType.NoHeating)
+      if (heattype > HeatingType.None)
       {
         Heating.HeatingType = heattype;
         Heating.SupplyT.ImpValue = 105;
@@ -686,7 +686,7 @@ namespace TelroLia.Libraries
           case HeatingType.VariableCOPHeatPump:
             Heating.Eff = 8.2;
             break;
-          case HeatingType.ResistanceElectric:
+          case HeatingType.ElectricResistance:
             // Resistance heat is stored as 3.413 Btu/h per W, which makes its efficiency
             // one-to-one.
             Heating.Eff = 3.413;
@@ -696,7 +696,7 @@ namespace TelroLia.Libraries
             break;
         }
       }
-      Reheat.HeatType = HeatType.NoHeating;
+      Reheat.HeatType = HeatType.None;
       Reheat.DeltaT.ImpValue = 0;
       Cooling.CoilControl.Index = 0;
       Cooling.SupplyT.ImpValue = 55;
@@ -704,7 +704,7 @@ namespace TelroLia.Libraries
       Cooling.IEER = 12.9;
       Cooling.SEER = 14;
       EvapCooler.EvapCoolType = EvapCoolType.None;
-      SupplyFan.Control = FanControlType.ConstantVolume;
+      SupplyFan.Control = FanControlType.Constant;
       SupplyFan.Type.Index = 0;
     }
 
@@ -716,7 +716,7 @@ namespace TelroLia.Libraries
       Heating.HeatingType = HeatingType.VariableCOPHeatPump;
       Heating.SupplyT.ImpValue = 105;
       Heating.Eff = 4.2;
-      Reheat.HeatType = HeatType.NoHeating;
+      Reheat.HeatType = HeatType.None;
       Reheat.DeltaT.ImpValue = 0;
       Cooling.CoilControl.Index = 0;
       Cooling.SupplyT.ImpValue = 55;
@@ -724,7 +724,7 @@ namespace TelroLia.Libraries
       Cooling.IEER = 13.9;
       Cooling.SEER = 14;
       EvapCooler.EvapCoolType = EvapCoolType.None;
-      SupplyFan.Control = FanControlType.ConstantVolume;
+      SupplyFan.Control = FanControlType.Constant;
       SupplyFan.Type.Index = 0;
       ReturnFan.FlowRate.ImpValue = 0;
       ReturnFan.Motor.Power.ImpValue = 0;
@@ -735,7 +735,7 @@ namespace TelroLia.Libraries
       Economizer.EconType = EconType.DryBulb;
       Economizer.LimitT.ImpValue = 75;
       Heating.CoilControl.Index = 0;
-      Heating.HeatingType = HeatingType.NoHeating;
+      Heating.HeatingType = HeatingType.None;
       Heating.SupplyT.ImpValue = 105;
       Heating.Eff = .81;
       Reheat.HeatType = HeatType.HotWater;
@@ -798,7 +798,7 @@ namespace TelroLia.Libraries
       Heating.HeatingType = HeatingType.HotWater;
       Heating.SupplyT.ImpValue = 105;
       Heating.Eff = 0;
-      Reheat.HeatType = HeatType.NoHeating;
+      Reheat.HeatType = HeatType.None;
       Reheat.DeltaT.ImpValue = 0;
       Cooling.CoilControl.Index = 0;
       Cooling.SupplyT.ImpValue = 55;
@@ -806,7 +806,7 @@ namespace TelroLia.Libraries
       Cooling.IEER = 12.9;
       Cooling.SEER = 14;
       EvapCooler.EvapCoolType = EvapCoolType.None;
-      SupplyFan.Control = FanControlType.ConstantVolume;
+      SupplyFan.Control = FanControlType.Constant;
       SupplyFan.Type.Index = 1;
       ReturnFan.FlowRate.ImpValue = 0;
       ReturnFan.Motor.Power.ImpValue = 0;
@@ -816,7 +816,7 @@ namespace TelroLia.Libraries
     {
       Economizer.EconType = EconType.Default;
       Economizer.LimitT.ImpValue = 75;
-      if (heattype > HeatingType.NoHeating)
+      if (heattype > HeatingType.None)
       {
         Heating.HeatingType = heattype;
         Heating.SupplyT.ImpValue = 105;
@@ -825,7 +825,7 @@ namespace TelroLia.Libraries
           case HeatingType.VariableCOPHeatPump:
             Heating.Eff = 8.2;
             break;
-          case HeatingType.ResistanceElectric:
+          case HeatingType.ElectricResistance:
             Heating.Eff = 3.413;
             break;
           default:
@@ -833,7 +833,7 @@ namespace TelroLia.Libraries
             break;
         }
       }
-      Reheat.HeatType = HeatType.NoHeating;
+      Reheat.HeatType = HeatType.None;
       Reheat.DeltaT.ImpValue = 0;
       Cooling.CoilControl.Index = 0;
       Cooling.SupplyT.ImpValue = 55;
@@ -841,7 +841,7 @@ namespace TelroLia.Libraries
       Cooling.IEER = 12.9;
       Cooling.SEER = 14;
       EvapCooler.EvapCoolType = EvapCoolType.None;
-      SupplyFan.Control = FanControlType.ConstantVolume;
+      SupplyFan.Control = FanControlType.Constant;
       SupplyFan.Type.Index = 0;
       ReturnFan.FlowRate.ImpValue = 0;
       ReturnFan.Motor.Power.ImpValue = 0;
@@ -855,7 +855,7 @@ namespace TelroLia.Libraries
       Heating.HeatingType = HeatingType.VariableCOPHeatPump;
       Heating.SupplyT.ImpValue = 105;
       Heating.Eff = 3.3;
-      Reheat.HeatType = HeatType.NoHeating;
+      Reheat.HeatType = HeatType.None;
       Reheat.DeltaT.ImpValue = 0;
       Cooling.CoilControl.Index = 0;
       Cooling.SupplyT.ImpValue = 52;
@@ -863,7 +863,7 @@ namespace TelroLia.Libraries
       Cooling.IEER = 13;
       Cooling.SEER = 14;
       EvapCooler.EvapCoolType = EvapCoolType.None;
-      SupplyFan.Control = FanControlType.ConstantVolume;
+      SupplyFan.Control = FanControlType.Constant;
       SupplyFan.Type.Index = 0;
       ReturnFan.FlowRate.ImpValue = 0;
       ReturnFan.Motor.Power.ImpValue = 0;
@@ -874,7 +874,7 @@ namespace TelroLia.Libraries
       Economizer.EconType = EconType.Default;
       Economizer.LimitT.ImpValue = 75;
       Heating.CoilControl.Index = 0;
-      if (heattype > HeatingType.NoHeating)
+      if (heattype > HeatingType.None)
       {
         Heating.HeatingType = heattype;
         Heating.SupplyT.ImpValue = 105;
@@ -883,7 +883,7 @@ namespace TelroLia.Libraries
           case HeatingType.VariableCOPHeatPump:
             Heating.Eff = 8.2;
             break;
-          case HeatingType.ResistanceElectric:
+          case HeatingType.ElectricResistance:
             Heating.Eff = 3.413;
             break;
           default:
@@ -891,7 +891,7 @@ namespace TelroLia.Libraries
             break;
         }
       }
-      Reheat.HeatType = HeatType.NoHeating;
+      Reheat.HeatType = HeatType.None;
       Reheat.DeltaT.ImpValue = 0;
       Cooling.CoilControl.Index = 0;
       Cooling.SupplyT.ImpValue = 55;
@@ -908,7 +908,7 @@ namespace TelroLia.Libraries
       EvapCooler.InDirEff = 0.85;
       EvapCooler.FlowRate.ImpValue = 0;
       EvapCooler.ReturnAir = true;
-      SupplyFan.Control = FanControlType.ConstantVolume;
+      SupplyFan.Control = FanControlType.Constant;
       SupplyFan.Type.Index = 0;
       ReturnFan.FlowRate.ImpValue = 0;
       ReturnFan.Motor.Power.ImpValue = 0;
@@ -928,7 +928,7 @@ namespace TelroLia.Libraries
           SetDX(heatingtype);
           return;
         case SystemType.SmallHydronicHeatPump:
-        case SystemType.HydronicHeatPump:
+        case SystemType.HydronicHP:
           SetHydronicHP();
           return;
         case SystemType.PVAV:
@@ -952,7 +952,7 @@ namespace TelroLia.Libraries
         case SystemType.VRF:
           SetVRF();
           return;
-        case SystemType.EvapCooler:
+        case SystemType.Evap:
           SetEvap(heatingtype);
           return;
       }
@@ -966,7 +966,7 @@ namespace TelroLia.Libraries
         // reaches the switch only when FuelType is not Electricity.
         if (SystemType == SystemType.SmallHydronicHeatPump)
           return AppFormat.COPText;
-        else if (Heating.FuelType == DataTypes.FuelType.Electricity)
+        else if (Heating.FuelType == DataTypes.FuelType.Electric)
         {
           if (heating.Input() >= 225000)
             return AppFormat.TEText;
@@ -977,7 +977,7 @@ namespace TelroLia.Libraries
         {
           switch (heating.HeatingType)
           {
-            case HeatingType.ResistanceElectric:
+            case HeatingType.ElectricResistance:
               return "";
             case HeatingType.VariableCOPHeatPump:
             case HeatingType.FixedCOPHeatPump:
@@ -1050,7 +1050,7 @@ namespace TelroLia.Libraries
       get
       {
         // No cooling metric is shown for chilled-water, evaporative or zero-capacity systems.
-        if (IsCHW() || cooling.Output == 0 || SystemType == SystemType.EvapCooler)
+        if (IsCHW() || cooling.Output == 0 || SystemType == SystemType.Evap)
             return "";
         if (NAECARated)
           return SEERMetric;
@@ -1217,7 +1217,7 @@ namespace TelroLia.Libraries
         case SystemType.StandAloneOASystem:
         case SystemType.DedicatedOASystem:
           return "Chilled Water"; 
-        case SystemType.EvapCooler:
+        case SystemType.Evap:
           return "Evaporative Cooling"; 
         case SystemType.SmallHydronicHeatPump:
             return "Hydronic Heat Pump"; 
@@ -1348,7 +1348,7 @@ namespace TelroLia.Libraries
 						return math.recip(SplitTE(heating.Input(),heating.Eff));
 				case HeatingType.VariableCOPHeatPump:
 					return math.recip(AdjCOP());
-				case HeatingType.ResistanceElectric:
+				case HeatingType.ElectricResistance:
 					return 1;
 				default:					
 					return math.recip(heating.Eff);
@@ -1371,7 +1371,7 @@ namespace TelroLia.Libraries
 				return heating.Eff;
 			switch (heating.HeatingType)
 			{
-				case HeatingType.ResistanceElectric:
+				case HeatingType.ElectricResistance:
 					return 1;
 				case HeatingType.VariableCOPHeatPump:
 					if (NAECARated)
@@ -1403,7 +1403,7 @@ namespace TelroLia.Libraries
 				case SystemType.StandAloneOASystem:
 				case SystemType.FanCoil:
 				case SystemType.DedicatedOASystem:
-        case SystemType.EvapCooler:
+        case SystemType.Evap:
           return 14;
 				case SystemType.PTAC:
 				case SystemType.RAC:

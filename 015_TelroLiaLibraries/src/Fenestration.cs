@@ -374,7 +374,7 @@ namespace TelroLia.Libraries
     {
       get
       {
-        if (fenestrationType == FenestrationType.CurtainWall)
+        if (fenestrationType == FenestrationType.Curtainwall)
           return 1;
         if (fenestrationType == FenestrationType.GlazedDoor)
           return 2;
@@ -392,7 +392,7 @@ namespace TelroLia.Libraries
         // Frame index above 1 maps to 0 ahead of any product type test.
         if (Frame.Index > 1)
           return 0;
-        if (fenestrationType == FenestrationType.CurtainWall)
+        if (fenestrationType == FenestrationType.Curtainwall)
           return 1;
         if (fenestrationType == FenestrationType.GlazedDoor)
           return 2;

@@ -60,14 +60,14 @@ namespace TelroLia.Libraries
 
         public bool HWHeat
         {
-            get { return this.HeatType == HeatType.HwHeat; }
-            set { if (value) this.HeatType = HeatType.HwHeat; }
+            get { return this.HeatType == HeatType.HotWater; }
+            set { if (value) this.HeatType = HeatType.HotWater; }
         }
 
         public bool ElecHeat
         {
-            get { return this.HeatType == HeatType.ElecHeat; }
-            set { if (value) this.HeatType = HeatType.ElecHeat; }
+            get { return this.HeatType == HeatType.Electric; }
+            set { if (value) this.HeatType = HeatType.Electric; }
         }
 
         #region Private Fields

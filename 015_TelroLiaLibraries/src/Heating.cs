@@ -183,7 +183,7 @@ namespace TelroLia.Libraries
           heatingType == TelroLia.Common.HeatingType.ElectricSpaceBoiler_Radiators ||
           heatingType == TelroLia.Common.HeatingType.ElectricFan ||
           heatingType == TelroLia.Common.HeatingType.ElectricAirconInReverse)
-          return DataTypes.FuelType.Electricity;
+          return DataTypes.FuelType.Electric;
         else
           return DataTypes.FuelType.Gas; 
       }

@@ -33,7 +33,7 @@ namespace TelroLia.Libraries
 			set { if (type.Index != Convert.ToInt32(value)) { type.Index = Convert.ToInt32(value); NotifyChange("ZonalType"); } }
 		}
 
-		EString type = new EString("ZonalStrings", (int)ZonalType.NoZonalType);
+		EString type = new EString("ZonalStrings", (int)ZonalType.None);
 
 		[BackingTypeNotifiesPropertyChanges]
 		public Value HeatOutput
@@ -148,7 +148,7 @@ namespace TelroLia.Libraries
 		/// </summary>
 		public bool EnableCooling
 		{
-			get { return ZonalType >= ZonalType.VariableRefrigerantFlow; }
+			get { return ZonalType >= ZonalType.VRF; }
 		}
 
 		public bool EnableHeating
@@ -158,12 +158,12 @@ namespace TelroLia.Libraries
 
 		public bool EnableFan
 		{
-			get { return ZonalType > ZonalType.NoZonalType && ZonalType <= ZonalType.VariableRefrigerantFlow; }
+			get { return ZonalType > ZonalType.None && ZonalType <= ZonalType.VRF; }
 		}
 
 		public bool Series
 		{
-			get { return ZonalType == ZonalType.Series; }
+			get { return ZonalType == ZonalType.SFVAVBox; }
 		}
 
 		public bool EnableCFMRatio
@@ -179,7 +179,7 @@ namespace TelroLia.Libraries
 
 		public bool IsVRF
 		{
-			get { return ZonalType == ZonalType.VariableRefrigerantFlow; }
+			get { return ZonalType == ZonalType.VRF; }
 		}
 
 	}

@@ -6,6 +6,6 @@ namespace TelroLia.Common {
   [System.ComponentModel.TypeConverter( typeof( LocalizedEnumConverter ) )]
   public enum DuctLocat {
            Conditioned = 0, Outdoors, Crawlspace, Garage, Attic, IndirectlyConditioned
-           , PlenumEnclosedInRoof, ATTIC, CABSPC, GARAGE, Plenum, NotInPlenums, FieldCondionedDucts, Conditioned_Core, Output_Directly_to_Space, In_conditioned_space, Outdoor_or_uncond_attic, Crawl_Space, Outside, Enclosure
+           , PlenumEnclosedInRoof, CABSPC, Plenum, NotInPlenums, FieldCondionedDucts, Conditioned_Core, Output_Directly_to_Space, Outdoor_or_uncond_attic, Enclosure
   }
 }

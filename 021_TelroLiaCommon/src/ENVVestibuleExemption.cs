@@ -6,5 +6,6 @@ namespace TelroLia.Common {
   public enum ENVVestibuleExemption {
            PublicNA = 0, DwellingUnitNA, LT3000NA, RevolvingDoorNA, VehicularMovementNA, AirCurtainNA, SubmittedBefore1_1_2026, NoException
            , None
+           , NotSeasonalExit
   }
 }

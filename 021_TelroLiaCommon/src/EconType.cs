@@ -6,6 +6,6 @@ namespace TelroLia.Common {
   [System.ComponentModel.TypeConverter( typeof( LocalizedEnumConverter ) )]
   public enum EconType {
             None = 0, FixedDBNonInt = 1, FixedDBInt = 2, FixedHNonInt = 3, FixedHInt = 4, DiffDBNonInt = 5, DiffDBInt = 6, DiffHNonInt = 7, DiffHInt = 8, OA100 = 9
-            , Default = 10, DryBulb = 11, Doas100 = 12, ElectronicEnthalpy = 13, NoEcon = 14, FixedEnthalpy = 15, DifferentialEnthalpy = 16, FixedEnthalpyIntegrated = 17, DifferentialEnthalpyIntegrated = 18, FixedTemperature = 19, FixedTemperatureIntegrated = 20, DifferentialTemperature = 21, DifferentialTemperaureIntegrated = 22, AllOutdoorAir = 23, Disabled = 24, SetByUnitSize = 25
+            , Default = 10, DryBulb = 11, Doas100 = 12, ElectronicEnthalpy = 13, Disabled = 14, SetByUnitSize = 15
   }
 }

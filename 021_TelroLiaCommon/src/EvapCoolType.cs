@@ -5,6 +5,6 @@ namespace TelroLia.Common {
   [System.ComponentModel.TypeConverter( typeof( LocalizedEnumConverter ) )]
   public enum EvapCoolType {
            None = 0, Indirect = 1, IndirectDirect = 2, Direct = 3
-           , NA = 4, EvapClgFF = 5, EvapClgFR = 6, Both = 7
+           , EvapClgFF = 4, EvapClgFR = 5, Both = 6
   }
 }

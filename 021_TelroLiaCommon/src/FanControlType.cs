@@ -5,6 +5,6 @@ namespace TelroLia.Common {
   [System.ComponentModel.TypeConverter( typeof( LocalizedEnumConverter ) )]
   public enum FanControlType {
            Constant = 0, Variable, Dampers, Vanes, TwoSpeed
-           , ConstantVolume, VAV, ConstantSpeed, VariableSpeed, Off, Multispeed, Part_Speed
+           , VAV, Off, Multispeed, Part_Speed
   }
 }

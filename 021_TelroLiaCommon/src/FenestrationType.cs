@@ -5,6 +5,6 @@ namespace TelroLia.Common {
   [System.ComponentModel.TypeConverter( typeof( LocalizedEnumConverter ) )]
   public enum FenestrationType {
            Window = 0, Greenhouse, GlassBlock, Door, SkylightCurbGlass, SkylightCurbPlastic, SkylightNoCurb, Curtainwall, NAFSAW
-           , SkyPoint, SkySloped, SkyTubular, GlazedDoor, CurtainWall, MultipleSky, PlasticDomeSky, GlassDomeSky, BayOrBowWindow, Storefront, Garden, CurbMountedSkylight, CurbMountedLightTube, AddCurbMountedSkylight, SlidingGlassDoor, OpaqueDoor, Fixed, Projecting, RoofCurb, Skylight_SquareCurb, Skylight_DomeUnitWithCurb, Standard
+           , SkyPoint, SkySloped, SkyTubular, GlazedDoor, MultipleSky, PlasticDomeSky, GlassDomeSky, BayOrBowWindow, Storefront, Garden, CurbMountedSkylight, CurbMountedLightTube, AddCurbMountedSkylight, SlidingGlassDoor, OpaqueDoor, Fixed, Projecting, RoofCurb, Skylight_SquareCurb, Skylight_DomeUnitWithCurb, Standard
   }
 }

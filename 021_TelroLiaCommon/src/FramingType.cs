@@ -5,6 +5,6 @@ namespace TelroLia.Common {
   [System.ComponentModel.TypeConverter( typeof( LocalizedEnumConverter ) )]
   public enum FramingType {
            None = 0, Wood, Metal
-           , Steel, truss, NonMetalFramed, WoodFramed, MetalFramed, NON, Nonframe, Framed, NonFramed
+           , truss, NonMetalFramed, Framed
   }
 }

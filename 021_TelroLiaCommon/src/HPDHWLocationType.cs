@@ -5,6 +5,6 @@ namespace TelroLia.Common {
   [System.ComponentModel.TypeConverter( typeof( LocalizedEnumConverter ) )]
   public enum HPDHWLocationType {
            Garage = 0, Outside, Inside, Crawlspace, Attic
-           , inside, splitIncludingCondenser, Conditioned, Inside_Building, InConditionedSpace, InAtticSpace
+           , splitIncludingCondenser, Conditioned, InConditionedSpace
   }
 }

@@ -5,6 +5,6 @@ namespace TelroLia.Common {
   [System.ComponentModel.TypeConverter( typeof( LocalizedEnumConverter ) )]
   public enum HPWHType {
            NEEA = 0, Commercial, UEF, NonUEF
-           , EnergyStar, HPWHColdClimate, CommercialHeatPump, Residential, Uef, Generic
+           , EnergyStar, HPWHColdClimate, Residential, Generic
   }
 }

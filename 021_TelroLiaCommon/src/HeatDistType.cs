@@ -5,6 +5,6 @@ namespace TelroLia.Common {
   [System.ComponentModel.TypeConverter( typeof( LocalizedEnumConverter ) )]
   public enum HeatDistType {
            Ducted = 0, DuctlessFan, DuctlessNoFan, Radiant, Baseboard
-           , None, HydArea, Ducts, BARE, NoDucts, DHWHP, HydronicHP, Duct
+           , None, HydArea, BARE, NoDucts, DHWHP, HydronicHP
   }
 }

@@ -5,6 +5,6 @@ namespace TelroLia.Common {
   /// </summary>
   public enum HeatType {
     None, GasFurnace, Electric, HeatPump, HotWater
-    , NoHeating, Gas, HwHeat, ElecHeat, Hot_Water, Electric_Resistance, Electricity, Water, AirHeat
+    , AirHeat
   }
 }

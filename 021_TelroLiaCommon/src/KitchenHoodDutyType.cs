@@ -5,6 +5,5 @@ namespace TelroLia.Common {
   [System.ComponentModel.TypeConverter( typeof( LocalizedEnumConverter ) )]
   public enum KitchenHoodDutyType {
            Light = 0, Medium, Heavy, ExtraHeavy
-           , HEAVY, MEDIUM
   }
 }

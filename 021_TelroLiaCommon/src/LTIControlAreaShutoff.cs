@@ -5,6 +5,6 @@ namespace TelroLia.Common {
   [System.ComponentModel.TypeConverter( typeof( LocalizedEnumConverter ) )]
   public enum LTIControlAreaShutoff {
            Building = 0, Occupancy, Countdown, PartialOff, PartialOn, TimeSwitch, EMCS, ElecRoom, Healthcare, Runs247
-           , COUNTDOWN_TIMER, TIME_SWITCH, AutoAuto, AutoManualOn, Dependent, ManualAuto, ManualManualOn, None, Occ1, Ortho2A, OrthoOCC, StairW
+           , AutoAuto, AutoManualOn, Dependent, ManualAuto, ManualManualOn, None, Occ1, Ortho2A, OrthoOCC, StairW
   }
 }

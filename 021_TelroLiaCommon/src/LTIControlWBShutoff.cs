@@ -5,6 +5,6 @@ namespace TelroLia.Common {
   [System.ComponentModel.TypeConverter( typeof( LocalizedEnumConverter ) )]
   public enum LTIControlWBShutoff {
            TimeSwitch = 0, EMCS, Area
-           , TIME_SWITCH, AutoEnclosedSpace, AutomaticOff2123, Exempt312, Form2122
+           , AutoEnclosedSpace, AutomaticOff2123, Exempt312, Form2122
   }
 }

@@ -5,6 +5,5 @@ namespace TelroLia.Common {
   [System.ComponentModel.TypeConverter( typeof( LocalizedEnumConverter ) )]
   public enum LTSLocation {
            Outdoor = 0, Indoor, Message
-           , Exterior, Interior
   }
 }

@@ -5,6 +5,6 @@ namespace TelroLia.Common {
   [System.ComponentModel.TypeConverter( typeof( LocalizedEnumConverter ) )]
   public enum LightingControl {
            None = 0, DaylightDimming, OccSensor125, OccSensor250, TuningNonDaylit, TuningDaylit, DemandResponsive, Clerestories, HorizontalSlats, LightShelves
-           , PARTIAL_ON_SENSOR, OCCUPANT_SENSOR, MULTI_LEVEL_SENSOR, STEP3, STEP4, Automatic, OccupancySensor, Manual, AutomaticContinuousDaylight, AutomaticStepDaylight, ManualContinuousDaylight, ManualStepDaylight, Area__75_to_800_sf__Institutional_Tuning_5, Area__75_to_2500_sf__Institutional_Tuning_5, none, DimPlusOff, OccP125, Occ9125to250, InstNoDaylt, InstDaylt, Demand, Clerestory, Slats, Lightshelves
+           , PARTIAL_ON_SENSOR, OCCUPANT_SENSOR, MULTI_LEVEL_SENSOR, STEP3, STEP4, Automatic, OccupancySensor, Manual, AutomaticContinuousDaylight, AutomaticStepDaylight, ManualContinuousDaylight, ManualStepDaylight, Area__75_to_800_sf__Institutional_Tuning_5, Area__75_to_2500_sf__Institutional_Tuning_5
   }
 }

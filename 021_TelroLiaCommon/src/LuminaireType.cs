@@ -5,6 +5,6 @@ namespace TelroLia.Common {
   [System.ComponentModel.TypeConverter( typeof( LocalizedEnumConverter ) )]
   public enum LuminaireType {
            General = 0, Track, Portable, SmallAperture
-           , LED_Tape, track, smallAperture
+           , LED_Tape
   }
 }

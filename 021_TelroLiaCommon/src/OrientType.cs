@@ -5,12 +5,5 @@ namespace TelroLia.Common {
            /// Eight compass points run clockwise from N at zero; H is last at eight.
            /// </summary>
            N = 0, NE, E, SE, S, SW, W, NW, H,
-           East,
-           West,
-           North,
-           South,
-           WEST,
-           Northeast,
-           Northwest
   }
 }

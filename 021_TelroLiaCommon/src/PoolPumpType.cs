@@ -5,6 +5,5 @@ namespace TelroLia.Common {
            /// SingleSpeed is zero and so is the default.
            /// </summary>
            SingleSpeed = 0, TwoSpeed, VariableSpeed,
-           Variable
   }
 }

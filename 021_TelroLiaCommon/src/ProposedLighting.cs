@@ -5,8 +5,5 @@ namespace TelroLia.Common {
            /// Standard is zero and so is the default.
            /// </summary>
            Standard = 0, Installed, Override,
-           STANDARD,
-           INSTALLED,
-           USER
   }
 }

@@ -5,7 +5,6 @@ namespace TelroLia.Common {
            /// OneSpeed3 is zero and so is the default.
            /// </summary>
            OneSpeed3 = 0, OneSpeed2, VSD,
-           VariableSpeed,
            ConstantSpeed,
            Constant
   }

@@ -6,7 +6,5 @@ namespace TelroLia.Common {
            /// </summary>
            Underground = 0, Outside, Plenum, BoilerRoom,
            Ambient,
-           UnderGround,
-           Outdoors
   }
 }

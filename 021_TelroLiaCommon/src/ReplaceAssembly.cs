@@ -5,10 +5,5 @@ namespace TelroLia.Common {
            /// Wall is zero and so is the default.
            /// </summary>
            Wall = 0, Roof, Floor, Slab, Door, Interior,
-           wall,
-           roof,
-           floor,
-           door,
-           slab
   }
 }

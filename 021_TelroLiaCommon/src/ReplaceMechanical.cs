@@ -17,7 +17,6 @@ namespace TelroLia.Common
         Cooling,
         AutoSizeClgSystems,
         AutoSizeHtgSystems,
-        StaticPressure,
         CoolingResetTemp,
         CoolingDBChange,
         HeatingDBChange,

@@ -14,11 +14,5 @@ namespace TelroLia.Common
         Sensible,
         Latent,
         Ventilation,
-        zonetype,
-        occtype,
-        density,
-        SensGainPerOcc,
-        LatGainPerOcc,
-        OACFMPerOcc
     }
 }

@@ -10,7 +10,5 @@ namespace TelroLia.Common
         Global,
         Cursor,
         Selected,
-        Selection,
-        Current
     }
 }

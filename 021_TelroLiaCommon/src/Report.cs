@@ -1,6 +1,8 @@
 using System;
 using System.ComponentModel;
+using System.IO;
 using System.Windows.Forms;
+using iTextSharp.text.pdf;
 
 namespace TelroLia.Common
 {
@@ -13,6 +15,10 @@ namespace TelroLia.Common
     {
         public string Name { get; set; }
         public int PageCount { get; set; }
+        /// <summary>
+        /// When the calculation behind the report was run (set by the forms as they are laid out).
+        /// </summary>
+        public DateTime Time { get; set; }
 
         [field: NonSerialized]
         public event PropertyChangedEventHandler PropertyChanged;
@@ -26,6 +32,39 @@ namespace TelroLia.Common
         {
             form.Parent = this;
             base.Add(form);
+        }
+
+        /// <summary>
+        /// Makes the report as one PDF file: each selected form lays out its pages, the pages are
+        /// numbered through the report, then each page stamps its template and the pages are
+        /// merged in order. False when no page was laid out.
+        /// </summary>
+        public bool Create(string fileName)
+        {
+            PageCount = 0;
+            foreach (ReportForm form in this)
+            {
+                form.Clear();
+                if (form.Selected)
+                    form.Layout().Wait();
+            }
+            if (PageCount == 0)
+                return false;
+            int pageNo = 1;
+            foreach (ReportForm form in this)
+                if (form.Selected)
+                    form.AssignPageNumbers(ref pageNo);
+            using (ReportStatus status = new ReportStatus(PageCount))
+            using (FileStream stream = new FileStream(fileName, FileMode.Create))
+            {
+                status.Show();
+                PdfCopyFields copy = new PdfCopyFields(stream);
+                foreach (ReportForm form in this)
+                    if (form.Selected)
+                        form.Create(copy, status);
+                copy.Close();
+            }
+            return true;
         }
 
         /// <summary>

@@ -381,6 +381,11 @@ namespace TelroLia.Common
             FillField(id, value.ToString("C" + dec));
         }
 
+        public void FillCurrency(int id, double value)
+        {
+            FillCurrency(id, value, 0);
+        }
+
         public void FillPercent(int id, double value, int dec)
         {
             FillField(id, value.ToString("P" + dec));

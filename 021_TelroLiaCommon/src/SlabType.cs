@@ -11,7 +11,5 @@ namespace TelroLia.Common
         Exposed,
         CrawlSpace,
         GradeSlab,
-        SlabWithCarpet,
-        SlabNoCarpet
     }
 }

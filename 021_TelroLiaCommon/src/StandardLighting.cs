@@ -9,7 +9,5 @@ namespace TelroLia.Common
         Standard,
         Tailored,
         Override,
-        STANDARD,
-        USER
     }
 }

@@ -15,6 +15,5 @@ namespace TelroLia.Common
         Staged2,
         Staged1,
         Constant,
-        Variable
     }
 }

@@ -12,9 +12,6 @@ namespace TelroLia.Common
         Panel,
         LengthWatts,
         Plenum,
-        powerBranch,
         installedLuminaires,
-        currentLimiter,
-        overcurrentPanels
     }
 }

@@ -12,7 +12,5 @@ namespace TelroLia.Common
         Educator,
         Beta,
         Commercial,
-        BuildingOfficial,
-        Educational
     }
 }

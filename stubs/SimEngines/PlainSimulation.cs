@@ -124,14 +124,14 @@ namespace TelroLia.Calculations
                 Heating heating = central.Heating;
                 string type = heating.HeatingType.ToString().ToLowerInvariant();
                 bool heatPump = type.Contains("heatpump") || type.Contains("heat_pump") || type.Contains("heatp");
-                s.ElectricHeat = heatPump || heating.FuelType == FuelType.Electricity;
+                s.ElectricHeat = heatPump || heating.FuelType == FuelType.Electric;
                 double eff = heating.Eff;
                 // A heat pump's efficiency is an HSPF (Btu/Wh) or a COP; fuel efficiencies are
                 // fractions or percents.
-                s.HeatCOP = heatPump ? (eff > 5 ? eff / 3.413 : eff) : heating.FuelType == FuelType.Electricity ? 1.0 : eff > 1.5 ? eff / 100 : eff;
+                s.HeatCOP = heatPump ? (eff > 5 ? eff / 3.413 : eff) : heating.FuelType == FuelType.Electric ? 1.0 : eff > 1.5 ? eff / 100 : eff;
                 s.HotWater = central.IsHW();
                 s.ChilledWater = central.IsCHW();
-                s.Heating = heating.HeatingType != TelroLia.Common.HeatingType.NoHeating;
+                s.Heating = heating.HeatingType != TelroLia.Common.HeatingType.None;
                 s.Cooling = !system.HeatedOnly;
                 s.CoolCOP = central.EER > 0 ? central.EER / 3.413 : s.ChilledWater ? ChilledWaterCOP : DefaultCoolCOP;
                 s.FankW = central.FankW * mult;

@@ -17,7 +17,7 @@ namespace TelroLia.BLD.Tests
             AirSystem system = new AirSystem(plant);
             Zone zone = new Zone(system);
             zone.Name = "Office";
-            zone.ConditioningType = ConditioningType.Normal;
+            zone.ConditioningType = ConditioningType.Conditioned;
             room = new Room(zone);
             room.Name = "Open office";
             room.FloorArea.Val = 1000;
