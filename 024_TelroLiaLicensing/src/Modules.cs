@@ -47,7 +47,7 @@ namespace TelroLia.Licensing
         static string ModulesStringInternal(bool[] modules)
         {
             var res = new char[4];
-            for (int i = 0; i < modules.Length; i++)
+            for (int i = 0; i < modules.Length && i / 8 < res.Length; i++)
             {
                 var charIdx = i / 8;
                 var bitIdx = i % 8;
@@ -96,7 +96,7 @@ namespace TelroLia.Licensing
         {
             bool[] modules = new bool[Enum.GetValues(typeof(CalcModule)).Length];
             List<string> res = new List<string>();
-            for (int j = 0; j < modules.Length; j++)
+            for (int j = 0; j < modules.Length && j / 8 < mods.Length; j++)
             {
                 var charIdx = j / 8;
                 var bitIdx = j % 8;
