@@ -377,6 +377,10 @@ namespace TelroLia.Results {
         public double ElecCO2 { get; set; }
         public double FuelCO2 { get; set; }
         public string ComplyStatus { get; set; }
+        /// <summary>
+        /// The energy rating index a residential rating run reports.
+        /// </summary>
+        public double ERI { get; set; }
         private int orderingIndex = 0;
         public int OrderingIndex {
             get { return orderingIndex; }

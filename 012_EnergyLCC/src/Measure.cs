@@ -17,12 +17,12 @@ namespace EnergyLCC
 		private bool useEPRun = true;
 		private String filename;
 		private String costBasis;
-		private Value floorArea = new Value(AppUnits.UnitType.FLOOR_AREA);
+		private Value floorArea = new Value(AppUnits.UnitType.SQFT);
 		private double cost_OwnerIncElec;
 		private double cost_OwnerIncGas;
 		private double use_kWh;
 		private double use_kW;
-		private Value use_Therm = new Value(AppUnits.UnitType.USE_THERM);
+		private Value use_Therm = new Value(AppUnits.UnitType.THERMS);
 		private double cost_Electricity;
 		private double cost_Gas;
 		private double cost_Initial;
@@ -363,7 +363,7 @@ namespace EnergyLCC
 			if (UseEPRun == false) return;
 
 			EPProject project = null;
-			if ((EPProject.OpenAsReadOnly(FileName, out project) == false) || (((BLDBase)project.Building).Location == null))
+			if ((EPProject.OpenAsReadOnly(FileName, ref project) == false) || (((BLDBase)project.Building).Location == null))
 			{
 				AppMessageBox.OK(Messages.IDS_FILELOAD, FileName);
 				return; 

@@ -1,16 +1,22 @@
 using System;
 using System.Configuration;
+using System.Diagnostics;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
+using TelroLia.BLD;
+using TelroLia.BuildingWizard;
 using TelroLia.Common;
+using TelroLia.Common.Menus;
+using TelroLia.Libraries;
 using UserCustomizableToolStrip;
+using Project = TelroLia.EPProject.EPProject;
 
 namespace EnergyPro
 {
     /// <summary>
-    /// The main window: a menu, the toolbar, the licence status and the news feed. Later parts
-    /// join the project pane (ProjectControl) into it.
+    /// The main window: a menu, the toolbar, the licence status and the news feed, around the
+    /// project pane (ProjectControl) of the open project.
     /// </summary>
     public class MainForm : BaseForm
     {
@@ -18,6 +24,14 @@ namespace EnergyPro
         private CustomizableToolStrip toolStrip = new CustomizableToolStrip();
         private StatusStrip statusStrip = new StatusStrip();
         private ToolStripStatusLabel licenseStatus = new ToolStripStatusLabel();
+        private MagicMenuManager menuManager = new MagicMenuManager();
+        // The libraries a new project starts from (none ship: an empty library set).
+        private LibraryManager defaultLibs = new LibraryManager();
+        private Project project;
+        private string projectFile;
+
+        public Project Project { get { return project; } }
+        public ProjectControl ProjectControl { get; private set; }
 
         public MainForm()
         {
@@ -28,6 +42,35 @@ namespace EnergyPro
             EventHandler license = delegate { Licensing.ModifyLicense(); ShowLicenseStatus(); };
             EventHandler showHelp = delegate { helpForm.ShowHelp(0); };
             EventHandler account = delegate { using (RegistrationForm form = new RegistrationForm()) form.ShowDialog(this); };
+            EventHandler newProject = delegate { NewProject(); };
+            EventHandler open = delegate { OpenWithDialog(false); };
+            EventHandler save = delegate { Save(); };
+            EventHandler calculate = delegate { Calculate(); };
+            EventHandler preview = delegate { PreviewReport(); };
+            ToolStripMenuItem file = new ToolStripMenuItem("&File");
+            file.DropDownItems.Add("&New", null, newProject);
+            file.DropDownItems.Add("New &Building Wizard...", null, delegate { NewBuildingWizard(); });
+            file.DropDownItems.Add("&Open...", null, open);
+            file.DropDownItems.Add("Open &Read-Only...", null, delegate { OpenWithDialog(true); });
+            file.DropDownItems.Add("&Save", null, save);
+            file.DropDownItems.Add("Save &As...", null, delegate { SaveAs(); });
+            file.DropDownItems.Add("&Import gbXML...", null, delegate { ImportGbXml(); });
+            file.DropDownItems.Add("E&xit", null, delegate { Close(); });
+            ToolStripMenuItem edit = new ToolStripMenuItem("&Edit");
+            menuManager.Connect(edit, new EditMenu());
+            ToolStripMenuItem tools = new ToolStripMenuItem("&Tools");
+            tools.DropDownItems.Add("&Calculate", null, calculate);
+            tools.DropDownItems.Add("&Preview Report", null, preview);
+            tools.DropDownItems.Add("&Replace...", null, delegate { ReplaceWithWizard(); });
+            tools.DropDownItems.Add("&Life-Cycle Cost...", null, delegate { new EnergyLCC.LCCForm().Show(this); });
+            menuStrip.Items.Add(file);
+            menuStrip.Items.Add(edit);
+            menuStrip.Items.Add(tools);
+            toolStrip.Items.Add(new ToolStripButton("New", null, newProject, "New"));
+            toolStrip.Items.Add(new ToolStripButton("Open", null, open, "Open"));
+            toolStrip.Items.Add(new ToolStripButton("Save", null, save, "Save"));
+            toolStrip.Items.Add(new ToolStripButton("Calculate", null, calculate, "Calculate"));
+            toolStrip.Items.Add(new ToolStripButton("Preview", null, preview, "Preview"));
             ToolStripMenuItem help = new ToolStripMenuItem("&Help");
             help.DropDownItems.Add("&Help", null, showHelp);
             help.DropDownItems.Add("&News", null, news);
@@ -44,13 +87,182 @@ namespace EnergyPro
             Controls.Add(toolStrip);
             Controls.Add(menuStrip);
             MainMenuStrip = menuStrip;
-            ClientSize = new Size(800, 560);
+            ClientSize = new Size(1000, 700);
             Text = "EnergyPro";
             Load += delegate
             {
                 ShowLicenseStatus();
                 FeedForm.DisplayIfNewAsync();
             };
+            FormClosing += delegate (object sender, FormClosingEventArgs e) { e.Cancel = !CloseProject(); };
+            ShowProject(new Project(defaultLibs), null);
+        }
+
+        /// <summary>Puts a project in the window: a new project pane filled from it.</summary>
+        void ShowProject(Project newProject, string fileName)
+        {
+            if (ProjectControl != null)
+            {
+                Controls.Remove(ProjectControl);
+                ProjectControl.Dispose();
+            }
+            project = newProject;
+            projectFile = fileName;
+            project.IsDirty += delegate { IsDirty = true; };
+            project.CalcMgr.CalcStarted += delegate (object sender, TelroLia.Calculations.CalcStartedEventArgs e) { Invoke((Action)(() => ProjectControl.CalcStartedHandler(sender, e))); };
+            project.CalcMgr.DiagnosticFinished += delegate { Invoke((Action)(() => { ProjectControl.ClearTabControl(); ProjectControl.FillDiagnostics(); })); };
+            project.CalcMgr.AllCalcsFinished += delegate { BeginInvoke((Action)CalculationsFinished); };
+            ProjectControl = new ProjectControl { Dock = DockStyle.Fill };
+            Controls.Add(ProjectControl);
+            ProjectControl.BringToFront();
+            ProjectControl.Fill(project);
+            IsDirty = false;
+            Text = "EnergyPro - " + (fileName == null ? "Untitled" : Path.GetFileName(fileName)) + (project.ReadOnly ? " (read-only)" : "");
+        }
+
+        /// <summary>Asks to save a changed project; false when the user cancels.</summary>
+        public bool CloseProject()
+        {
+            if (!IsDirty)
+                return true;
+            DialogResult answer = AppMessageBox.YesNoCancel(Messages.IDS_FILECHANGED, projectFile ?? "Untitled");
+            if (answer == DialogResult.Cancel)
+                return false;
+            if (answer == DialogResult.Yes && !Save())
+                return false;
+            project.CloseStream();
+            return true;
+        }
+
+        public void NewProject()
+        {
+            if (CloseProject())
+                ShowProject(new Project(defaultLibs), null);
+        }
+
+        /// <summary>The wizard fills a new project's building; the window takes it once finished.</summary>
+        public void NewBuildingWizard()
+        {
+            if (!CloseProject())
+                return;
+            Project newProject = new Project(defaultLibs);
+            using (NonresWizard wizard = new NonresWizard(newProject))
+            {
+                wizard.ShowDialog(this);
+                // The wizard closes itself on Finish and on a confirmed Cancel; Finish is on its last page.
+                if (wizard.Wizard.SelectedPage != wizard.Wizard.Pages[wizard.Wizard.Pages.Count - 1])
+                    return;
+            }
+            ShowProject(newProject, null);
+            IsDirty = true;
+        }
+
+        void OpenWithDialog(bool readOnly)
+        {
+            using (OpenFileDialog dialog = new OpenFileDialog { Filter = "Project files (*.bld)|*.bld|All files (*.*)|*.*" })
+                if (dialog.ShowDialog(this) == DialogResult.OK)
+                    Open(dialog.FileName, readOnly);
+        }
+
+        public bool Open(string fileName, bool readOnly)
+        {
+            if (!CloseProject())
+                return false;
+            Project opened = null;
+            if (!(readOnly ? Project.OpenAsReadOnly(fileName, ref opened) : Project.Open(fileName, ref opened)))
+            {
+                AppMessageBox.OK(Messages.IDS_FILEOPEN, fileName);
+                return false;
+            }
+            project.CloseStream();
+            ShowProject(opened, fileName);
+            return true;
+        }
+
+        public bool Save()
+        {
+            return projectFile == null || project.ReadOnly ? SaveAs() : Save(projectFile);
+        }
+
+        bool SaveAs()
+        {
+            using (SaveFileDialog dialog = new SaveFileDialog { Filter = "Project files (*.bld)|*.bld", FileName = projectFile })
+                return dialog.ShowDialog(this) == DialogResult.OK && Save(dialog.FileName);
+        }
+
+        public bool Save(string fileName)
+        {
+            if (!Project.Save(fileName, project))
+            {
+                AppMessageBox.OK(Messages.IDS_FILESAVE, fileName);
+                return false;
+            }
+            projectFile = fileName;
+            IsDirty = false;
+            Text = "EnergyPro - " + Path.GetFileName(fileName);
+            return true;
+        }
+
+        void ImportGbXml()
+        {
+            using (OpenFileDialog dialog = new OpenFileDialog { Filter = "gbXML files (*.xml)|*.xml" })
+            {
+                if (dialog.ShowDialog(this) != DialogResult.OK || !CloseProject())
+                    return;
+                TelroLia.Export.gbXMLImporter importer = new TelroLia.Export.gbXMLImporter();
+                if (importer.Import(dialog.FileName))
+                    ShowProject(importer.EPProject, null);
+            }
+        }
+
+        /// <summary>Runs the selected calculations; a calculation the licence does not unlock stops at the diagnostic.</summary>
+        public void Calculate()
+        {
+            project.CalcMgr.Calculate();
+        }
+
+        void CalculationsFinished()
+        {
+            if (project.CalcMgr.AbortCalculation)
+            {
+                AppMessageBox.OK(project.CalcMgr.AbortMessage);
+                return;
+            }
+            ProjectControl.FillCalculations();
+            ProjectControl.ReportTree.Bind(project);
+        }
+
+        /// <summary>Makes the selected report into a PDF and opens it with the system's viewer, or saves it where there is none.</summary>
+        public void PreviewReport()
+        {
+            string fileName = Path.Combine(Path.GetTempPath(), "Report" + DateTime.Now.Ticks + ".pdf");
+            if (!ProjectControl.ReportTree.CreateReport(fileName))
+                return;
+            try
+            {
+                Process.Start(fileName);
+            }
+            catch (Exception)
+            {
+                using (SaveFileDialog dialog = new SaveFileDialog { Filter = "PDF files (*.pdf)|*.pdf" })
+                    if (dialog.ShowDialog(this) == DialogResult.OK)
+                        File.Copy(fileName, dialog.FileName, true);
+            }
+        }
+
+        /// <summary>The replace wizard sets what to find and what to put in its place, from the selected item on.</summary>
+        public int ReplaceWithWizard()
+        {
+            Replacement replacement = new Replacement();
+            replacement.Init(ProjectControl.BLDTree.SelectedItem ?? project.Building);
+            using (ReplaceWizard wizard = new ReplaceWizard(replacement))
+                if (wizard.ShowDialog(this) != DialogResult.OK)
+                    return 0;
+            project.Building.Replace(replacement);
+            ProjectControl.BLDTree.Bind(project.Building);
+            project.MarkDirty();
+            AppMessageBox.OK(Messages.IDS_ITEMCOUNTREPLACE, replacement.Count.ToString());
+            return replacement.Count;
         }
 
         /// <summary>Shows whom the licence names; a refused licence shows "Not Valid for Use".</summary>

@@ -1089,7 +1089,7 @@ namespace TelroLia.BuildingWizard
                 // removed from the wall.
                 for (int j = wall.Openings.Count - 1; j >= 0; j--)
                 {
-                  TelroLia.Common.BLDData opening = wall.Openings[j];
+                  TelroLia.Common.BLDData opening = (TelroLia.Common.BLDData)wall.Openings[j];
                   if (opening is TelroLia.BLD.Door)
                     if ((opening as TelroLia.BLD.Door).Area == 0.0)
                       wall.Openings.Remove(opening);

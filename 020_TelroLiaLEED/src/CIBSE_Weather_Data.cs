@@ -815,6 +815,8 @@ namespace TelroLia.LEED {
         VirtualEnergyRate,
         
         LocalUtilityRate,
+        
+        StartAndTechniqueMethod,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "3.5.20706.1")]
@@ -837,5 +839,7 @@ namespace TelroLia.LEED {
         Separately,
         
         DirectlyInModel,
+        
+        Exceptional,
     }
 }

@@ -24,3 +24,14 @@ namespace TelroLia.LEED
 		public EnergyTypeId EnergyTypeId = new EnergyTypeId();
 	}
 }
+
+namespace TelroLia.LEED
+{
+	// Rating type of a glazing as the LEED rows compare it with the library Fenestration.RatingType
+	// index (range "Default", "Center of Glass", "Labeled"); written from its caller (LEEDBLD).
+	public static class FenestrationRatingTypeId
+	{
+		// NFRC center-of-glass values (UCOG, SHGCCenter) are entered.
+		public const int NFRC = 1;
+	}
+}

@@ -48,6 +48,15 @@ namespace TelroLia.Common
                 if (form.Selected)
                     form.Layout().Wait();
             }
+            return Write(fileName);
+        }
+
+        /// <summary>
+        /// Numbers the pages laid out so far through the report, stamps each page's template and
+        /// merges the pages in order into one PDF file. False when there is no page.
+        /// </summary>
+        public bool Write(string fileName)
+        {
             if (PageCount == 0)
                 return false;
             int pageNo = 1;

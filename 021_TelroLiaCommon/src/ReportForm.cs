@@ -331,7 +331,7 @@ namespace TelroLia.Common
         {
             // Template fields are named "f" plus the numeric id, e.g. id 12 targets "f12".
             string sid = "f" + id;
-            Fields.SetField(sid, value);
+            Fields.SetField(sid, value ?? "");
         }
 
         public void FillField(int id, string value)

@@ -11,6 +11,7 @@ using Xunit.Abstractions;
 // The tests share the static User and Credentials. The account test runs first: under Mono in the
 // test host, once the feed test's FeedForm has stored its setting, the client endpoints of this
 // test's App.config are no longer found (the program itself, whose config is its own, is not hit).
+// The main window test, which reads the HelpFile setting, runs second for the same reason.
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 [assembly: TestCollectionOrderer("EnergyPro.Tests.AccountTestsFirst", "EnergyPro.Tests")]
 
@@ -19,7 +20,7 @@ namespace EnergyPro.Tests
     public class AccountTestsFirst : ITestCollectionOrderer
     {
         public IEnumerable<ITestCollection> OrderTestCollections(IEnumerable<ITestCollection> collections) =>
-            collections.OrderBy(c => c.DisplayName.EndsWith(".AccountTests") ? 0 : 1);
+            collections.OrderBy(c => c.DisplayName.EndsWith(".AccountTests") ? 0 : c.DisplayName.EndsWith(".MainWindowTests") ? 1 : 2);
     }
 
     public class AccountTests

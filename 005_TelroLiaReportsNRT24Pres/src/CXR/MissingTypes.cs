@@ -616,6 +616,9 @@ namespace TelroLia.Reports.NRT24Pres.CXR {
     public enum NRCCCXR01ESection_AA08_ProjectScopeNR {
         [System.Xml.Serialization.XmlEnumAttribute("")]
         Item,
+        Item1 = 1,
+        Item2 = 2,
+        Item3 = 3,
     }
 
     [System.SerializableAttribute()]

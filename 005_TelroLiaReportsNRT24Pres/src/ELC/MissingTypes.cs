@@ -438,6 +438,9 @@ namespace TelroLia.Reports.NRT24Pres.ELC {
     public enum NRCCELC01ESection_AA04_ProjectScopeNR {
         [System.Xml.Serialization.XmlEnumAttribute("")]
         Item,
+        Item1 = 1,
+        Item2 = 2,
+        Item3 = 3,
     }
 
     [System.SerializableAttribute()]

@@ -9,6 +9,38 @@ namespace TelroLia.Reports.NRT24Pres.ENV {
     public enum ClimateZoneNumber {
         [System.Xml.Serialization.XmlEnumAttribute("")]
         Item,
+        [System.Xml.Serialization.XmlEnumAttribute("1")]
+        Item1,
+        [System.Xml.Serialization.XmlEnumAttribute("2")]
+        Item2,
+        [System.Xml.Serialization.XmlEnumAttribute("3")]
+        Item3,
+        [System.Xml.Serialization.XmlEnumAttribute("4")]
+        Item4,
+        [System.Xml.Serialization.XmlEnumAttribute("5")]
+        Item5,
+        [System.Xml.Serialization.XmlEnumAttribute("6")]
+        Item6,
+        [System.Xml.Serialization.XmlEnumAttribute("7")]
+        Item7,
+        [System.Xml.Serialization.XmlEnumAttribute("8")]
+        Item8,
+        [System.Xml.Serialization.XmlEnumAttribute("9")]
+        Item9,
+        [System.Xml.Serialization.XmlEnumAttribute("10")]
+        Item10,
+        [System.Xml.Serialization.XmlEnumAttribute("11")]
+        Item11,
+        [System.Xml.Serialization.XmlEnumAttribute("12")]
+        Item12,
+        [System.Xml.Serialization.XmlEnumAttribute("13")]
+        Item13,
+        [System.Xml.Serialization.XmlEnumAttribute("14")]
+        Item14,
+        [System.Xml.Serialization.XmlEnumAttribute("15")]
+        Item15,
+        [System.Xml.Serialization.XmlEnumAttribute("16")]
+        Item16,
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
@@ -416,6 +448,8 @@ namespace TelroLia.Reports.NRT24Pres.ENV {
         Hmetalb10_NotApplicableMessage,
         Hmetalb10_UfactorJA439,
         Hmetalb10_UfactorJA4Other,
+        // Names the report form uses for these members.
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item1 = Hmetalb10_UfactorJA439,
     }
 
     [System.SerializableAttribute()]
@@ -476,6 +510,12 @@ namespace TelroLia.Reports.NRT24Pres.ENV {
         HCalc3UF04SIPS_AreaWeightAvgUfactor,
         HCalc3UF04Spandrel_AreaWeightAvgUfactor,
         HCalc3UF04Straw_AreaWeightAvgUfactor,
+        // Names the report form uses for these members.
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item = HCalc3UF04Framed_AreaWeightAvgUfactor,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item1 = HCalc3UF04Metalp_AreaWeightAvgUfactor,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item2 = HCalc3UF04SIPS_AreaWeightAvgUfactor,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item3 = HCalc3UF04Spandrel_AreaWeightAvgUfactor,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item4 = HCalc3UF04Straw_AreaWeightAvgUfactor,
     }
 
     [System.SerializableAttribute()]
@@ -615,6 +655,9 @@ namespace TelroLia.Reports.NRT24Pres.ENV {
     public enum NRCCENV01ESection_AA10_ProjectScopeNR {
         [System.Xml.Serialization.XmlEnumAttribute("")]
         Item,
+        Item1 = 1,
+        Item2 = 2,
+        Item3 = 3,
     }
 
     [System.SerializableAttribute()]
@@ -877,6 +920,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCENV01E")]
     public enum NRCCENV01ESection_FFSIPSRowFSIPS13_ConstructionSpecificationMethod {
         UFactor,
+        Item1 = 1,
     }
 
     [System.SerializableAttribute()]
@@ -938,6 +982,9 @@ namespace TelroLia.Reports.NRT24Pres.ENV {
         Nonresidential,
         RelocableSchoolBuildingAllZones,
         ResidentialMF,
+        // Names the report form uses for these members.
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item = HotelMotel,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item1 = Nonresidential,
     }
 
     [System.SerializableAttribute()]
@@ -1040,6 +1087,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCENV01E")]
     public enum NRCCENV01ESection_FFframedRowFframed13_ConstructionSpecificationMethod {
         UFactor,
+        Item1 = 1,
     }
 
     [System.SerializableAttribute()]
@@ -1143,6 +1191,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCENV01E")]
     public enum NRCCENV01ESection_FFmetalbRowFmetalb12_ConstructionSpecificationMethod {
         UFactor,
+        Item1 = 1,
     }
 
     [System.SerializableAttribute()]
@@ -1322,6 +1371,9 @@ namespace TelroLia.Reports.NRT24Pres.ENV {
         Metal,
         NoFraming,
         WoodFraming,
+        // Names the report form uses for these members.
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item = EIFS,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item2 = NoFraming,
     }
 
     [System.SerializableAttribute()]
@@ -1390,6 +1442,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCENV01E")]
     public enum NRCCENV01ESection_HHframedRowHframed10_ConstructionSpecificationMethod {
         UFactor,
+        Item1 = 1,
     }
 
     [System.SerializableAttribute()]
@@ -1436,6 +1489,10 @@ namespace TelroLia.Reports.NRT24Pres.ENV {
         Metal,
         NoFraming,
         WoodFraming,
+        // Names the report form uses for these members.
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item1 = Metal,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item2 = NoFraming,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item3 = WoodFraming,
     }
 
     [System.SerializableAttribute()]
@@ -1553,6 +1610,10 @@ namespace TelroLia.Reports.NRT24Pres.ENV {
         Metal,
         NoFraming,
         WoodFraming,
+        // Names the report form uses for these members.
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item1 = Metal,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item2 = NoFraming,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item3 = WoodFraming,
     }
 
     [System.SerializableAttribute()]
@@ -1643,6 +1704,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCENV01E")]
     public enum NRCCENV01ESection_HHmetalbRowHmetalb08_ConstructionSpecificationMethod {
         UFactor,
+        Item1 = 1,
     }
 
     [System.SerializableAttribute()]
@@ -1792,6 +1854,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCENV01E")]
     public enum NRCCENV01ESection_HHstrawRowHstraw07_ConstructionSpecificationMethod {
         UFactor,
+        Item1 = 1,
     }
 
     [System.SerializableAttribute()]
@@ -1921,6 +1984,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCENV01E")]
     public enum NRCCENV01ESection_IIframedRowIframed09_ConstructionSpecificationMethod {
         UFactor,
+        Item1 = 1,
     }
 
     [System.SerializableAttribute()]
@@ -2019,6 +2083,7 @@ namespace TelroLia.Reports.NRT24Pres.ENV {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCENV01E")]
     public enum NRCCENV01ESection_IImassRowImass08_ConstructionSpecificationMethod {
         UFactor,
+        Item1 = 1,
     }
 
     [System.SerializableAttribute()]
@@ -2049,18 +2114,24 @@ namespace TelroLia.Reports.NRT24Pres.ENV {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCENV01E")]
     public enum NRCCENV01ESection_JTableJVestibulesRowJVestibules03_NotApplicableMessage {
         BlankGrayedOut,
+        // Names the report form uses for these members.
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item = BlankGrayedOut,
     }
 
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCENV01E")]
     public enum NRCCENV01ESection_JTableJVestibulesRowJVestibules04_NotApplicableMessage {
         BlankGrayedOut,
+        // Names the report form uses for these members.
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item = BlankGrayedOut,
     }
 
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCENV01E")]
     public enum NRCCENV01ESection_JTableJVestibulesRowJVestibules05_NotApplicableMessage {
         BlankGrayedOut,
+        // Names the report form uses for these members.
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item = BlankGrayedOut,
     }
 
     [System.SerializableAttribute()]
@@ -2110,6 +2181,9 @@ namespace TelroLia.Reports.NRT24Pres.ENV {
         Nonresidential,
         RelocableSchoolBuildingAllZones,
         ResidentialMF,
+        // Names the report form uses for these members.
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item1 = Nonresidential,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item2 = RelocableSchoolBuildingAllZones,
     }
 
     [System.SerializableAttribute()]
@@ -2128,6 +2202,8 @@ namespace TelroLia.Reports.NRT24Pres.ENV {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCENV01E")]
     public enum NRCCENV01ESection_KKskyperfRowKskyperf08_NotApplicableMessage {
         BlankGrayedOut,
+        // Names the report form uses for these members.
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item = BlankGrayedOut,
     }
 
     [System.SerializableAttribute()]
@@ -2141,6 +2217,8 @@ namespace TelroLia.Reports.NRT24Pres.ENV {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCENV01E")]
     public enum NRCCENV01ESection_KKskyperfRowKskyperf09_NotApplicableMessage {
         BlankGrayedOut,
+        // Names the report form uses for these members.
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item = BlankGrayedOut,
     }
 
     [System.SerializableAttribute()]
@@ -2283,6 +2361,9 @@ namespace TelroLia.Reports.NRT24Pres.ENV {
     public enum NRCCENV01ESection_KKvertperfRowKvertperf06OccupKvertperf06Kvertperf06_FenestrationModification {
         [System.Xml.Serialization.XmlEnumAttribute("")]
         Item,
+        Item2 = 2,
+        Item3 = 3,
+        Item4 = 4,
     }
 
     [System.SerializableAttribute()]
@@ -2292,6 +2373,9 @@ namespace TelroLia.Reports.NRT24Pres.ENV {
         Nonresidential,
         RelocableSchoolBuildingAllZones,
         ResidentialMF,
+        // Names the report form uses for these members.
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item1 = Nonresidential,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item2 = RelocableSchoolBuildingAllZones,
     }
 
     [System.SerializableAttribute()]
@@ -2305,12 +2389,16 @@ namespace TelroLia.Reports.NRT24Pres.ENV {
     public enum NRCCENV01ESection_KKvertperfRowKvertperf07_ComplianceMethodSHGC_VT {
         [System.Xml.Serialization.XmlEnumAttribute("")]
         Item,
+        Item1 = 1,
+        Item2 = 2,
     }
 
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCENV01E")]
     public enum NRCCENV01ESection_KKvertperfRowKvertperf07_NotApplicableMessage {
         BlankGrayedOut,
+        // Names the report form uses for these members.
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item = BlankGrayedOut,
     }
 
     [System.SerializableAttribute()]
@@ -2318,12 +2406,15 @@ namespace TelroLia.Reports.NRT24Pres.ENV {
     public enum NRCCENV01ESection_KKvertperfRowKvertperf08_ComplianceMethodSHGC_VT {
         [System.Xml.Serialization.XmlEnumAttribute("")]
         Item,
+        Item3 = 3,
     }
 
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCENV01E")]
     public enum NRCCENV01ESection_KKvertperfRowKvertperf08_NotApplicableMessage {
         BlankGrayedOut,
+        // Names the report form uses for these members.
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item = BlankGrayedOut,
     }
 
     [System.SerializableAttribute()]

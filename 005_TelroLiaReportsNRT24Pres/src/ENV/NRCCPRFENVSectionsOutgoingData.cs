@@ -15,6 +15,9 @@ namespace TelroLia.Reports.NRT24Pres.ENV
         RelocableSchoolBuildingAllZones,
 
         ResidentialMF,
+        // Names the report form uses for these members.
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item = HotelMotel,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item1 = Nonresidential,
     }
 
     /// <remarks/>
@@ -42,6 +45,8 @@ namespace TelroLia.Reports.NRT24Pres.ENV
     public enum NRCCENV01ESection_FFmetalpRowFmetalp10_ConstructionSpecificationMethod
     {
         UFactor,
+        // Names the report form uses for these members.
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item = UFactor,
     }
 
     /// <remarks/>
@@ -89,6 +94,9 @@ namespace TelroLia.Reports.NRT24Pres.ENV
         ExistingAlteration,
 
         New,
+        // Names the report form uses for these members.
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item = ExistingAlteration,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item1 = New,
     }
 
     /// <remarks/>
@@ -115,6 +123,9 @@ namespace TelroLia.Reports.NRT24Pres.ENV
         RelocableSchoolBuildingAllZones,
 
         ResidentialMF,
+        // Names the report form uses for these members.
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item = HotelMotel,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item1 = Nonresidential,
     }
 
     /// <remarks/>
@@ -197,6 +208,8 @@ namespace TelroLia.Reports.NRT24Pres.ENV
         RValue,
 
         UFactor,
+        // Names the report form uses for these members.
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item1 = UFactor,
     }
 
     /// <remarks/>
@@ -244,6 +257,9 @@ namespace TelroLia.Reports.NRT24Pres.ENV
         ExistingAlteration,
 
         New,
+        // Names the report form uses for these members.
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item = ExistingAlteration,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item1 = New,
     }
 
     /// <remarks/>
@@ -263,6 +279,9 @@ namespace TelroLia.Reports.NRT24Pres.ENV
         ResidentialMF,
 
         ResidentialNR,
+        // Names the report form uses for these members.
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item = HotelMotel,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item1 = Nonresidential,
     }
 
     /// <remarks/>
@@ -274,6 +293,9 @@ namespace TelroLia.Reports.NRT24Pres.ENV
         LowSlope,
 
         SteepSlope,
+        // Names the report form uses for these members.
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item = LowSlope,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item1 = SteepSlope,
     }
 
     /// <remarks/>
@@ -301,6 +323,8 @@ namespace TelroLia.Reports.NRT24Pres.ENV
     public enum NRCCENV01ESection_GRowG07toG10ChoiceG07toG10G08c_NotApplicableMessage
     {
         BlankGrayedOut,
+        // Names the report form uses for these members.
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item = BlankGrayedOut,
     }
 
     /// <remarks/>
@@ -328,6 +352,8 @@ namespace TelroLia.Reports.NRT24Pres.ENV
     public enum NRCCENV01ESection_GRowG07toG10ChoiceG07toG10G09c_NotApplicableMessage
     {
         BlankGrayedOut,
+        // Names the report form uses for these members.
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item = BlankGrayedOut,
     }
 
     /// <remarks/>
@@ -337,6 +363,8 @@ namespace TelroLia.Reports.NRT24Pres.ENV
     public enum NRCCENV01ESection_GRowG07toG10ChoiceG07toG10G10_NotApplicableMessage
     {
         BlankGrayedOut,
+        // Names the report form uses for these members.
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item = BlankGrayedOut,
     }
 
     /// <remarks/>
@@ -366,6 +394,8 @@ namespace TelroLia.Reports.NRT24Pres.ENV
     public enum NRCCENV01ESection_HHCalc2UFHCalc2UF_TotalsHeavyHCalc2UF01Heavy_WallMass
     {
         Heavy,
+        // Names the report form uses for these members.
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item = Heavy,
     }
 
     /// <remarks/>
@@ -384,6 +414,8 @@ namespace TelroLia.Reports.NRT24Pres.ENV
     public enum NRCCENV01ESection_HHCalc2UFHCalc2UF_TotalsLightHCalc2UF01Light_WallMass
     {
         Light,
+        // Names the report form uses for these members.
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item = Light,
     }
 
     /// <remarks/>
@@ -412,6 +444,12 @@ namespace TelroLia.Reports.NRT24Pres.ENV
         MassLight,
 
         MassLightICF,
+        // Names the report form uses for these members.
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item = ConcreteSandwich,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item1 = Log,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item2 = MassHeavy,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item4 = MassLight,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item5 = MassLightICF,
     }
 
     /// <remarks/>
@@ -438,6 +476,12 @@ namespace TelroLia.Reports.NRT24Pres.ENV
         Spandrel,
 
         StrawBale,
+        // Names the report form uses for these members.
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item = Framed,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item1 = MetalPanel,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item2 = SIPS,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item3 = Spandrel,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item4 = StrawBale,
     }
 
     /// <remarks/>
@@ -466,6 +510,9 @@ namespace TelroLia.Reports.NRT24Pres.ENV
         RelocableSchoolBuildingAllZones,
 
         ResidentialMF,
+        // Names the report form uses for these members.
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item = HotelMotel,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item1 = Nonresidential,
     }
 
     /// <remarks/>
@@ -523,6 +570,9 @@ namespace TelroLia.Reports.NRT24Pres.ENV
         ExistingAlteration,
 
         New,
+        // Names the report form uses for these members.
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item = ExistingAlteration,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item1 = New,
     }
 
     /// <remarks/>
@@ -676,6 +726,9 @@ namespace TelroLia.Reports.NRT24Pres.ENV
         RelocableSchoolBuildingAllZones,
 
         ResidentialMF,
+        // Names the report form uses for these members.
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item = HotelMotel,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item1 = Nonresidential,
     }
 
     /// <remarks/>
@@ -811,6 +864,9 @@ namespace TelroLia.Reports.NRT24Pres.ENV
         ExistingAlteration,
 
         New,
+        // Names the report form uses for these members.
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item = ExistingAlteration,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item1 = New,
     }
 
     /// <remarks/>
@@ -855,6 +911,10 @@ namespace TelroLia.Reports.NRT24Pres.ENV
 
         [System.Xml.Serialization.XmlEnumAttribute("2x8")]
         Item2x8,
+        _2X5 = 3,
+        // Names the report form uses for these members.
+        [System.Xml.Serialization.XmlIgnoreAttribute()] _2X4 = Item2x4,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] _2X6 = Item2x6,
     }
 
     /// <remarks/>
@@ -868,5 +928,8 @@ namespace TelroLia.Reports.NRT24Pres.ENV
 
         [System.Xml.Serialization.XmlEnumAttribute("24InchOC")]
         Item24InchOC,
+        // Names the report form uses for these members.
+        [System.Xml.Serialization.XmlIgnoreAttribute()] ITEM16OC = Item16InchOC,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] ITEM24OC = Item24InchOC,
     }
 }

@@ -314,6 +314,9 @@ namespace TelroLia.Reports.NRT24Pres.LTI {
         Jc05_MirrorsCount,
         Jc05_SpaceFloorArea,
         Jc05_WallLength,
+        // Names the report form uses for these members.
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Jc07_LinearFeetOnAssociatedCounter = Jc05_BoardLightingLength,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Jc08_InstalledLightingPower = Jc05_SpaceFloorArea,
     }
 
     [System.SerializableAttribute()]
@@ -323,6 +326,9 @@ namespace TelroLia.Reports.NRT24Pres.LTI {
         Ju05_BoardLightingLength,
         Ju05_MirrorsCount,
         Ju05_SpaceFloorArea,
+        // Names the report form uses for these members.
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Ju07_LinearFeetOnAssociatedCounter = Ju05_BoardLightingLength,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Ju08_InstalledLightingPower = Ju05_SpaceFloorArea,
     }
 
     [System.SerializableAttribute()]
@@ -378,6 +384,9 @@ namespace TelroLia.Reports.NRT24Pres.LTI {
         G03ii01_TrackLightingCurrentLimiterPower,
         G03iiiCalculationMethod,
         G03iv01_TrackLightingPowerSourceRatedWattage,
+        // Names the report form uses for these members.
+        [System.Xml.Serialization.XmlIgnoreAttribute()] G03ivCalculationMethodTrackPower = G03iv01_TrackLightingPowerSourceRatedWattage,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] G03iiCalculationMethod = G03ii01_TrackLightingCurrentLimiterPower,
     }
 
     [System.SerializableAttribute()]
@@ -388,6 +397,9 @@ namespace TelroLia.Reports.NRT24Pres.LTI {
         Jc04_AdditionalAllowedPowerPerFoot,
         Jc04_AdditionalAllowedPowerPerUnit,
         Jc04_NotApplicableMessage,
+        // Names the report form uses for these members.
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Jc03_Area = Jc04_AdditionalAllowedLPD,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Jc03_Length = Jc04_AdditionalAllowedPowerPerFoot,
     }
 
     [System.SerializableAttribute()]
@@ -397,6 +409,9 @@ namespace TelroLia.Reports.NRT24Pres.LTI {
         Ju04_AdditionalAllowedPowerPerFoot,
         Ju04_AdditionalAllowedPowerPerUnit,
         Ju04_NotApplicableMessage,
+        // Names the report form uses for these members.
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Ju03_Area = Ju04_AdditionalAllowedLPD,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Ju03_Length = Ju04_AdditionalAllowedPowerPerFoot,
     }
 
     [System.SerializableAttribute()]
@@ -466,6 +481,9 @@ namespace TelroLia.Reports.NRT24Pres.LTI {
     public enum NRCCLTI01ESection_AA08_ProjectScopeNR {
         [System.Xml.Serialization.XmlEnumAttribute("")]
         Item,
+        Item1 = 1,
+        Item2 = 2,
+        Item3 = 3,
     }
 
     [System.SerializableAttribute()]

@@ -288,6 +288,8 @@ namespace TelroLia.Reports.NRT24Pres.LTI {
         LightShelves,
         // Names the report form uses for these members.
         [System.Xml.Serialization.XmlIgnoreAttribute()] HorizontalSlat = HorizontalSlats,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Clerestory = Clerestories,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] LightShelf = LightShelves,
     }
     
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
@@ -317,6 +319,8 @@ namespace TelroLia.Reports.NRT24Pres.LTI {
         NotApplicableRequirement,
         
         NotProvided,
+        // Names the report form uses for these members.
+        [System.Xml.Serialization.XmlIgnoreAttribute()] NotApplicableDaylighting = NotApplicable,
     }
     
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
@@ -345,6 +349,17 @@ namespace TelroLia.Reports.NRT24Pres.LTI {
         RetailNA,
         
         SkylightShaded,
+        // Names the report form uses for these members.
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Auto_Partial_ON_Multistep_dimming = Included,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Manual_ON_photoswitch = Included,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Partial_Auto_ON_Continuous_dimming = Included,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Auto_Continuous_Dimming = Included,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Auto_On_Multistep_dimming = Included,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Manual_ON_Multi_step_Dimming = Included,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Partial_On_Auto_ON_Multistep_Dimming = Included,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Partial_ON_Manual_ON_Multistep_Dimming = Included,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] na = NA_NotDaylit,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Manual_ON_Continuous_dimming = Included,
     }
     
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
@@ -375,6 +390,17 @@ namespace TelroLia.Reports.NRT24Pres.LTI {
         RetailNA,
         
         SkylightShaded,
+        // Names the report form uses for these members.
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Auto_Partial_ON_Multistep_dimming = Included,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Manual_ON_photoswitch = Included,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Partial_Auto_ON_Continuous_dimming = Included,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Auto_Continuous_Dimming = Included,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Auto_On_Multistep_dimming = Included,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Manual_ON_Multi_step_Dimming = Included,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Partial_On_Auto_ON_Multistep_Dimming = Included,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Partial_ON_Manual_ON_Multistep_Dimming = Included,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] na = NA_NotDaylit,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Manual_ON_Auto_Off_Dim = Included,
     }
     
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
@@ -403,6 +429,17 @@ namespace TelroLia.Reports.NRT24Pres.LTI {
         PartialOnShutOffControl,
         
         Vacancy,
+        Auto_Control_Auto_apply = 11,
+        Auto_Control_Manual_on = 12,
+        Daylight_dependent = 13,
+        Manual_Control_Auto_apply = 14,
+        Manual_Control_Manual_on = 15,
+        Must_meet_11_6_3__6 = 16,
+        Ortho_Location_2A = 17,
+        Ortho_Location_OCC = 18,
+        Stairwell = 19,
+        // Names the report form uses for these members.
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Occupant_Sensing = OccupancySensor,
     }
     
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
@@ -415,6 +452,9 @@ namespace TelroLia.Reports.NRT24Pres.LTI {
         OccupancyNA,
         
         OccupancyNonres,
+        // Names the report form uses for these members.
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Yes = OccupancyNonres,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] No = OccupancyNA,
     }
     
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]

@@ -23,5 +23,21 @@ namespace TelroLia.Reports.NRT24Pres.LTI {
         RetailBuilding,
         SchoolBuilding,
         SportsArenaBuilding,
+        // Names the report form uses for these members.
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item = AllOthersBuildings,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item2 = FinancialInstitutionBuilding,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item3 = GroceryStoreBuilding,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item5 = HospitalBuilding,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item6 = LibraryBuilding,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item8 = MotionPictureBuilding,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item9 = MuseumBuilding,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item10 = OfficeBuilding,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item11 = ParkingGarageBuilding,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item12 = PerformingArtsTheaterBuilding,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item13 = ReligiousFacilityBuilding,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item14 = RestaurantBuilding,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item15 = RetailBuilding,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item16 = SchoolBuilding,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item17 = SportsArenaBuilding,
     }
 }

@@ -8,5 +8,7 @@ namespace TelroLia.Reports.NRT24Pres.LTI {
         CEC_Default,
         ManufacturerSpec,
         Other,
+        // Names the report form uses for these members.
+        [System.Xml.Serialization.XmlIgnoreAttribute()] EPExpertOrGLT = Other,
     }
 }

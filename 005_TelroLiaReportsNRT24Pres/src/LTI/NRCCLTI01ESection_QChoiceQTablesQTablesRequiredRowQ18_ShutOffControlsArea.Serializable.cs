@@ -15,5 +15,6 @@ namespace TelroLia.Reports.NRT24Pres.LTI {
         PartialOffShutOffControl,
         PartialOnShutOffControl,
         Vacancy,
+        BasedOnControlledArea = 10,
     }
 }

@@ -8,5 +8,9 @@ namespace TelroLia.Reports.NRT24Pres.LTI {
         WholeBuildingAutoTimeSwitch,
         WholeBuildingEMCS,
         WholeBuildingOccupancySensors,
+        Form2122_ShutOffControlsBuilding = 3,
+        NoneAvailable = 4,
+        // Names the report form uses for these members.
+        [System.Xml.Serialization.XmlIgnoreAttribute()] ShutOffControlsBuilding = WholeBuildingAutoTimeSwitch,
     }
 }

@@ -39,6 +39,9 @@ namespace TelroLia.Reports.NRT24Pres.LTO {
     public enum NRCCLTO01ESection_AA07_ProjectScopeNR {
         [System.Xml.Serialization.XmlEnumAttribute("")]
         Item,
+        Item1 = 1,
+        Item2 = 2,
+        Item3 = 3,
     }
 
     [System.SerializableAttribute()]

@@ -20,6 +20,11 @@ namespace TelroLia.Reports.NRT24Pres.LTO {
         ParkingSalesNA,
         
         TunnelsNA,
+        ALLSTEPLEVELS2010OFFPATHCONTROLEXEMPTOTHERCONDITIONSAPPLY = 6,
+        ASTRONOMICALTIMECLOCK = 7,
+        DIMMINGSYSTEM = 8,
+        // Names the report form uses for these members.
+        [System.Xml.Serialization.XmlIgnoreAttribute()] INCOMPLIANCE = AutoSchedule,
     }
     
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
@@ -56,6 +61,8 @@ namespace TelroLia.Reports.NRT24Pres.LTO {
         B4,
         
         NoLimit,
+        // Names the report form uses for these members.
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Exempt = NoLimit,
     }
     
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/com")]
@@ -545,6 +552,8 @@ namespace TelroLia.Reports.NRT24Pres.LTO {
         F03_LuminairePower,
         
         F03_LuminaireWattsPerLF,
+        // Names the report form uses for these members.
+        [System.Xml.Serialization.XmlIgnoreAttribute()] ProposedWattsperFixtureW = F03_LuminairePower,
     }
     
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/NRCCLTO01E", IncludeInSchema=false)]
@@ -595,6 +604,8 @@ namespace TelroLia.Reports.NRT24Pres.LTO {
         N03_LuminairePower,
         
         N03_LuminaireWattsPerLF,
+        // Names the report form uses for these members.
+        [System.Xml.Serialization.XmlIgnoreAttribute()] ExistingWattsperFixtureW = N03_LuminairePower,
     }
     
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
@@ -639,6 +650,8 @@ namespace TelroLia.Reports.NRT24Pres.LTO {
         TempLightNA,
         
         CalGreenNA,
+        Luminaire_NotCompliantToZON1orZON2 = 13,
+        LuminaireCompliesWithLTITable2_1And2_2And2_3WithoutPAFAndHasGreater_DLCListing_98TransmittanceAndNoLightLoss = 14,
     }
     
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/com")]
@@ -653,6 +666,9 @@ namespace TelroLia.Reports.NRT24Pres.LTO {
         ExistingUnchanged,
         
         New,
+        // Names the report form uses for these members.
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Existing = ExistingUnchanged,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] NewReplacementofExisting = New,
     }
     
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
@@ -703,6 +719,12 @@ namespace TelroLia.Reports.NRT24Pres.LTO {
         OrnamentalNA,
         
         OutdoorDiningNA,
+        ALLSTEPLEVELS1LIGHTINGOFFPATHCONTROLEXEMPT = 22,
+        AREASLESSTHAN500SQUAREFEET = 23,
+        PATHWAYWHERELEVELSARECONTROL = 24,
+        SMALLLIGHTINGSYSTEMS = 25,
+        // Names the report form uses for these members.
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Incompliance = MotionSensorCompliant,
     }
 }
 

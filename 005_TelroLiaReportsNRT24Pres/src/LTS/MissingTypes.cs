@@ -340,6 +340,9 @@ namespace TelroLia.Reports.NRT24Pres.LTS {
     public enum NRCCLTS01ESection_AA05_ProjectScopeNR {
         [System.Xml.Serialization.XmlEnumAttribute("")]
         Item,
+        Item1 = 1,
+        Item2 = 2,
+        Item3 = 3,
     }
 
     [System.SerializableAttribute()]

@@ -37,6 +37,38 @@ namespace TelroLia.Reports.NRT24Pres.MCH {
     public enum ClimateZoneNumber {
         [System.Xml.Serialization.XmlEnumAttribute("")]
         Item,
+        [System.Xml.Serialization.XmlEnumAttribute("1")]
+        Item1,
+        [System.Xml.Serialization.XmlEnumAttribute("2")]
+        Item2,
+        [System.Xml.Serialization.XmlEnumAttribute("3")]
+        Item3,
+        [System.Xml.Serialization.XmlEnumAttribute("4")]
+        Item4,
+        [System.Xml.Serialization.XmlEnumAttribute("5")]
+        Item5,
+        [System.Xml.Serialization.XmlEnumAttribute("6")]
+        Item6,
+        [System.Xml.Serialization.XmlEnumAttribute("7")]
+        Item7,
+        [System.Xml.Serialization.XmlEnumAttribute("8")]
+        Item8,
+        [System.Xml.Serialization.XmlEnumAttribute("9")]
+        Item9,
+        [System.Xml.Serialization.XmlEnumAttribute("10")]
+        Item10,
+        [System.Xml.Serialization.XmlEnumAttribute("11")]
+        Item11,
+        [System.Xml.Serialization.XmlEnumAttribute("12")]
+        Item12,
+        [System.Xml.Serialization.XmlEnumAttribute("13")]
+        Item13,
+        [System.Xml.Serialization.XmlEnumAttribute("14")]
+        Item14,
+        [System.Xml.Serialization.XmlEnumAttribute("15")]
+        Item15,
+        [System.Xml.Serialization.XmlEnumAttribute("16")]
+        Item16,
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
@@ -694,6 +726,9 @@ namespace TelroLia.Reports.NRT24Pres.MCH {
         H07_NotApplicableMessage,
         H07exhaust_FanDeviceAllowance,
         H07supply_FanDeviceAllowance,
+        // Names the report form uses for these members.
+        [System.Xml.Serialization.XmlIgnoreAttribute()] RHPadjustment = H07exhaust_FanDeviceAllowance,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] THPadjustment = H07supply_FanDeviceAllowance,
     }
 
     [System.SerializableAttribute()]
@@ -857,6 +892,9 @@ namespace TelroLia.Reports.NRT24Pres.MCH {
     public enum NRCCMCH01ESection_AA08_ProjectScopeNR {
         [System.Xml.Serialization.XmlEnumAttribute("")]
         Item,
+        Item1 = 1,
+        Item2 = 2,
+        Item3 = 3,
     }
 
     [System.SerializableAttribute()]

@@ -467,6 +467,8 @@ namespace TelroLia.Reports.NRT24Pres.PLB {
         F11_NotApplicableMessage,
         F11_ThermalEfficiency,
         F11_UniformEnergyFactor,
+        // Names the report form uses for these members.
+        [System.Xml.Serialization.XmlIgnoreAttribute()] NotApplicable = F11_NotApplicableMessage,
     }
 
     [System.SerializableAttribute()]
@@ -555,6 +557,9 @@ namespace TelroLia.Reports.NRT24Pres.PLB {
     public enum NRCCPLB01ESection_AA05_ProjectScopeNR {
         [System.Xml.Serialization.XmlEnumAttribute("")]
         Item,
+        Item1 = 1,
+        Item2 = 2,
+        Item3 = 3,
     }
 
     [System.SerializableAttribute()]

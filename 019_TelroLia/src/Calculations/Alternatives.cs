@@ -8,6 +8,7 @@ using Infralution.Localization;
 using DataTypes;
 using TelroLia.Libraries;
 using TelroLia.BLD;
+using Component = TelroLia.BLD.Component;
 
 using TelroLia.Common;
 using TelroLia.EPProject;
@@ -1020,7 +1021,7 @@ namespace TelroLia.Calculations
             }
 
             // Default duct insulation value 6 is stored with the Temperature unit type.
-            DuctR = new Common.Value(Common.AppUnits.UnitType.Temperature, 6);
+            DuctR = new Common.Value(Common.AppUnits.UnitType.DEGREESF, 6);
             DWEF = 0.46;
             IntRefkWh = 600;
             SolarFrac = 60;
@@ -1048,7 +1049,7 @@ namespace TelroLia.Calculations
             Find(AlternativeType.Roof).AltCosts2.Add(new AltCost("Attic Insulation", "sqft", 1.16));
             Find(AlternativeType.Wall).AltCosts2.Add(new AltCost("Wall Insulation", "sqft", 1.13));
             Find(AlternativeType.Floor).AltCosts2.Add(new AltCost("Floor Insulation", "sqft", 1.13));
-            Find(AlternativeType.Window).AltCosts2.Add(new AltCost("Windows", "quantity", 458.56));
+            Find(AlternativeType.Windows).AltCosts2.Add(new AltCost("Windows", "quantity", 458.56));
             Find(AlternativeType.HVAC).AltCosts2.Add(new AltCost("Central Furnace", "quantity", 14219.34));
             Find(AlternativeType.HVAC).AltCosts2.Add(new AltCost("Wall Furnace", "quantity", 4029.41));
             Find(AlternativeType.HVAC).AltCosts2.Add(new AltCost("Heat Pump", "quantity", 4392));
@@ -1056,45 +1057,45 @@ namespace TelroLia.Calculations
             Find(AlternativeType.HVAC).AltCosts2.Add(new AltCost("Mini-Split", "quantity", 1927.93));
             Find(AlternativeType.HVAC).AltCosts2.Add(new AltCost("Split System A/C", "quantity", 4121.87));
             Find(AlternativeType.HVAC).AltCosts2.Add(new AltCost("HVAC Heat Pump", "quantity", 6000));
-            Find(AlternativeType.HVACDist).AltCosts2.Add(new AltCost("Improvements", "quantity", 0));
+            Find(AlternativeType.HVACDistribution).AltCosts2.Add(new AltCost("Improvements", "quantity", 0));
 
-            Find(AlternativeType.HVACDuctLeakage).AltCosts2.Add(new AltCost("Duct Sealing", "sqft", 1.04));
-            Find(AlternativeType.HVACDuctInsulation).AltCosts2.Add(new AltCost("Duct Insulation", "lf", 0));
-            Find(AlternativeType.HVACControl).AltCosts2.Add(new AltCost("Thermostat", "quantity", 121.32));
-            Find(AlternativeType.HVACRecharge).AltCosts2.Add(new AltCost("Improvements", "quantity", 0));
+            Find(AlternativeType.DuctLeakage).AltCosts2.Add(new AltCost("Duct Sealing", "sqft", 1.04));
+            Find(AlternativeType.DuctInsulation).AltCosts2.Add(new AltCost("Duct Insulation", "lf", 0));
+            Find(AlternativeType.SmartThermostat).AltCosts2.Add(new AltCost("Thermostat", "quantity", 121.32));
+            Find(AlternativeType.RCV).AltCosts2.Add(new AltCost("Improvements", "quantity", 0));
             Find(AlternativeType.HVACEvap).AltCosts2.Add(new AltCost("Improvements", "quantity", 0));
-            Find(AlternativeType.HVACFan).AltCosts2.Add(new AltCost("Improvements", "quantity", 0));
+            Find(AlternativeType.FanWatt).AltCosts2.Add(new AltCost("Improvements", "quantity", 0));
             Find(AlternativeType.BuildingLeakage).AltCosts2.Add(new AltCost("Improvements", "quantity", 0));
 
-            Find(AlternativeType.Refrigerator).AltCosts2.Add(new AltCost("Refrigerator", "quantity", 603.11));
-            Find(AlternativeType.Refrigerator).AltCosts2.Add(new AltCost("Dishwasher", "quantity", 402));
-            Find(AlternativeType.Lighting).AltCosts2.Add(new AltCost("Hard-wired Fixtures", "quantity", 65));
-            Find(AlternativeType.Lighting).AltCosts2.Add(new AltCost("Bulbs Only", "quantity", 13.37));
-            Find(AlternativeType.CommonAreaLighting).AltCosts2.Add(new AltCost("Hard-wired Fixtures", "quantity", 109.24));
-            Find(AlternativeType.CommonAreaLighting).AltCosts2.Add(new AltCost("Bulbs Only", "quantity", 26.35));
+            Find(AlternativeType.Appliances).AltCosts2.Add(new AltCost("Refrigerator", "quantity", 603.11));
+            Find(AlternativeType.Appliances).AltCosts2.Add(new AltCost("Dishwasher", "quantity", 402));
+            Find(AlternativeType.IndoorLighting).AltCosts2.Add(new AltCost("Hard-wired Fixtures", "quantity", 65));
+            Find(AlternativeType.IndoorLighting).AltCosts2.Add(new AltCost("Bulbs Only", "quantity", 13.37));
+            Find(AlternativeType.CommonLighting).AltCosts2.Add(new AltCost("Hard-wired Fixtures", "quantity", 109.24));
+            Find(AlternativeType.CommonLighting).AltCosts2.Add(new AltCost("Bulbs Only", "quantity", 26.35));
             Find(AlternativeType.OutdoorLighting).AltCosts2.Add(new AltCost("Hard-wired Fixtures", "quantity", 109.24));
             Find(AlternativeType.OutdoorLighting).AltCosts2.Add(new AltCost("Bulbs Only", "quantity", 26.35));
 
-            Find(AlternativeType.DHWHeater).AltCosts2.Add(new AltCost("Tank Type > 75k Btuh", "tenant unit", 675.15));
-            Find(AlternativeType.DHWHeater).AltCosts2.Add(new AltCost("Boiler", "tenant unit", 630.29));
-            Find(AlternativeType.DHWHeater).AltCosts2.Add(new AltCost("Tank Type < 75k Btuh", "tenant unit", 1007));
-            Find(AlternativeType.DHWHeater).AltCosts2.Add(new AltCost("Tankless", "tenant unit", 641.25));
-            Find(AlternativeType.DHWHeater).AltCosts2.Add(new AltCost("In-unit HPWH", "tenant unit", 3629));
-            Find(AlternativeType.DHWHeater).AltCosts2.Add(new AltCost("Controls", "quantity", 1184.95));
-            Find(AlternativeType.DHWHeater).AltCosts2.Add(new AltCost("Central HPWH (all types)", "tenant unit", 2606));
-            Find(AlternativeType.DHWHeater).AltCosts2.Add(new AltCost("Central HPWH (100 % Electric)", "tenant unit", 3288));
-            Find(AlternativeType.DHWRecirc).AltCosts2.Add(new AltCost("Recirculation Controls", "quantity", 1591.29));
-            Find(AlternativeType.DHWRecirc).AltCosts2.Add(new AltCost("Variable Speed Pump", "quantity", 2726));
-            Find(AlternativeType.DHWRecirc).AltCosts2.Add(new AltCost("Time and/or Temperature Control", "quantity", 808.02));
-            Find(AlternativeType.DHWPiping).AltCosts2.Add(new AltCost("Pipe Insulation", "lf", 16.44));
-            Find(AlternativeType.DHWSolar).AltCosts2.Add(new AltCost("Solar Thermal System", "quantity", 0));
-            Find(AlternativeType.HWBoiler).AltCosts2.Add(new AltCost("Boiler", "sqft", 1.36));
-            Find(AlternativeType.HWPiping).AltCosts2.Add(new AltCost("Pipe Insulation", "lf", 10.26));
-            Find(AlternativeType.PV).AltCosts2.Add(new AltCost("Photovoltaic System", "per watt", 2.3));
+            Find(AlternativeType.DHW).AltCosts2.Add(new AltCost("Tank Type > 75k Btuh", "tenant unit", 675.15));
+            Find(AlternativeType.DHW).AltCosts2.Add(new AltCost("Boiler", "tenant unit", 630.29));
+            Find(AlternativeType.DHW).AltCosts2.Add(new AltCost("Tank Type < 75k Btuh", "tenant unit", 1007));
+            Find(AlternativeType.DHW).AltCosts2.Add(new AltCost("Tankless", "tenant unit", 641.25));
+            Find(AlternativeType.DHW).AltCosts2.Add(new AltCost("In-unit HPWH", "tenant unit", 3629));
+            Find(AlternativeType.DHW).AltCosts2.Add(new AltCost("Controls", "quantity", 1184.95));
+            Find(AlternativeType.DHW).AltCosts2.Add(new AltCost("Central HPWH (all types)", "tenant unit", 2606));
+            Find(AlternativeType.DHW).AltCosts2.Add(new AltCost("Central HPWH (100 % Electric)", "tenant unit", 3288));
+            Find(AlternativeType.DHWRecirculation).AltCosts2.Add(new AltCost("Recirculation Controls", "quantity", 1591.29));
+            Find(AlternativeType.DHWRecirculation).AltCosts2.Add(new AltCost("Variable Speed Pump", "quantity", 2726));
+            Find(AlternativeType.DHWRecirculation).AltCosts2.Add(new AltCost("Time and/or Temperature Control", "quantity", 808.02));
+            Find(AlternativeType.DHWInsulation).AltCosts2.Add(new AltCost("Pipe Insulation", "lf", 16.44));
+            Find(AlternativeType.SolarDHW).AltCosts2.Add(new AltCost("Solar Thermal System", "quantity", 0));
+            Find(AlternativeType.Boiler).AltCosts2.Add(new AltCost("Boiler", "sqft", 1.36));
+            Find(AlternativeType.HWPipeInsulation).AltCosts2.Add(new AltCost("Pipe Insulation", "lf", 10.26));
+            Find(AlternativeType.Renewables).AltCosts2.Add(new AltCost("Photovoltaic System", "per watt", 2.3));
 
             Find(AlternativeType.PoolPump).AltCosts2.Add(new AltCost("Variable Speed Pump", "quantity", 2037.45));
-            Find(AlternativeType.PoolBoiler).AltCosts2.Add(new AltCost("Gas Heater", "quantity", 9213.25));
-            Find(AlternativeType.PoolBoiler).AltCosts2.Add(new AltCost("Heat Pump Heater", "quantity", 5000));
+            Find(AlternativeType.PoolHeater).AltCosts2.Add(new AltCost("Gas Heater", "quantity", 9213.25));
+            Find(AlternativeType.PoolHeater).AltCosts2.Add(new AltCost("Heat Pump Heater", "quantity", 5000));
             Find(AlternativeType.PoolCover).AltCosts2.Add(new AltCost("Pool Cover", "sqft", 18));
             Find(AlternativeType.LaundryBoiler).AltCosts2.Add(new AltCost("Laundry Room Boiler", "tenant unit", 1461.81));
             Find(AlternativeType.LaundryBoiler).AltCosts2.Add(new AltCost("Laundry Boiler", "tenant unit", 220));
@@ -1111,7 +1112,7 @@ namespace TelroLia.Calculations
             // The AllPackage row has a unit cost of 1 and a quantity basis. AllCost leaves
             // AllPackage out of its sum, so the package total is not counted on top of the
             // individual measures.
-            Find(AlternativeType.AllPackage).AltCosts2.Add(new AltCost("All Improvements", "quantity", 1));
+            Find(AlternativeType.All).AltCosts2.Add(new AltCost("All Improvements", "quantity", 1));
 
 
         }
@@ -1149,7 +1150,7 @@ namespace TelroLia.Calculations
 
             foreach (Alternative alt in Alts)
             {
-                if (alt.Selected && alt.Type != AlternativeType.AllPackage) // don't want to double count ALL Improvements
+                if (alt.Selected && alt.Type != AlternativeType.All) // don't want to double count ALL Improvements
                     result += alt.TotalCost; 
             }
 
@@ -1163,7 +1164,7 @@ namespace TelroLia.Calculations
         public void ModifyBuilding(EPProject.EPProject Project, List<AlternativeType> Alternatives)
          {
             OccSet ms = AllStandards.MultiFamilySet();  
-            if (Alternatives.Contains(AlternativeType.Refrigerator))
+            if (Alternatives.Contains(AlternativeType.Appliances))
             {
                 Project.Building.IntRefkWh = IntRefkWh;
                 Project.Building.DWEF = DWEF;
@@ -1188,7 +1189,7 @@ namespace TelroLia.Calculations
                     }
                 }
                 // ... then update alternative report data
-                Alternative alt = Find(AlternativeType.Refrigerator);
+                Alternative alt = Find(AlternativeType.Appliances);
                 alt.Description.Clear();
                 alt.Description.Add(new AlternativeDescription("Indoor Refrigerator", string.Format("{0:F0}", IntRefkWh), "kWh"));
                 alt.Description.Add(new AlternativeDescription("Dishwasher", string.Format("{0:F2}", DWEF), "EF"));
@@ -1198,16 +1199,16 @@ namespace TelroLia.Calculations
             double ulfa = Project.Building.FloorArea(AllStandards.UncondLtgSet());
 
             // strange...since we dont know lighting power cap we cannot do much, but we can indicate in report
-            if (Alternatives.Contains(AlternativeType.Lighting))
+            if (Alternatives.Contains(AlternativeType.IndoorLighting))
             {
-                Alternative alt = Find(AlternativeType.Lighting);
+                Alternative alt = Find(AlternativeType.IndoorLighting);
                 alt.Description.Clear();
                 alt.Description.Add(new AlternativeDescription("Indoor Lighting Type and Unit Exterior Lighting", "Upgraded"));
             }
             // strange...since we dont know lighting power cap we cannot change load, but we can indicate in report
-            if (Alternatives.Contains(AlternativeType.CommonAreaLighting))
+            if (Alternatives.Contains(AlternativeType.CommonLighting))
             {
-                Alternative alt = Find(AlternativeType.CommonAreaLighting);
+                Alternative alt = Find(AlternativeType.CommonLighting);
                 alt.Description.Clear();
                 // The common-area description shows ExtLuminaireType, the same value the outdoor
                 // lighting row shows.
@@ -1247,11 +1248,11 @@ namespace TelroLia.Calculations
             }
             // The pool heater is skipped when none was chosen, even if the measure is listed. The
             // building gets a clone, so later edits to PoolBoiler do not reach the model.
-            if (Alternatives.Contains(AlternativeType.PoolBoiler) && PoolBoiler != null)
+            if (Alternatives.Contains(AlternativeType.PoolHeater) && PoolBoiler != null)
             {
                 Project.Building.Pool.Boiler = PoolBoiler.Clone() as TelroLia.Libraries.Boiler;
 
-                Alternative alt = Find(AlternativeType.PoolBoiler);
+                Alternative alt = Find(AlternativeType.PoolHeater);
                 alt.Description.Clear();
                 alt.Description.Add(new AlternativeDescription("Name", "Pool Heater"));
                 alt.Description.Add(new AlternativeDescription("Input", string.Format("{0:F0}", PoolBoiler.Input), "Btuh"));
@@ -1364,13 +1365,13 @@ namespace TelroLia.Calculations
                 alt.Description.Add(new AlternativeDescription("Volume", string.Format("{0:F0}", Laundry.Volume), "gal"));
                 alt.Description.Add(new AlternativeDescription("Efficiency", string.Format("{0:P1}", Laundry.RecoveryEff)));
             }
-            if (Alternatives.Contains(AlternativeType.PV))
+            if (Alternatives.Contains(AlternativeType.Renewables))
             {
                 // This assigns the same BindingList object to the building, so the building and
                 // this object share the arrays.
                 Project.Building.PVArrays = PVArrays;
 
-                Alternative alt = Find(AlternativeType.PV);
+                Alternative alt = Find(AlternativeType.Renewables);
                 alt.Description.Clear();
                 // The DC rating is read back from the building after the assignment, so it
                 // reflects the arrays just set.
@@ -1381,21 +1382,21 @@ namespace TelroLia.Calculations
             // each plant, so the report shows the values from the last plant.
             foreach (Plant plant in Project.Building.PlantsOnly)
             {
-                if (Alternatives.Contains(AlternativeType.HWBoiler) && Boiler != null)
+                if (Alternatives.Contains(AlternativeType.Boiler) && Boiler != null)
                 {
                     if (plant.BoilerSystem.Existing)
                         plant.BoilerSystem.Altered = true;
                     if(plant.BoilerSystem.Altered)
                        plant.BoilerSystem.NewBoiler = Boiler.Clone() as TelroLia.Libraries.Boiler;
 
-                    Alternative alt = Find(AlternativeType.HWBoiler);
+                    Alternative alt = Find(AlternativeType.Boiler);
                     alt.Description.Clear();
                     alt.Description.Add(new AlternativeDescription("Name", Boiler.Name));
                     alt.Description.Add(new AlternativeDescription("Type", Boiler.Type.ToString()));
                     alt.Description.Add(new AlternativeDescription("Volume", string.Format("{0:F0}", Boiler.Volume), "gal"));
                     alt.Description.Add(new AlternativeDescription("Efficiency", string.Format("{0:P1}", Boiler.RecoveryEff)));
                 }
-                if (Alternatives.Contains(AlternativeType.HWPiping))
+                if (Alternatives.Contains(AlternativeType.HWPipeInsulation))
                 {
                     // T24 mode keeps the existing pipes and looks up insulation thickness by pipe
                     // diameter, using temperature column 219 for Red piping and 180 for the rest.
@@ -1409,19 +1410,19 @@ namespace TelroLia.Calculations
                     else
                         plant.BoilerSystem.Piping = HWPiping;
 
-                    Alternative alt = Find(AlternativeType.HWPiping);
+                    Alternative alt = Find(AlternativeType.HWPipeInsulation);
                     alt.Description.Clear();
                     alt.Description.Add(new AlternativeDescription("Heating HW Pipe Insulation"));                   
                 }
 
-                if (Alternatives.Contains(AlternativeType.DHWHeater) && DHW != null)
+                if (Alternatives.Contains(AlternativeType.DHW) && DHW != null)
                 {
                     if (plant.DHWSystem.Existing)
                         plant.DHWSystem.Altered = true;
                     if (plant.DHWSystem.Altered)
                         plant.DHWSystem.NewBoiler = DHW;
 
-                    Alternative alt = Find(AlternativeType.DHWHeater);
+                    Alternative alt = Find(AlternativeType.DHW);
                     alt.Description.Clear();
                     alt.Description.Add(new AlternativeDescription("Name", DHW.Name));
                     alt.Description.Add(new AlternativeDescription("Type", DHW.Type.ToString()));
@@ -1429,19 +1430,19 @@ namespace TelroLia.Calculations
                     alt.Description.Add(new AlternativeDescription("Efficiency", string.Format("{0:F3}", DHW.EnergyFactor), "EF"));
                     alt.Description.Add(new AlternativeDescription("Efficiency", string.Format("{0:P1}", DHW.RecoveryEff)));
                 }
-                if (Alternatives.Contains(AlternativeType.DHWRecirc))
+                if (Alternatives.Contains(AlternativeType.DHWRecirculation))
                 {
                     plant.DHWSystem.RecircType = RecircType;
                     // DHWPump is stored as motor watts but reported in BHP. The value is written
                     // unchanged in both places.
                     plant.DHWSystem.Pump.Motor.Watts = DHWPump;
 
-                    Alternative alt = Find(AlternativeType.DHWRecirc);
+                    Alternative alt = Find(AlternativeType.DHWRecirculation);
                     alt.Description.Clear();
                     alt.Description.Add(new AlternativeDescription("DHW Recirc Type", ResourceEnumConverter.ConvertToString(RecircType)));
                     alt.Description.Add(new AlternativeDescription("Pump Motor", string.Format("{0:F2} BHP", DHWPump)));
                 }
-                if (Alternatives.Contains(AlternativeType.DHWPiping))
+                if (Alternatives.Contains(AlternativeType.DHWInsulation))
                 {
                     // The first plant takes the DHWPiping settings and every other plant takes the
                     // DHW2Piping settings. In T24 mode, every plant uses temperature column 125.
@@ -1466,16 +1467,16 @@ namespace TelroLia.Calculations
                             plant.DHWSystem.Piping = DHW2Piping;
                     }
 
-                    Alternative alt = Find(AlternativeType.DHWPiping);
+                    Alternative alt = Find(AlternativeType.DHWInsulation);
                     alt.Description.Clear();
                     alt.Description.Add(new AlternativeDescription("DHW Pipe Insulation"));
                 }
-                if (Alternatives.Contains(AlternativeType.DHWSolar))
+                if (Alternatives.Contains(AlternativeType.SolarDHW))
                 {
                     // SolarFrac is a percentage (default 60), stored directly as NSF.
                     plant.DHWSystem.NSF = SolarFrac;
 
-                    Alternative alt = Find(AlternativeType.DHWSolar);
+                    Alternative alt = Find(AlternativeType.SolarDHW);
                     alt.Description.Clear();
                     alt.Description.Add(new AlternativeDescription("Solar Fraction", string.Format("{0:F0}", SolarFrac), "%"));
                 }
@@ -1494,7 +1495,7 @@ namespace TelroLia.Calculations
                         string heating;
                         // Hydronic systems report their own heating source. All other systems
                         // report the heating type of the chosen unit.
-                        switch (system.Hydronic)
+                        switch ((TelroLia.Common.HydronicType)(int)system.Hydronic)
                         {
                             case TelroLia.Common.HydronicType.Combined:
                                 heating = "Combined Hydronic";
@@ -1524,7 +1525,7 @@ namespace TelroLia.Calculations
                         alt.Description.Add(new AlternativeDescription("SEER", string.Format("{0:F2}", HVAC.Cooling.SEER)));
                         alt.Description.Add(new AlternativeDescription("EER", string.Format("{0:F2}", HVAC.Cooling.EER)));
                     }
-                    if (Alternatives.Contains(AlternativeType.HVACDist))
+                    if (Alternatives.Contains(AlternativeType.HVACDistribution))
                     {
                         // Ducts marked Existing keep their distribution system. None is switched
                         // to New and given a clone of the template, which makes the rest of this
@@ -1547,7 +1548,7 @@ namespace TelroLia.Calculations
                         // The value is only reported, not written to the system.
                         double ductleakage = HVACDistribution.DuctLeakageUser ? HVACDistribution.Leakage : Ducts.ResLeakage(!HVACDistribution.DuctLeakageNone, system.DistType == TelroLia.Common.ConstType.Existing, 2000);
 
-                        Alternative alt = Find(AlternativeType.HVACDist);
+                        Alternative alt = Find(AlternativeType.HVACDistribution);
                         alt.Description.Clear();
                         alt.Description.Add(new AlternativeDescription("Heating Distribution", ResourceEnumConverter.ConvertToString(HVACDistribution.HDist)));
                         alt.Description.Add(new AlternativeDescription("Cooling Distribution", ResourceEnumConverter.ConvertToString(HVACDistribution.CoolingDist)));
@@ -1556,7 +1557,7 @@ namespace TelroLia.Calculations
                         alt.Description.Add(new AlternativeDescription("Leakage", string.Format("{0:F0}", ductleakage), "%"));
                         alt.Description.Add(new AlternativeDescription("Duct Insulation", string.Format("{0:F1}", HVACDistribution.DuctRValue), "R-Value"));
                     }
-                    if (Alternatives.Contains(AlternativeType.HVACDuctLeakage))
+                    if (Alternatives.Contains(AlternativeType.DuctLeakage))
                     {
                         // A system with no ducts keeps a copy of its current distribution in
                         // NewDistSystem and is then switched to New, so the leakage below applies
@@ -1574,7 +1575,7 @@ namespace TelroLia.Calculations
                             system.DistSystem.Leakage = ductLeakage;
                         }
 
-                        Alternative alt = Find(AlternativeType.HVACDuctLeakage);
+                        Alternative alt = Find(AlternativeType.DuctLeakage);
                         alt.Description.Clear();
                         alt.Description.Add(new AlternativeDescription("Leakage", string.Format("{0:F0}", ductLeakage), "%"));
 
@@ -1592,7 +1593,7 @@ namespace TelroLia.Calculations
                             system.NewDistSystem.Leakage = system.DistSystem.Leakage;
                         }
                     }
-                    if (Alternatives.Contains(AlternativeType.HVACDuctInsulation))
+                    if (Alternatives.Contains(AlternativeType.DuctInsulation))
                     {
                         // A system with no ducts copies its current duct properties into
                         // NewDistSystem before being switched to New, so the original data is
@@ -1611,7 +1612,7 @@ namespace TelroLia.Calculations
                         // including Existing.
                         system.DistSystem.DuctRValue = DuctR;
 
-                        Alternative alt = Find(AlternativeType.HVACDuctInsulation);
+                        Alternative alt = Find(AlternativeType.DuctInsulation);
                         alt.Description.Clear();
                         alt.Description.Add(new AlternativeDescription("Duct Insulation", string.Format("{0:F1}", DuctR), "R-Value"));
                     }
@@ -1626,19 +1627,19 @@ namespace TelroLia.Calculations
                         alt.Description.Clear();
                         alt.Description.Add(new AlternativeDescription("Air Handler Airflow", "350", "cfm/ton"));
                     }
-                    if (Alternatives.Contains(AlternativeType.HVACFan))
+                    if (Alternatives.Contains(AlternativeType.FanWatt))
                     {
                         system.CoolingFanPower.ImpValue = 0.45;
 
-                        Alternative alt = Find(AlternativeType.HVACFan);
+                        Alternative alt = Find(AlternativeType.FanWatt);
                         alt.Description.Clear();
                         alt.Description.Add(new AlternativeDescription("Air Handler Fan Wattage", "0.45", "w/cfm"));
                     }
-                    if (Alternatives.Contains(AlternativeType.HVACRecharge))
+                    if (Alternatives.Contains(AlternativeType.RCV))
                     {
                         system.VerifiedRC = true;
 
-                        Alternative alt = Find(AlternativeType.HVACRecharge);
+                        Alternative alt = Find(AlternativeType.RCV);
                         alt.Description.Clear();
                         alt.Description.Add(new AlternativeDescription("Air Conditioner Refrigerant Charge", "Properly Charged"));
                     }
@@ -1685,7 +1686,7 @@ namespace TelroLia.Calculations
                                         alt.Description.Clear();
                                         alt.Description.Add(new AlternativeDescription("Type", Roof.Name));
                                     }
-                                    if (Alternatives.Contains(AlternativeType.Window) && Window != null)
+                                    if (Alternatives.Contains(AlternativeType.Windows) && Window != null)
                                     {
                                         // Each opening is cast to Skylight, so any other opening
                                         // type on a roof throws here. No Window description rows
@@ -1711,7 +1712,7 @@ namespace TelroLia.Calculations
                                         alt.Description.Clear();
                                         alt.Description.Add(new AlternativeDescription("Type", Wall.Name));
                                     }
-                                    if (Alternatives.Contains(AlternativeType.Window) && Window != null)
+                                    if (Alternatives.Contains(AlternativeType.Windows) && Window != null)
                                     {
                                         foreach (BLDBase opening in ((Wall)surface).Openings)
                                         {
@@ -1725,7 +1726,7 @@ namespace TelroLia.Calculations
                                             }
                                         }
 
-                                        Alternative alt = Find(AlternativeType.Window);
+                                        Alternative alt = Find(AlternativeType.Windows);
                                         alt.Description.Clear();
                                         alt.Description.Add(new AlternativeDescription("Type", Window.Name));
                                         // U-factor and SHGC are written with default ToString, so

@@ -190,7 +190,7 @@ namespace TelroLia.Calculations
                     ms.Position = 0;
                     // The result is not used; a failed upload surfaces only as a null return, and
                     // the outer catch hides any other error.
-                    newXmlString = await new PrfXmlUploader("YOUR_API_KEY", @"https://report-upload.example").UploadAsync(documentID, ms.ToArray());
+                    newXmlString = await new PrfXmlUploader(TelroLia.EPProject.Properties.Settings.Default.AceUploadKey, TelroLia.EPProject.Properties.Settings.Default.AceUploadUrl).UploadAsync(documentID, ms.ToArray());
                 }
             }
             catch (Exception)

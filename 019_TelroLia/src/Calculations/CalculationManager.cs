@@ -10,6 +10,9 @@ using TelroLia.BLD;
 using TelroLia.EPProject;
 using TelroLia.Libraries;
 using TelroLia.Standards;
+using ZoneType = TelroLia.Common.ZoneType;
+using Door = TelroLia.BLD.Door;
+using LightingControl = TelroLia.Common.LightingControl;
 using Infralution.Localization;
 using System.Runtime.Serialization;
 
@@ -202,6 +205,24 @@ namespace TelroLia.Calculations
             }
         }
 
+        [NonSerialized]
+        private ResGreenCalc resGreen;
+        /// <summary>
+        /// The green-building rating calc; it is not in the Calculations list, and is made on first use.
+        /// </summary>
+        public ResGreenCalc ResGreen
+        {
+            get { return resGreen ?? (resGreen = new ResGreenCalc(this.Project)); }
+        }
+        [NonSerialized]
+        private MFCUACCalc mFCUAC;
+        /// <summary>
+        /// The multifamily utility-allowance calc; it is not in the Calculations list, and is made on first use.
+        /// </summary>
+        public MFCUACCalc MFCUAC
+        {
+            get { return mFCUAC ?? (mFCUAC = new MFCUACCalc(this.Project)); }
+        }
         public NR901PerfCalc NR901Perf
         {
             get { return (NR901PerfCalc)Calculations[nR901Perf]; }
@@ -792,7 +813,7 @@ namespace TelroLia.Calculations
         private bool ValidType(Surface Surface, Assembly Assembly)
         {
             // Check for blank assemblies first
-            if (Assembly.AssemblyType != AssemblyType.DOOR || Surface is Interior)
+            if (Assembly.AssemblyType != AssemblyType.Door || Surface is Interior)
                 if (Assembly.Layers.Count == 0 || (Assembly.Layers.Count == 1 && Assembly.Layers[0]?.Material == null))
                     Diag.AddName(1109, Assembly, Assembly.Name);
 
@@ -812,21 +833,21 @@ namespace TelroLia.Calculations
             if (Surface is Interior) return true;  // Don't worry about non existent or invalid interior assemblies
             switch (Assembly.AssemblyType)
             {
-                case AssemblyType.OPAQUEWALL:
+                case AssemblyType.Wall:
                     // Roof is tested after Wall because a Roof also counts as a Wall here. Wall
                     // assemblies on roofs fail.
                     if ((Surface is Wall && !(Surface is Roof)) || Surface is UGWall) return true;
                     else return false;
-                case AssemblyType.ROOF:
+                case AssemblyType.Roof:
                     if (Surface is Roof) return true;
                     else return false;
-                case AssemblyType.FLOOR:
+                case AssemblyType.Floor:
                     if (Surface is Floor) return true;
                     else return false;
-                case AssemblyType.SLAB:
+                case AssemblyType.Slab:
                     if (Surface is Slab || Surface is UGFloor) return true;
                     else return false;
-                case AssemblyType.DOOR:
+                case AssemblyType.Door:
                     if (Surface is Door ) return true;
                     else return false;
                 // Assembly types not listed match any surface.
@@ -1091,11 +1112,11 @@ namespace TelroLia.Calculations
                             if (interior.NextTo != null && interior.Assembly != null && interior.NextToZone != zone)
                             {
                                 // A floor must sit above the zone it adjoins.
-                                if (interior.Assembly.AssemblyType == AssemblyType.FLOOR && elevation <= interior.NextToZone.Elevation())
+                                if (interior.Assembly.AssemblyType == AssemblyType.Floor && elevation <= interior.NextToZone.Elevation())
                                     Diag.AddName(1041, interior, interior.Name);
                                 // Only for zones on floor numbers below 2: the zone must start at
                                 // or above the top of the zone below it.
-                                if (interior.Assembly.AssemblyType == AssemblyType.FLOOR &&
+                                if (interior.Assembly.AssemblyType == AssemblyType.Floor &&
                                         zone.Elevation() < interior.NextToZone.Elevation() + interior.NextToZone.FloorToFloorHeight() &&
                                         zone.FloorNo < 2)
                                     Diag.RangeMin(1060, zone, zone.Elevation(), interior.NextToZone.Elevation() + interior.NextToZone.FloorToFloorHeight(), 1, zone.Name);
@@ -1189,10 +1210,10 @@ namespace TelroLia.Calculations
                     {
                         // Adjacent roof-type interiors are counted in neither total, but can still
                         // become maxSurface.
-                        case AssemblyType.ROOF:                             // not adjacent to Roof
+                        case AssemblyType.Roof:                             // not adjacent to Roof
                             break;
-                        case AssemblyType.FLOOR:
-                        case AssemblyType.SLAB:
+                        case AssemblyType.Floor:
+                        case AssemblyType.Slab:
                             adjacentFloorArea += inter.Area;                            // see if walls or floors are bigger
                             break;
                         default:
@@ -1335,7 +1356,7 @@ namespace TelroLia.Calculations
                 foreach (BLDBase component in room.Items)
                 {
                     if ((component is Floor || component is UGFloor || component is Slab) ||
-                        (component is Interior && ((Interior)component).Assembly != null && ((Interior)component).Assembly.AssemblyType == AssemblyType.FLOOR))
+                        (component is Interior && ((Interior)component).Assembly != null && ((Interior)component).Assembly.AssemblyType == AssemblyType.Floor))
                         area += ((Surface)component as Surface).Area;
                 }
             }
@@ -1386,13 +1407,13 @@ namespace TelroLia.Calculations
                             // counts for the zone it adjoins, because it is that zone's ceiling.
                             if (component is Roof)
                                 zones[zone] += surface.Area;
-                            if ((component is Interior && surface.Assembly.AssemblyType == AssemblyType.ROOF))
+                            if ((component is Interior && surface.Assembly.AssemblyType == AssemblyType.Roof))
                                 zones[zone] += surface.Area;
                             Interior interior = component as Interior;
                             // interior.Assembly is read without a null check. It works here only
                             // because the enclosing test already required surface.Assembly !=
                             // null.
-                            if (interior != null && interior.Assembly.AssemblyType == AssemblyType.FLOOR && interior.NextToZone != null)
+                            if (interior != null && interior.Assembly.AssemblyType == AssemblyType.Floor && interior.NextToZone != null)
                                 if (zones.ContainsKey(interior.NextToZone))
                                     zones[interior.NextToZone] += surface.Area;
                         }
@@ -1417,6 +1438,17 @@ namespace TelroLia.Calculations
                 Diag.AddName(1127, lighting, lighting.Name);
             if (lighting.EnableExisting && lighting.ExistLuminaire == null)
                 Diag.AddName(1127, lighting, lighting.Name);
+        }
+        /// <summary>
+        /// Check for NRT24Pres Indoor Lighting: the luminaires of the rooms' lighting
+        /// </summary>
+        private void CheckIndoorLuminaries()
+        {
+            foreach (Zone zone in Building.Zones)
+                foreach (Room room in zone.Rooms)
+                    foreach (Data item in room.Components)
+                        if (item is Lighting)
+                            CheckLuminaire(item as Lighting);
         }
         /// <summary>
         /// Check for NT24EnergyPlus Outdoor Lighting
@@ -1743,7 +1775,7 @@ namespace TelroLia.Calculations
                         // For gas boilers with recovery efficiency above 0.85, the average loop
                         // temperature (setpoint minus pump ΔT) must be at most 120.
                         double avetemp = plant.BoilerSetpoint - deltaT;
-                        if (plant.BoilerSystem.Boiler.BoilerFuel == FuelType.GAS)
+                        if (plant.BoilerSystem.Boiler.BoilerFuel == FuelType.Gas)
                             if (plant.BoilerSystem.Boiler.RecoveryEff > 0.85)
                                 Diag.RangeMax(1138, plant, avetemp, 120, 0, plant.BoilerSystem.Boiler.Name);
                     }
@@ -1756,7 +1788,7 @@ namespace TelroLia.Calculations
                 // multifamily only
                 if (plant.DHWSystem.Central)                // only for central systems
                 {
-                    if (plant.DHWSystem.Distribution != DHWDist.PARRAL && plant.DHWSystem.Distribution != DHWDist.ONEPIPE)
+                    if (plant.DHWSystem.Distribution != DHWDist.Parallel && plant.DHWSystem.Distribution != DHWDist.ONEPIPE)
                         Diag.AddName(1116, plant, plant.Name);
                     if (plant.DHWSystem.Pump.Motor.Watts * plant.DHWSystem.Pump.Multiplier == 0)
                         Diag.AddName(1104, plant, "Multifamily DHW Recirculation System");
@@ -1780,7 +1812,7 @@ namespace TelroLia.Calculations
                     SystemNames.Add(sysname);
 
                     // Residential exhaust
-                    if (Building.VentCoolType == VentCoolType.EXHAUSTAIR || Building.VentCoolType == VentCoolType.WHOLEHOUSEFAN)
+                    if (Building.VentCoolType == VentCoolType.EXHAUSTAIR || Building.VentCoolType == VentCoolType.WHF)
                     {
                         if (system.WHFanAirflow > 0 && system.AtticArea() == 0 && system.WHFanToOutside == false)
                         {
@@ -1796,11 +1828,11 @@ namespace TelroLia.Calculations
                     // Check Ducts
                     if (system.HasDucts && sfmf)
                     {
-                        if (system.AtticArea() < system.FloorArea() * 0.1 && system.DistSystem.DuctLocation == DuctLocat.ATTIC)
+                        if (system.AtticArea() < system.FloorArea() * 0.1 && system.DistSystem.DuctLocation == DuctLocat.Attic)
                             Diag.AddName(1063, system, system.Name);
                         if (crawlsmall && system.DistSystem.DuctLocation == DuctLocat.CABSPC)
                             Diag.AddName(1066, system, system.Name);
-                        if (!Building.HasGarage() && system.DistSystem.DuctLocation == DuctLocat.GARAGE)
+                        if (!Building.HasGarage() && system.DistSystem.DuctLocation == DuctLocat.Garage)
                             Diag.AddName(1065, system, system.Name);
                         if (!system.Existing && !system.SDHV)
                             Diag.RangeCheck(1026, system, system.CoolingAirflow, 350, 550, 0, system.Name);
@@ -1852,7 +1884,7 @@ namespace TelroLia.Calculations
 
                         // check for fan power in base
                         if (hasFans && !system.Existing && !system.SDHV &&
-							Central.Heating.HeatingType == HeatingType.FURNACE && Central.CoolOutput > 0 &&
+							Central.Heating.HeatingType == HeatingType.Furnace && Central.CoolOutput > 0 &&
 							system.CoolingFanPower > .45 && sfmf)
                             Diag.AddName(1125, system, system.Name);
 
@@ -1870,10 +1902,10 @@ namespace TelroLia.Calculations
                                     )
                                     Diag.AddName(1005, system, system.Name);
                                 break;
-                            case (int)HydronicType.BOILER:
+                            case (int)HydronicType.Boiler:
                                 Boiler Boiler = plant.BoilerSystem.Boiler;
                                 if (Boiler != null)
-                                    if (Boiler.Type == BoilerType.HOTWATERHELP || Boiler.Type == BoilerType.WHR)
+                                    if ((int)Boiler.Type == (int)BoilerType.Pool)
                                         Diag.AddName(1100, Boiler, Boiler.Name);
                                 break;
                         }
@@ -1913,7 +1945,7 @@ namespace TelroLia.Calculations
                                 {
                                     if (Central.SystemType == SystemType.VRF && zone.Zonal != null && zone.Zonal.CycleFan)
                                         Diag.AddName(1112, zone.Zonal, zone.Name);
-									if(Central.SystemType != SystemType.VRF && Central.FanOperation == FanOp.CONTINUOUS)
+									if(Central.SystemType != SystemType.VRF && (int)Central.FanOperation == (int)FanOp.CONTINUOUS)
                                         Diag.AddName(1112, Central, zone.Name);
                                 }
                                 if(zone.VentSource == VentSourceType.HOTEL_LOBBY && !zone.IsValid(AllStandards.HotelMotelSet()))
@@ -1935,7 +1967,7 @@ namespace TelroLia.Calculations
                             Diag.AddName(1023, system, system.Name);
 						// electric heating
 						if(sfmf)
-							if(Central.Heating.HeatingType == HeatingType.HEATPUMP || Central.Heating.HeatingType == HeatingType.HEATPUMP_RATED) {
+							if(Central.Heating.HeatingType == HeatingType.HeatPump || Central.Heating.HeatingType == HeatingType.HEATPUMP_RATED) {
 								if(Central.SystemType != SystemType.PKGVAC && Central.SystemType != SystemType.SPLITDUXHP
 									&& Central.SystemType != SystemType.SPLITDUXAC && Central.SystemType != SystemType.SPLITMINI) {
 									if(Central.Cooling.Output < 1000)
@@ -1966,9 +1998,9 @@ namespace TelroLia.Calculations
                         // PIU
                         if (system.AnyPIU())
                         {
-                            if (!(Central.SystemType == SystemType.MZVAV))
+                            if (!(Central.SystemType == SystemType.MultiZoneVAV))
                                 Diag.AddName(1035, system, system.Name);
-                            if (Central.SystemType == SystemType.MZVAV && system.Zones.Count < 2)
+                            if (Central.SystemType == SystemType.MultiZoneVAV && system.Zones.Count < 2)
                                 Diag.AddName(1034, system, system.Name);
                         }
 
@@ -1976,14 +2008,14 @@ namespace TelroLia.Calculations
                         Heating Heating = Central.Heating;
                         switch (Heating.HeatingType)
                         {
-                            case (HeatingType.FURNACE):
-                            case (HeatingType.WALLFURNACE):
-                            case (HeatingType.FLOORFURNACE):
+                            case (HeatingType.Furnace):
+                            case (HeatingType.WallFurnace):
+                            case (HeatingType.FloorFurnace):
                             case (HeatingType.OTHERFURNACE):
                                 if (Heating.Eff < 0.1 || Heating.Eff > 1)
                                     Diag.AddName(1058, Central, string.Format("Furnace Efficiency between {0:F2} and {1:F2}", 0.1, 1.0));
                                 break;
-                            case (HeatingType.HEATPUMP):
+                            case (HeatingType.HeatPump):
                             case (HeatingType.HEATPUMP_RATED):
 								if (!Central.NAECARated) {
 									if (Heating.Eff < 1 || Heating.Eff > 6)
@@ -2017,16 +2049,16 @@ namespace TelroLia.Calculations
                             if (zone.Occupancy == "Single Family" || zone.Occupancy == "Multi-Family" || zone.Occupancy == "Hotel/Motel Guest Room")
                                 Diag.AddName(1011, zone, zone.Name);
                         // Check Occup Type
-                        if (!zone.IsValid(set) && zone.ZoneType != ZoneType.UNCONDITIONED)
+                        if (!zone.IsValid(set) && zone.ZoneType != ZoneType.Unconditioned)
                             Diag.AddName(1117, zone, zone.Name);
                         // Zones with single-family occupancy or unconditioned zones get 1118. All
                         // others except unconditioned get 1117, so every zone gets exactly one of
                         // these messages.
-                        if (zone.IsValid(set) || zone.ZoneType == ZoneType.UNCONDITIONED)
+                        if (zone.IsValid(set) || zone.ZoneType == ZoneType.Unconditioned)
                             Diag.AddName(1118, zone, zone.Name);
                         if (zone.Occupancy.Contains("Parking Garage") && zone.ConditioningType != ConditioningType.F100N00)
                             Diag.AddName(1126, zone, zone.Name);
-                        if ((zone.ExhaustFanType == ExhaustFanType.INTERMITTENT && zone.KitchenHoodStyle == KitchenHoodStyleType.TYPEI && zone.KitchenHoodDuty > KitchenHoodDutyType.HEAVY) || (zone.KitchenHoodStyle == KitchenHoodStyleType.TYPEII && zone.KitchenHoodDuty > KitchenHoodDutyType.MEDIUM))
+                        if ((zone.ExhaustFanType == ExhaustFanType.INTERMITTENT && zone.KitchenHoodStyle == KitchenHoodStyleType.TYPEI && zone.KitchenHoodDuty > KitchenHoodDutyType.Heavy) || (zone.KitchenHoodStyle == KitchenHoodStyleType.TYPEII && zone.KitchenHoodDuty > KitchenHoodDutyType.Medium))
                             Diag.AddName(1115, zone, zone.Name);
                         if (zone.VentStd().Name == "Exhaust - Shower rooms" || zone.VentStd().Name == "Exhaust - Toilets, private" || zone.VentStd().Name == "Exhaust - Toilets, public")
                         {
@@ -2068,7 +2100,7 @@ namespace TelroLia.Calculations
                         }
 
                         // Check Zonal Fans
-                        if (zone.Zonal != null && zone.Zonal.ZonalType != ZonalType.NONE && zone.Zonal.Fan.FlowRate > 0 && zone.Zonal.Fan.Motor.Watts == 0)
+                        if (zone.Zonal != null && zone.Zonal.ZonalType != ZonalType.None && zone.Zonal.Fan.FlowRate > 0 && zone.Zonal.Fan.Motor.Watts == 0)
                             Diag.AddName(1073, zone.Zonal, zone.Zonal.Name + " Zonal Fan");
 
                         // check for story=0

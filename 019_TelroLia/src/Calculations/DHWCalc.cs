@@ -50,7 +50,7 @@ namespace TelroLia.Calculations
             // carries into the next plant's RN34 sum.
             switch (DHWSys.LoopLocat)
             {
-                case DHWLoopLocat.Condtd:
+                case DHWLoopLocat.Conditioned:
                 case DHWLoopLocat.Heated:
                     DHWSim.LFp = 100;
                     break;

@@ -404,13 +404,23 @@ namespace TelroLia.Calculations
 
                         switch (Type)
                         {
+                            case CECDHWType.StorageInDirect:
                             case CECDHWType.GS: usegas = SGWHEU(HARL, EnergyFactor); break;
+                            case CECDHWType.storWithPilot:
                             case CECDHWType.EF: useelec = SEWHEU(HARL, EnergyFactor); break;
+                            case CECDHWType.heatpumpWater:
+                            case CECDHWType.StorageHeatPump:
                             case CECDHWType.HPWH: useelec = HPWHEU(HARL, EnergyFactor) * CEC.HPAF(Zone); break;
+                            case CECDHWType.Instantaneous:
+                            case CECDHWType.StorageOnDemand:
                             case CECDHWType.XG: usegas = IGWHEU(HARL, EnergyFactor); break;
+                            case CECDHWType.InstantaneousElectric:
+                            case CECDHWType.storElec:
                             case CECDHWType.XE: useelec = IEWHEU(HARL, EnergyFactor); break;
+                            case CECDHWType.Circulating:
                             case CECDHWType.GLHP1:
                             case CECDHWType.GInst1: usegas = LGWHEU(HARL, RecoveryEff, Standby); break;
+                            case CECDHWType.CombinationSpace:
                             case CECDHWType.GLHP2:
                             case CECDHWType.GInst2: useelec = LEWHEU(HARL, RecoveryEff, Standby); break;
                             // The standby loss is added to the load before the efficiency is

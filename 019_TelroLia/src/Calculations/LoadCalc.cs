@@ -19,7 +19,7 @@ namespace TelroLia.Calculations
 	public class LoadCalc : Calc
 	{
 		public LoadCalc( EPProject.EPProject project )
-		    : base( CalcType.Load, project )
+		    : base( CalcType.Loads, project )
 		{
 		}
 

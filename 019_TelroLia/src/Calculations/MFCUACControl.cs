@@ -21,7 +21,7 @@ namespace TelroLia.Calculations
          // The grid shows each run in calc.Result.Runs; Result must already be set or this throws.
          runsBindingSource.DataSource = calc.Result.Runs;
          // The label shows the unit text for TDV_NRT24 in place of the designer's default.
-         TelroLia.Common.Value A = new TelroLia.Common.Value(TelroLia.Common.AppUnits.UnitType.TDV_NRT24);
+         TelroLia.Common.Value A = new TelroLia.Common.Value(TelroLia.Common.AppUnits.UnitType.KBTUPERSQFT);
          label2.Text = A.Label;
       }
 

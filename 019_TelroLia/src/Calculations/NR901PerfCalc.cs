@@ -40,10 +40,10 @@ namespace TelroLia.Calculations
         /// </summary>
         public static Lookup1D NewPoints41 = new Lookup1D(
           "0,  0,6.0, 1,8.0, 2,10.0, 3,12.0, 4,14.0, 5,16.0, 6,18.0, 7,20.0, 8,22.0, 9,24.0, 10,26.0, " +
-          "11,29.0, 12,32.0, 13,35.0, 14,38.0, 15,42.0, 16,46.0, 17,50.0, 18", Lookup1D.TableType.Quadratic, false);
+          "11,29.0, 12,32.0, 13,35.0, 14,38.0, 15,42.0, 16,46.0, 17,50.0, 18", Lookup1D.TableType.VLookup, false);
         public static Lookup1D ExistingPoints41 = new Lookup1D(
           "0,  0,4.0, 1,6.0, 2,8.0, 3,10.0, 4,12.0, 5,14.0, 6,16.0, 7,18.0, 8,20.0, 9,22.0, 10,24.0, " +
-          "11,27.0, 12,30.0, 13,33.0, 14,36.0, 15,40.0, 16,44.0, 17,48.0, 18", Lookup1D.TableType.Quadratic, false);
+          "11,27.0, 12,30.0, 13,33.0, 14,36.0, 15,40.0, 16,44.0, 17,48.0, 18", Lookup1D.TableType.VLookup, false);
 
         static OccSet Set = AllStandards.NonResPerfSet();
 

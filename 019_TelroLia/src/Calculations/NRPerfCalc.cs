@@ -28,7 +28,7 @@ namespace TelroLia.Calculations
         }
 
 		public NRPerfCalc( EPProject.EPProject project )
-		    : base( CalcType.Performance, project )
+		    : base( CalcType.NRPerf, project )
 		{
 		}
     

@@ -64,7 +64,7 @@ namespace TelroLia.Calculations {
 		}
 
 		private void InitializeComponent() {
-			this.components = new Container();
+			this.components = new System.ComponentModel.Container();
 			this.groupBox2 = new GroupBox();
 			this.cSVOutputCheckBox = new CheckBox();
 			this.calcBS = new BindingSource(this.components);

@@ -257,7 +257,7 @@ namespace TelroLia.Calculations
       // at ΔT 40 gives about 19.98 gpm, which at 19 W/gpm is about 380 W.
       double gpm = Load / (DeltaT * 8.341 * 60);
       double watts = 19.0 * gpm;
-      double speed = (Control == PumpControlType.VariableSpeed ? 0.25 : 1.0);
+      double speed = (Control == PumpControlType.VSD ? 0.25 : 1.0);
       Pump Pump = new Pump(Control, speed, gpm, watts, Mult);
       return Pump;
     }
@@ -310,9 +310,9 @@ namespace TelroLia.Calculations
       switch (Type)
       {
         //Standard Electric Chiller
-        case ChillerType.ElecScrew:
-        case ChillerType.ElecCent:
-        case ChillerType.ElecRecip:
+        case ChillerType.Screw:
+        case ChillerType.Centrifugal:
+        case ChillerType.Reciprocating:
           {
             if (Load < 75)
               Chiller.Efficiency.ImpValue = 0.75;
@@ -359,7 +359,7 @@ namespace TelroLia.Calculations
       ChillerType Type = ChillerType.Default;
       // Plants under 600 tons use electric centrifugal. At 600 or more the type falls to the
       // default branch. The efficiency bin uses the per-chiller load.
-      if (Load < 600) Type = ChillerType.ElecCent;
+      if (Load < 600) Type = ChillerType.Centrifugal;
       return StdChiller(Type, false, AvgLoad, LibMgr);
     }
     private static Pump StdT24CHWPump(double Load, int Mult)
@@ -374,7 +374,7 @@ namespace TelroLia.Calculations
       // Load is in tons here, so × 12,000 converts it to Btu/h before the flow formula, with a 20
       // °F loop ΔT.
       double gpm = Load * 12000.0 / (deltaT * 8.341 * 60.0);
-      PumpControlType Control = PumpControlType.VariableSpeed;
+      PumpControlType Control = PumpControlType.VSD;
       double Speed = 0.10;
       return new Pump(Head, Control, Speed, gpm, Mult);
     }
@@ -698,7 +698,7 @@ namespace TelroLia.Calculations
           foreach (Zone Zone in System.Zones)
           {
             if (!Zone.IsValid(TypicalSet)) continue;
-            if (Zone.PropLighting == PropIndoorLighting.UseDefault)
+            if ((int)Zone.PropLighting == (int)PropIndoorLighting.UseDefault)
               Zone.ModelledLPD = Zone.StandardT24LPD;
             else
               Zone.ModelledLPD.ImpValue = Zone.PropLPD(false) - Zone.PAFProposedLPD();
@@ -716,7 +716,7 @@ namespace TelroLia.Calculations
       // Heat goes to the plant only for hybrid water heat pumps or hot water reheat. Chilled-water
       // systems add it again below.
       if (central.Heating.HeatingType == HeatingType.HybridWHP ||
-        central.Reheat.HeatType == HeatType.Hot_Water)
+        central.Reheat.HeatType == HeatType.HotWater)
         PlantHeat += heat;
       switch (central.SystemType)
       {
@@ -732,7 +732,7 @@ namespace TelroLia.Calculations
           PlantHeat += heat;
           PlantTower += (double)central.Cooling.Output * System.Multiplier;
           break;
-        case SystemType.WLHP:
+        case SystemType.WaterLoopHeatPump:
           if (central.IsCW())
             PlantTower += (double)central.Cooling.Output * System.Multiplier;
           break;
@@ -945,7 +945,7 @@ namespace TelroLia.Calculations
       foreach (Zone Zone in Building.Zones)
       {
         if (!Zone.IsValid(TypicalSet)) continue;
-        if (Zone.PropLighting == PropIndoorLighting.UseDefault)
+        if ((int)Zone.PropLighting == (int)PropIndoorLighting.UseDefault)
           Zone.ModelledLPD = Zone.Standard901LPD;
         else
           Zone.ModelledLPD.ImpValue = Zone.PropLPD(false) - Zone.PAFProposedLPD();
@@ -1061,7 +1061,7 @@ namespace TelroLia.Calculations
       // PTHP and heating-only systems never get an economizer. The listed zones get none either,
       // and all others get electronic enthalpy.
       if (SystemType == SystemType.PTHP || SystemType == SystemType.JustHeat)
-        return EconType.NoEcon;
+        return EconType.None;
 
       switch (CZ)
       {
@@ -1072,7 +1072,7 @@ namespace TelroLia.Calculations
         case "DOE Climate Zone 2A":
         case "DOE Climate Zone 3A":
         case "DOE Climate Zone 4A":
-          return EconType.NoEcon;
+          return EconType.None;
       }
       return EconType.ElectronicEnthalpy;
     }
@@ -1087,7 +1087,7 @@ namespace TelroLia.Calculations
       Economizer.EconType = Std901EconType(SystemType, CZ);
       Economizer.LimitT.ImpValue = Limit;
       if (SystemType == SystemType.PTHP)
-        Economizer.EconType = EconType.NoEcon;
+        Economizer.EconType = EconType.None;
       // Desiccant recovery with 50% effectiveness is added in 4A, 4B, 5A and 6A only at 5,000 cfm
       // or more with 100% outside air or at least 70% outside air. For example, 6,000 cfm needs
       // 4,200 cfm of outside air.
@@ -1231,11 +1231,11 @@ namespace TelroLia.Calculations
       Central.SystemType = SystemType.JustHeat;
       Central.SetDefaults(HeatingType.None);
       System.Central.Heating.SupplyT.ImpValue = 105.0;
-      Central.Economizer.EconType = EconType.NoEcon;
+      Central.Economizer.EconType = EconType.None;
       Central.Cooling.CoilControl.Index = 1; // No cooling/do not model unoccupied                
       Central.SupplyFan.Type.Index = 0; // Forward-Curved
       Central.CycleOn = true;
-      Central.SupplyFan.Control = FanControlType.ConstantSpeed;
+      Central.SupplyFan.Control = FanControlType.Constant;
       // Supply is per unit from here on. Loads passed to CreateStdCentral are divided by the
       // multiplier inside it.
       supply *= math.recip(System.Multiplier);
@@ -1300,7 +1300,7 @@ namespace TelroLia.Calculations
       Central.Cooling.CoilControl.Index = 1; // No cooling/do not model unoccupied                
       Central.SupplyFan.Type.Index = 0; // Forward-Curved
       Central.CycleOn = true;
-      Central.SupplyFan.Control = FanControlType.ConstantSpeed;
+      Central.SupplyFan.Control = FanControlType.Constant;
       supply *= math.recip(System.Multiplier);
       Central.MaxHumidity = 100; // No humidification
       {
@@ -1331,7 +1331,7 @@ namespace TelroLia.Calculations
         // Only hot water or hybrid heating adds to the plant heat, using the system total before
         // the per-unit split.
         if (Central.Heating.HeatingType == HeatingType.HybridWHP ||
-          Central.Reheat.HeatType == HeatType.Hot_Water)
+          Central.Reheat.HeatType == HeatType.HotWater)
           PlantHeat += heat;
 
         CreateStd901CoolEff(Central, (double)Central.Cooling.Output);
@@ -1461,12 +1461,12 @@ namespace TelroLia.Calculations
           if (Elec)
           {
             Central.Heating.HeatingType = HeatingType.ElectricResistance;
-            Central.Reheat.HeatType = HeatType.Electric_Resistance;
+            Central.Reheat.HeatType = HeatType.Electric;
           }
           else
           {
             Central.Heating.HeatingType = HeatingType.HybridWHP;
-            Central.Reheat.HeatType = HeatType.Hot_Water;
+            Central.Reheat.HeatType = HeatType.HotWater;
           }
           break;
         case SystemType.VAV1:
@@ -1474,12 +1474,12 @@ namespace TelroLia.Calculations
           if (Elec)
           {
             Central.Heating.HeatingType = HeatingType.ElectricResistance;
-            Central.Reheat.HeatType = HeatType.Electric_Resistance;
+            Central.Reheat.HeatType = HeatType.Electric;
           }
           else
           {
             Central.Heating.HeatingType = HeatingType.HybridWHP;
-            Central.Reheat.HeatType = HeatType.Hot_Water;
+            Central.Reheat.HeatType = HeatType.HotWater;
           }
           // Only VAV1 adds chiller load. PVAV cooling stays packaged.
           PlantCool += (double)Central.Cooling.Output * System.Multiplier;
@@ -1487,9 +1487,9 @@ namespace TelroLia.Calculations
       }
       double cfmPowerLoad = VAVPfan(supply, System.PressureDrop);
       ScaleFans(System, oldsystem, Central, supply, cfmPowerLoad);
-      Central.SupplyFan.Control = FanControlType.VariableSpeed;
+      Central.SupplyFan.Control = FanControlType.Variable;
       if (Central.Heating.HeatingType == HeatingType.HybridWHP ||
-        Central.Reheat.HeatType == HeatType.Hot_Water)
+        Central.Reheat.HeatType == HeatType.HotWater)
         PlantHeat += heat;
 
       CreateStd901CoolEff(Central, (double)Central.Cooling.Output);
@@ -1677,7 +1677,7 @@ namespace TelroLia.Calculations
 
       // The secondary pump uses 13 W/gpm. Its minimum speed is 0.25 for variable speed and 0.7
       // otherwise.
-      double speed = (Control == PumpControlType.VariableSpeed ? 0.25 : 0.7);
+      double speed = (Control == PumpControlType.VSD ? 0.25 : 0.7);
       Pump CHWPump = new Pump(Control, speed, gpm, watts, 1);
       return CHWPump;
     }
@@ -1737,9 +1737,9 @@ namespace TelroLia.Calculations
       switch (Type)
       {
         // Standard Electric Chiller
-        case ChillerType.ElecScrew:
-        case ChillerType.ElecCent:
-        case ChillerType.ElecRecip:
+        case ChillerType.Screw:
+        case ChillerType.Centrifugal:
+        case ChillerType.Reciprocating:
           {
             if (Load < 150)
               Chiller.Efficiency.ImpValue = 0.79;
@@ -1767,7 +1767,7 @@ namespace TelroLia.Calculations
     {
       double AvgLoad = Load * math.recip(Mult);
       ChillerType Type = ChillerType.Default;
-      if (Load < 600) Type = ChillerType.ElecCent;
+      if (Load < 600) Type = ChillerType.Centrifugal;
       return Std901Chiller(Type, AvgLoad, LibMgr);
     }
     private static void CreateStd901ChilledWater(Plant Plant, double Load)
@@ -1823,7 +1823,7 @@ namespace TelroLia.Calculations
         Plant.BoilerSetpoint.ImpValue = 180.0;
         Plant.BoilerSystem.Boiler = StdBoiler(HWLoad, Plant.BoilerSystem.Multiplier, LibMgr);
 
-        PumpControlType Control = (FloorArea < 120000) ? PumpControlType.Constant : PumpControlType.VariableSpeed;
+        PumpControlType Control = (FloorArea < 120000) ? PumpControlType.Constant : PumpControlType.VSD;
         Plant.BoilerSystem.Pump = StdHWPump(HWLoad, Plant.BoilerSystem.Multiplier, 50.0, Control);
       }
       if (CHWLoad == 0)
@@ -1837,7 +1837,7 @@ namespace TelroLia.Calculations
         Plant.ChillerSystem[0].Pump = StdCHWPump(CHWLoad, Plant.ChillerSystem[0].Multiplier);
 
         // Plants under 300 tons get a constant secondary pump, larger ones variable speed.
-        PumpControlType Control = (CHWLoad < 300) ? PumpControlType.Constant : PumpControlType.VariableSpeed;
+        PumpControlType Control = (CHWLoad < 300) ? PumpControlType.Constant : PumpControlType.VSD;
         Plant.CHW2Pump.Multiplier = 1;
         Plant.CHW2Pump = StdCHW2Pump(CHWLoad, Control);
       }

@@ -84,10 +84,10 @@ namespace TelroLia.Calculations
         /// <summary>
         /// Passed when reading TDV results.
         /// </summary>
-        public bool NewConstruction => Project.Building.BuildType == BuildType.NEW;
+        public bool NewConstruction => Project.Building.BuildType == BuildType.New;
 
 
-        public NRT24EnergyPlusCalc(EPProject.EPProject project) : base(CalcType.NRES, project)
+        public NRT24EnergyPlusCalc(EPProject.EPProject project) : base(CalcType.NRT24Perf, project)
         { }
 
         public override Control ResultsControl()

@@ -42,16 +42,16 @@ namespace TelroLia.Calculations
             const double MaxGlass = 0.4;
 
             // Compute WWR metrics
-            double GlassArea = Building.GlassArea(Set, OrientType.North) +
-                               Building.GlassArea(Set, OrientType.East) +
-                               Building.GlassArea(Set, OrientType.South);
-            double GrossArea = Building.GrossWallArea(Set, OrientType.North) +
-                               Building.GrossWallArea(Set, OrientType.East) +
-                               Building.GrossWallArea(Set, OrientType.South);
+            double GlassArea = Building.GlassArea(Set, OrientType.N) +
+                               Building.GlassArea(Set, OrientType.E) +
+                               Building.GlassArea(Set, OrientType.S);
+            double GrossArea = Building.GrossWallArea(Set, OrientType.N) +
+                               Building.GrossWallArea(Set, OrientType.E) +
+                               Building.GrossWallArea(Set, OrientType.S);
             double DisplayArea = DispHeight * Building.DisplayPerimNES(Set);
 
-            double WGlassArea = Building.GlassArea(Set, OrientType.West);
-            double WGrossArea = Building.GrossWallArea(Set, OrientType.West);
+            double WGlassArea = Building.GlassArea(Set, OrientType.W);
+            double WGrossArea = Building.GrossWallArea(Set, OrientType.W);
             double WDisplayArea = DispHeight * Building.DisplayPerimW(Set);
 
             double TotalGlass = GlassArea + WGlassArea;
@@ -230,16 +230,16 @@ namespace TelroLia.Calculations
                 return false;
 
             // Window calculations
-            double GlassArea = Building.GlassArea(Set, OrientType.North) +
-                               Building.GlassArea(Set, OrientType.East) +
-                               Building.GlassArea(Set, OrientType.South);
-            double GrossArea = Building.GrossWallArea(Set, OrientType.North) +
-                               Building.GrossWallArea(Set, OrientType.East) +
-                               Building.GrossWallArea(Set, OrientType.South);
+            double GlassArea = Building.GlassArea(Set, OrientType.N) +
+                               Building.GlassArea(Set, OrientType.E) +
+                               Building.GlassArea(Set, OrientType.S);
+            double GrossArea = Building.GrossWallArea(Set, OrientType.N) +
+                               Building.GrossWallArea(Set, OrientType.E) +
+                               Building.GrossWallArea(Set, OrientType.S);
             double DisplayArea = DispHeight * Building.DisplayPerimNES(Set);
 
-            double WGlassArea = Building.GlassArea(Set, OrientType.West);
-            double WGrossArea = Building.GrossWallArea(Set, OrientType.West);
+            double WGlassArea = Building.GlassArea(Set, OrientType.W);
+            double WGrossArea = Building.GrossWallArea(Set, OrientType.W);
             double WDisplayArea = DispHeight * Building.DisplayPerimW(Set);
 
             // The west allowance is the larger of 40% of west gross wall and the west display

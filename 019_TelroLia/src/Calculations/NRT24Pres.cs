@@ -128,6 +128,18 @@ namespace TelroLia.Calculations
     public string Ventilation { get; set; }
     public string Economizer { get; set; }
 
+    public enum SystemBaseType { Heating, Cooling, Packaged }
+
+    /// <summary>
+    /// The base type of a system from its central unit: heating only (no cooling output),
+    /// packaged, or split cooling.
+    /// </summary>
+    static SystemBaseType BaseType(AirSystem System)
+    {
+      if ((double)System.Central.Cooling.Output == 0) return SystemBaseType.Heating;
+      return System.Central.IsPackaged() ? SystemBaseType.Packaged : SystemBaseType.Cooling;
+    }
+
     //-----------Mech checks: Heat Pump, Vent, Econ
     public static string HPCheck(AirSystem System)
     {
@@ -140,7 +152,7 @@ namespace TelroLia.Calculations
       // final FAIL.
       if (System.SingleZone())
       {
-        switch (System.Type)
+        switch (BaseType(System))
         {
           case SystemBaseType.Heating:
             return "N/A";

@@ -21,7 +21,7 @@ namespace TelroLia.Calculations
     {
         #region Constructors and Creation
 
-        public NRT24PresCalc(TelroLia.EPProject.EPProject project) : base(CalcType.NRT24PRES, project)
+        public NRT24PresCalc(TelroLia.EPProject.EPProject project) : base(CalcType.NRT24Pres, project)
         {
         }
 
@@ -354,7 +354,7 @@ namespace TelroLia.Calculations
             // allowance. FloorArea sets it to 60% of the existing lighting power per area: 10,000
             // W over 5,000 ft² gives 0.6 × 2 = 1.2 W/ft². Any other method leaves the allowance
             // unchanged.
-            if ((Building.BuildType == BuildType.ALT) || (Building.BuildType == BuildType.ADDALT))
+            if ((Building.BuildType == BuildType.Altered) || (Building.BuildType == BuildType.ADDALT))
             {
                 switch (AltMethod)
                 {
@@ -414,7 +414,7 @@ namespace TelroLia.Calculations
                         {
                             // Zonal flow limits apply only to conditioned zones with a zonal unit
                             // of type 2 or lower.
-                            if ((zone.Conditioned()) && (zone.Zonal != null) && (zone.Zonal.ZonalType <= 2))
+                            if ((zone.Conditioned()) && (zone.Zonal != null) && ((int)zone.Zonal.ZonalType <= 2))
                             {
                                 bool Compliance;
                                 double max = zone.StdOACFM();

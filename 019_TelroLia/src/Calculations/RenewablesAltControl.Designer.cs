@@ -42,7 +42,7 @@ namespace TelroLia.Calculations
 
         private void InitializeComponent()
         {
-            this.components = new Container();
+            this.components = new System.ComponentModel.Container();
             ComponentResourceManager resources = new ComponentResourceManager(typeof(RenewablesAltControl));
             DataGridViewCellStyle dataGridViewCellStyle = new DataGridViewCellStyle();
             DataGridViewCellStyle style2 = new DataGridViewCellStyle();

@@ -31,9 +31,9 @@ namespace TelroLia.Calculations
         {
             get { return TelroLia.Common.User.Unlocked(CalcModule.RESPERF); }
         }
-        public ResPerfCalc(EPProject.EPProject project) : base(CalcType.RES, project)
+        public ResPerfCalc(EPProject.EPProject project) : base(CalcType.ResPerf, project)
         {
-            AlternativesRunType = AlternativeRunType.COMBINED;
+            AlternativesRunType = AlternativeRunType.Combined;
         }
 
         public override Control ResultsControl()
@@ -175,11 +175,11 @@ namespace TelroLia.Calculations
                 case AlternativeRunType.BASERUNONLY:
                     ConfigureCalcArgs(ResultName[0], CalculateProposed);
                     break;
-                case AlternativeRunType.INDIVIDUAL:
+                case AlternativeRunType.Individual:
                     ConfigureCalcArgs(ResultName[0], CalculateProposed);
                     ConfigureIndividual();
                     break;
-                case AlternativeRunType.COMBINED:
+                case AlternativeRunType.Combined:
                     ConfigureCalcArgs(ResultName[0], CalculateCombined);
                     break;
                 case AlternativeRunType.ALLSELECTED:

@@ -159,10 +159,10 @@ namespace TelroLia.Calculations
                 {
                     switch ((DHWType)boiler.Type.Index)
                     {
-                        case DHWType.Electric:
+                        case DHWType.ElecWH:
                             central.Heating.HeatingType = HeatingType.ElectricResistant;
                             break;
-                        case DHWType.HeatPump:
+                        case DHWType.HPWH:
                             central.Heating.HeatingType = HeatingType.ElectricHeatPump;
                             break;
                     }
@@ -694,7 +694,7 @@ namespace TelroLia.Calculations
                 // 0.2278 = 77.2% of the area.
                 PoolArea *= 1.0 - array[CZ - 1];
             }
-            bool flag = boiler.Type == DHWType.Gas || boiler.Type == DHWType.Oil;
+            bool flag = (int)boiler.Type == (int)BoilerType.Gas || (int)boiler.Type == (int)DHWType.Oil;
             int num = 0;
             // Months 1..12 and their days walk num through the year in order, so DB, Gas and
             // Electricity must all hold at least the year's hours, 8760 for a 365-day year.
@@ -736,11 +736,11 @@ namespace TelroLia.Calculations
             {
                 case RecircLocatType.Ambient:
                     return 70.0;
-                case RecircLocatType.UnderGround:
+                case RecircLocatType.Underground:
                     // ugTemp and oaTemp keep a placeholder at index 0 so CZ 1..16 index directly;
                     // a zone above 16 throws.
                     return ugTemp[CZ];
-                case RecircLocatType.Outdoors:
+                case RecircLocatType.Outside:
                     return oaTemp[CZ];
                 default:
                     return 70.0;
@@ -806,7 +806,7 @@ namespace TelroLia.Calculations
             double deltaT2 = deltaT - num;
             // Gas and oil heaters charge the gas array; every other heater type charges
             // electricity.
-            D8760 Hourly = (boiler.Type == DHWType.Gas || boiler.Type == DHWType.Oil) ? Gas : Elec;
+            D8760 Hourly = ((int)boiler.Type == (int)BoilerType.Gas || (int)boiler.Type == (int)DHWType.Oil) ? Gas : Elec;
             // Recirculation piping is treated as hot every hour of the year.
             int nHours = 8760;
             HourlyPipeUse(boiler, pipeLen, pipeDiam, fgInsul, pipeInsul, deltaT2, nHours, Hourly, fgTable, rfTable);
@@ -846,7 +846,7 @@ namespace TelroLia.Calculations
             {
                 return;
             }
-            D8760 Hourly = (boiler.Type == DHWType.Gas || boiler.Type == DHWType.Oil) ? Gas : Elec;
+            D8760 Hourly = ((int)boiler.Type == (int)BoilerType.Gas || (int)boiler.Type == (int)DHWType.Oil) ? Gas : Elec;
             switch (pipingType)
             {
                 case PipingType.Copper:

@@ -57,7 +57,7 @@ namespace TelroLia.Calculations
 
         #region Constructors and Creation
 
-        public ResT24PerfCalc(TelroLia.EPProject.EPProject project) : base(CalcType.RESPERF, project)
+        public ResT24PerfCalc(TelroLia.EPProject.EPProject project) : base(CalcType.ResT24Perf, project)
         {
         }
         public override string ComplyMessage
@@ -73,7 +73,7 @@ namespace TelroLia.Calculations
                     case "FAIL":
                         // Existing or alteration buildings are judged only on the LSCe score,
                         // while new construction adds LSCt, source and peak cooling scores.
-                        if (Building.BuildType != BuildType.NEW)
+                        if (Building.BuildType != BuildType.New)
                             return "Does NOT Comply - Review LSCe Score";
                         else
                             return "Does NOT Comply - Review LSCe, LSCt, Source and Peak Cool Scores";
@@ -130,7 +130,7 @@ namespace TelroLia.Calculations
             {
                 // Four-orientation runs apply only to new construction. Otherwise the stored flag
                 // is ignored.
-                return cardinal && (Building.BuildType == BuildType.NEW);
+                return cardinal && (Building.BuildType == BuildType.New);
             }
             set
             {
@@ -186,7 +186,7 @@ namespace TelroLia.Calculations
         {
             get
             {
-                return Project.Building.BuildType == BuildType.NEW;
+                return Project.Building.BuildType == BuildType.New;
             }
         }
 
@@ -221,7 +221,7 @@ namespace TelroLia.Calculations
         {
             get
             {
-                return User.Unlocked(CalcModule.RESIDENTIAL);
+                return User.Unlocked(CalcModule.Residential);
             }
         }
 

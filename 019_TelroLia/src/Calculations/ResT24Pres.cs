@@ -213,7 +213,7 @@ namespace TelroLia.Calculations
                           && Plant.DHWSystem.Distribution == TelroLia.Common.DHWDist.Recirc
                           && (Plant.DHWSystem as BoilerSystem).Boiler.BoilerFuel == FuelType.NaturalGas))
                     {
-                        if ((Plant.DHWSystem as BoilerSystem).Boiler.Type != BoilerTypes.Condensing)
+                        if ((int)(Plant.DHWSystem as BoilerSystem).Boiler.Type != (int)BoilerType.Condensing)
                         {
                             Project.CalcMgr.Diag.AddName(2041, Plant, (Plant.DHWSystem as BoilerSystem).Boiler.Name);
                             Compliance = false;
@@ -295,7 +295,7 @@ namespace TelroLia.Calculations
                                         }
 
                                         //Roof Skylights
-                                        foreach (Opening RoofOpenings in Roof.Openings)
+                                        foreach (Skylight RoofOpenings in Roof.Openings)
                                         {
                                             // Roof openings are cast to Skylight without a check,
                                             // so every roof opening is assumed to be a skylight.
@@ -335,7 +335,7 @@ namespace TelroLia.Calculations
                                                 // zone multiplier, so identical zones are counted
                                                 // once per copy.
                                                 AddGlassArea += WI.Area * ZMult;
-                                                if (Cardinal == OrientType.West)
+                                                if (Cardinal == OrientType.W)
                                                 {
                                                     AddWestGlassArea += WI.Area * ZMult;
                                                 }
@@ -530,7 +530,7 @@ namespace TelroLia.Calculations
                                     }
 
                                     //Roof Skylights
-                                    foreach (Opening RoofOpenings in Roof.Openings)
+                                    foreach (Skylight RoofOpenings in Roof.Openings)
                                     {
                                         // NewGlassArea counts all skylights, existing or not,
                                         // toward the area limits. Only non-existing skylights
@@ -569,7 +569,7 @@ namespace TelroLia.Calculations
                                             NewGlassArea += WI.Area * ZMult;
                                             // West window area accumulates in NewSkyArea, which is
                                             // compared with the west limit below.
-                                            if (TelroLia.Common.CEC.Cardinal(Wall.Orientation) == OrientType.West)
+                                            if (TelroLia.Common.CEC.Cardinal(Wall.Orientation) == OrientType.W)
                                             {
                                                 NewSkyArea += WI.Area * ZMult;
                                             }

@@ -69,7 +69,7 @@ namespace TelroLia.Calculations
         private bool cleanup = true;
         private bool cSVOutput = false;
         private bool quickAnalysis = false;
-        private AlternativeRunType alternativesRunType =  AlternativeRunType.NoAlternatives;
+        private AlternativeRunType alternativesRunType =  AlternativeRunType.None;
 
         private SimResult result = new SimResult();
         [NonSerialized()] protected List<CalcArgs> CalcArgs = new List<CalcArgs>();
@@ -236,33 +236,33 @@ namespace TelroLia.Calculations
 
         public bool RunNoAlternatives
         {
-            get { return AlternativesRunType == AlternativeRunType.NoAlternatives; }
+            get { return AlternativesRunType == AlternativeRunType.None; }
             // Setting false is ignored; only setting true changes the mode. The same applies to
             // the three properties below.
             set
             {
                 if (value == true)
-                    AlternativesRunType = AlternativeRunType.NoAlternatives;
+                    AlternativesRunType = AlternativeRunType.None;
             }
         }
 
         public bool RunIndividualAlternatives
         {
-            get { return AlternativesRunType == AlternativeRunType.IndividualAlternatives; }
+            get { return AlternativesRunType == AlternativeRunType.Individual; }
             set
             {
                 if (value == true)
-                    AlternativesRunType = AlternativeRunType.IndividualAlternatives;
+                    AlternativesRunType = AlternativeRunType.Individual;
             }
         }
 
         public bool RunCombinedAlternatives
         {
-            get { return AlternativesRunType == AlternativeRunType.CombinedAlternatives; }
+            get { return AlternativesRunType == AlternativeRunType.Combined; }
             set
             {
                 if (value == true)
-                    AlternativesRunType =  AlternativeRunType.CombinedAlternatives;
+                    AlternativesRunType =  AlternativeRunType.Combined;
             }
         }
 
@@ -541,17 +541,17 @@ namespace TelroLia.Calculations
         {
             switch (AlternativesRunType)
             {
-                case AlternativeRunType.NoAlternatives:
+                case AlternativeRunType.None:
                     return null;
 
                 // The individual-alternatives mode finds its comparison run by name.
                 // ConfigureIndividual gives the combined run the Roll type's string as its name.
-                case AlternativeRunType.IndividualAlternatives:
+                case AlternativeRunType.Individual:
                     return Result.Find(AlternativeType.Roll.ConvertToString());
 
                 // Combined runs are ranked against the last run. After OrderResults, that is the
                 // one configured with OrderingIndex 99.
-                case AlternativeRunType.CombinedAlternatives:
+                case AlternativeRunType.Combined:
                 case AlternativeRunType.CombinedEachCost:
                     if (Result.Runs.Count > 0)
                         return Result.Runs[Result.Runs.Count - 1];
@@ -591,7 +591,7 @@ namespace TelroLia.Calculations
                 OrigPVCost = EnergyUse.UtilityElectricity.Cost;
                 // Resets the electricity totals so the main call below does not add onto the no-PV
                 // figures.
-                EnergyUse.UtilityElectricity = new UtilityYear(AppUnits.UnitType.UtilConsumption, AppUnits.UnitType.UtilDemand);
+                EnergyUse.UtilityElectricity = new UtilityYear(AppUnits.UnitType.KWH, AppUnits.UnitType.DOLLARS);
             }
             // This is the main call.  If not PV, it will get the result.  With PV this computes the max cost and sets 
             // consumption correctly in kWh.

@@ -130,6 +130,35 @@ namespace TelroLia.EPProject {
                     }
                 }
 
+                [System.Runtime.Serialization.OptionalField]
+                int CUACsize;
+                [System.Runtime.Serialization.OptionalField]
+                byte[] _CUAC;
+                public byte[] CUAC {
+                    get
+                    {
+                        return Decompress(_CUAC, CUACsize);
+                    }
+                    set
+                    {
+                        _CUAC = Compress(value, out CUACsize);
+                    }
+                }
+                [System.Runtime.Serialization.OptionalField]
+                int CUACDetailssize;
+                [System.Runtime.Serialization.OptionalField]
+                byte[] _CUACDetails;
+                public byte[] CUACDetails {
+                    get
+                    {
+                        return Decompress(_CUACDetails, CUACDetailssize);
+                    }
+                    set
+                    {
+                        _CUACDetails = Compress(value, out CUACDetailssize);
+                    }
+                }
+
                 public bool ReadOnly {
                         get {
                                 return readOnly;

@@ -74,7 +74,7 @@ namespace TelroLia.EPProject
 
                     // A heat-pump water heater plant writes heat pumps as its hot-water source,
                     // and adds boilers too only when the plant also has a heat-pump chiller.
-                    if (plant.BoilerSystem.Boiler.Type == BLD.Boiler.BoilerType.HeatPumpWaterHeater)
+                    if ((int)plant.BoilerSystem.Boiler.Type == (int)BoilerType.HeatPump)
                     {
                         hwFluidSys.HtPump = AWHPs(plant, hwPriFluidSeg, hwSecFluidSeg);
 
@@ -108,7 +108,7 @@ namespace TelroLia.EPProject
                     // A service hot-water loop is needed when there is conditioned lighting floor
                     // area or a hydronic boiler mapped to DHW in nonresidential performance
                     // standards.
-                    if (plant.FloorArea(AllStandards.CondLtgSet()) > 0 || plant.HasHydroBoiler(AllStandards.NonResPerfSet(), BLD.Boiler.HydronMapType.DHW))
+                    if (plant.FloorArea(AllStandards.CondLtgSet()) > 0 || plant.HasHydroBoiler(AllStandards.NonResPerfSet(), (int)HydronicType.Combined))
                     {
                         var sa = new SysAcceptance();
                         // The loop is written with an outlet setpoint of 140 and a temperature
@@ -312,7 +312,7 @@ namespace TelroLia.EPProject
                     chlFluidSys.HtPump = HeatPumpsC(plant, spcCount, chlPriFluidSeg, chlSecFluidSeg, cwPriFluidSeg, cwSecFluidSeg);
                 }
 
-                foreach (var sys in plant.Systems)
+                foreach (AirSystem sys in plant.Systems)
                 {
                     // Any multifamily floor area sends the system down the residential path;
                     // everything else is treated as commercial.
@@ -326,17 +326,17 @@ namespace TelroLia.EPProject
 
                         // Only three types are handled; any other leaves hvacSys null, and the
                         // FPFC and WSHP cases below then dereference it.
-                        switch (sys.Type)
+                        switch ((int)sys.Type)
                         {
-                            case BLD.AirSystem.AirSystemType.Existing:
+                            case (int)ConstType.Existing:
                                 hvacSys = NewHVACSys(++hvacSysCount, plant, sys, sys.ExistCentral, CBEM.StatusType.EXISTING, dHWHeater);
                                 break;
 
-                            case BLD.AirSystem.AirSystemType.New:
+                            case (int)ConstType.New:
                                 hvacSys = NewHVACSys(++hvacSysCount, plant, sys, sys.Central, CBEM.StatusType.NEW, dHWHeater);
                                 break;
 
-                            case BLD.AirSystem.AirSystemType.REWholeHouse:
+                            case (int)ConstType.Altered:
                                 hvacSys = NewHVACSys(++hvacSysCount, plant, sys, sys.Central, CBEM.StatusType.REWholeHouse, dHWHeater);
                                 break;
                         }
@@ -375,7 +375,7 @@ namespace TelroLia.EPProject
                         foreach (Zone zn in sys.Zones)
                         {
                             if (sys.Central.SystemType == SystemType.VRF &&
-                                zn.ConditioningType == ConditioningType.DirectlyConditioned)
+                                zn.ConditioningType == ConditioningType.Conditioned)
                             {
                                 // Each directly conditioned zone on a VRF system gets its own
                                 // indoor unit tied to the system's VRF entry.
@@ -388,7 +388,7 @@ namespace TelroLia.EPProject
                                     vSys.HVACCentralRef = new string[] { znUnit.Name };
                                     // The equipment count carries the zonal multiplier so one unit
                                     // stands for several identical ones.
-                                    vSys.CentralEquipCount = new int[] { zn.ZonalMult };
+                                    vSys.CentralEquipCount = new int[] { (int)zn.ZonalMult };
                                     HVACSys.Add(vSys);
                                 }
                             }
@@ -594,7 +594,7 @@ namespace TelroLia.EPProject
                                         else
                                         {
                                             // Zonal unit
-                                            trmUnit.Cnt = zn.ZonalMult;
+                                            trmUnit.Cnt = (int)zn.ZonalMult;
 
                                             // Types not listed keep the default terminal type.
                                             switch (zn.Zonal.ZonalType)
@@ -632,7 +632,7 @@ namespace TelroLia.EPProject
 
                                             if (zn.Zonal.ZonalType == ZonalType.FanCoil || zn.Zonal.ZonalType == ZonalType.FanPowered)
                                             {
-                                                trmUnit.Fan = Fan(zn.Zonal.Fan, zn.Zonal.Fan.Control);
+                                                trmUnit.Fan = Fan(zn.Zonal.Fan, (CBEM.CtrlMthdType)zn.Zonal.Fan.Control);
                                             }
 
                                             // This depends on the enum's declared order: members
@@ -751,7 +751,7 @@ namespace TelroLia.EPProject
 
                                         if (zn.ZoneType == ZoneType.Guest)
                                         {
-                                            spc.HotelMotelGuestRmCnt = zn.Dwelling.Multiplier;
+                                            spc.HotelMotelGuestRmCnt = (int)zn.Dwelling.Multiplier;
                                         }
                                         else if (zn.FixedSeating())
                                         {
@@ -824,8 +824,8 @@ namespace TelroLia.EPProject
                                             break;
 
                                         case ExhaustFanType.KitchenHood:
-                                            spc.KitExhHoodDuty = new CBEM.KitExhHoodDutyType[] { zn.KitchenHoodDuty };
-                                            spc.KitExhHoodStyle = new CBEM.KitExhHoodStyleType[] { zn.KitchenHoodStyle };
+                                            spc.KitExhHoodDuty = new CBEM.KitExhHoodDutyType[] { (CBEM.KitExhHoodDutyType)zn.KitchenHoodDuty };
+                                            spc.KitExhHoodStyle = new CBEM.KitExhHoodStyleType[] { (CBEM.KitExhHoodStyleType)zn.KitchenHoodStyle };
                                             spc.KitExhHoodFlow = new double[] { exhPerSpc };
                                             spc.KitExhHoodLen = new double[] { zn.KitchenHoodLength.ImpValue };
                                             break;
@@ -866,7 +866,7 @@ namespace TelroLia.EPProject
                                 var undFlrs = new List<CBEM.UndgrFlr>();
                                 var ltgSys = new List<CBEM.IntLtgSys>();
                                 spc.IntLPDNonReg = zn.ProcessLPD();
-                                spc.LtgStatus = zn.LtgStatus;
+                                spc.LtgStatus = (CBEM.StatusFType)zn.LtgStatus;
 
                                 // For residential buildings without indoor lighting calculation,
                                 // lighting status is forced to do-not-consider.
@@ -878,7 +878,7 @@ namespace TelroLia.EPProject
                                 // && binds tighter than ||, so the occupancy test applies only to
                                 // unconditioned zones; heated-only zones never get regulated
                                 // lighting.
-                                bool inclLights = zn.ConditioningType == ConditioningType.DirectlyConditioned ||
+                                bool inclLights = zn.ConditioningType == ConditioningType.Conditioned ||
                                                   zn.ConditioningType == ConditioningType.Plenum ||
                                                   zn.ConditioningType == ConditioningType.Unconditioned && zn.Occupancy != "Unoccupied-Include in Gross Floor Area";
 
@@ -886,12 +886,12 @@ namespace TelroLia.EPProject
                                 {
                                     switch (zn.PropLighting)
                                     {
-                                        case PropType.Modelled:
+                                        case (int)PropIndoorLighting.EnterLPD:
                                             spc.IntLPDReg = zn.ModelledLPD;
                                             spc.IntLPDRegSpecified = true;
                                             break;
 
-                                        case PropType.Calc:
+                                        case (int)PropIndoorLighting.ActualFixtures:
                                             double zPerim = 0;
 
                                             foreach (Room rm in zn.Rooms)
@@ -1034,7 +1034,7 @@ namespace TelroLia.EPProject
                     {
                         if (resZn.FloorArea() > 0)
                         {
-                            if (resZn.ZoneType == ZoneType.Nonresidential || resZn.ZoneType == ZoneType.Guest)
+                            if (resZn.ZoneType == ZoneType.NR || resZn.ZoneType == ZoneType.Guest)
                             {
                                 // Name.Equals throws if a listed story has a null name.
                                 var nStory = resZn.Story == null || resZn.Story.Name == null ||
@@ -1192,8 +1192,8 @@ namespace TelroLia.EPProject
                         multi.Add((int)cnt.ControlMulti > 1 ? "Exempt" : "Required");
                         shutoff.Add((int)cnt.ControlAreaShutoff > 6 ? "Exempt" : "Required");
                         // Any daylighting type past None makes the control NA.
-                        pri.Add(cnt.PrimaryDaylighting > LTIControl.PrimaryDaylightingType.None ? "NA" : "Required");
-                        sec.Add(cnt.SecondaryDaylighting > LTIControl.SecondaryDaylightingType.None ? "NA" : "Required");
+                        pri.Add(cnt.PrimaryDaylighting > LTIControlDaylight.Included ? "NA" : "Required");
+                        sec.Add(cnt.SecondaryDaylighting > LTIControlDaylight.Included ? "NA" : "Required");
                         zi++;
                     }
                 }

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using System.Xml.Serialization;
 using TelroLia.BLD;
 using TelroLia.CBEM;
+using PVArray = TelroLia.CBEM.PVArray;
 using TelroLia.Common;
 using TelroLia.Libraries;
 using TelroLia.LEED;

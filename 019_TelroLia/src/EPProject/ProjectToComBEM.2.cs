@@ -490,7 +490,7 @@ namespace TelroLia.EPProject
             foreach (Data d in c)
             {
                 Skylight sky = d as Skylight;
-                if ((sky != null) && (((BLDBase)d).Area.Val > 0.0))
+                if ((sky != null) && (sky.Area.Val > 0.0))
                     skylts.Add(Skylt(sky));
             }
             return skylts.ToArray();
@@ -566,7 +566,7 @@ namespace TelroLia.EPProject
             {
                 case Common.FramingType.Wood:
                     return format + "Wood";
-                case Common.FramingType.Steel:
+                case Common.FramingType.Metal:
                     return format + "Metal";
             }
             // A framing type other than wood or steel reports no furring even when the thickness

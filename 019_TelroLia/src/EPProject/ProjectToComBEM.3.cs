@@ -7,6 +7,7 @@ namespace TelroLia.EPProject
 	using TelroLia.Common;
 	using TelroLia.BLD;
 	using TelroLia.CBEM;
+	using Roof = TelroLia.BLD.Roof;
 	using TelroLia.Libraries;
 	using TelroLia.Standards;
 
@@ -85,7 +86,7 @@ namespace TelroLia.EPProject
 				}
 				case CanAssignToType.ExteriorWall:
 				{
-					cons.WallExtFinishLayer = assembly.WallExtFinish;
+					cons.WallExtFinishLayer = (WallExtFinishLayerType)assembly.WallExtFinish;
 					cons.WallExtFinishLayerSpecified = true;
 					break;
 				}
@@ -357,7 +358,7 @@ namespace TelroLia.EPProject
 			extWall.Area = (wall.NetA() == 0) ? wall.Area + 0.1 : wall.Area;
 			extWall.Tilt = wall.Tilt;
 			extWall.TiltSpecified = true;
-			if ( wall.EnableException ) extWall.Exception = wall.Exception;
+			if ( wall.EnableException ) extWall.Exception = (TelroLia.CBEM.ExceptionType)wall.Exception;
 
 			List<ResWin> window = new List<ResWin>();
 			List<ResDr> door = new List<ResDr>();
@@ -553,7 +554,7 @@ namespace TelroLia.EPProject
 			undFloor.Name = ProjectToResBEM.ValidCBECCName(ugFloor.Name);
 			undFloor.Area = ugFloor.Area;
 			undFloor.Status = Status( ugFloor.Type );
-			undFloor.Surface = ugFloor.SlabType;
+			undFloor.Surface = (SlabSurfaceType)ugFloor.SlabType;
 			undFloor.DepthBelowGrade = Math.Max( 1, ugFloor.Depth / 12.0 );
 			return undFloor;
 		}
@@ -576,7 +577,7 @@ namespace TelroLia.EPProject
 					break;
 				}
 				case HeatingType.Reverse_Cycle:
-				case HeatingType.Heat_Pump:
+				case HeatingType.HeatPump:
 				{
 					coilHtg.Type = CoilHtgType.HtPump;
 					coilHtg.FuelSrc = FuelSrcType.Electric;
@@ -653,13 +654,13 @@ namespace TelroLia.EPProject
 			
 			switch ( central.Reheat.HeatType )
 			{
-				case HeatType.Electricity:
+				case HeatType.Electric:
 				{
 					coilHtg.Type = CoilHtgType.Resistance;
 					coilHtg.FuelSrc = FuelSrcType.Electric;
 					break;
 				}
-				case HeatType.Water:
+				case HeatType.HotWater:
 				{
 					coilHtg.Type = CoilHtgType.HotWater;
 					coilHtg.FluidSegInRef = supplySeg.Name;

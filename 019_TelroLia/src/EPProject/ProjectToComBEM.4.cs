@@ -193,48 +193,48 @@ namespace TelroLia.EPProject
                 // all outdoor air both write no economizer.
                 switch (central.Economizer.EconType)
                 {
-                    case EconType.FixedEnthalpy:
+                    case EconType.FixedHNonInt:
                         OACtrl.EconoCtrlMthd = EconoCtrlMthdType.EnthalpyBased;
                         OACtrl.EconoIntegration = EconoIntegrationType.Electromechanical;
                         break;
 
-                    case EconType.DifferentialEnthalpy:
+                    case EconType.DiffHNonInt:
                         OACtrl.EconoIntegration = EconoIntegrationType.Integrated;
                         OACtrl.EconoCtrlMthd = EconoCtrlMthdType.EnthalpyBased;
                         break;
 
-                    case EconType.FixedEnthalpyIntegrated:
+                    case EconType.FixedHInt:
                         OACtrl.EconoCtrlMthd = EconoCtrlMthdType.ModAirDamp;
                         OACtrl.EconoIntegration = EconoIntegrationType.Electromechanical;
                         break;
 
-                    case EconType.DifferentialEnthalpyIntegrated:
+                    case EconType.DiffHInt:
                         OACtrl.EconoCtrlMthd = EconoCtrlMthdType.ModAirDamp;
                         OACtrl.EconoIntegration = EconoIntegrationType.Integrated;
                         break;
 
-                    case EconType.FixedTemperature:
+                    case EconType.FixedDBNonInt:
                         OACtrl.EconoCtrlMthd = EconoCtrlMthdType.DryBulb;
                         OACtrl.EconoIntegration = EconoIntegrationType.Electromechanical;
                         OACtrl.EconoHiTempLockout = (double)central.Economizer.LimitT;
                         OACtrl.EconoHiTempLockoutSpecified = true;
                         break;
 
-                    case EconType.FixedTemperatureIntegrated:
+                    case EconType.FixedDBInt:
                         OACtrl.EconoIntegration = EconoIntegrationType.Integrated;
                         OACtrl.EconoCtrlMthd = EconoCtrlMthdType.DryBulb;
                         OACtrl.EconoHiTempLockout = (double)central.Economizer.LimitT;
                         OACtrl.EconoHiTempLockoutSpecified = true;
                         break;
 
-                    case EconType.DifferentialTemperature:
+                    case EconType.DiffDBNonInt:
                         OACtrl.EconoCtrlMthd = EconoCtrlMthdType.ModAirDamp;
                         OACtrl.EconoIntegration = EconoIntegrationType.Electromechanical;
                         OACtrl.EconoHiTempLockout = (double)central.Economizer.LimitT;
                         OACtrl.EconoHiTempLockoutSpecified = true;
                         break;
 
-                    case EconType.DifferentialTemperaureIntegrated:
+                    case EconType.DiffDBInt:
                         OACtrl.EconoCtrlMthd = EconoCtrlMthdType.ModAirDamp;
                         OACtrl.EconoIntegration = EconoIntegrationType.Integrated;
                         OACtrl.EconoHiTempLockout = (double)central.Economizer.LimitT;
@@ -242,7 +242,7 @@ namespace TelroLia.EPProject
                         break;
 
                     case EconType.None:
-                    case EconType.AllOutdoorAir:
+                    case EconType.OA100:
                         OACtrl.EconoCtrlMthd = EconoCtrlMthdType.NA_NoEconomizer;
                         break;
                 }
@@ -301,8 +301,8 @@ namespace TelroLia.EPProject
                 // Fan operation 0 means continuous, and any other value means cycling. Several
                 // system types below override this to continuous.
                 AirSys.FanCtrl = (int)central.FanOperation == 0 ? FanCtrlType.Continuous : FanCtrlType.Cycling;
-                CtrlMthdType SupFanCtrlClg = central.SupplyFan.Control;
-                CtrlMthdType SupFanCtrlHtg = central.SupplyFan.Control;
+                CtrlMthdType SupFanCtrlClg = (CtrlMthdType)central.SupplyFan.Control;
+                CtrlMthdType SupFanCtrlHtg = (CtrlMthdType)central.SupplyFan.Control;
                 double ZonalHeatCapTot = s.ZonalHCap();
                 if (central.Heating.HeatingType != HeatingType.None)
                     ZonalHeatCapTot += central.NetHeating();
@@ -453,7 +453,7 @@ namespace TelroLia.EPProject
                     default:
                         break;
                 }
-                AirSys.IsAllOA = central.Economizer.EconType ==EconType.AllOutdoorAir ? 1 : 0;
+                AirSys.IsAllOA = central.Economizer.EconType ==EconType.OA100 ? 1 : 0;
                 // This runs after the type switch and overrides it. A system with no cooling
                 // output is always written as a DOAS with the exhaust or convection-cooled
                 // subtype, whatever SystemType said. The DOAS branch applies only when there is
@@ -494,9 +494,9 @@ namespace TelroLia.EPProject
                 // Systems without ducts skip the distribution location entirely.
                 if (!s.HasDucts) AirSys.DuctLctn = DuctLctnType.Inlcss;
                 else
-                    AirSys.DuctLctn = s.DistSystem.DuctLocation == DuctLocat.NotInPlenums ? DuctLctnType.NotIn: s.DistSystem.DuctLocation == DuctLocat.Plenum ? DuctLctnType.Plenum : DuctLctnType.Uncondi;
+                    AirSys.DuctLctn = s.DistSystem.DuctLocation == Common.DuctLocat.NotInPlenums ? DuctLctnType.NotIn: s.DistSystem.DuctLocation == Common.DuctLocat.Plenum ? DuctLctnType.Plenum : DuctLctnType.Uncondi;
                 AirSys.HERSDuctReq = s.Duct25 ? 1 : 0;
-                AirSys.HERSDuctTested = s.DistSystem.DuctLeakageType != LeakageType.Default ? 1 : 0;
+                AirSys.HERSDuctTested = s.DistSystem.DuctLeakageType != Common.DuctLeakageType.Default ? 1 : 0;
                 // The allowed power index is the standard fan power divided by the total flow of
                 // all copies. For example, 2000 / (1000 × 2) = 1. Flow and multiplier are
                 // multiplied in decimal before the conversion to double.
@@ -513,7 +513,7 @@ namespace TelroLia.EPProject
                 {
                     Name = AirSys.Name + "-SSeg",
                     Type = AirSegType.Supply,
-                    Path = s.SupplyAirPath
+                    Path = (PathType)s.SupplyAirPath
                 };
 
                 // A cooling coil is attached only for a positive cooling output. The chilled-water
@@ -566,7 +566,7 @@ namespace TelroLia.EPProject
                 {
                     Name = AirSys.Name + "-RSeg",
                     Type = central.ReliefFan ? AirSegType.Relief : AirSegType.Return,
-                    Path = s.ReturnAirPath
+                    Path = (PathType)s.ReturnAirPath
                 };
                 // A DOAS return segment is always Exhaust, which overrides the relief or return
                 // choice made above.
@@ -627,8 +627,8 @@ namespace TelroLia.EPProject
                 Cnt = zone.ExhaustFanQuantity * zone.Multiplier(),
                 Type = AirSysType.Exhaust,
                 SubType = AirSysSubType.Laboratory,
-                ExhSysType = zone.ExhaustFanType,
-                ExhCtrlMthd = zone.ExhaustFanControl,
+                ExhSysType = (ExhaustSysType)zone.ExhaustFanType,
+                ExhCtrlMthd = (ExhCtrlType)zone.ExhaustFanControl,
                 LabExhHasAnemometerCtrl = zone.FumeHoodAnemomter ? 1 : 0,
                 LabExhHasContaminantCtrl = zone.FumeHoodContaminant ? 1 : 0
             };
@@ -643,7 +643,7 @@ namespace TelroLia.EPProject
                 ExhSeg.Type = AirSegType.Exhaust;
                 ExhSeg.Path = PathType.OutdoorAirPath;
                 // A zero-flow exhaust fan leaves the segment without a fan.
-                if ((double)zone.ExhaustFan.FlowRate > 0) ExhSeg.Fan = new Fan[] { Fan(zone.ExhaustFan, zone.ExhaustFan.Control) };
+                if ((double)zone.ExhaustFan.FlowRate > 0) ExhSeg.Fan = new Fan[] { Fan(zone.ExhaustFan, (CtrlMthdType)zone.ExhaustFan.Control) };
             }
 
             AirSys.AirSeg = new AirSeg[] { ExhSeg };

@@ -4,6 +4,8 @@ using System.Collections.Generic;
 using TelroLia.BLD;
 using TelroLia.CBEM;
 using TelroLia.Common;
+using Fan = TelroLia.CBEM.Fan;
+using RecircType = TelroLia.CBEM.RecircType;
 
 namespace TelroLia.EPProject 
 {
@@ -70,7 +72,7 @@ namespace TelroLia.EPProject
 			var Mch03Mthd = CtrlMthdType.OffControl;
 			if (z.Zonal.Fan.Control == TelroLia.Common.FanControlType.Multispeed)
 				Mch03Mthd = CtrlMthdType.Multispeed;
-			if (z.Zonal.Fan.Control == TelroLia.Common.FanControlType.VariableSpeed)
+			if (z.Zonal.Fan.Control == TelroLia.Common.FanControlType.Variable)
 				Mch03Mthd = CtrlMthdType.VariableSpeed;
 
 			if (z.Zonal.Fan.FlowRate > 0)
@@ -144,7 +146,7 @@ namespace TelroLia.EPProject
                 }
 			Z.Cnt = (int)(s.Multiplier);
 			Z.EffMetric = C.UseNewRatings ? "SEER2/EER2/HSPF2" : "SEER/EER/HSPF"; 
-			Z.FanCtrl = C.FanOperation == TelroLia.Common.FanOperationType.ContinuousFan ? FanCtrlType.ContinuousFan : FanCtrlType.CycFan; 
+			Z.FanCtrl = (int)C.FanOperation == (int)FanOp.CONTINUOUS ? FanCtrlType.ContinuousFan : FanCtrlType.CycFan; 
 			Z.FurnaceType = "Fan";
 			Z.ClgDsgnSupAirTemp = (double)C.Cooling.SupplyT; 
 			// The design heating supply temperature is capped at 120.
@@ -159,7 +161,7 @@ namespace TelroLia.EPProject
 			else 
 				Z.DuctLctn = s.DistSystem.DuctLocation == TelroLia.Common.DuctLocat.Conditioned ? DuctLctnType.InCndS : DuctLctnType.InUCndS; 
 			Z.HERSDuctReq = (s.Duct25 ? (int)(YesNoType.Yes) : (int)(YesNoType.No));
-			Z.HERSDuctTested = (s.DistSystem.DuctLeakageType != DuctLeakageType.Default ? (int)(YesNoType.Yes) : (int)(YesNoType.No));
+			Z.HERSDuctTested = (s.DistSystem.DuctLeakageType != Common.DuctLeakageType.Default ? (int)(YesNoType.Yes) : (int)(YesNoType.No));
 			if (C.Cooling.Output > 0)
 			{
 				CoilClg HC = CoilClg(C, Z.Name,chwSupplySeg,chwReturnSeg);
@@ -187,7 +189,7 @@ namespace TelroLia.EPProject
 
 			if (C.SupplyFan.FlowRate > 0)
 			{
-				Z.Fan = new Fan[] { Fan(C.SupplyFan, C.SupplyFan.Control) };
+				Z.Fan = new Fan[] { Fan(C.SupplyFan, (CtrlMthdType)C.SupplyFan.Control) };
 			}
 			// Allowed fan power index is standard power over total flow across all multiplied
 			// units; DividedBy handles the division when the flow is zero.
@@ -198,7 +200,7 @@ namespace TelroLia.EPProject
 			if (!s.Existing)
 			{
 				Z.AcceptanceTestReq = (int)(YesNoType.Yes);
-				TelroLia.Reports.SysAcceptance SA = new Reports.SysAcceptance();
+				TelroLia.Reports.SysAcceptance SA = new TelroLia.Reports.SysAcceptance();
 				SA.Add(s);
 				Z.NRCAMch02A = SA.Required[(int)TelroLia.Reports.SysAcceptanceType.CentralDCGE] ? (int)YesNoType.Yes : (int)YesNoType.No;
 				Z.NRCAMch03A = SA.Required[(int)TelroLia.Reports.SysAcceptanceType.VariableFlow] ? (int)YesNoType.Yes : (int)YesNoType.No;
@@ -304,7 +306,7 @@ namespace TelroLia.EPProject
 					DHW.HeaterElementType = DHWHeaterElementType.Electric;
 					DHW.InputRating = boiler.Input;
 					break;
-				case (int)BoilerType.Heatpump:
+				case (int)BoilerType.HeatPump:
 					DHW.HeaterElementType = DHWHeaterElementType.HeatPump;
 					switch (boiler.HPType)
 					{
@@ -383,15 +385,15 @@ namespace TelroLia.EPProject
 			// boiler.
 			if (!DHWSystem.EnableCHPWH)
 			{
-				var Boiler = DHWSystem.Boiler();
+				var Boiler = DHWSystem.Boiler;
 				DHW.Name = "MF" + index.ToString() + "-" + UniqueName(Boiler, Boiler.Name);
 			}
 			else
 				DHW.Name = "MF" + index.ToString()+"-CHPWH";
-			DHW.SystemType = (int)DHWSystem.Distribution;
+			DHW.SystemType = (ResDHWSysType)DHWSystem.Distribution;
 			DHW.NRecircLoops = (int)DHWSystem.LoopCount;
 			DHW.LoopPipeInsulThk = DHWSystem.LoopInsul;
-			DHW.RecircPipeLoc = (int)DHWSystem.LoopLocat;
+			DHW.RecircPipeLoc = (DHWPipeLocation)DHWSystem.LoopLocat;
 			if (DHWSystem.Central)
 			{
 				DHW.CentralRecircType = DHWSystem.HasRecirc ? RecircType.Pump : RecircType.No_Recirc;
@@ -497,7 +499,7 @@ namespace TelroLia.EPProject
 				}
 				// Recirculation pump power is written for every central system, whether or not it
 				// uses heat-pump water heating.
-				DHW.RecircPumpPwr = DHWSystem.Pump().Motor.Watts;
+				DHW.RecircPumpPwr = DHWSystem.Pump.Motor.Watts;
 				DHW.RecircPumpPwrSpecified = true;
 			}
 			else
@@ -540,7 +542,7 @@ namespace TelroLia.EPProject
 			Heaters.Add(NewDHWHeater(HName, plant.DHWSystem, plant.EBoiler()).Name);
 			// Heater multipliers apply only to central systems; individual systems count each
 			// heater once.
-			HMult.Add(DHWSystem.Central ? DHWSystem.Multiplier() : 1);
+			HMult.Add(DHWSystem.Central ? DHWSystem.Multiplier : 1);
 			// A second heater is added only when a second boiler exists and its multiplier is
 			// positive. Its name gets the "-2" suffix to keep it distinct from the first.
 			if (plant.DHWSystem.Boiler2 != null && plant.DHWSystem.Multiplier2 > 0)

@@ -7,12 +7,12 @@ using TelroLia.Libraries;
 using TelroLia.Reports;
 using System.Linq;
 using TelroLia.CBEM;
+using LightingControl = TelroLia.Common.LightingControl;
 
 namespace TelroLia.EPProject
 {
     public partial class ProjectToComBEM
     {
-        private List<FluidSys> FluidSys;
         private WtrHtr WtrHtr(DHWSystem dhwSystem, Boiler boiler, int Mult, FluidSeg supplySeg, FluidSeg makeupSeg)
         {
             var wh = new WtrHtr
@@ -20,15 +20,14 @@ namespace TelroLia.EPProject
                 Name = UniqueName(boiler, boiler.Name),
                 Status = StatusH(dhwSystem.Type),
             };
-            switch (boiler.Type)
+            switch ((int)boiler.Type)
             {
-                case BoilerType.GASSTORAGE:
-                case BoilerType.GASINSTANTANEOUS:
+                case (int)BoilerType.Gas:
                     wh.FuelSrc = FuelType.NaturalGas;
                     wh.CapRtd = (double) boiler.Input;
                     wh.CapRtdSpecified = true;
                     break;
-                case BoilerType.ELECTRIC:
+                case (int)BoilerType.Electric:
                     wh.FuelSrc = FuelType.Electric;
                     // Copied from EQT
                     wh.InpPwr = (double) boiler.Input/3413;
@@ -36,14 +35,14 @@ namespace TelroLia.EPProject
                     wh.EF = boiler.EnergyFactor;
                     wh.EFSpecified = true;
                     break;
-                case BoilerType.HEATPUMP:
-                    wh.Type = DHWType.HeatPump;
+                case (int)BoilerType.HeatPump:
+                    wh.Type = TelroLia.CBEM.DHWType.HeatPump;
                     wh.FuelSrc = FuelType.Electric;
                     wh.InpPwr = (double) boiler.Input/3413;
                     wh.InpPwrSpecified = true;
                     // This early IsUEFRtd = 0 is overwritten further down, and EF is assigned
                     // again at the same time.
-                    if (boiler.HPType == HPWHType.Uef)
+                    if (boiler.HPType == HPWHType.UEF)
                     {
                         wh.IsUEFRtd = 0;
                         wh.EF = boiler.EnergyFactor;
@@ -127,7 +126,7 @@ namespace TelroLia.EPProject
                 Name = UniqueName(blr, blr.Name) + "-" + index,
                 Status = StatusH(boilerSystem.Type),
                 Type = BlrType.BoilerOrHotWaterHeater,
-                FuelSrc = (blr.Type == BoilerType.ELECTRIC || blr.Type == BoilerType.HEATPUMP) ? BlrFuelSrcType.Electric : BlrFuelSrcType.NaturalGas,
+                FuelSrc = ((int)blr.Type == (int)BoilerType.Electric || (int)blr.Type == (int)BoilerType.HeatPump) ? BlrFuelSrcType.Electric : BlrFuelSrcType.NaturalGas,
                 DraftType = (blr.RecoveryEff > 0.85) ? DraftTypeType.PowerVent : DraftTypeType.Natural,
                 CapRtd  = blr.Output(),
                 FluidSegInRef = returnSeg.Name,
@@ -303,7 +302,7 @@ namespace TelroLia.EPProject
                 case TowerFanType.Constant:
                     ctower.ModCtrl = ModCtrlType.TempCtrlSingleSpeed;
                     break;
-                case TowerFanType.Variable:
+                case TowerFanType.VariableSpeed:
                     ctower.ModCtrl = ModCtrlType.TempCtrlVariableSpeed;
                     break;
             }
@@ -634,7 +633,7 @@ namespace TelroLia.EPProject
             // Acceptance flags are written only for statuses ordered after New in EString. For new
             // systems they stay at their defaults. Required is read at indexes 2 through 18, so it
             // must have at least 19 entries.
-            if (status > EString.New)
+            if (status > (int)ConstType.New)
             {
                 fs.NRCAMch02A = (acc.Required[2] != false) ? 1 : 0;
                 fs.NRCAMch03A = (acc.Required[3] != false) ? 1 : 0;

@@ -7,7 +7,8 @@ using TelroLia.BLD;
 using TelroLia.CBEM;
 using TelroLia.Common;
 using TelroLia.Libraries;
-using Environment = TelroLia.Common.Environment;
+using Component = TelroLia.BLD.Component;
+using Roof = TelroLia.BLD.Roof;
 
 
 namespace TelroLia.EPProject
@@ -308,21 +309,21 @@ namespace TelroLia.EPProject
             ResClgSys cool = new ResClgSys { Name = "Cooling Component " + i.ToString() };
             ResHtPumpSys heatpump = new ResHtPumpSys { Name = "Heat Pump System " + i.ToString() };
 
-            switch (s.Hydronic)
+            switch ((int)s.Hydronic)
             {
-                case HydroType.integ:
+                case (int)HydronicType.Combined:
                     // An integrated hydronic system casts the plant's DHW system to BoilerSystem.
                     // This throws InvalidCastException if the DHW system is any other type. A heat
                     // pump boiler takes the heat pump path; any other boiler is modeled as a
                     // combined boiler plus separate cooling.
-                    if (((BoilerSystem)p.DHWSystem).Boiler.Type == BoilerType.hp) ProcessHeatPumpBoiler(sys, heatpump, p, s);
+                    if ((int)((BoilerSystem)p.DHWSystem).Boiler.Type == (int)BoilerType.HeatPump) ProcessHeatPumpBoiler(sys, heatpump, p, s);
                     else
                     {
                         ProcessCombinedBoiler(sys, heat, s, combname);
                         ProcessCool(sys, cool, s, central);
                     }
                     break;
-                case HydroType.sepp:
+                case (int)HydronicType.Boiler:
                     ProcessHydronicBoiler(sys, heat, p, s);
                     ProcessCool(sys, cool, s, central);
                     break;
@@ -348,7 +349,7 @@ namespace TelroLia.EPProject
                 sys.DistribSystem = "Air Distribution System " + i.ToString();
                 ResDistSys dist = new ResDistSys();
                 dist.Name = sys.DistribSystem;
-                dist.Status = s.DistType;
+                dist.Status = (TelroLia.CBEM.StatusType)s.DistType;
                 // For existing-plus-new distribution, the status is forced to PARTNEW. The "less
                 // than 25 ft" flag is taken from DistLessThan40.
                 if (s.DistExistNew)

@@ -17,7 +17,7 @@ namespace TelroLia.EPProject
                 // With no zone given, every attic-type zone is pooled. With a zone given, only
                 // that exact instance counts, whatever its type.
                 if ((zone == null && z.ZoneType == Common.ZoneType.Attic) || ReferenceEquals(zone, z))
-                    foreach (var r in z.Rooms)
+                    foreach (BLD.Room r in z.Rooms)
                         foreach (var c in r.Components)
                             if ((c as BLD.Roof) is BLD.Roof roof && roof.Assembly.HasAttic)
                             {
@@ -53,7 +53,7 @@ namespace TelroLia.EPProject
             foreach (var z in Building.Zones)
             {
                 if ((zone == null && z.ZoneType == Common.ZoneType.Attic) || ReferenceEquals(zone, z))
-                    foreach (var r in z.Rooms)
+                    foreach (BLD.Room r in z.Rooms)
                         foreach (var c in r.Components)
                             if ((c as BLD.Roof) is BLD.Roof roof && roof.Assembly.HasAttic)
                             {
@@ -248,7 +248,7 @@ namespace TelroLia.EPProject
             {
                 Name = "S-" + SpaceName(z),
                 Type = "Conditioned",
-                Status = z.Type == Common.BLDType.Existing ? TelroLia.CBEM.StatusType.Altered : TelroLia.CBEM.StatusType.New,
+                Status = (int)z.Type == (int)Common.ConstType.Existing ? TelroLia.CBEM.StatusType.Altered : TelroLia.CBEM.StatusType.New,
                 HVACSysStatus = Status(s.Type),
                 DHWSys1Status = Status(plant.DHWSystem.Type),
                 FloorArea = z.FloorArea() / z.Multiplier(),
@@ -304,7 +304,7 @@ namespace TelroLia.EPProject
                     // The fan type starts from the building's own setting. Only the mixed
                     // central/unbalanced and single-sided cases below override it. For
                     // Unbalanced/Unbalanced the building value is kept.
-                    TelroLia.CBEM.IAQFanTypeType iaqFanType = building.IAQFanType;
+                    TelroLia.CBEM.IAQFanTypeType iaqFanType = (TelroLia.CBEM.IAQFanTypeType)building.IAQFanType;
                     // The central vent system defaults to Balanced, which is what the
                     // Central/Central case uses.
                     TelroLia.CBEM.IAQFanTypeType centType = TelroLia.CBEM.IAQFanTypeType.Balanced;
@@ -530,7 +530,7 @@ namespace TelroLia.EPProject
             var resUndgrWallList = new List<TelroLia.CBEM.ResUndgrWall>();
             var resUndgrFlrList = new List<TelroLia.CBEM.ResUndgrFlr>();
                         
-            foreach (var room in z.Rooms)
+            foreach (BLD.Room room in z.Rooms)
                 foreach (var comp in room.Components)
                     if (comp is BLD.Surface && (comp as BLD.Surface).Area > 0)
                     {

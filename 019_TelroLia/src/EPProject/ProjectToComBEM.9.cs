@@ -34,8 +34,8 @@ namespace TelroLia.EPProject
                 PVBattSizeBldgType = ResourceEnumConverter.ConvertToString(z.PVOccupancy),
                 Area = z.FloorArea() / z.Multiplier(),
                 Type = z.Conditioned() ? TelroLia.CBEM.ResCondType.Conditioned : TelroLia.CBEM.ResCondType.Unconditioned,
-                CondType = z.ConditioningType == ConditioningType.Indirect ? "Indirectly" : "Directly",
-                Status = z.Type == AirSystemType.New ? TelroLia.CBEM.StatusType.New : TelroLia.CBEM.StatusType.Existing,
+                CondType = z.ConditioningType == ConditioningType.IndirectlyConditioned ? "Indirectly" : "Directly",
+                Status = (int)z.Type == (int)ConstType.New ? TelroLia.CBEM.StatusType.New : TelroLia.CBEM.StatusType.Existing,
                 HVACSysStatus = Status(s.Type),
                 DHWSysStatus = Status(plant.DHWSystem.Type),
                 SpcFunc = z.MFOccupancy,
@@ -53,13 +53,13 @@ namespace TelroLia.EPProject
                 // even when a system is supplied.
                 switch (s.Type)
                 {
-                    case AirSystemType.Existing:
+                    case (int)ConstType.Existing:
                         cbemZone.exHVACSystem = HVACSys.Name;
                         break;
-                    case AirSystemType.New:
+                    case (int)ConstType.New:
                         cbemZone.ozHVACSystem = HVACSys.Name;
                         break;
-                    case AirSystemType.Alternate:
+                    case (int)ConstType.Altered:
                         cbemZone.AltHVACSystem = HVACSys.Name;
                         break;
                 }
@@ -70,13 +70,13 @@ namespace TelroLia.EPProject
                 // system status.
                 switch (plant.DHWSystem.Type)
                 {
-                    case AirSystemType.Existing:
+                    case (int)ConstType.Existing:
                         cbemZone.exDHWSys = DHWSys.Name;
                         break;
-                    case AirSystemType.New:
+                    case (int)ConstType.New:
                         cbemZone.ozDHWSys = DHWSys.Name;
                         break;
-                    case AirSystemType.Alternate:
+                    case (int)ConstType.Altered:
                         cbemZone.AltDHWSys = DHWSys.Name;
                         break;
                 }
@@ -87,9 +87,9 @@ namespace TelroLia.EPProject
             // Unconditioned zones never get lighting.
             bool needsLighting = z.ConditioningType == ConditioningType.Conditioned ||
                 z.ConditioningType == ConditioningType.Semiheated ||
-                (z.ConditioningType == ConditioningType.Indirect && z.Occupancy != "Unoccupied-Include in Gross Floor Area");
+                (z.ConditioningType == ConditioningType.IndirectlyConditioned && z.Occupancy != "Unoccupied-Include in Gross Floor Area");
 
-            cbemZone.LtgStatus = z.LtgStatus;
+            cbemZone.LtgStatus = (TelroLia.CBEM.StatusFType)z.LtgStatus;
             // This override must come after the copy of the zone's status. Commercial projects
             // with indoor lighting turned off report the lighting as unchanged, whatever the zone
             // says.
@@ -102,16 +102,16 @@ namespace TelroLia.EPProject
                // Default and Fixture add nothing here, so the engine applies its own lighting for
                // those zones.
                switch (z.PropLighting) {
-                case ModelLightingType.Default:
-                case ModelLightingType.Fixture:
+                case (int)PropIndoorLighting.UseDefault:
+                case (int)PropIndoorLighting.ActualFixtures:
                 break;
             
-                case ModelLightingType.Entered:
+                case (int)PropIndoorLighting.EnterLPD:
                     cbemZone.IntLPDReg = z.ModelledLPD;
                     cbemZone.IntLPDRegSpecified = true;
                     break;
 
-                case ModelLightingType.Space:
+                case (int)PropIndoorLighting.Space:
                     foreach (TelroLia.BLD.Room room in z.Rooms)
                         foreach (TelroLia.BLD.Component c in room.Components)
                         {
@@ -138,7 +138,7 @@ namespace TelroLia.EPProject
             // look up or create the shared vent system.
             if (d.SupplyIAQ != IAQType.None || d.ExhaustIAQ != IAQType.None)
             {
-                TelroLia.CBEM.IAQFanTypeType by = d.IAQFanType;
+                TelroLia.CBEM.IAQFanTypeType by = (TelroLia.CBEM.IAQFanTypeType)d.IAQFanType;
                 TelroLia.CBEM.IAQFanTypeType centtype = TelroLia.CBEM.IAQFanTypeType.Balanced;
                 if (d.SupplyIAQ == IAQType.Balanced && d.ExhaustIAQ == IAQType.Balanced)
                 {

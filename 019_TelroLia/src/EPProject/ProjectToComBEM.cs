@@ -213,11 +213,11 @@ namespace TelroLia.EPProject
 
             switch (EPStatus)
             {
-                case EString.Existing:
+                case (int)ConstType.Existing:
                     return StatusType.Existing;
-                case EString.New:
+                case (int)ConstType.New:
                     return StatusType.New;
-                case EString.Altered:
+                case (int)ConstType.Altered:
                     return StatusType.Altered;
                 default:
                     return StatusType.Altered;
@@ -235,11 +235,11 @@ namespace TelroLia.EPProject
 
             switch (EPStatus)
             {
-                case EString.Existing:
+                case (int)ConstType.Existing:
                     return StatusType.Existing;
-                case EString.New:
+                case (int)ConstType.New:
                     return StatusType.New;
-                case EString.Altered:
+                case (int)ConstType.Altered:
                     return StatusType.Altered;
                 default:
                     return StatusType.Altered;
@@ -260,11 +260,11 @@ namespace TelroLia.EPProject
 
             switch (EPStatus)
             {
-                case EString.Existing:
+                case (int)ConstType.Existing:
                     return StatusFType.Modified;
-                case EString.New:
+                case (int)ConstType.New:
                     return StatusFType.Lumens;
-                case EString.Altered:
+                case (int)ConstType.Altered:
                     return StatusFType.Wattage;
                 default:
                     return StatusFType.Existing;
@@ -281,11 +281,11 @@ namespace TelroLia.EPProject
 
             switch (EPStatus)
             {
-                case EString.Existing:
+                case (int)ConstType.Existing:
                     return StatusType.Existing;
-                case EString.New:
+                case (int)ConstType.New:
                     return StatusType.Altered;
-                case EString.Altered:
+                case (int)ConstType.Altered:
                     return StatusType.Altered;
                 default:
                     return StatusType.Altered;
@@ -509,7 +509,7 @@ namespace TelroLia.EPProject
                 {
                     var batt = new TelroLia.CBEM.Batt
                     {
-                        Ctrl = Building.BatteryControl,
+                        Ctrl = (TelroLia.CBEM.BatteryControlType)Building.BatteryControl,
                         MaxCap = Building.BatteryCapacity,
                         ChrgEff = Building.BatteryChargeEff * 0.01,
                         DschrgEff = Building.BatteryDischargeEff * 0.01,
@@ -652,7 +652,7 @@ namespace TelroLia.EPProject
                 // text.
                 if (layer.FramingType == FramingType.NonMetalFramed)
                 {
-                    mat.FrmConfig = layer.FramingConfig;
+                    mat.FrmConfig = (FrmConfigType)layer.FramingConfig;
                     mat.FrmMat = FrmMatType.Wood;
                     mat.CavityIns = layer.CavityR;
                     mat.CavityInsSpecified = true;

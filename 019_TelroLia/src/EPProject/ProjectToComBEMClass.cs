@@ -7,6 +7,7 @@ using TelroLia.BLD;
 using TelroLia.Results;
 using TelroLia.Libraries;
 using TelroLia.Standards;
+using LightingControl = TelroLia.Common.LightingControl;
 
 namespace TelroLia.EPProject {
     public partial class ProjectToComBEM {
@@ -63,7 +64,7 @@ namespace TelroLia.EPProject {
         private IntLtgSys IntLtgSys(Lighting lighting,BLD.Zone zone,Spc spc) {
             var sys=new IntLtgSys {
                 Name=UniqueName(lighting,(lighting).Name),
-                Status=zone.LtgStatus,
+                Status=(StatusFType)zone.LtgStatus,
                 PwrReg=lighting.Exempt ? 0 : 1,
                 NonRegExclusion=0,
                 NonRegExclusionSpecified=true,
@@ -80,7 +81,7 @@ namespace TelroLia.EPProject {
                 xml.Proj.InstitutionalTuningPAFRpt++;
             }
             // Any lighting control other than none requires an acceptance test.
-            sys.IsAcceptanceTestReqdRpt=lighting.Control==LightingControl.none ? 0 : 1;
+            sys.IsAcceptanceTestReqdRpt=lighting.Control==LightingControl.None ? 0 : 1;
             sys.AreaCatAllowType=Map(lighting.AddAllowance);
             // Allowance fields are written only for a non-zero allowance. The space ceiling height
             // is raised to at least the mounting height and is never lowered.
@@ -102,7 +103,7 @@ namespace TelroLia.EPProject {
         private IntLtgSys IntLtgSys(Lighting lighting,BLD.Zone zone,ResOtherZn zn) {
             var sys=new IntLtgSys {
                 Name=UniqueName(lighting,(lighting).Name),
-                Status=zone.LtgStatus,
+                Status=(StatusFType)zone.LtgStatus,
                 PwrReg=lighting.Exempt ? 0 : 1,
                 NonRegExclusion=0,
                 NonRegExclusionSpecified=true,
@@ -116,7 +117,7 @@ namespace TelroLia.EPProject {
                 || lighting.Control==LightingControl.Area__75_to_2500_sf__Institutional_Tuning_5) {
                 xml.Proj.InstitutionalTuningPAFRpt++;
             }
-            sys.IsAcceptanceTestReqdRpt=lighting.Control==LightingControl.none ? 0 : 1;
+            sys.IsAcceptanceTestReqdRpt=lighting.Control==LightingControl.None ? 0 : 1;
             sys.AreaCatAllowType=Map(lighting.AddAllowance);
             if (lighting.AddAllowance>0) {
                 sys.AreaCatAllowTypeSpecified=true;
@@ -280,11 +281,11 @@ namespace TelroLia.EPProject {
                 case TelroLia.Common.DuctLocat.Conditioned_Core:
                 case TelroLia.Common.DuctLocat.Output_Directly_to_Space:
                 return HVACDistTypeType.Output_directly_to_space;
-                case TelroLia.Common.DuctLocat.In_conditioned_space:
+                case TelroLia.Common.DuctLocat.Conditioned:
                 return HVACDistTypeType.Within_Indoor_conditioned_space;
                 case TelroLia.Common.DuctLocat.Outdoor_or_uncond_attic:
                 return HVACDistTypeType.Within_one_or_more_attics;
-                case TelroLia.Common.DuctLocat.Crawl_Space:
+                case TelroLia.Common.DuctLocat.Crawlspace:
                 return HVACDistTypeType.Within_crawl_space;
             }
             // Any location not listed falls back to within building.
@@ -379,7 +380,7 @@ namespace TelroLia.EPProject {
                     heatpump.DHWComboTankOutside=1;
                 }
                 break;
-                case HPDHWLocationType.Inside_Building:
+                case HPDHWLocationType.Inside:
                     if (p.DHWSystem.HPRoom==null) {
                         heatpump.DHWComboTankOutside=1;
                     } else {
@@ -418,7 +419,7 @@ namespace TelroLia.EPProject {
                         heat.Type=central.SystemType==SystemType.Package_Unit ? HVACHeatTypeType.Combustion_In_Package : HVACHeatTypeType.Forced_air_furnace;
                         sys.HeatDucted=1;
                         break;
-                    case HeatingType.Electric_resistance:
+                    case HeatingType.ElectricResistance:
                         heat.Type=HVACHeatTypeType.Electric_heater;
                         sys.HeatDucted=0;
                         break;

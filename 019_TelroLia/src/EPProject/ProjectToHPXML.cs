@@ -1,5 +1,4 @@
 using System;
-using BEM = TelroLia.BEM.HPXML;
 using System.Xml;
 using System.Collections.Generic;
 using BLD = TelroLia.BLD;
@@ -10,6 +9,7 @@ using System.Linq;
 
 namespace TelroLia.EPProject
 {
+    using BEM = TelroLia.BEM.HPXML;
     public class ProjectToHPXML
     {
         #region Private Members
@@ -115,7 +115,7 @@ namespace TelroLia.EPProject
         /// <returns></returns>
         BEM.FuelType ToFuelType(FuelType fuel) => new BEM.FuelType
         {
-            Value = fuel == FuelType.Electricity ? BEM.FuelType_simple.electricity : Building.HeatingSource == Common.HeatingSourceType.Electric ? BEM.FuelType_simple.naturalgas : BEM.FuelType_simple.propane //Note: this assumes if DHW is propane, central system is too
+            Value = fuel == FuelType.Electric ? BEM.FuelType_simple.electricity : Building.HeatingSource == Common.HeatingSourceType.Electric ? BEM.FuelType_simple.naturalgas : BEM.FuelType_simple.propane //Note: this assumes if DHW is propane, central system is too
         };
         /// <summary>
         /// Convert string to SystemIdentifierType
@@ -609,8 +609,8 @@ namespace TelroLia.EPProject
                     SystemIdentifier = ToID("PV-" + Index++.ToString()),
                     IsSharedSystem = ToBool(false),
                     Location = new BEM.PVSystemLocation { Value = BEM.PVSystemLocation_simple.roof },
-                    ModuleType = new BEM.PVModuleType { Value = array.ModuleType },
-                    Tracking = new BEM.PVTracking { Value = array.Type },
+                    ModuleType = new BEM.PVModuleType { Value = (BEM.PVModuleType_simple)array.ModuleType },
+                    Tracking = new BEM.PVTracking { Value = (BEM.PVTracking_simple)array.Type },
                     ArrayAzimuth = new BEM.AzimuthType { Value = array.Azimuth.ToString() },
                     ArrayTilt = new BEM.Tilt { Value = array.Tilt },
                     MaxPowerOutput = new BEM.Power { Value = array.kW * 1000 },
@@ -822,9 +822,9 @@ namespace TelroLia.EPProject
                     {
                         SystemIdentifier = ToID("HeatPump-" + index.ToString()),
                         HeatPumpType = new BEM.HeatPumpType { Value = BEM.HeatPumpType_simple.airtoair },
-                        HeatPumpFuel = ToFuelType(FuelType.Electricity),
+                        HeatPumpFuel = ToFuelType(FuelType.Electric),
                         BackupType = new BEM.HeatPumpBackupType { Value = BEM.HeatPumpBackupType_simple.integrated },
-                        BackupSystemFuel = ToFuelType(FuelType.Electricity),
+                        BackupSystemFuel = ToFuelType(FuelType.Electric),
                         BackupAnnualHeatingEfficiency = ToHeatingEfficiency(),
                         BackupHeatingCapacity = ToCapacity(central.Heating.SuppOutput),
                         DistributionSystem = ToDist(index),
@@ -862,7 +862,7 @@ namespace TelroLia.EPProject
                         {
                             SystemIdentifier = ToID("Cooling-" + index.ToString()),
                             CoolingSystemType = new BEM.CoolingSystemType{ Value = BEM.CoolingSystemType_simple.centralairconditioning},
-                            CoolingSystemFuel = ToFuelType(FuelType.Electricity),
+                            CoolingSystemFuel = ToFuelType(FuelType.Electric),
                             DistributionSystem = ToDist(index),
                             CoolingCapacity = ToCapacity(central.Cooling.Output),
                             FractionCoolLoadServed = ToFraction(frac),
@@ -929,7 +929,7 @@ namespace TelroLia.EPProject
         {
             // FuelType.Natural passes through ToFuelType, so it depends on the heating source
             // rather than always being natural gas.
-            var fuels = new List<BEM.FuelType>() { ToFuelType(FuelType.Electricity), ToFuelType(FuelType.Natural) };
+            var fuels = new List<BEM.FuelType>() { ToFuelType(FuelType.Electric), ToFuelType(FuelType.Natural) };
             var summary = new BEM.BuildingDetailsTypeBuildingSummary
             {
                 Site = new BEM.BuildingDetailsTypeBuildingSummarySite
@@ -1324,9 +1324,9 @@ namespace TelroLia.EPProject
             // with carpet it is 1 and with no carpet it is 0. The CarpetRValue extension is always
             // 2.
             double pH = 0.2;
-            if (slab.SlabType == Common.SlabType.SlabWithCarpet)
+            if (slab.SlabType == Common.SlabType.Carpeted)
                 pH = 1;
-            else if (slab.SlabType == Common.SlabType.SlabNoCarpet)
+            else if (slab.SlabType == Common.SlabType.Exposed)
                     pH = 0;
             var rval = GetExtensionElement("CarpetRValue","2");
             var pHav = GetExtensionElement("CarpetFraction", pH.ToString());
@@ -1349,9 +1349,9 @@ namespace TelroLia.EPProject
         {
             // Same carpet fraction rule as for slabs: 1 with carpet, 0 without, 0.2 otherwise.
             double pH = 0.2;
-            if (floor.SlabType == Common.SlabType.SlabWithCarpet)
+            if (floor.SlabType == Common.SlabType.Carpeted)
                 pH = 1;
-            else if (floor.SlabType == Common.SlabType.SlabNoCarpet)
+            else if (floor.SlabType == Common.SlabType.Exposed)
                 pH = 0;
             var rval = GetExtensionElement("CarpetRValue", "2");
             var pHav = GetExtensionElement("CarpetFraction", pH.ToString());

@@ -124,7 +124,7 @@ namespace TelroLia.EPProject
         /// </summary>
         private StatusType Status(ConstType status)
         {
-            if (Building.BuildType == BuildType.Alteration)
+            if (Building.BuildType == BuildType.Altered)
                 switch (status)
                 {
                     case ConstType.Existing:
@@ -220,7 +220,7 @@ namespace TelroLia.EPProject
                 if (zz.ZoneType == ZoneType.Dwelling)
                     existZones++;
 
-            if (Building.BuildType == BuildType.NewBuilding && existZones == 1) return false;
+            if (Building.BuildType == BuildType.New && existZones == 1) return false;
 
             return zone.ADU > 0;
         }
@@ -258,7 +258,7 @@ namespace TelroLia.EPProject
                            Notes = Project.Building.Remarks,
                            EnableResearchMode = "0",
                            MeetsPart7CBC = Building.WUI ? 1 : 0,
-                           AllOrientations = Cardinal && Building.BuildType == BuildType.NewBuilding ? "1" : "0",
+                           AllOrientations = Cardinal && Building.BuildType == BuildType.New ? "1" : "0",
                            AnalysisType = AnalysisType.TDVEnergy,
                            SimSpeedOption = QuickAnalysis ? SimSpeedOptionType.QuickAnalysis : SimSpeedOptionType.Detailed,
                            AnalysisReport = AnalysisReportType.Performance,
@@ -278,7 +278,7 @@ namespace TelroLia.EPProject
             var PVWInverterEff = new List<double>();
             var PVWSolarAccess = new List<double>();
 
-            if (Building.BuildType == BuildType.NewBuilding)
+            if (Building.BuildType == BuildType.New)
             {
                 proj.LAFirePVBattExcpt = Building.LAFireException ? 1 : 0;
 
@@ -407,7 +407,7 @@ namespace TelroLia.EPProject
 
             if (Building.BatteryCapacity > 0)
             {
-                proj.BatteryControl = Building.BatteryControl;
+                proj.BatteryControl = (TelroLia.BEM.BatteryControlType)Building.BatteryControl;
                 proj.BattJA12Compliant = 1;
                 proj.BattMaxCap = Building.BatteryCapacity;
                 // Efficiencies are entered as percents and sent as fractions. For example, 95
@@ -434,7 +434,7 @@ namespace TelroLia.EPProject
             proj.City = Building.Project.City;
             proj.ZipCode = Building.Project.Zip;
             // Only new buildings and additions are project-scope runs.
-            proj.RunScope = Building.BuildType == BuildType.NewBuilding || Building.BuildType == BuildType.Addition ? RunScopeType.Project : RunScopeType.Run;
+            proj.RunScope = Building.BuildType == BuildType.New || Building.BuildType == BuildType.Addition ? RunScopeType.Project : RunScopeType.Run;
 
             var aduType = "No";
             double aduArea = 0;
@@ -611,7 +611,7 @@ namespace TelroLia.EPProject
                     {
                         Name = name,
                         Status = Status(d.IAQFanStatus),
-                        IAQFanType = d.IAQFanType,
+                        IAQFanType = (TelroLia.BEM.IAQFanTypeType)d.IAQFanType,
                         IAQCFM = d.IAQFanAirflow,
                         WperCFMIAQ = d.IAQFanWatts * math.recip(d.IAQFanAirflow),
                         IncludesRecov = d.IAQFanSRE > 0 ? 1 : 0,
@@ -843,9 +843,9 @@ namespace TelroLia.EPProject
             // with a positive thickness.
             switch (framing)
             {
-                case FramingType.WoodFramed:
+                case FramingType.Wood:
                     return s + "Wood";
-                case FramingType.MetalFramed:
+                case FramingType.Metal:
                     return s + "Metal";
                 default:
                     return "- none -";
@@ -943,7 +943,7 @@ namespace TelroLia.EPProject
             switch (type)  // BEM can only report one layer on each side of these layers only reporting exterior
             {
                 case CanAssignToType.ExtWall:
-                    con.WallExtFinishLayer = assembly.WallExtFinish;
+                    con.WallExtFinishLayer = (TelroLia.BEM.WallExtFinishLayerType)assembly.WallExtFinish;
                     con.WallExtFinishLayerSpecified = true;
                     break;
 
@@ -1237,10 +1237,10 @@ namespace TelroLia.EPProject
                                 var d = c as Roof;
                                 if (!d.Assembly.HasAttic) continue;
 
-                                if (!existingForAlt && d.Assembly.FrameType() == FramingType.MetalFramed)
+                                if (!existingForAlt && d.Assembly.FrameType() == FramingType.Metal)
                                     return ConsType.Wall_FramedElsewhere;
 
-                                if (existingForAlt && d.Altered && d.ExistAssembly.FrameType() == FramingType.MetalFramed)
+                                if (existingForAlt && d.Altered && d.ExistAssembly.FrameType() == FramingType.Metal)
                                     return ConsType.Wall_FramedElsewhere;
                             }
             }
@@ -1884,7 +1884,7 @@ namespace TelroLia.EPProject
             Wall.TiltSpecified = true;
 
             if (wall.EnableException)
-                Wall.Exception = wall.Exception;
+                Wall.Exception = (TelroLia.BEM.ExceptionType)wall.Exception;
 
             var windows = new List<Win>();
             var doors = new List<Door>();
@@ -2240,7 +2240,7 @@ namespace TelroLia.EPProject
                 Area = ugFloor.Area,
                 Status = Status(ugFloor.Type),
                 IsVerified = ugFloor.Verified() ? 1 : 0,
-                Surface = ugFloor.SlabType,
+                Surface = (TelroLia.BEM.SurfaceType)ugFloor.SlabType,
                 DepthBelowGrade = Math.Max(1, ugFloor.Depth / 12)
             };
             return UGFloor;
@@ -2254,7 +2254,7 @@ namespace TelroLia.EPProject
         /// </summary>
         private HVACDistTypeType DuctLocat(DuctLocat DuctLocat) => DuctLocat switch
         {
-            TelroLia.Common.DuctLocat.Attic or TelroLia.Common.DuctLocat.Outside => HVACDistTypeType.DuctsInAttic, // see case 104439 for explanation
+            TelroLia.Common.DuctLocat.Attic or TelroLia.Common.DuctLocat.Outdoors => HVACDistTypeType.DuctsInAttic, // see case 104439 for explanation
             TelroLia.Common.DuctLocat.Crawlspace => HVACDistTypeType.DuctsInCrawlspace,
             TelroLia.Common.DuctLocat.Plenum => HVACDistTypeType.DuctsInPlenum,
             TelroLia.Common.DuctLocat.Enclosure => HVACDistTypeType.DuctsInEnclosure,
@@ -2360,14 +2360,14 @@ namespace TelroLia.EPProject
 
             switch ((int)boiler.Type)
             {
-                case (int)HeaterType.Electric:
+                case (int)BoilerType.Electric:
                     heater.HeaterElementType = DHWHeaterElementType.ResistanceElements;
                     // Electric input is stored in Btu/h and sent in watts, at 3.413 Btu/h per
                     // watt. For example, 15354 Btu/h gives about 4499 W.
                     heater.InputRating = boiler.Input / 3.413;
                     break;
 
-                case (int)HeaterType.HeatPumpTankFuel: // Heat pump heaters done differently
+                case (int)BoilerType.HeatPump: // Heat pump heaters done differently
                     heater.HeaterElementType = DHWHeaterElementType.HeatPump;
                     heater.ASHPTsrcOutside = DHWSystem.HPCondenserOutside ? 1 : 0;
                     heater.JA13UICompliance = boiler.HPJA13 ? 1 : 0;
@@ -2432,7 +2432,7 @@ namespace TelroLia.EPProject
             // Tank location applies only to electric and heat pump heaters. When the named
             // location does not exist (no garage, no crawl space, no room), the tank is placed
             // outside instead.
-            if ((int)boiler.Type == (int)HeaterType.Electric || (int)boiler.Type == (int)HeaterType.HeatPumpTankFuel)
+            if ((int)boiler.Type == (int)BoilerType.Electric || (int)boiler.Type == (int)BoilerType.HeatPump)
             {
                 heater.TankOutside = DHWSystem.HPLocation == HPDHWLocationType.Outside ? 1 : 0;
 
@@ -2459,7 +2459,7 @@ namespace TelroLia.EPProject
                             heater.TankZone = AppNextToName(DHWSystem.HPRoom);
                         break;
 
-                    case HPDHWLocationType.InAtticSpace:
+                    case HPDHWLocationType.Attic:
                         if (DHWSystem.HPRoom == null)
                             heater.TankOutside = 1;
                         else
@@ -2477,7 +2477,7 @@ namespace TelroLia.EPProject
             var sys = new DHWSys
             {
                 Name = "DHW Sys " + d,
-                SystemType = DHWSystem.Distribution
+                SystemType = (TelroLia.BEM.DHWSysType)DHWSystem.Distribution
             };
 
             // The small electric exception applies only when new single-family floor area is 500
@@ -2492,7 +2492,7 @@ namespace TelroLia.EPProject
             if (null != zone)
             {
                 var d1 = zone.Dwelling;
-                if (DHWSystem.CompactDist > CompactDist.None)
+                if (DHWSystem.CompactDist > DHWCompactDistType.None)
                 {
                     if (d1.DistanceMaster > 0)
                     {
@@ -2676,7 +2676,7 @@ namespace TelroLia.EPProject
                         heatpump.DHWComboTankZone = AppNextToName(p.DHWSystem.HPRoom);
                     break;
 
-                case HPDHWLocationType.InAtticSpace:
+                case HPDHWLocationType.Attic:
                     if (null == p.DHWSystem.HPRoom)
                         heatpump.DHWComboTankOutside = 1;
                     else
@@ -2705,7 +2705,7 @@ namespace TelroLia.EPProject
                 return;
             }
 
-            sys.HeatDucted = system.DistSystem.HDist == HeatDistType.Duct ? 1 : 0;
+            sys.HeatDucted = system.DistSystem.HDist == HeatDistType.Ducted ? 1 : 0;
 
             // Heating efficiency is stored as a fraction and sent as a percent. For example, 0.8
             // gives 80.
@@ -3113,9 +3113,9 @@ namespace TelroLia.EPProject
                 // A combi system whose boiler is a heat pump water heater becomes a heat pump HVAC
                 // system. Any other combi boiler becomes heating tied to the DHW heater plus
                 // separate cooling.
-                case (int)HydroType.CombiHeatDHW: // boiler based clg
+                case (int)HydronicType.Combined: // boiler based clg
 
-                    if ((int)p.DHWSystem.Boiler.Type == (int)HeaterType.HeatPumpTankFuel)
+                    if ((int)p.DHWSystem.Boiler.Type == (int)BoilerType.HeatPump)
                         ProcessHeatPumpBoiler(sys, heatpump, p, s); // a spit heat pump were the ac generated heat goes to the DHW heat heater
                     else
                     {
@@ -3124,7 +3124,7 @@ namespace TelroLia.EPProject
                     }
                     break;
 
-                case (int)HydroType.HydronicOnly:
+                case (int)HydronicType.Boiler:
                     ProcessHydronicBoiler(sys, heat, p, s);
                     ProcessCool(sys, cool, s, central);
                     break;
@@ -3151,7 +3151,7 @@ namespace TelroLia.EPProject
             {
                 sys.DistribSystem = "Air Distribution System " + i;
 
-                var dist = new HVACDist { Name = sys.DistribSystem, Status = s.DistType };
+                var dist = new HVACDist { Name = sys.DistribSystem, Status = (TelroLia.BEM.StatusType)s.DistType };
 
                 if (s.DistExistNew)
                 {
@@ -3332,7 +3332,7 @@ namespace TelroLia.EPProject
                 // A new building always exports its hot water as new (case 1), whatever type the
                 // plant stores. Other build types use the stored type, where 0 is existing, 1 is
                 // new and 2 is altered.
-                int type = Building.BuildType == BuildType.NewBuilding ? 1 : (int)p.DHWSystem.Type;
+                int type = Building.BuildType == BuildType.New ? 1 : (int)p.DHWSystem.Type;
 
                 if (!Building.NoDwellingUnits)  // domestic hot water (new, existing, altered fully verified altered verifed to no boiler, altered verified to existing value
                 {
@@ -3400,12 +3400,12 @@ namespace TelroLia.EPProject
                     }
 
                     // determine whether heat pump water heater is a boiler type for designated dwelling DHW use
-                    if (s.Hydronic == HydroType.CombiHeatDHW && (int)p.DHWSystem.Boiler.Type == (int)HeaterType.HeatPumpTankFuel
+                    if ((int)s.Hydronic == (int)HydronicType.Combined && (int)p.DHWSystem.Boiler.Type == (int)BoilerType.HeatPump
                         || s.Central.SystemType == SystemType.DHPVariableVolume && s.Central.HeatsDHW)
                     {
                         // h1 or h2 was created by the switch above for the same s.Type, so the one
                         // picked here matches the system that was actually built.
-                        if (s.Type == ConstType.Existing) // existing
+                        if ((int)s.Type == (int)ConstType.Existing) // existing
                             hpWaterHeater.Add(h1.Name);
                         else
                             hpWaterHeater.Add(h2.Name);
@@ -3426,7 +3426,7 @@ namespace TelroLia.EPProject
                             {
                                 Name = ValidCBECCName(z.Name),
                                 Type = TelroLia.BEM.ZoneType.Dwelling,
-                                Status = (z.Type == ConstType.New ? StatusType.New : StatusType.Existing),
+                                Status = ((int)z.Type == (int)ConstType.New ? StatusType.New : StatusType.Existing),
                                 HVACSysStatus = Status(s.Type)
                             };
 

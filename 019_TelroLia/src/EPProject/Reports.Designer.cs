@@ -269,5 +269,28 @@ namespace TelroLia.EPProject {
                 return ResourceManager.GetString("ZoneLoad", resourceCulture);
             }
         }
+        internal static string GPR1 {
+            get {
+                return ResourceManager.GetString("GPR1", resourceCulture);
+            }
+        }
+
+        internal static string CUACSubmittal {
+            get {
+                return ResourceManager.GetString("CUACSubmittal", resourceCulture);
+            }
+        }
+
+        internal static string CUACDetails {
+            get {
+                return ResourceManager.GetString("CUACDetails", resourceCulture);
+            }
+        }
+
+        internal static string HERS5 {
+            get {
+                return ResourceManager.GetString("HERS5", resourceCulture);
+            }
+        }
     }
 }

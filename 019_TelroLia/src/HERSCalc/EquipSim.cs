@@ -113,7 +113,7 @@ namespace HERSCalc
             set { dwef = value; }
         }
 
-        private ApplianceLocation washerlocation = ApplianceLocation.InUnconditioned;
+        private ApplianceLocation washerlocation = ApplianceLocation.Unconditioned;
 
         public ApplianceLocation WasherLocation
         {
@@ -121,7 +121,7 @@ namespace HERSCalc
             set { washerlocation = value; }
         }
 
-        private ApplianceLocation dryerlocation = ApplianceLocation.InUnconditioned;
+        private ApplianceLocation dryerlocation = ApplianceLocation.Unconditioned;
 
         public ApplianceLocation DryerLocation
         {
@@ -593,7 +593,7 @@ namespace HERSCalc
                 // Goes negative below about 593 sq ft of average CFA, so it is floored at zero. A
                 // washer that is not installed also gives zero.
                 double Washer = (-64.0 + 0.108 * AvgCFA) * kWhToDaily;
-                if (WasherLocation == ApplianceLocation.NotInstalled || Washer<=0.0) 
+                if (WasherLocation == ApplianceLocation.None || Washer<=0.0) 
                     return 0.0;
                 return Washer;
             }
@@ -604,7 +604,7 @@ namespace HERSCalc
             get 
             {
                 double RangeElec =(92.0 + 0.118 * AvgCFA) * kWhToDaily;
-                if (RangeType == FuelType.Electricity)
+                if (RangeType == FuelType.Electric)
                     return RangeElec;
                 return 0.0; 
             }
@@ -618,7 +618,7 @@ namespace HERSCalc
                 // Any range type other than Electricity is charged here as gas, including types
                 // that are neither.
                 double RangeGas =(31.0 + 0.008 * AvgCFA)*0.43* ThermsToDaily;
-                if (RangeType == FuelType.Electricity)
+                if (RangeType == FuelType.Electric)
                     return 0.0;
                 return RangeGas;
             }
@@ -629,7 +629,7 @@ namespace HERSCalc
             get 
             {
                 double DryerElec = (263.0 + 0.254 * AvgCFA) * kWhToDaily;
-                if (DryerLocation == ApplianceLocation.NotInstalled || DryerType!=FuelType.Electricity)
+                if (DryerLocation == ApplianceLocation.None || DryerType!=FuelType.Electric)
                     return 0.0;
                 return DryerElec;
             }
@@ -642,7 +642,7 @@ namespace HERSCalc
                 double DryerGas = (13.0 + 0.01 * AvgCFA) * ThermsToDaily;
                 // An electric dryer and a gas dryer are mutually exclusive. A dryer with any other
                 // fuel type adds nothing to either.
-                if (DryerLocation == ApplianceLocation.NotInstalled || DryerType != FuelType.Naturalgas)
+                if (DryerLocation == ApplianceLocation.None || DryerType != FuelType.NaturalGas)
                     return 0.0;
                 return DryerGas;
             }
@@ -761,9 +761,9 @@ namespace HERSCalc
                     MiscBtuh * 1.0 * EquipmentSch[hr]+
                     RangeGasBtuh * 0.9 * EquipmentSch[hr]+
                     OccBtuh * PeopleSch[hr];
-                if (WasherLocation == ApplianceLocation.InConditioned)
+                if (WasherLocation == ApplianceLocation.Conditioned)
                     sum = sum + WasherBtuh * 1.0 * EquipmentSch[hr];
-                if (DryerLocation == ApplianceLocation.InConditioned)
+                if (DryerLocation == ApplianceLocation.Conditioned)
                     sum = sum + DryerElecBtuh * 0.3* EquipmentSch[hr] + DryerGasBtuh * 0.3* EquipmentSch[hr];
                 schedule[hr] = sum / ig;
             }
@@ -779,9 +779,9 @@ namespace HERSCalc
                 MiscBtuh * 1.0 +
                 RangeGasBtuh * 0.9 +
             OccBtuh;
-            if (WasherLocation == ApplianceLocation.InConditioned)
+            if (WasherLocation == ApplianceLocation.Conditioned)
                 sum = sum + WasherBtuh * 1.0;
-            if (DryerLocation == ApplianceLocation.InConditioned)
+            if (DryerLocation == ApplianceLocation.Conditioned)
                 sum = sum + DryerElecBtuh * 0.3 + DryerGasBtuh * 0.3;
             return sum;
         }

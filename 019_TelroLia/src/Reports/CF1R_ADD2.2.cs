@@ -1,5 +1,6 @@
 using System;
 using System.Threading.Tasks;
+using Task = System.Threading.Tasks.Task;
 using TelroLia.Calculations;
 using TelroLia.Common;
 using TelroLia.EPProject;
@@ -22,7 +23,7 @@ namespace TelroLia.Reports
             return Task.Run(delegate {
                 // If the project can't print compliance results, no pages are added and the report
                 // stays empty.
-                if (!ValidToPrint(CalcModule.COMPLIANCE)) return;
+                if (!ValidToPrint(CalcModule.Compliance)) return;
                 if (ResT24Pres.ADDComplies(this.Project))
                 {
                     // An empty watermark means a complying project prints without an overlay.
@@ -103,7 +104,7 @@ namespace TelroLia.Reports
                                                     {
                                                         CF1R_ADD2Form.MassList.Add(surface, zone);
                                                     }
-                                                    else if (surface.Assembly.FrameType() == FramingType.NON)
+                                                    else if (surface.Assembly.FrameType() == FramingType.None)
                                                     {
                                                         CF1R_ADD2Form.NonframedList.Add(surface, zone);
                                                     }
@@ -542,7 +543,7 @@ namespace TelroLia.Reports
                                         // Among windows, only those on walls whose cardinal
                                         // orientation is west are added to the west/skylight
                                         // total.
-                                        if (CEC.Cardinal(wall.Orientation) == OrientType.WEST)
+                                        if (CEC.Cardinal(wall.Orientation) == OrientType.W)
                                             newScreenConditionedArea += window.Area * multiplier;
                                         if (!window.Existing)
                                         {
@@ -640,7 +641,7 @@ namespace TelroLia.Reports
                 if (fShade.Window is Window)
                 {
                     this.FillField(1400 + row, CEC.Direction(fShade.Window.Orientation));
-                    if (CEC.Cardinal(fShade.Window.Orientation) == OrientType.WEST)
+                    if (CEC.Cardinal(fShade.Window.Orientation) == OrientType.W)
                     {
                         this.FillField(1700 + row, true);
                         this.FillField(1800 + row, fShade.Area, 1);
@@ -758,7 +759,7 @@ namespace TelroLia.Reports
                                     {
                                         Window window = (Window)bldBase;
                                         newConditionedArea += window.Area * multiplier;
-                                        if (CEC.Cardinal(wall.Orientation) == OrientType.WEST)
+                                        if (CEC.Cardinal(wall.Orientation) == OrientType.W)
                                             newScreenConditionedArea += window.Area * multiplier;
                                         if (!window.Existing)
                                         {

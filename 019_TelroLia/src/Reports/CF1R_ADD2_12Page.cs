@@ -20,7 +20,7 @@ namespace TelroLia.Reports
         /// </summary>
         private string CompOption(Boiler boiler)
         {
-            switch (boiler.Type)
+            switch ((BoilerType)(int)boiler.Type)
             {
                 case BoilerType.DemandRecirc:
                 case BoilerType.SolarFraction:

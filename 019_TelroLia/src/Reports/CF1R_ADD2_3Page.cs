@@ -62,8 +62,8 @@ namespace TelroLia.Reports
 
                         // The wall exception is printed only when one is set. Otherwise the field
                         // stays empty.
-                        TelroLia.BLD.WallException ex = wall.Exception;
-                        if (ex != TelroLia.BLD.WallException.None)
+                        TelroLia.Common.ExceptionType ex = wall.Exception;
+                        if (ex != TelroLia.Common.ExceptionType.None)
                         {
                             FillField(2900 + index, ResourceEnumConverter.ConvertToString(ex));
                         }

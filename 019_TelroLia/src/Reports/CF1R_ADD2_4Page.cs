@@ -59,8 +59,8 @@ namespace TelroLia.Reports
                         std = wall.StdT24U;
 
                         // The wall exception is printed only when one is set.
-                        TelroLia.BLD.WallException ex = wall.Exception;
-                        if (ex != TelroLia.BLD.WallException.None)
+                        TelroLia.Common.ExceptionType ex = wall.Exception;
+                        if (ex != TelroLia.Common.ExceptionType.None)
                         {
                             FillField(2900 + index, ResourceEnumConverter.ConvertToString(ex));
                         }

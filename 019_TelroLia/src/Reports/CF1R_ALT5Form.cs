@@ -7,6 +7,7 @@ using TelroLia.Standards;
 
 
 using System.Threading.Tasks;
+using Task = System.Threading.Tasks.Task;
 
 
 
@@ -53,7 +54,7 @@ namespace TelroLia.Reports
 			return Task.Run(() =>
 			{
 				// Make sure structures calculated
-				if (!ValidToPrint()) return;
+				if (!ValidToPrint(CalcModule.Compliance)) return;
 
                 // The watermark is set or cleared on every layout, so an earlier result never
                 // carries over.
@@ -125,7 +126,7 @@ namespace TelroLia.Reports
 												// otherwise framed.
 												if (surf.Assembly.HeatCap() > 0)
 													MassList.Add(surf, z);
-												else if (surf.Assembly.FrameType() == FramingType.Nonframe)
+												else if (surf.Assembly.FrameType() == FramingType.None)
 													NonframedList.Add(surf, z);
 												else
 													FramedList.Add(surf, z);

@@ -159,7 +159,7 @@ namespace TelroLia.Reports
 								Window wind = o as Window;
 								if (!(o is Window)) continue;
 								newrfgl += wind.Area * m;
-								if (CEC.Cardinal(wall.Orientation) == OrientType.West) existrfgl += wind.Area * m;
+								if (CEC.Cardinal(wall.Orientation) == OrientType.W) existrfgl += wind.Area * m;
 								if (!o.Existing)
 								{
 									wglarea += wind.Area * m;
@@ -358,7 +358,7 @@ namespace TelroLia.Reports
 		/// </summary>
 		private string CompOption(Boiler boiler, int row)
 		{
-			switch (boiler.Type)
+			switch ((schBoilerType)(int)boiler.Type)
 			{
 				case schBoilerType.Existing:
 				case schBoilerType.Instantaneous:

@@ -374,7 +374,7 @@ namespace TelroLia.Reports
                     {
                         K02_TestedSystemDescription = row.Name,
                         K03_FunctionalTestDescription = row.Test,
-                        K04_TestingT24AppendixRef = row.Appendix,
+                        K04_TestingT24AppendixRef = (NRCCCXR01ESection_KRowK04_TestingT24AppendixRef)row.Appendix,
                         K05_IsAcceptanceTestTechRequired = row.Appendix >= CXRAppendix._23_EMCSConfigurationAndAlgorithms,
                     };
                     testingPrescRows.Add(sectionsK_Row);

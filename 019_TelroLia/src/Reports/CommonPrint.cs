@@ -45,15 +45,15 @@ namespace TelroLia.Reports
             {
                 if (plant.BoilerSystem.Boiler != null)
                 {
-                    if (plant.BoilerSystem.Boiler.Type == BoilerType.None || plant.BoilerSystem.Boiler.Type == BoilerType.Electric) return false;
+                    if (plant.BoilerSystem.Boiler.Type == (int)BoilerType.None || plant.BoilerSystem.Boiler.Type == (int)BoilerType.Electric) return false;
                 }
                 if (plant.DHWSystem.Boiler != null)
                 {
-                    if (plant.DHWSystem.Boiler.Type == BoilerType.None || plant.DHWSystem.Boiler.Type == BoilerType.Electric) return false;
+                    if (plant.DHWSystem.Boiler.Type == (int)BoilerType.None || plant.DHWSystem.Boiler.Type == (int)BoilerType.Electric) return false;
                 }
                 if (plant.DHWSystem.Boiler2 != null)
                 {
-                    if (plant.DHWSystem.Boiler2.Type == BoilerType.None || plant.DHWSystem.Boiler2.Type == BoilerType.Electric) return false;
+                    if (plant.DHWSystem.Boiler2.Type == (int)BoilerType.None || plant.DHWSystem.Boiler2.Type == (int)BoilerType.Electric) return false;
                 }
                 foreach (AirSystem sys in plant.Systems)
                 {

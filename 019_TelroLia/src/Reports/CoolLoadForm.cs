@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Threading.Tasks;
+using Task = System.Threading.Tasks.Task;
 using TelroLia.Common;
 using TelroLia.BLD;
 using TelroLia.Standards;
@@ -93,7 +94,7 @@ namespace TelroLia.Reports
 
                 // Fill list with components
 
-                foreach(var Series in Room.Components)
+                foreach(Component Series in Room.Components)
                 {
                   if(Series.CheckType("Roof"))
                   {

@@ -1,5 +1,6 @@
 using System.IO;
 using System.Threading.Tasks;
+using Task = System.Threading.Tasks.Task;
 using TelroLia.Common;
 using TelroLia.BLD;
 using TelroLia.Calculations;

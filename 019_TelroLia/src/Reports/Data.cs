@@ -6,9 +6,6 @@ using TelroLia.BLD;
 using TelroLia.Common;
 using TelroLia.Libraries;
 using Std = TelroLia.Standards;
-using Eplus = TelroLia.Results.Eplus;
-using Pvalsum = TelroLia.Results.Pvalsum;
-using Doe2 = TelroLia.Libraries.DOE;
 
 namespace TelroLia.Reports {
     #region Misc

@@ -1,4 +1,5 @@
 using System.Threading.Tasks;
+using Task = System.Threading.Tasks.Task;
 using TelroLia.BLD;
 using TelroLia.Common;
 using TelroLia.Standards;

@@ -63,7 +63,7 @@ namespace TelroLia.Reports
                         ProposedDemand += Convert.ToDouble(LEED.Section18Energy[i].ProposedEnergy);
 
                     FillField(1000 + i, LEED.Section18Energy[i].EndUse);
-                    FillField(1100 + i, LEED.Section18Energy[i].Process == booleanTypeEnum.True);
+                    FillField(1100 + i, LEED.Section18Energy[i].Process == booleanTypeEnum.Yes);
 		            FillField(1200 + i, LEED.Section18Energy[i].ProposedEnergyTypeId.EnergyTypeId.energyTypeIdRef);
 		            FillField(1300 + i, rBaselineEnergy);
                     // The unit label follows the proposed fuel type, and the baseline figure in

@@ -298,12 +298,12 @@ namespace TelroLia.Reports
                 FenestrationItem Item = List1.NextItem();
 
                 int Row = List1.Row;
-                FillField(2000 + Row, Item.Status == Element.EleStatus.NEW ? "New" : "Existing");
+                FillField(2000 + Row, Item.Status == (int)ConstType.New ? "New" : "Existing");
                 FillField(2100 + Row, "Cond");
 
                 // The standard column shows "Standard" for new glazing and "Existing" for
                 // everything else.
-                FillField(2200 + Row, Item.Status == Element.EleStatus.NEW ? "Standard" : "Existing");
+                FillField(2200 + Row, Item.Status == (int)ConstType.New ? "Standard" : "Existing");
                 FillField(2300 + Row, Item.stdUFactor, 2);
                 FillField(2400 + Row, Item.stdSHGC, 2);
 
@@ -319,10 +319,10 @@ namespace TelroLia.Reports
                 FenestrationItem Item = List2.NextItem();
 
                 int Row = List2.Row;
-                FillField(3000 + Row, Item.Status == Element.EleStatus.NEW ? "New" : "Existing");
+                FillField(3000 + Row, Item.Status == (int)ConstType.New ? "New" : "Existing");
                 FillField(3100 + Row, "Cond");
 
-                FillField(3200 + Row, Item.Status == Element.EleStatus.NEW ? "Standard" : "Existing");
+                FillField(3200 + Row, Item.Status == (int)ConstType.New ? "Standard" : "Existing");
                 FillField(3300 + Row, Item.stdUFactor, 2);
                 FillField(3400 + Row, Item.stdSHGC, 2);
 

@@ -479,7 +479,7 @@ namespace TelroLia.Reports
 
 					FillField(1013+row, section.DCVInstalled() ? "Yes" : "No");
 
-					if(central.Economizer.Type != EconType.None)
+					if(central.Economizer.EconType != EconType.None)
 						FillField(1014+row, string.Format("{0} {1}", central.Economizer.Type, central.Economizer.LimitT));
 					else
 						FillField(1014+row, "n/a");
@@ -573,7 +573,7 @@ namespace TelroLia.Reports
 
 					FillField(1013+row, section.DCVInstalled() ? "Yes" : "No");
 
-					if(central.Economizer.Type != EconType.None)
+					if(central.Economizer.EconType != EconType.None)
 						FillField(1014+row, string.Format("{0} {1}", central.Economizer.Type, central.Economizer.LimitT));
 					else
 						FillField(1014+row, "n/a");

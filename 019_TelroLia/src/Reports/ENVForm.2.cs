@@ -77,7 +77,7 @@ public partial class ENVForm : EPForm
         var floorAreaNew = Building.FloorAreaNew(Set);
         switch (Building.BuildType)
         {
-            case BuildType.NewBuilding:
+            case BuildType.New:
             {
                 xml.Section_B.Item = true;
                 xml.Section_B.Item1 = LightingRequired;
@@ -576,7 +576,7 @@ public partial class ENVForm : EPForm
                 {
                     G01_RoofAssemblyName = ((Data)roof.Assembly)?.Name ?? "Cool Roof Assembly",
                     G02_RoofDescription = ((Data)roof).Name ?? "Cool Roof",
-                    G03_Status = Building.BuildType == BuildType.NewBuilding
+                    G03_Status = Building.BuildType == BuildType.New
                         ? NRCCENV01ESection_GRowG03_Status.Item1
                         : NRCCENV01ESection_GRowG03_Status.Item,
                     G04_TopLevelOccupancy = roof.NR
@@ -669,7 +669,7 @@ public partial class ENVForm : EPForm
                             Hframed07_FramingSize = GetFramingSize(row.Assembly.FrameLayer),
                             Hframed07_FramingSpacing = GetFramingSpacing(row.Assembly.FrameLayer),
                             Hframed07_PartitionFramingMaterial =
-                                row.Assembly.FrameType() == FramingType.NonFramed
+                                row.Assembly.FrameType() == FramingType.None
                                     ? NRCCENV01ESection_HHframedRowHframed07FrameHframed07_PartitionFramingMaterial
                                         .Item
                                     : NRCCENV01ESection_HHframedRowHframed07FrameHframed07_PartitionFramingMaterial
@@ -713,7 +713,7 @@ public partial class ENVForm : EPForm
                 }
 
                 var nonFrames = framedRows.Where(w =>
-                    w.Assembly.FrameType() == FramingType.NonFramed);
+                    w.Assembly.FrameType() == FramingType.None);
                 if (nonFrames.Count() > 0)
                 {
                     var fa = nonFrames.Sum(w => w.NetA());
@@ -820,7 +820,7 @@ public partial class ENVForm : EPForm
                                 NRCCENV01ESection_HHmassRowHmass08FrameHmass08Hmass08_PartitionFramingMaterial
                                     .Item3;
                             break;
-                        case FramingType.NonFramed:
+                        case FramingType.None:
                             frame =
                                 NRCCENV01ESection_HHmassRowHmass08FrameHmass08Hmass08_PartitionFramingMaterial
                                     .Item1;
@@ -834,7 +834,7 @@ public partial class ENVForm : EPForm
                                 NRCCENV01ESection_HHmassRowHmass08FrameHmass08Hmass08_PartitionFramingMaterial
                                     .Item3;
                             break;
-                        case FramingType.NonFramed:
+                        case FramingType.None:
                             frame =
                                 NRCCENV01ESection_HHmassRowHmass08FrameHmass08Hmass08_PartitionFramingMaterial
                                     .Item1;
@@ -1132,7 +1132,7 @@ public partial class ENVForm : EPForm
                                 NRCCENV01ESection_HHlogRowHlog06FrameHlog06Hlog06_PartitionFramingMaterial
                                     .Item3;
                             break;
-                        case FramingType.NonFramed:
+                        case FramingType.None:
                             frame =
                                 NRCCENV01ESection_HHlogRowHlog06FrameHlog06Hlog06_PartitionFramingMaterial
                                     .Item1;
@@ -1146,7 +1146,7 @@ public partial class ENVForm : EPForm
                                 NRCCENV01ESection_HHlogRowHlog06FrameHlog06Hlog06_PartitionFramingMaterial
                                     .Item3;
                             break;
-                        case FramingType.NonFramed:
+                        case FramingType.None:
                             frame =
                                 NRCCENV01ESection_HHlogRowHlog06FrameHlog06Hlog06_PartitionFramingMaterial
                                     .Item1;
@@ -1577,7 +1577,7 @@ public partial class ENVForm : EPForm
                     var row = new NRCCENV01ESection_JTableJVestibulesRow
                     {
                         JVestibules01_VestibuleName = a.Name,
-                        JVestibules02_VestibuleExemptions = a.Exemption,
+                        JVestibules02_VestibuleExemptions = (VestibuleExemptions)a.Exemption,
                         Item = a.Shutoff
                             ? VestibuleShutOffControl.Item1
                             : VestibuleShutOffControl.Item,

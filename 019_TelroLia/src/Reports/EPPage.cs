@@ -55,10 +55,10 @@ namespace TelroLia.Reports
       case UserType.Demo:
         return "Demo Version.  Calculations not accurate.  Not for Submittal";
 
-      case UserType.BuildingOfficial:
+      case UserType.Official:
         return "Building Official Version for Plan Check Only";
 
-      case UserType.Educational:
+      case UserType.Educator:
         return "Educational Version for Class Assignments Only";
 
       case UserType.Beta:

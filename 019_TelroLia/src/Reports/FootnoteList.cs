@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using TelroLia.BLD;
 using TelroLia.Common;
 using TelroLia.Reports.NRT24Pres.LTI;
+using LightingControl = TelroLia.Common.LightingControl;
 
 namespace TelroLia.Reports
 {
@@ -107,41 +108,41 @@ namespace TelroLia.Reports
             double val = 0;
             switch (Lighting.Control)
             {
-                case LightingControl.DimPlusOff:
+                case LightingControl.DaylightDimming:
                     row.Pc02a_ApplyDaylightDimmingPlusOff = true;
                     val = 0.1d;
                     break;
                 // Each case sets exactly one Pc02 flag together with its factor. The Any* methods
                 // read the h, i and j flags.
-                case LightingControl.OccP125:
+                case LightingControl.OccSensor125:
                     row.Pc02b_ApplyOccupantSensingControlsUpTo125SF = true;
                     val = 0.4;
                     break;
-                case LightingControl.Occ9125to250:
+                case LightingControl.OccSensor250:
                     row.Pc02c_ApplyOccupantSensingControlsFrom126To250SF = true;
                     val = 0.3;
                     break;
-                case LightingControl.InstNoDaylt:
+                case LightingControl.TuningNonDaylit:
                     row.Pc02e_ApplyInstitutionalTuningNonDaylit = true;
                     val = 0.1;
                     break;
-                case LightingControl.InstDaylt:
+                case LightingControl.TuningDaylit:
                     row.Pc02f_ApplyInstitutionalTuningDaylit = true;
                     val = 0.05;
                     break;
-                case LightingControl.Demand:
+                case LightingControl.DemandResponsive:
                     row.Pc02g_ApplyDemandResponsiveControl = true;
                     val = 0.05;
                     break;
-                case LightingControl.Clerestory:
+                case LightingControl.Clerestories:
                     row.Pc02h_ApplyClerestoryFenestrationPAF = true;
                     val = 0.05;
                     break;
-                case LightingControl.Slats:
+                case LightingControl.HorizontalSlats:
                     row.Pc02i_ApplyHorizontalSlatsPAF = true;
                     val = 0.05;
                     break;
-                case LightingControl.Lightshelves:
+                case LightingControl.LightShelves:
                     row.Pc02j_ApplyLightShelvesPAF = true;
                     val = 0.1;
                     break;
@@ -247,45 +248,45 @@ namespace TelroLia.Reports
                 // For a–g, the matching ...Specified flag is set as well, because XmlSerializer
                 // writes an optional value field only when its Specified companion is true. The
                 // h–j cases below set only the value.
-                case LightingControl.DimPlusOff:
+                case LightingControl.DaylightDimming:
                     row.Pu02a_ApplyDaylightDimmingPlusOff = true;
                     row.Pu02a_ApplyDaylightDimmingPlusOffSpecified = true;
                     val = 0.1d;
                     break;
-                case LightingControl.OccP125:
+                case LightingControl.OccSensor125:
                     row.Pu02b_ApplyOccupantSensingControlsUpTo125SF = true;
                     row.Pu02b_ApplyOccupantSensingControlsUpTo125SFSpecified = true;
                     val = 0.4;
                     break;
-                case LightingControl.Occ9125to250:
+                case LightingControl.OccSensor250:
                     row.Pu02c_ApplyOccupantSensingControlsFrom126To250SF = true;
                     row.Pu02c_ApplyOccupantSensingControlsFrom126To250SFSpecified = true;
                     val = 0.3;
                     break;
-                case LightingControl.InstNoDaylt:
+                case LightingControl.TuningNonDaylit:
                     row.Pu02e_ApplyInstitutionalTuningNonDaylit = true;
                     row.Pu02e_ApplyInstitutionalTuningNonDaylitSpecified = true;
                     val = 0.1;
                     break;
-                case LightingControl.InstDaylt:
+                case LightingControl.TuningDaylit:
                     row.Pu02f_ApplyInstitutionalTuningDaylit = true;
                     row.Pu02f_ApplyInstitutionalTuningDaylitSpecified = true;
                     val = 0.05;
                     break;
-                case LightingControl.Demand:
+                case LightingControl.DemandResponsive:
                     row.Pu02g_ApplyDemandResponsiveControl = true;
                     row.Pu02g_ApplyDemandResponsiveControlSpecified = true;
                     val = 0.05;
                     break;
-                case LightingControl.Clerestory:
+                case LightingControl.Clerestories:
                     row.Pu02h_ApplyClerestoryFenestrationPAF = true;
                     val = 0.05;
                     break;
-                case LightingControl.Slats:
+                case LightingControl.HorizontalSlats:
                     row.Pu02i_ApplyHorizontalSlatsPAF = true;
                     val = 0.05;
                     break;
-                case LightingControl.Lightshelves:
+                case LightingControl.LightShelves:
                     row.Pu02j_ApplyLightShelvesPAF = true;
                     val = 0.1;
                     break;

@@ -6,6 +6,7 @@ using TelroLia.Results;
 using TelroLia.Standards;
 using System;
 using System.Threading.Tasks;
+using Task = System.Threading.Tasks.Task;
 
 namespace TelroLia.Reports
 {
@@ -140,7 +141,7 @@ namespace TelroLia.Reports
             FillField(8, true);
             FillField(9, false);
             FillField(10, Building.BuildType == BuildType.Addition);
-            FillField(11, Building.BuildType == BuildType.Alteration);
+            FillField(11, Building.BuildType == BuildType.Altered);
 
             // When results are stale, FillResults is skipped entirely, leaving every performance
             // field and the index fields empty.

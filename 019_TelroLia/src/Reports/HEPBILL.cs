@@ -7,8 +7,8 @@ using TelroLia.Libraries;
 using TelroLia.Results;
 using TelroLia.Standards;
 using TelroLia.Reports.Charts;
-using ResSim10;
 using System.Threading.Tasks;
+using Task = System.Threading.Tasks.Task;
 
 namespace TelroLia.Reports
 {
@@ -226,7 +226,7 @@ namespace TelroLia.Reports
 
             switch (SimCalc.AlternativesRunType)
             {
-                case AlternativeRunType.Individ:
+                case AlternativeRunType.Individual:
                     FillField(4, "Savings benefits are shown for each individual measure, combined savings of measures will vary");
                     break;
                 case AlternativeRunType.Additive:

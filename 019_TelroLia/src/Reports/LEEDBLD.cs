@@ -15,6 +15,7 @@ using TelroLia.Common;
 using TelroLia.Libraries;
 using TelroLia.Calculations;
 using TelroLia.Standards;
+using Component = TelroLia.BLD.Component;
 
 namespace TelroLia.Reports
 {
@@ -148,7 +149,7 @@ namespace TelroLia.Reports
 			template.Page1Data.ResponsibleIndividual = User.Contact.Name;
 			template.Page1Data.CompanyName = User.Contact.Company;
 			template.Page1Data.CompliancePathSpecified = true;
-			template.Page1Data.CompliancePath = compliancePathTypeEnum.AppG;
+			template.Page1Data.CompliancePath = compliancePathTypeEnum.PerfRatingMethod;
 			template.Section11.SimulationProgram = "EnergyPro";
 			template.Section11.QuantityOfStories = Building.NumberOfStories().ToString();
 			template.Section11.EnergyCodeUsed = "ASHRAE 90.1-2016";
@@ -163,7 +164,7 @@ namespace TelroLia.Reports
 					template.Section11.PrincipalHtgSource = principalHtgSourceTypeEnum.Electricity;
 					break;
 				default:
-					template.Section11.PrincipalHtgSource = principalHtgSourceTypeEnum.OnSiteFossilFueled;
+					template.Section11.PrincipalHtgSource = principalHtgSourceTypeEnum.FossilFuel;
 					break;
 			}
 			// XmlSerializer writes a value-type member only when its matching Specified flag is
@@ -629,7 +630,7 @@ namespace TelroLia.Reports
 												// Northeast or Northwest go in the "North" SHGC row;
 												// every other orientation goes in the "Non-North"
 												// row.
-												if (orientation == OrientType.Northeast || orientation == OrientType.Northwest)
+												if (orientation == OrientType.NE || orientation == OrientType.NW)
 												{
 													rowData3.ProposedDesignInput = fene.RatingType == FenestrationRatingTypeId.NFRC ? fene.SHGCCenter.ToString(dblFormat) : fene.SHGC.ToString(dblFormat);
 													AddUnique(rowData3);
@@ -949,7 +950,7 @@ namespace TelroLia.Reports
 												OrientType orientation = CEC.Cardinal(wall.Orientation);
 												rowData2.BaselineDesignInput = fene.UFactor.Val.ToString(dblFormat);
 												AddUnique(rowData2);
-												if (orientation == OrientType.Northeast || orientation == OrientType.Northwest)
+												if (orientation == OrientType.NE || orientation == OrientType.NW)
 												{
 													rowData3.BaselineDesignInput = fene.RatingType == FenestrationRatingTypeId.NFRC ? fene.SHGCCenter.ToString(dblFormat) : fene.SHGC.ToString(dblFormat);
 													AddUnique(rowData3);

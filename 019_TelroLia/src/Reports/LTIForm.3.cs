@@ -1,13 +1,8 @@
 using System.Windows.Forms;
 using System.Drawing.Printing;
-using TelroLia.Common.Utility;
 
-using DataTypes = TelroLia.BLD.DataTypes;
-using TelroLia.Gdk;
 
-using HERS = HERSCalc.Floats;
 
-using TelroLia.Reports.NRT24Pres.Serialization;
 using TelroLia.Reports.NRT24Pres.LTI;
 
 namespace TelroLia.Reports

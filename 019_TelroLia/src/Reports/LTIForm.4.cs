@@ -4,7 +4,6 @@ namespace TelroLia.Reports {
 	using System.Xml.Serialization;
 
 	using DataTypes;
-	using Serialization = TelroLia.Reports.NRT24Pres.Serialization;
 
 	using Calcs = TelroLia.Calculations;
 	using LTI = TelroLia.Reports.NRT24Pres.LTI;

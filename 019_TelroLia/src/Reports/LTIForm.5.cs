@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 
 using TelroLia.Common;
-using TelroLia.Reports.NRT24Pres.Serialization;
 
 namespace TelroLia.Reports
 {

@@ -574,7 +574,7 @@ namespace TelroLia.Reports
 
 			// The 80 percent table applies only to Alteration and Parking builds using Method1.
 			// These never set AltMethod, so this runs after the allowance path.
-			if (Building.BuildType == BuildType.Alteration || Building.BuildType == BuildType.Parking)
+			if (Building.BuildType == BuildType.Altered || Building.BuildType == BuildType.Parking)
 			{
 				if (calc.AltMethod == LTIAltMethod.Method1)
 				{

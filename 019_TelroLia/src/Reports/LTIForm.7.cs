@@ -25,12 +25,11 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using TelroLia.Libraries.LuminaireLib;
 using TelroLia.BLD;
 using TelroLia.Common;
 using System.Xml.Serialization;
-using TelroLia.Reports.NRCPres;
 using System.Threading.Tasks;
+using Task = System.Threading.Tasks.Task;
 using TelroLia.Reports.NRT24Pres.LTI;
 using System.Net.Http;
 
@@ -43,15 +42,12 @@ namespace TelroLia.Reports
     /// <summary>
     /// The form being filled. Layout replaces it on every run.
     /// </summary>
-    private NRT24Pres.LTI.NRCCLTI01E xml;
 
     /// <summary>
     /// The package sent for the PDF. Its DocumentData holds xml.
     /// </summary>
-    private ComplianceDocumentPackage package;
     #region Section J
     // there is one line per allowance type
-    private bool Cond = false;
 
     /// <summary>
     /// Builds the conditioned rows of the additional-allowance table for one zone, one candidate

@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using TelroLia.Common;
 using TelroLia.BLD;
-using TelroLia.XML;
 using TelroLia.Reports.NRT24Pres.LTI;
-using TelroLia.Standards.Fenestration;
 using System.Net.Http;
 
 namespace TelroLia.Reports

@@ -6,6 +6,7 @@ using TelroLia.Reports.NRT24Pres.LTO;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
+using Task = System.Threading.Tasks.Task;
 
 namespace TelroLia.Reports
 {

@@ -195,8 +195,8 @@ namespace TelroLia.Reports
                         B01_LightedSignName = sign.Symbol,
                         B02_LightedSignDescription = sign.Name,
                         B03_ImprovementStatus = sign.New ? NRT24Pres.LTS.NRCCLTS01ESection_BRowB03_ImprovementStatus.Item1 : NRT24Pres.LTS.NRCCLTS01ESection_BRowB03_ImprovementStatus.Item0,
-                        B04_LightedSignLocation = sign.Location == LTSLocation.Exterior ? NRT24Pres.LTS.LightedSignLocation.Item2 : 
-                            sign.Location == LTSLocation.Interior ? NRT24Pres.LTS.LightedSignLocation.Item1 : NRT24Pres.LTS.LightedSignLocation.Item0,
+                        B04_LightedSignLocation = sign.Location == LTSLocation.Outdoor ? NRT24Pres.LTS.LightedSignLocation.Item2 : 
+                            sign.Location == LTSLocation.Indoor ? NRT24Pres.LTS.LightedSignLocation.Item1 : NRT24Pres.LTS.LightedSignLocation.Item0,
                         B05_LightedSignPrescriptiveMethod = (int)sign.SignType < 2 ? NRT24Pres.LTS.LightedSignPrescriptiveMethod.Item1 : NRT24Pres.LTS.LightedSignPrescriptiveMethod.Item0,
                     };
                     // Sign types below 2 use the power-allowance method and are counted for

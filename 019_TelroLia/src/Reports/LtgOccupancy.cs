@@ -110,9 +110,9 @@ namespace TelroLia.Reports
 				{
 					Fc01_LuminaireName = Lighting.RefCode,
 					Fc02_LuminaireDescription = Lighting.Luminaire.Name,
-					Fc03_IsLuminaireTrackLighting = (Lighting.Luminaire.LuminaireType == common.LuminaireType.track),
-					Fc04_SmallApertureColorChange = (Lighting.Luminaire.LuminaireType == common.LuminaireType.smallAperture) ? rpplrslt.SmallApertureColorChange.Yes : rpplrslt.SmallApertureColorChange.No,
-					Fc05_LuminairePower = System.Convert.ToDecimal(Lighting.Luminaire.Watts / (Lighting.Luminaire.LuminaireType == common.LuminaireType.smallAperture ? 0.8 : 1.0)),
+					Fc03_IsLuminaireTrackLighting = (Lighting.Luminaire.LuminaireType == common.LuminaireType.Track),
+					Fc04_SmallApertureColorChange = (Lighting.Luminaire.LuminaireType == common.LuminaireType.SmallAperture) ? rpplrslt.SmallApertureColorChange.Yes : rpplrslt.SmallApertureColorChange.No,
+					Fc05_LuminairePower = System.Convert.ToDecimal(Lighting.Luminaire.Watts / (Lighting.Luminaire.LuminaireType == common.LuminaireType.SmallAperture ? 0.8 : 1.0)),
 					Fc06_LuminaireSpecSource = rpplrslt.NRCCLTI01ESection_FDesignWattsConditionedRowFc06_LuminaireSpecSource.EPExpertOrGLT,
 					Fc07_LuminaireCountByType = (Lighting.Multiplier * Mult).ToString(),
 					Fc08_LightingPowerExcluded = Lighting.Exempt
@@ -187,9 +187,9 @@ namespace TelroLia.Reports
 				{
 					Fu01_LuminaireName = Lighting.RefCode,
 					Fu02_LuminaireDescription = Lighting.Luminaire.Name,
-					Fu03_IsLuminaireTrackLighting = (Lighting.Luminaire.LuminaireType == common.LuminaireType.track),
-					Fu04_SmallApertureColorChange = (Lighting.Luminaire.LuminaireType == common.LuminaireType.smallAperture) ? rpplrslt.SmallApertureColorChange.Yes : rpplrslt.SmallApertureColorChange.No,
-					Fu05_LuminairePower = System.Convert.ToDecimal(Lighting.Luminaire.Watts / (Lighting.Luminaire.LuminaireType == common.LuminaireType.smallAperture ? 0.8 : 1.0)),
+					Fu03_IsLuminaireTrackLighting = (Lighting.Luminaire.LuminaireType == common.LuminaireType.Track),
+					Fu04_SmallApertureColorChange = (Lighting.Luminaire.LuminaireType == common.LuminaireType.SmallAperture) ? rpplrslt.SmallApertureColorChange.Yes : rpplrslt.SmallApertureColorChange.No,
+					Fu05_LuminairePower = System.Convert.ToDecimal(Lighting.Luminaire.Watts / (Lighting.Luminaire.LuminaireType == common.LuminaireType.SmallAperture ? 0.8 : 1.0)),
 					Fu06_LuminaireSpecSource = rpplrslt.NRCCLTI01ESection_FDesignWattsUnconditionedRowFu06_LuminaireSpecSource.EPExpertOrGLT,
 					Fu07_LuminaireCountByType = (Lighting.Multiplier * Mult).ToString(),
 					Fu08_LightingPowerExcluded = Lighting.Exempt
@@ -349,7 +349,7 @@ namespace TelroLia.Reports
 				return;
 			}
 
-			if (Lighting.Luminaire.LuminaireType != common.LuminaireType.track)
+			if (Lighting.Luminaire.LuminaireType != common.LuminaireType.Track)
 			{
 				return;
 			}
@@ -379,7 +379,7 @@ namespace TelroLia.Reports
 			// empty, but the row is still added below.
 			switch (Lighting.Luminaire.TrackType)
 			{
-				case common.TrackType.powerBranch:
+				case common.TrackType.Branch:
 					{
 						lum.G03iv_IsTrackLightingMethodPowerSource = true;
 						lum.TrackLightingCalculation.ItemElementName = rpplrslt.ItemChoiceType4.G03ivCalculationMethodTrackPower;
@@ -422,14 +422,14 @@ namespace TelroLia.Reports
 
                         break;
 					}
-				case common.TrackType.currentLimiter:
+				case common.TrackType.Limiter:
 					{
 						lum.G03ii_IsTrackLightingMethodCurrentLimiter = true;
 						lum.TrackLightingCalculation.ItemElementName = rpplrslt.ItemChoiceType4.G03iiCalculationMethod;
 						lum.TrackLightingCalculation.Item = System.Convert.ToDecimal(Lighting.Luminaire.VABranch);
 						break;
 					}
-				case common.TrackType.overcurrentPanels:
+				case common.TrackType.Panel:
 					{
 						lum.G03iii_IsTrackLightingMethodOvercurrentPanels = true;
 						lum.TrackLightingCalculation.ItemElementName = rpplrslt.ItemChoiceType4.G03iiiCalculationMethod;

@@ -1,11 +1,9 @@
-using BEM;
 using DataTypes;
 using TelroLia.Calculations;
 using TelroLia.Common;
 using TelroLia.EPProject;
 using TelroLia.Libraries;
 using TelroLia.Reports.NRT24Pres.MCH;
-using TelroLia.Reports.NRT24Pres.Serialization;
 using TelroLia.Standards;
 using HERSCalc;
 using System;
@@ -417,10 +415,10 @@ namespace TelroLia.Reports
                 G02_PumpOperationType = pumpType,
                 G03_PumpCount = pump.Multiplier.ToString(),
                 G04_PumpMotorHP = math.ToDecimal(pump.Motor.Power, 2),
-                Item = pump.Control == PumpControl.VFD ? PumpControlVF.Variable : PumpControlVF.Constant,
+                Item = pump.VSD ? PumpControlVF.Variable : PumpControlVF.Constant,
                 Item1 = (pumpType == PumpOperationType.Cooling_Primary) ? HeatPumpIsolation.Yes : HeatPumpIsolation.No,
-                Item2 = pump.Control == PumpControl.VFD ? PumpControlVSD.VSDdriven : PumpControlVSD.Consdriven,
-                G08_DifferentialPressureSensorRequired = (pump.Control == PumpControl.VFD),
+                Item2 = pump.VSD ? PumpControlVSD.VSDdriven : PumpControlVSD.Consdriven,
+                G08_DifferentialPressureSensorRequired = (pump.VSD),
             };
         }
         private PipeNominalDiameter DiamEnum(double diam)
@@ -871,7 +869,7 @@ namespace TelroLia.Reports
                 List<ItemsChoiceType> itemType = new();
                 List<Items1ChoiceType> item1 = new();
                 List<decimal> item1s = new();
-                List<object> items = new();
+                List<decimal> items = new();
                 sType.Add(NRCCMCH01ESection_FRowCoolingEfficiencyCoolingEER_IEER_SEERFa07_EfficiencyType.EER);
                 itemType.Add(ItemsChoiceType.FederalStandard);
                 item1.Add(Items1ChoiceType.Region);
@@ -936,13 +934,13 @@ namespace TelroLia.Reports
                 List<ItemsChoiceType> itemType = new();
                 List<Items1ChoiceType> item1 = new();
                 List<decimal> item1s = new();
-                List<object> items = new();
+                List<decimal> items = new();
                 sType.Add(NRCCMCH01ESection_FRowCoolingEfficiencyCoolingEER_IEER_SEERFa07_EfficiencyType.EER);
                 itemType.Add(ItemsChoiceType.FederalStandard);
                 item1.Add(Items1ChoiceType.Region);
                 item1s.Add(math.ToDecimal(c.Cooling.EER, 1));
                 // The second flag selects the rating for units with gas or hot-water heat.
-                items.Add(AllStandards.StdACEER(c.CoolOutput, c.Heating.FuelType == FuelType.Gas || c.Heating.HeatingType == HeatingType.HotWater));
+                items.Add((decimal)AllStandards.StdACEER(c.CoolOutput, c.Heating.FuelType == FuelType.Gas || c.Heating.HeatingType == HeatingType.HotWater));
                 sType.Add(NRCCMCH01ESection_FRowCoolingEfficiencyCoolingEER_IEER_SEERFa07_EfficiencyType.IEER);
                 itemType.Add(ItemsChoiceType.FederalStandard);
                 item1.Add(Items1ChoiceType.Region);
@@ -1054,7 +1052,7 @@ namespace TelroLia.Reports
                 List<ItemsChoiceType> itemType = new();
                 List<Items1ChoiceType> item1 = new();
                 List<decimal> item1s = new();
-                List<object> items = new();
+                List<decimal> items = new();
                 sType.Add(NRCCMCH01ESection_FRowCoolingEfficiencyCoolingEER_IEER_SEERFa07_EfficiencyType.EER);
                 itemType.Add(ItemsChoiceType.Generic);
                 item1.Add(Items1ChoiceType.Region);
@@ -1090,7 +1088,7 @@ namespace TelroLia.Reports
             List<ItemsChoiceType> itemType = new();
             List<Items1ChoiceType> item1 = new();
             List<decimal> item1s = new();
-            List<object> items = new();
+            List<decimal> items = new();
             sType.Add(NRCCMCH01ESection_FRowCoolingEfficiencyCoolingEER_IEER_SEERFa07_EfficiencyType.EER);
             itemType.Add(ItemsChoiceType.Generic);
             item1.Add(Items1ChoiceType.Region);
@@ -1562,8 +1560,8 @@ namespace TelroLia.Reports
                                 }
                                 switch (c.SystemType)
                                 {
-                                    case SystemType.PackagedTerminalHeatPump:
-                                    case SystemType.PackagedTerminalAC:
+                                    case SystemType.PTHP:
+                                    case SystemType.PTAC:
                                         // sizes.Last() is the sizing row added just above for this
                                         // system. The switch must not add another sizing row
                                         // before these writes.
@@ -1682,7 +1680,7 @@ namespace TelroLia.Reports
                         bRows.Add(new NRCCMCH01ESection_FRowRow
                         {
                             Fc01_BoilerName = b.Name,
-                            Fc02_BoilerType = BoilerType.Oilfired,
+                            Fc02_BoilerType = NRT24Pres.MCH.BoilerType.Oilfired,
                             Fc03_BoilerCount = plant.BoilerSystem.Multiplier.ToString(),
                             Fc04_BoilerRatedInput = math.ToDecimal(b.Input, 0),
                             Item = math.ToDecimal(b.RecoveryEff, 2),
@@ -2022,7 +2020,7 @@ namespace TelroLia.Reports
                                 var row = new NRCCMCH01ESection_HRow4()
                                 {
                                     Hfei01_FanName = thing.Name,
-                                    Hfei02_FanEnergyIndexException = thing.FEIType,
+                                    Hfei02_FanEnergyIndexException = (FanEnergyIndexException)thing.FEIType,
                                     Item = math.ToDecimal(thing.FEI, 1)
                                 };
                                 // A numeric FEI is reported only for the ConstantMultiplier entry.
@@ -2054,13 +2052,13 @@ namespace TelroLia.Reports
                                 I02_SystemZoning = (thing.SingleZone()) ? NRCCMCH01ESection_IRowI02_SystemZoning.SZ_CAV : NRCCMCH01ESection_IRowI02_SystemZoning.MZ_VAV,
                                 I03_ConditionedFloorAreaRangeNR = (thing.FloorArea(AllStandards.CondLtgSet()) > 25000) ?
                                     NRCCMCH01ESection_IRowI03_ConditionedFloorAreaRangeNR.NLT25001 : NRCCMCH01ESection_IRowI03_ConditionedFloorAreaRangeNR.NLT25000,
-                                I04_ThermostatType = thing.Thermostat,
-                                I05_ControlSystemShutOff = thing.Shutoff,
-                                I06_ControlSystemZone = thing.Isolation,
-                                I07_ControlSystemDR = thing.DemandResponse + 1,
-                                I08_ControlSystemTempReset = thing.SATReset,
-                                I09_ControlSystemWindows = thing.WindowInterlock,
-                                I10_ControlSystemDDC = thing.DDCType,
+                                I04_ThermostatType = (NRCCMCH01ESection_IRowI04_ThermostatType)thing.Thermostat,
+                                I05_ControlSystemShutOff = (ControlSystemShutOff)thing.Shutoff,
+                                I06_ControlSystemZone = (ControlSystemZone)thing.Isolation,
+                                I07_ControlSystemDR = (ControlSystemDR)(thing.DemandResponse + 1),
+                                I08_ControlSystemTempReset = (ControlSystemTempReset)thing.SATReset,
+                                I09_ControlSystemWindows = (ControlSystemWindows)thing.WindowInterlock,
+                                I10_ControlSystemDDC = (ControlSystemDDC)thing.DDCType,
                                 I11_HeatPumpDefrost = HeatPumpDefrost.No
                             };
                             rows.Add(row);
@@ -2117,7 +2115,7 @@ namespace TelroLia.Reports
                             {
                                 J04_VentilationSystemName = systemJ.Name,
                                 J05_VentSystemOA = math.ToDecimal(systemJ.PropOACFM(), 0),
-                                J06_VentSystemExhaust = math.ToDecimal((!systemJ.ExhaustFan()) ? systemJ.T24ExhaustCFM() : 0, 0),
+                                J06_VentSystemTransferAir = math.ToDecimal((!systemJ.ExhaustFan()) ? systemJ.T24ExhaustCFM() : 0, 0),
                                 J07_AirFiltrationRequirements = NRCCMCH01ESection_JRowJ07_AirFiltrationRequirements.NoFilters,
                                 TableSpaceVent = rows4.ToArray(),
                                 J17_OA_SystemRequiredMin = math.ToDecimal(systemJ.T24Vent(), 0),

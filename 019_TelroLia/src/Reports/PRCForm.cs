@@ -5,7 +5,6 @@ using System.Collections.Generic;
 
 using TelroLia.Common;
 using TelroLia.EPProject;
-using TelroLia.Reports.NRT24Pres.Serialization;
 
 namespace TelroLia.Reports
 {

@@ -1,4 +1,5 @@
 using System.Threading.Tasks;
+using Task = System.Threading.Tasks.Task;
 using TelroLia.Common;
 using TelroLia.BLD;
 using TelroLia.LEED;

@@ -6,6 +6,7 @@ using TelroLia.Reports;
 using TelroLia.Standards;
 using System;
 using System.Threading.Tasks;
+using Task = System.Threading.Tasks.Task;
 
 namespace TelroLia.Reports
 {
@@ -41,7 +42,7 @@ namespace TelroLia.Reports
             FillField(5, floorArea);
             // New floor area only applies to additions and alterations. Other build types print
             // "n/a".
-            if (Building.BuildType == BuildType.Addition || Building.BuildType == BuildType.Alteration)
+            if (Building.BuildType == BuildType.Addition || Building.BuildType == BuildType.Altered)
                 FillField(6, floorAreaNew);
             else
                 FillField(6, "n/a");
@@ -49,7 +50,7 @@ namespace TelroLia.Reports
 
             FillField(8, true);
             FillField(10, Building.BuildType == BuildType.Addition);
-            FillField(11, Building.BuildType == BuildType.Alteration);
+            FillField(11, Building.BuildType == BuildType.Altered);
 
             //Opaque Components: Roofs, Walls, Raised floors
             List1.NewPage();

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Threading.Tasks;
+using Task = System.Threading.Tasks.Task;
 using TelroLia.BLD;
 using TelroLia.Common;
 using TelroLia.Results;

@@ -76,7 +76,7 @@ namespace TelroLia.Reports{
 			
 			FillField(8, true);
 			FillField(10, Building.BuildType == BuildType.Addition );
-			FillField(11, Building.BuildType == BuildType.Alteration );
+			FillField(11, Building.BuildType == BuildType.Altered );
 			
 			List1.NewPage();
 			
@@ -194,7 +194,7 @@ namespace TelroLia.Reports{
 
 			FillField(8, true);
 			FillField(10, Building.BuildType == BuildType.Addition );
-			FillField(11, Building.BuildType == BuildType.Alteration );
+			FillField(11, Building.BuildType == BuildType.Altered );
 			
 			List1.NewPage();
 			
@@ -501,7 +501,7 @@ namespace TelroLia.Reports{
 			FillField(5, area);
 			// New floor area only has meaning for additions and alterations. A new building shows
 			// "n/a".
-			if(Building.BuildType == BuildType.Addition || Building.BuildType == BuildType.Alteration){
+			if(Building.BuildType == BuildType.Addition || Building.BuildType == BuildType.Altered){
 				FillField(6, new_area);
 			}else{
 				FillField(6, "n/a");
@@ -512,7 +512,7 @@ namespace TelroLia.Reports{
 			FillField(8, true);
 			FillField(9, false);
 			FillField(10, Building.BuildType == BuildType.Addition );
-			FillField(11, Building.BuildType == BuildType.Alteration );
+			FillField(11, Building.BuildType == BuildType.Altered );
 			// The pairs of check boxes are opposites, so exactly one of each pair is set, driven
 			// by whether the HERS and message lists have any entries.
 			FillField(12, GPR1Form.HERS.Count > 0);
@@ -662,7 +662,7 @@ namespace TelroLia.Reports{
 			FillField(8, true);
 			FillField(9, false);
 			FillField(10, Building.BuildType == BuildType.Addition );
-			FillField(11, Building.BuildType == BuildType.Alteration );
+			FillField(11, Building.BuildType == BuildType.Altered );
 			
 			List1.NewPage();
 			

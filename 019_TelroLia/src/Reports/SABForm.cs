@@ -336,7 +336,7 @@ namespace TelroLia.Reports {
 				List<NRCCSAB01ESection_JRow> BatRows = new List<NRCCSAB01ESection_JRow>();
 				foreach (BLD.SABArea sa in Building.SABAreas) {
 					Rows.Add(new NRCCSAB01ESection_JTablePvRow() {
-						Pv01_WholeBuildingOccupancy = sa.BuildingType,
+						Pv01_WholeBuildingOccupancy = (NRCCSAB01ESection_JTablePvRowPv01_WholeBuildingOccupancy)sa.BuildingType,
 						Pv02_ConditionedFloorArea = math.ToDecimal(sa.FloorArea, 0),
 						Pv03a_PvTenantExempt_RequirementSatisfied = sa.OccException,
 						Pv03b_PvTenantExempt_RequirementSatisfied = sa.OccException,
@@ -362,7 +362,7 @@ namespace TelroLia.Reports {
 						Building.BatteryDischargeEff / 100;
 
 					BatRows.Add(new NRCCSAB01ESection_JRow() {
-						Bat01_WholeBuildingOccupancy = sa.BuildingType,
+						Bat01_WholeBuildingOccupancy = (NRCCSAB01ESection_JRowBat01_WholeBuildingOccupancy)sa.BuildingType,
 						Bat03_ChargeDischargeEfficiency = math.ToDecimal(ChargeDischargeEfficiency * 100, 0),
 						Bat04_BatteryCapacityMinPerArea = math.ToDecimal(sa.StdBatteryKwh(Building.CAZone(), 
 							ChargeDischargeEfficiency), 2).ToString(),

@@ -2,6 +2,7 @@ using TelroLia.BLD;
 using TelroLia.Common;
 using TelroLia.EPProject;
 using System.Threading.Tasks;
+using Task = System.Threading.Tasks.Task;
 
 namespace TelroLia.Reports
 {

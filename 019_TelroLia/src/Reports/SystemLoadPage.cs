@@ -36,7 +36,7 @@ namespace TelroLia.Reports
         /// </summary>
         private void FillTemp(int index, double DB)
         {
-            Value db = new Value(AppUnits.UnitType.Temperature, DB);
+            Value db = new Value(AppUnits.UnitType.DEGREESF, DB);
             FillUnits(index, db);
         }
         /// <summary>
@@ -45,7 +45,7 @@ namespace TelroLia.Reports
         /// </summary>
         private void FillTemp(int index, double DB, double WB)
         {
-            Value wb = new Value(AppUnits.UnitType.Temperature, WB);
+            Value wb = new Value(AppUnits.UnitType.DEGREESF, WB);
             FillField(index, DB.ToString("N0") + " / " + wb.Format());
         }
 
@@ -230,7 +230,7 @@ namespace TelroLia.Reports
 
             // The supply fan is drawn before or after the coil depending on whether it blows
             // through or draws through.
-            if (central != null && SFCFM > 0 && central.SupplyFan.Type == SourceType.Blow)
+            if (central != null && SFCFM > 0 && central.SupplyFan.Type == (int)FanType.BlowThru)
             {
                 FillImage(4100, "SF.png");
                 FillTemp(4001, System.HDB[1]);
@@ -246,7 +246,7 @@ namespace TelroLia.Reports
                 FillTemp(4005, System.HDB[4]);
                 FillField(4205, "Aux. Heat Coil");
             }
-            if (central !=null && SFCFM > 0 && central.SupplyFan.Type == SourceType.Draw)
+            if (central !=null && SFCFM > 0 && central.SupplyFan.Type == (int)FanType.DrawThru)
             {
                 FillImage(4102, "SF.png");
                 FillTemp(4006, System.HDB[5]);
@@ -271,7 +271,7 @@ namespace TelroLia.Reports
                 FillTemp(5001, System.CDB[1], System.CWB[1]);
                 FillCFM(5202, "Evap Cooler", central.EvapCooler.FlowRate);
             }
-            if (central != null && SFCFM > 0 && central.SupplyFan.Type == SourceType.Blow)
+            if (central != null && SFCFM > 0 && central.SupplyFan.Type == (int)FanType.BlowThru)
             {
                 FillImage(5101, "SF.png");
                 FillTemp(5002, System.CDB[2], System.CWB[2]);
@@ -280,7 +280,7 @@ namespace TelroLia.Reports
             FillTemp(5003, System.CDB[3], System.CWB[3]);
             FillField(5206, "Cooling Coil");
             FillTemp(5004, System.CDB[4], System.CWB[4]);
-            if (central != null && SFCFM > 0 && central.SupplyFan.Type == SourceType.Draw)
+            if (central != null && SFCFM > 0 && central.SupplyFan.Type == (int)FanType.DrawThru)
             {
                 FillImage(5102, "SF.png");
                 FillTemp(5005, System.CDB[5], System.CWB[5]);

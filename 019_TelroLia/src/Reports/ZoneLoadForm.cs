@@ -3,6 +3,7 @@ using TelroLia.Common;
 using TelroLia.EPProject;
 using System.Collections.Generic;
 using System.Threading.Tasks;
+using Task = System.Threading.Tasks.Task;
 
 namespace TelroLia.Reports
 {

@@ -1,4 +1,5 @@
 using TelroLia.BLD;
+using TelroLia.Common;
 using TelroLia.EPProject;
 using TelroLia.Libraries;
 using TelroLia.Results;

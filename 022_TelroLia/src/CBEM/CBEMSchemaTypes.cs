@@ -24,21 +24,16 @@ namespace TelroLia.CBEM {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="", IsNullable=false)]
-    public partial class CliZnType {
+    public enum CliZnType {
+        ClimateZone1 = 1, ClimateZone2, ClimateZone3, ClimateZone4, ClimateZone5, ClimateZone6, ClimateZone7, ClimateZone8,
+        ClimateZone9, ClimateZone10, ClimateZone11, ClimateZone12, ClimateZone13, ClimateZone14, ClimateZone15, ClimateZone16,
     }
 
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="", IsNullable=false)]
-    public partial class DHWType {
+    public enum DHWType {
+        HeatPump,
     }
 
     /// <remarks/>
@@ -252,11 +247,8 @@ namespace TelroLia.CBEM {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="", IsNullable=false)]
-    public partial class RecircType {
+    public enum RecircType {
+        No_Recirc, Pump,
     }
 
     /// <remarks/>

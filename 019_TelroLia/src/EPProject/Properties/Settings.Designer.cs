@@ -36,5 +36,29 @@ namespace TelroLia.EPProject.Properties {
                 this["ResultsDirectory"] = value;
             }
         }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://report-upload.example")]
+        public string AceUploadUrl {
+            get {
+                return ((string)(this["AceUploadUrl"]));
+            }
+            set {
+                this["AceUploadUrl"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("YOUR_API_KEY")]
+        public string AceUploadKey {
+            get {
+                return ((string)(this["AceUploadKey"]));
+            }
+            set {
+                this["AceUploadKey"] = value;
+            }
+        }
     }
 }

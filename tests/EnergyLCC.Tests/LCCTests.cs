@@ -1,0 +1,65 @@
+using System;
+using System.IO;
+using TelroLia.Calculations;
+using TelroLia.Libraries;
+using TelroLia.Results;
+using TelroLia.Standards;
+using Xunit;
+using Project = TelroLia.EPProject.EPProject;
+
+namespace EnergyLCC.Tests
+{
+    public class LCCTests
+    {
+        /// <summary>
+        /// A project file whose proposed performance run used the given yearly energy and costs.
+        /// </summary>
+        static string SaveProject(string folder, string name, double kWh, double elecCost, double therms, double gasCost)
+        {
+            Project project = new Project(new LibraryManager());
+            project.Building.Location = AllStandards.FindLocation("UNITED STATES", "CALIFORNIA", "SACRAMENTO EXECUTIVE AP");
+            EnergyUse use = new EnergyUse("Proposed");
+            for (int i = 0; i < 12; i++)
+            {
+                use.UtilityElectricity[i].Energ = kWh / 12;
+                use.UtilityElectricity[i].Cost = elecCost / 12;
+                use.UtilityGas[i].Energ = therms / 12;
+                use.UtilityGas[i].Cost = gasCost / 12;
+            }
+            ((SimCalc)project.CalcMgr.NRPerf).Result.Runs.Add(use);
+            string file = Path.Combine(folder, name + ".bld");
+            Assert.True(Project.Save(file, project));
+            return file;
+        }
+
+        [Fact]
+        public void ComputesTheLifeCycleCostOfMeasuresReadFromProjects()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "LCCTests-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            LCCProject lcc = new LCCProject();
+            // Equal discount and escalation rates (3%) make each uniform present value factor the
+            // study period itself: 25.
+            lcc.UseUniform = true;
+            Measure baseCase = lcc.Measures[0];
+            baseCase.FileName = SaveProject(folder, "base", 20000, 3000, 500, 600);
+            baseCase.FetchEPResults();
+            Measure measure = new Measure(lcc);
+            measure.Name = "Better glazing";
+            measure.Cost_Initial = 5000;
+            lcc.Measures.Add(measure);
+            measure.FileName = SaveProject(folder, "measure", 15000, 2250, 400, 480);
+            measure.FetchEPResults();
+
+            lcc.Calculate();
+
+            Assert.Equal(15000, measure.Use_kWh, 6);
+            Assert.Equal(25, lcc.upv_Electricity, 6);
+            Assert.Equal(90000, baseCase.PV_Total, 6);
+            Assert.Equal(5000 + 25 * (2250 + 480), measure.PV_Total, 6);
+            Assert.Equal(16750, measure.PV_Savings, 6);
+            Assert.Equal(5000 / 870.0, measure.Payback(), 6);
+            Directory.Delete(folder, true);
+        }
+    }
+}

@@ -1,0 +1,102 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using TelroLia.BLD;
+using TelroLia.BuildingWizard;
+using TelroLia.Common;
+using TelroLia.Libraries;
+using Xunit;
+using Project = TelroLia.EPProject.EPProject;
+
+namespace EnergyPro.Tests
+{
+    public class MainWindowTests
+    {
+        /// <summary>
+        /// Plays the user in the dialogs the handlers open: the wizards go Next to their last
+        /// page and Finish (the replace wizard replaces the loads of every room); message boxes
+        /// are answered with their first button.
+        /// </summary>
+        static Timer PlayTheUser()
+        {
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
+                {
+                    ActiproSoftware.Wizard.WizardDialogForm wizard = form as ActiproSoftware.Wizard.WizardDialogForm;
+                    if (wizard != null)
+                    {
+                        if (wizard is ReplaceWizard)
+                        {
+                            Control bound = All(wizard).First(c => c.DataBindings.Count > 0);
+                            ((Replacement)((BindingSource)bound.DataBindings[0].DataSource).DataSource).ReplaceCat = ReplaceCat.Loads;
+                            wizard.Wizard.SelectedPage = wizard.Wizard.Pages[wizard.Wizard.Pages.Count - 1];
+                        }
+                        bool last = wizard.Wizard.SelectedIndex == wizard.Wizard.Pages.Count - 1;
+                        All(wizard.Wizard).OfType<Button>().First(b => b.Text == (last ? "&Finish" : "&Next >")).PerformClick();
+                    }
+                    else if (form.GetType().Name.Contains("MessageBox"))
+                        All(form).OfType<Button>().First().PerformClick();
+                }
+            };
+            timer.Start();
+            return timer;
+        }
+
+        static Control[] All(Control control) =>
+            control.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c))).ToArray();
+
+        [Fact]
+        public void OpensShowsSavesAndRunsTheWizards()
+        {
+            new LibraryManager();
+            Building building = new Building(new LibraryManager()) { Name = "Test building" };
+            Room room = new Room(new Zone(new AirSystem(new Plant(building))));
+            string file = Path.Combine(Path.GetTempPath(), "MainWindowTests-" + Guid.NewGuid().ToString("N") + ".bld");
+            Project made = new Project(building.LibMgr, building);
+            made.CalcMgr.ResT24Perf.DoCalc = true;
+            Assert.True(Project.Save(file, made));
+
+            Timer user = PlayTheUser();
+            using (MainForm window = new MainForm())
+            {
+                window.Show();
+                // Open: the building tree and the report tree show the project.
+                Assert.True(window.Open(file, false));
+                Assert.Equal("Test building", window.ProjectControl.BLDTree.Building.Name);
+                Room shown = window.Project.Building.Rooms.Single();
+                window.ProjectControl.BLDTree.SelectedItem = shown;
+                Assert.Same(shown, window.ProjectControl.BLDTree.SelectedItem);
+                TreeNode report = window.ProjectControl.ReportTree.Nodes.Cast<TreeNode>().Single();
+                Assert.Same(window.Project.CalcMgr.ResT24Perf, report.Tag);
+                Assert.Equal(window.Project.CalcMgr.ResT24Perf.Report.Count, report.Nodes.Count);
+
+                // Save again, under a new name.
+                window.Project.Building.Name = "Saved again";
+                Assert.True(window.IsDirty);
+                string saved = file + "2.bld";
+                Assert.True(window.Save(saved));
+                Assert.False(window.IsDirty);
+                Project reopened = null;
+                Assert.True(Project.OpenAsReadOnly(saved, ref reopened));
+                Assert.Equal("Saved again", reopened.Building.Name);
+
+                // The wizard makes a new building: one zone with its room.
+                window.NewBuildingWizard();
+                Assert.Equal("Nonresidential Building", window.ProjectControl.BLDTree.Building.Name);
+                Assert.Single(window.Project.Building.Zones);
+
+                // The replace wizard sets the loads of every room of it.
+                Assert.Equal(window.Project.Building.Rooms.Count(), window.ReplaceWithWizard());
+
+                window.IsDirty = false;
+                window.Project.CloseStream();
+                File.Delete(saved);
+            }
+            user.Stop();
+            File.Delete(file);
+        }
+    }
+}

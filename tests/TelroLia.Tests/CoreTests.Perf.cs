@@ -1,0 +1,201 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using System.Xml.Linq;
+using TelroLia.Calculations;
+using TelroLia.Results;
+using TelroLia.BLD;
+using TelroLia.Common;
+using TelroLia.EPProject;
+using Xunit;
+using Project = TelroLia.EPProject.EPProject;
+
+namespace TelroLia.Tests
+{
+    /// <summary>
+    /// The performance runs (issue 10): the model exports, and each performance calculation run
+    /// through its engine stand-in (BEMRun.exe and stubs/ComplianceEngine, stubs/SimEngines).
+    /// </summary>
+    [Collection("core")]
+    public class CorePerformanceTests
+    {
+        static string TempFile(string ext)
+        {
+            return Path.Combine(Path.GetTempPath(), "CoreTests-" + Guid.NewGuid().ToString("N") + ext);
+        }
+
+        /// <summary>
+        /// A project saved under a temporary folder, its results folder there too, and the weather
+        /// files its runs open.
+        /// </summary>
+        static Project RunProject(ZoneType type, double floorArea, string folder)
+        {
+            Directory.CreateDirectory(folder);
+            Project project = CoreTests.SmallProject(type, floorArea, 60);
+            project.FileName = Path.Combine(folder, "Small building.bld");
+            TelroLia.EPProject.Properties.Settings.Default.ResultsDirectory = Path.Combine(folder, "Results");
+            CoreTests.WriteWeather(project.Building.Location);
+            return project;
+        }
+
+        /// <summary>
+        /// The calcs start BEMRun.exe from Application.StartupPath, which under the test host is
+        /// the host's folder, not this output folder: a link there points at the BEMRun.exe built
+        /// beside the tests. Removed by the caller.
+        /// </summary>
+        static string LinkBEMRun()
+        {
+            // Mono looks for BEMRun's libraries in MONO_PATH too; the engine process inherits it.
+            Environment.SetEnvironmentVariable("MONO_PATH", AppDomain.CurrentDomain.BaseDirectory);
+            string link = Path.Combine(Application.StartupPath, "BEMRun.exe");
+            if (File.Exists(link)) return null;
+            string target = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "BEMRun.exe");
+            using (var ln = System.Diagnostics.Process.Start("ln", $"-s \"{target}\" \"{link}\""))
+                ln.WaitForExit();
+            return link;
+        }
+
+        /// <summary>
+        /// Starts the calc as the calculation manager does and waits for it to finish.
+        /// </summary>
+        static void RunToEnd(Calc calc)
+        {
+            using (ManualResetEvent done = new ManualResetEvent(false))
+            {
+                calc.CalcFinished += (s, e) => done.Set();
+                calc.Calculate();
+                Assert.True(done.WaitOne(TimeSpan.FromSeconds(60)), calc.Name + " did not finish");
+            }
+        }
+
+        [Fact]
+        public void RunsTheNonresidentialPerformanceCalcThroughTheEngine()
+        {
+            string folder = TempFile(""), link = LinkBEMRun();
+            try
+            {
+                Project project = RunProject(ZoneType.NR, 1000, folder);
+                NRT24EnergyPlusCalc calc = project.CalcMgr.NRT24EnergyPlus;
+                calc.NoVCAUpload = true;
+                RunToEnd(calc);
+                Assert.NotNull(calc.GetResult(NRT24EnergyPlusCalc.ResultType.STD));
+                EnergyUse proposed = calc.GetResult(NRT24EnergyPlusCalc.ResultType.PROP);
+                Assert.True(proposed.TDV.Total > 0);
+                Assert.False(string.IsNullOrEmpty(proposed.ComplyStatus));
+                Assert.NotNull(project.BEMAnalysisResults);
+                Assert.NotNull(project.PRF1);
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
+                if (link != null) File.Delete(link);
+            }
+        }
+
+        [Fact]
+        public void RunsTheResidentialPerformanceCalcThroughTheEngineAlsoFacingEachWay()
+        {
+            string folder = TempFile(""), link = LinkBEMRun();
+            try
+            {
+                foreach (bool cardinal in new[] { false, true })
+                {
+                    // The residential model holds the dwelling zones.
+                    Project project = RunProject(ZoneType.Dwelling, 1500, folder);
+                    project.Building.BuildType = BuildType.New;
+                    ResT24PerfCalc calc = project.CalcMgr.ResT24Perf;
+                    calc.Cardinal = cardinal;
+                    RunToEnd(calc);
+                    Assert.NotNull(calc.GetResult(ResT24PerfCalc.ResultType.STD));
+                    var proposed = cardinal
+                        ? new[] { ResT24PerfCalc.ResultType.PROPN, ResT24PerfCalc.ResultType.PROPE, ResT24PerfCalc.ResultType.PROPS, ResT24PerfCalc.ResultType.PROPW }
+                        : new[] { ResT24PerfCalc.ResultType.PROP };
+                    foreach (var type in proposed)
+                    {
+                        EnergyUse use = calc.GetResult(type);
+                        Assert.NotNull(use);
+                        Assert.True(use.TDV.Total > 0);
+                    }
+                    Assert.NotNull(project.BEMAnalysisResults);
+                    Assert.NotNull(project.CF1R);
+                }
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
+                if (link != null) File.Delete(link);
+            }
+        }
+
+        [Fact]
+        public void RunsTheResidentialEnergyCalcAndRanksItsAlternatives()
+        {
+            string folder = TempFile("");
+            try
+            {
+                Project project = RunProject(ZoneType.SF, 1500, folder);
+                foreach (Wall wall in project.Building.Rooms.First().Components.OfType<Wall>())
+                    wall.Type.Index = (int)ConstType.Existing;
+                Alternatives alternatives = project.CalcMgr.Alternatives;
+                alternatives.Roof = new Libraries.Assembly(AssemblyType.Roof);
+                alternatives.Roof.JA4Index = "4.2.1-A20";
+                alternatives.Wall = new Libraries.Assembly(AssemblyType.Wall);
+                alternatives.Wall.JA4Index = "4.3.1-A6";
+                foreach (DataTypes.AlternativeType type in new[] { DataTypes.AlternativeType.Roof, DataTypes.AlternativeType.Wall })
+                {
+                    Alternative alt = alternatives.Find(type);
+                    alt.Selected = true;
+                    alt.AltCosts2[0].Quantity = 1500;
+                }
+                ResPerfCalc calc = project.CalcMgr.ResPerf;
+                calc.AlternativesRunType = AlternativeRunType.Combined;
+                RunToEnd(calc);
+
+                // The base run, then one run for each alternative in the order the analysis
+                // accepted them (the one whose savings best cover its loan payment first).
+                Assert.Equal(3, calc.Result.Runs.Count);
+                EnergyUse baseRun = calc.GetResult(ResPerfCalc.ResultType.PROP);
+                Assert.NotNull(baseRun);
+                Assert.True(baseRun.UtilityElectricity.Consumption + baseRun.UtilityGas.Consumption > 0);
+                var ranked = calc.Result.Runs.Where(r => r != baseRun).OrderBy(r => r.OrderingIndex).ToList();
+                Assert.Equal(2, ranked.Count);
+                Assert.NotEqual(ranked[0].Name, ranked[1].Name);
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
+            }
+        }
+
+        [Fact]
+        public void ExportsTheModelToTheThreeXmlFormats()
+        {
+            Project nonres = CoreTests.SmallProject(ZoneType.NR, 1000, 60);
+            Project res = CoreTests.SmallProject(ZoneType.SF, 1500, 60);
+            string com = TempFile(".cibd25x"), resx = TempFile(".ribd25x"), hpxml = TempFile(".xml");
+            try
+            {
+                new ProjectToComBEM().ProjectToXML(nonres, com);
+                new ProjectToResBEM().ProjectToXML(res, resx, false, false);
+                new ProjectToHPXML().ProjectToXML(res, hpxml);
+
+                XDocument c = XDocument.Load(com);
+                Assert.Contains(c.Descendants(), e => e.Name.LocalName == "Proj");
+                Assert.Contains(c.Descendants(), e => e.Name.LocalName == "Spc" || e.Name.LocalName == "ThrmlZn");
+                XDocument r = XDocument.Load(resx);
+                Assert.Contains(r.Descendants(), e => e.Name.LocalName == "Proj");
+                Assert.Contains(r.Descendants(), e => e.Name.LocalName == "HVACSys");
+                Assert.Contains(r.Descendants(), e => e.Name.LocalName == "DHWSys");
+                XDocument h = XDocument.Load(hpxml);
+                Assert.Equal("HPXML", h.Root.Name.LocalName);
+                Assert.Contains(h.Descendants(), e => e.Name.LocalName == "Walls");
+            }
+            finally
+            {
+                foreach (string f in new[] { com, resx, hpxml }) File.Delete(f);
+            }
+        }
+    }
+}

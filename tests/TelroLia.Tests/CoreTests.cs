@@ -1,0 +1,243 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using DataTypes;
+using TelroLia.BLD;
+using TelroLia.Calculations;
+using TelroLia.Common;
+using TelroLia.Libraries;
+using TelroLia.Results;
+using TelroLia.Standards;
+using Xunit;
+using Project = TelroLia.EPProject.EPProject;
+
+namespace TelroLia.Tests
+{
+    /// <summary>
+    /// The TelroLia assembly's own jobs: project files, diagnostics and the calculations that run
+    /// inside the program, on a small one-room building in Sacramento (climate zone 12).
+    /// </summary>
+    [Collection("core")]
+    public class CoreTests
+    {
+        internal static Project SmallProject(ZoneType type, double floorArea, double windowArea, string city = "SACRAMENTO EXECUTIVE AP")
+        {
+            Building building = new Building(new LibraryManager());
+            building.Location = AllStandards.FindLocation("UNITED STATES", "CALIFORNIA", city);
+            building.Name = "Small building";
+            Plant plant = new Plant(building);
+            Boiler heater = new Boiler();
+            heater.Name = "Gas water heater";
+            heater.Volume.Val = 50;
+            heater.Input.Val = 40000;
+            heater.EnergyFactor = 0.62;
+            heater.RecoveryEff = 0.78;
+            plant.DHWSystem.Boiler = heater;
+            AirSystem system = new AirSystem(plant);
+            system.Name = "System 1";
+            system.Central = new Central();
+            system.Central.Name = "Split AC and furnace";
+            system.Central.Heating.Output.Val = 60000;
+            system.Central.Heating.Eff = 0.80;
+            system.Central.Cooling.Output.Val = 36000;
+            system.Central.Cooling.EER = 11;
+            system.Central.Cooling.SEER = 14;
+            Zone zone = new Zone(system);
+            zone.Name = "Zone 1";
+            zone.ZoneType = type;
+            zone.ConditioningType = TelroLia.Common.ConditioningType.Conditioned;
+            Room room = new Room(zone);
+            room.Name = "Room 1";
+            room.FloorArea.Val = floorArea;
+            foreach (int orientation in new[] { 0, 90, 180, 270 })
+            {
+                Wall wall = new Wall(room);
+                wall.Name = "Wall " + orientation;
+                wall.Orientation = orientation;
+                wall.Area.Val = 400;
+                wall.Assembly = new Assembly(AssemblyType.Wall);
+                if (orientation == 180 && windowArea > 0)
+                {
+                    Window window = new Window(wall);
+                    window.Name = "South window";
+                    window.Area.Val = windowArea;
+                    window.NewFenestration = new Fenestration("Double low-e", 0.30, 0.23, 0.42);
+                }
+            }
+            Roof roof = new Roof(room);
+            roof.Name = "Roof";
+            roof.Area.Val = floorArea;
+            roof.Assembly = new Assembly(AssemblyType.Roof);
+            return new Project(building.LibMgr, building);
+        }
+
+        /// <summary>
+        /// No weather files ship: writes a plain one (a yearly and a daily swing of temperature,
+        /// sun by day) under the names the location's runs open, in Location.Folder.
+        /// </summary>
+        internal static string WriteWeather(Location location)
+        {
+            DoeWth w = new DoeWth { Number = 724830, IWYR = 2009, WLAT = 38.5f, WLONG = 121.5f, IWTZN = 8 };
+            "TEST WEATHER".CopyTo(0, w.IWDID, 0, 12);
+            for (int h = 0; h < 8760; h++)
+            {
+                double season = -Math.Cos(2 * Math.PI * (h / 24 - 15) / 365.0), day = -Math.Cos(2 * Math.PI * ((h % 24) - 3) / 24.0);
+                w.Dbt[h] = 62 + 14 * season + 10 * day;
+                w.Wbt[h] = w.Dbt[h] - 8;
+                w.Patm[h] = 29.92;
+                w.SolRad[h] = h % 24 > 6 && h % 24 < 19 ? 250 * Math.Sin(Math.PI * (h % 24 - 6) / 12.0) : 0;
+                w.DirSol[h] = w.SolRad[h] * 0.7;
+                w.Wndspd[h] = 5;
+            }
+            for (int m = 0; m < 12; m++) w.TGRND[m] = 55 + 8 * -Math.Cos(2 * Math.PI * (m - 0.5) / 12.0);
+            Directory.CreateDirectory(Location.Folder);
+            foreach (string name in new[] { location.FileName, location.CAFileName() })
+                if (!string.IsNullOrEmpty(name))
+                    w.Save(Location.Folder + name);
+            return Location.Folder + (string.IsNullOrEmpty(location.CAFileName()) ? location.FileName : location.CAFileName());
+        }
+
+        [Fact]
+        public void SavesOpensAndClonesAProject()
+        {
+            Project project = SmallProject(ZoneType.SF, 1000, 60);
+            string file = Path.Combine(Path.GetTempPath(), "CoreTests-" + Guid.NewGuid().ToString("N") + ".bld");
+            try
+            {
+                Assert.True(Project.Save(file, project));
+                project.CloseStream();
+
+                Project opened = null;
+                Assert.True(Project.Open(file, ref opened));
+                opened.CloseStream();
+                Assert.Equal("Small building", opened.Building.Name);
+                Assert.Equal(1000, opened.Building.FloorArea(AllStandards.SingleFamilySet()), 3);
+                Assert.Equal(8, opened.CalcMgr.Calculations.Count);
+
+                Project readOnly = null;
+                Assert.True(Project.OpenAsReadOnly(file, ref readOnly));
+                Assert.True(readOnly.ReadOnly);
+                Assert.False(Project.Save(file, readOnly));
+
+                Project clone = opened.Clone();
+                Assert.NotSame(opened.Building, clone.Building);
+                Assert.Equal(opened.Building.Rooms.Count(), clone.Building.Rooms.Count());
+                Assert.Same(clone.LibMgr, clone.Building.LibMgr);
+                Project bare = opened.CloneWithoutLibraries();
+                Assert.Equal("Small building", bare.Building.Name);
+                Assert.NotSame(opened.LibMgr, bare.LibMgr);
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+        }
+
+        static DiagMessages Diagnose(Project project)
+        {
+            CalculationManager calcs = project.CalcMgr;
+            calcs.ToggleOffCalcs();
+            calcs.NRT24Pres.DoCalc = true;
+            calcs.Diag.Init(calcs.Calculations);
+            calcs.RunDiagnostic();
+            return calcs.Diag.Errors;
+        }
+
+        [Fact]
+        public void DiagnosticsFindASurfaceWithoutAssembly()
+        {
+            Project sound = SmallProject(ZoneType.NR, 1000, 60);
+            Assert.DoesNotContain(Diagnose(sound), m => m.ID == 1027);
+
+            Project faulty = SmallProject(ZoneType.NR, 1000, 60);
+            Wall wall = faulty.Building.Rooms.First().Components.OfType<Wall>().First();
+            wall.Assembly = null;
+            DiagMessages errors = Diagnose(faulty);
+            DiagMessage message = Assert.Single(errors, m => m.ID == 1027);
+            Assert.Contains(wall.Name, message.Issue);
+            Assert.False(string.IsNullOrEmpty(message.Solution));
+        }
+
+        [Fact]
+        public void CalculatesTheLoads()
+        {
+            Project project = SmallProject(ZoneType.NR, 1000, 60);
+            LoadCalc load = project.CalcMgr.Load;
+            bool finished = false;
+            load.CalcFinished += (s, e) => finished = true;
+            load.Calculate();
+            Assert.True(finished);
+            Assert.NotEmpty(load.Loads);
+            Assert.Contains(load.Loads, l => l.HeatLoad.Val > 0 && l.SensibleLoad.Val > 0);
+        }
+
+        [Fact]
+        public void NonresidentialPrescriptiveEnvelopePassesAndFails()
+        {
+            // 2x4 R-13 walls (U 0.102) exceed the wall U-factor of climate zone 12 (0.095), and a
+            // roof without a rated cool roof falls short of its reflectance; 2x6 R-19 walls and a
+            // rated roof of 0.65 comply.
+            foreach (bool better in new[] { true, false })
+            {
+                Project project = SmallProject(ZoneType.NR, 1000, 0);
+                Room room = project.Building.Rooms.First();
+                if (better)
+                {
+                    foreach (Wall wall in room.Components.OfType<Wall>().Where(w => !(w is Roof)))
+                        wall.Assembly.JA4Index = "4.3.1-A5";
+                    Roof roof = room.Components.OfType<Roof>().First();
+                    roof.Assembly.CRRCCertified = true;
+                    roof.Assembly.Reflectance = 0.65;
+                }
+                NRT24PresCalc calc = project.CalcMgr.NRT24Pres;
+                calc.Envelope = true;
+                calc.IndoorLighting = calc.OutdoorLighting = calc.Mechanical = calc.SolarBattery = false;
+                bool finished = false;
+                calc.CalcFinished += (s, e) => finished = true;
+                calc.Calculate();
+                Assert.True(finished);
+                Assert.Equal(better ? "Complies" : "Does Not Comply (see Warnings)", calc.Result.ENVComply);
+            }
+        }
+
+        [Fact]
+        public void ResidentialPrescriptiveAdditionPassesAndFails()
+        {
+            // A 300 sqft addition in climate zone 6 with 2x6 R-21 walls, an R-30 attic with a
+            // radiant barrier, no ducts and no new water heater complies; a 1500 sqft addition is over the 700 sqft limit.
+            foreach (var c in new[] { new { Area = 300.0, Complies = true }, new { Area = 1500.0, Complies = false } })
+            {
+                Project project = SmallProject(ZoneType.SF, c.Area, 0, "LOS ANGELES INTL AP");
+                Room room = project.Building.Rooms.First();
+                foreach (Wall wall in room.Components.OfType<Wall>().Where(w => !(w is Roof)))
+                    wall.Assembly.JA4Index = "4.3.1-A6";
+                room.Components.OfType<Roof>().First().Assembly.AtticRadiantBarrier = true;
+                AirSystem system = project.Building.PlantsOnly.First().Systems.OfType<AirSystem>().First();
+                system.DistSystem.HDist = HeatDistType.Baseboard;
+                system.DistSystem.CoolingDist = CoolingDistType.DuctlessMiniSplit;
+                project.Building.PlantsOnly.First().DHWSystem.Boiler = null;
+
+                CalculationManager calcs = project.CalcMgr;
+                calcs.ToggleOffCalcs();
+                calcs.ResT24Pres.DoCalc = true;
+                calcs.Diag.Init(calcs.Calculations);
+                Assert.Equal(c.Complies, TelroLia.Calculations.ResT24Pres.Complies1501(project));
+            }
+        }
+
+        [Fact]
+        public void SimulatesTheWaterHeating()
+        {
+            Project project = SmallProject(ZoneType.SF, 1500, 40);
+            Building building = project.Building;
+            building.Location.OpenWeather(WriteWeather(building.Location));
+            ResStandard.CreateStdDHWSchedules(building);
+
+            D8760 gas = new D8760(), elec = new D8760(), pump = new D8760();
+            DHWCalc.PropDHW(building, AllStandards.SingleFamilySet(), ref gas, ref elec, ref pump);
+            Assert.True(gas.Sum() > 0);
+            Assert.Equal(0, elec.Sum(), 3);
+        }
+    }
+}

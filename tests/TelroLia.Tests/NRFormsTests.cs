@@ -1,0 +1,126 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+using System.Threading.Tasks;
+using iTextSharp.text.pdf;
+using ReportService;
+using TelroLia.BLD;
+using TelroLia.Common;
+using TelroLia.Libraries;
+using TelroLia.Standards;
+using Xunit;
+using Task = System.Threading.Tasks.Task;
+
+namespace TelroLia.Tests
+{
+    /// <summary>
+    /// The nonresidential compliance forms: each builds its document package from a small building,
+    /// posts it to the report stand-in (stubs/ReportService, at the address App.config gives) and
+    /// splits the PDF of the answer into its pages.
+    /// </summary>
+    [Collection("report service")]
+    public class NRFormsTests
+    {
+        const BindingFlags Own = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+
+        static EPProject.EPProject SmallProject()
+        {
+            Building building = new Building(new LibraryManager());
+            building.Location = AllStandards.FindLocation("UNITED STATES", "CALIFORNIA", "SACRAMENTO EXECUTIVE AP");
+            building.Project.Name = "Corner Office";
+            Plant plant = new Plant(building);
+            AirSystem system = new AirSystem(plant);
+            Zone zone = new Zone(system);
+            zone.Name = "Office";
+            zone.ConditioningType = ConditioningType.Conditioned;
+            Room room = new Room(zone);
+            room.Name = "Open office";
+            room.FloorArea.Val = 1250;
+            Wall wall = new Wall(room);
+            wall.Name = "South wall";
+            wall.Orientation = 180;
+            wall.Area.Val = 400;
+            wall.Assembly = new Libraries.Assembly(AssemblyType.Wall);
+            Roof roof = new Roof(room);
+            roof.Area.Val = 1250;
+            roof.Assembly = new Libraries.Assembly(AssemblyType.Roof);
+            return new EPProject.EPProject(building.LibMgr, building);
+        }
+
+        /// <summary>
+        /// What Layout does once ValidToPrint (the licence gate) has let it through: the form's
+        /// package (NewCompDoc, its document attached, Fill), then GenPDF.
+        /// </summary>
+        static Task Generate(ReportForm form, string tag, string designer)
+        {
+            Type type = form.GetType();
+            object package;
+            MethodInfo whole = type.GetMethod("GenerateReportXml", Own);
+            if (whole != null)
+                package = whole.Invoke(form, null);
+            else
+            {
+                Building building = ((EPProject.EPProject)typeof(Reports.EPForm).GetField("Project", Own).GetValue(form)).Building;
+                type.GetMethod("NewCompDoc", Own).Invoke(form, new object[] { typeof(Building).GetProperty(designer).GetValue(building) });
+                package = type.GetField("package", Own).GetValue(form);
+                FieldInfo xmlField = type.GetField("xml", Own);
+                object xml = Activator.CreateInstance(xmlField.FieldType);
+                xmlField.SetValue(form, xml);
+                object data = package.GetType().GetProperty("DocumentData").GetValue(package);
+                data.GetType().GetProperties().First(p => p.PropertyType == xmlField.FieldType).SetValue(data, xml);
+                form.Fill();
+            }
+            return (Task)typeof(ReportForm).GetMethod("GenPDF").MakeGenericMethod(package.GetType()).Invoke(form, new[] { tag, package });
+        }
+
+        static ReportForm FormOf(EPProject.EPProject project, Type formType)
+        {
+            return project.CalcMgr.NRT24Pres.Report.OfType<ReportForm>().Single(f => f.GetType() == formType);
+        }
+
+        [Theory]
+        [InlineData(typeof(Reports.CXRForm), "NRCCCXR01E", "Designer", "1250")]
+        [InlineData(typeof(Reports.ELCForm), "NRCCELC01E", "LtgDesigner", "Corner Office")]
+        [InlineData(typeof(Reports.ENVForm), "NRCCENV01E", "Designer", "A03_ClimateZoneNumber: 12")]
+        [InlineData(typeof(Reports.LTIForm), "NRCCLTI01E", "LtgDesigner", "A02_ClimateZone: 12")]
+        [InlineData(typeof(Reports.LTOForm), "NRCCLTO01E", "LtgDesigner", "Corner Office")]
+        [InlineData(typeof(Reports.LTSForm), "NRCCLTS01E", "LtgDesigner", "Corner Office")]
+        [InlineData(typeof(Reports.MCHForm), "NRCCMCH01E", "MechDesigner", "Corner Office")]
+        [InlineData(typeof(Reports.PLBForm), "NRCCPLB01E", "MechDesigner", "Corner Office")]
+        [InlineData(typeof(Reports.PRCForm), "NRCCPRC01E", "MechDesigner", "Corner Office")]
+        [InlineData(typeof(Reports.SABForm), "NRCCSAB01E", "Designer", "Corner Office")]
+        public async Task FormComesBackAsPagesWithTheBuildingsFigures(Type formType, string tag, string designer, string figure)
+        {
+            var host = new ReportServiceHost("http://127.0.0.1:51734/");
+            host.Start();
+            try
+            {
+                EPProject.EPProject project = SmallProject();
+                ReportForm form = FormOf(project, formType);
+                await Generate(form, tag, designer);
+
+                Assert.True(form.Parent.PageCount > 0);
+                // ExtractPages keeps each page as <temp>\<form tag><page number>.pdf.
+                string page = string.Concat(Enumerable.Range(1, form.Parent.PageCount).Select(i =>
+                    Encoding.ASCII.GetString(new PdfReader(Path.GetTempPath() + @"\" + tag + i + ".pdf").GetPageContent(1))));
+                Assert.Contains("Corner Office", page);
+                Assert.Contains(figure, page);
+            }
+            finally { host.Stop(); }
+        }
+
+        [Fact]
+        public async Task NoPagesWhenTheServiceDoesNotAnswer()
+        {
+            EPProject.EPProject project = SmallProject();
+            ReportForm form = FormOf(project, typeof(Reports.PRCForm));
+            // Nothing listens at the address App.config gives: the client finds no answer to read
+            // (CECReportAPI.PostPDF fails on the missing response) and no page is added.
+            Exception failure = await Record.ExceptionAsync(() => Generate(form, "NRCCPRC01E", "MechDesigner"));
+            Assert.IsType<ArgumentNullException>(failure);
+            Assert.Equal(0, form.Parent.PageCount);
+        }
+    }
+}
