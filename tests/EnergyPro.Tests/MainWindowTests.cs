@@ -15,12 +15,13 @@ namespace EnergyPro.Tests
     {
         /// <summary>
         /// Plays the user in the dialogs the handlers open: the wizards go Next to their last
-        /// page and Finish (the replace wizard replaces the loads of every room); message boxes
-        /// are answered with their first button.
+        /// page and Finish (the replace wizard replaces the loads of every room); any other
+        /// dialog (message boxes) is answered with its first button.
         /// </summary>
         static Timer PlayTheUser()
         {
             Timer timer = new Timer { Interval = 100 };
+            int ticks = 0;
             timer.Tick += delegate
             {
                 foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
@@ -28,17 +29,42 @@ namespace EnergyPro.Tests
                     ActiproSoftware.Wizard.WizardDialogForm wizard = form as ActiproSoftware.Wizard.WizardDialogForm;
                     if (wizard != null)
                     {
+                        // A wizard that does not reach its finish page is closed, so the test fails instead of hanging.
+                        if (++ticks > 300)
+                        {
+                            wizard.Close();
+                            continue;
+                        }
                         if (wizard is ReplaceWizard)
                         {
                             Control bound = All(wizard).First(c => c.DataBindings.Count > 0);
                             ((Replacement)((BindingSource)bound.DataBindings[0].DataSource).DataSource).ReplaceCat = ReplaceCat.Loads;
                             wizard.Wizard.SelectedPage = wizard.Wizard.Pages[wizard.Wizard.Pages.Count - 1];
                         }
+                        else
+                        {
+                            // Each zone's room gets a floor area and its south wall an area, as a user types them.
+                            Control bound = All(wizard).First(c => c.DataBindings.Count > 0 && ((BindingSource)c.DataBindings[0].DataSource).DataSource is Building);
+                            foreach (Room room in ((Building)((BindingSource)bound.DataBindings[0].DataSource).DataSource).Rooms)
+                            {
+                                room.FloorArea.Val = 2000;
+                                foreach (Wall wall in room.Components.OfType<Wall>().Where(w => !(w is Roof) && w.Orientation == 180))
+                                    wall.Area.Val = 400;
+                            }
+                        }
                         bool last = wizard.Wizard.SelectedIndex == wizard.Wizard.Pages.Count - 1;
-                        All(wizard.Wizard).OfType<Button>().First(b => b.Text == (last ? "&Finish" : "&Next >")).PerformClick();
+                        Button button = All(wizard.Wizard).OfType<Button>().FirstOrDefault(b => b.Text == (last ? "&Finish" : "&Next >"));
+                        if (button != null)
+                            form.BeginInvoke((Action)button.PerformClick);
                     }
-                    else if (form.GetType().Name.Contains("MessageBox"))
-                        All(form).OfType<Button>().First().PerformClick();
+                    else if (!(form is MainForm))
+                    {
+                        Button button = All(form).OfType<Button>().FirstOrDefault();
+                        if (button != null)
+                            form.BeginInvoke((Action)button.PerformClick);
+                        else
+                            form.Close();
+                    }
                 }
             };
             timer.Start();
@@ -48,18 +74,23 @@ namespace EnergyPro.Tests
         static Control[] All(Control control) =>
             control.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c))).ToArray();
 
-        [Fact]
-        public void OpensShowsSavesAndRunsTheWizards()
+        static string ProjectFile()
         {
             new LibraryManager();
             Building building = new Building(new LibraryManager()) { Name = "Test building" };
-            Room room = new Room(new Zone(new AirSystem(new Plant(building))));
-            string file = Path.Combine(Path.GetTempPath(), "MainWindowTests-" + Guid.NewGuid().ToString("N") + ".bld");
+            new Room(new Zone(new AirSystem(new Plant(building))));
             Project made = new Project(building.LibMgr, building);
             made.CalcMgr.ResT24Perf.DoCalc = true;
+            string file = Path.Combine(Path.GetTempPath(), "MainWindowTests-" + Guid.NewGuid().ToString("N") + ".bld");
             Assert.True(Project.Save(file, made));
+            made.CloseStream();
+            return file;
+        }
 
-            Timer user = PlayTheUser();
+        [Fact]
+        public void OpensAProjectShowsItsTreeAndReportsAndSavesIt()
+        {
+            string file = ProjectFile();
             using (MainForm window = new MainForm())
             {
                 window.Show();
@@ -73,7 +104,7 @@ namespace EnergyPro.Tests
                 Assert.Same(window.Project.CalcMgr.ResT24Perf, report.Tag);
                 Assert.Equal(window.Project.CalcMgr.ResT24Perf.Report.Count, report.Nodes.Count);
 
-                // Save again, under a new name.
+                // Save again, under a new name: the dirty flag is cleared.
                 window.Project.Building.Name = "Saved again";
                 Assert.True(window.IsDirty);
                 string saved = file + "2.bld";
@@ -82,7 +113,19 @@ namespace EnergyPro.Tests
                 Project reopened = null;
                 Assert.True(Project.OpenAsReadOnly(saved, ref reopened));
                 Assert.Equal("Saved again", reopened.Building.Name);
+                window.Project.CloseStream();
+                File.Delete(saved);
+            }
+            File.Delete(file);
+        }
 
+        [Fact]
+        public void TheWizardMakesANewBuildingAndTheReplaceWizardChangesIt()
+        {
+            Timer user = PlayTheUser();
+            using (MainForm window = new MainForm())
+            {
+                window.Show();
                 // The wizard makes a new building: one zone with its room.
                 window.NewBuildingWizard();
                 Assert.Equal("Nonresidential Building", window.ProjectControl.BLDTree.Building.Name);
@@ -90,13 +133,9 @@ namespace EnergyPro.Tests
 
                 // The replace wizard sets the loads of every room of it.
                 Assert.Equal(window.Project.Building.Rooms.Count(), window.ReplaceWithWizard());
-
                 window.IsDirty = false;
-                window.Project.CloseStream();
-                File.Delete(saved);
             }
             user.Stop();
-            File.Delete(file);
         }
     }
 }

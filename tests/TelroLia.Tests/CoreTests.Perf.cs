@@ -66,7 +66,11 @@ namespace TelroLia.Tests
             {
                 calc.CalcFinished += (s, e) => done.Set();
                 calc.Calculate();
-                Assert.True(done.WaitOne(TimeSpan.FromSeconds(60)), calc.Name + " did not finish");
+                // The runs' completions come through the message loop (as in SimCalc.WaitForCalcsToFinish).
+                DateTime end = DateTime.Now.AddSeconds(90);
+                while (!done.WaitOne(50) && DateTime.Now < end)
+                    Application.DoEvents();
+                Assert.True(done.WaitOne(0), calc.Name + " did not finish");
             }
         }
 
@@ -136,8 +140,6 @@ namespace TelroLia.Tests
             try
             {
                 Project project = RunProject(ZoneType.SF, 1500, folder);
-                foreach (Wall wall in project.Building.Rooms.First().Components.OfType<Wall>())
-                    wall.Type.Index = (int)ConstType.Existing;
                 Alternatives alternatives = project.CalcMgr.Alternatives;
                 alternatives.Roof = new Libraries.Assembly(AssemblyType.Roof);
                 alternatives.Roof.JA4Index = "4.2.1-A20";
