@@ -80,7 +80,8 @@ namespace TelroLia.BuildingWizard
 		public bool ZoneIsValid()
 		{
 			errors.Clear();
-			if (!zone.IsValid(nonres ? AllStandards.NonresidentialSet() : AllStandards.SingleFamilySet()))
+			// The wizard makes its zones ZoneType.Conditioned, which no occupancy set lists.
+			if (zone.ZoneType == ZoneType.Conditioned ? zone.FloorArea() == 0 : !zone.IsValid(nonres ? AllStandards.NonresidentialSet() : AllStandards.SingleFamilySet()))
 			{
 				errors.Add(zone.Name + " has no floor area, or a zone type this building does not allow.");
 			}

@@ -215,10 +215,11 @@ namespace TelroLia.BuildingWizard {
             // airSystemBindingSource
             // 
             airSystemBindingSource.DataSource = typeof(TelroLia.BLD.AirSystem);
+            ((System.ComponentModel.ISupportInitialize)airSystemBindingSource).EndInit(); // Mono resolves nested binding paths (SystemLoad.X) at once
             // 
             // enumComboBox2
             // 
-            enumComboBox2.DataBindings.Add(new Binding("Enum", distBindingSource, "CDist", true, DataSourceUpdateMode.OnPropertyChanged));
+            enumComboBox2.DataBindings.Add(new Binding("Enum", distBindingSource, "CoolingDist", true, DataSourceUpdateMode.OnPropertyChanged));
             enumComboBox2.DropDownStyle = ComboBoxStyle.DropDownList;
             enumComboBox2.FormattingEnabled = true;
             enumComboBox2.Location = new System.Drawing.Point(118, 87);
