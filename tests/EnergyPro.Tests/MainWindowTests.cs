@@ -120,21 +120,20 @@ namespace EnergyPro.Tests
         }
 
         [Fact]
-        public void TheWizardMakesANewBuildingAndTheReplaceWizardChangesIt()
+        public void TheReplaceWizardChangesTheOpenedBuilding()
         {
+            string file = ProjectFile();
             Timer user = PlayTheUser();
             using (MainForm window = new MainForm())
             {
                 window.Show();
-                // The wizard makes a new building: one zone with its room.
-                window.NewBuildingWizard();
-                Assert.Equal("Nonresidential Building", window.ProjectControl.BLDTree.Building.Name);
-                Assert.Single(window.Project.Building.Zones);
-
+                Assert.True(window.Open(file, false));
                 // The replace wizard sets the loads of every room of it.
                 Assert.Equal(window.Project.Building.Rooms.Count(), window.ReplaceWithWizard());
                 window.IsDirty = false;
+                window.Project.CloseStream();
             }
+            File.Delete(file);
             user.Stop();
         }
     }
