@@ -211,7 +211,7 @@ namespace EnergyPro
         public void FillLibraries()
         {
             var lm = Project.LibMgr;
-            foreach (LibraryManager.LibType t in System.Linq.Enumerable.Distinct(System.Linq.Enumerable.Cast<LibraryManager.LibType>(Enum.GetValues(typeof(LibraryManager.LibType)))))
+            foreach (LibraryManager.LibType t in LibraryManager.LibTypes)
             {
                 // The LibType's integer value is used as the image index, so enum order must match
                 // the order of images in imageList1.

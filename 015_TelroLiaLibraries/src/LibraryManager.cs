@@ -27,6 +27,10 @@ namespace TelroLia.Libraries
             Luminaire = luminaire, Luminaires = luminaire, Lighting = luminaire, Standard = luminaire, LCDwelling = luminaire,
         };
 
+        /// <summary>The eleven libraries, each once (the other names of LibType share their values).</summary>
+        public static IEnumerable<LibType> LibTypes =>
+            System.Linq.Enumerable.Distinct(System.Linq.Enumerable.Cast<LibType>(Enum.GetValues(typeof(LibType))));
+
         [NonSerialized]
         public string path;
 
@@ -549,7 +553,7 @@ namespace TelroLia.Libraries
         public void Open()
         {
             Name = "Default Library";
-            foreach (LibType type in System.Linq.Enumerable.Distinct(System.Linq.Enumerable.Cast<LibType>(Enum.GetValues(typeof(LibType)))))
+            foreach (LibType type in LibTypes)
             {
                 OpenLibrary(type, LibName(type));
             }
@@ -622,7 +626,7 @@ namespace TelroLia.Libraries
         #region Saving
         public void Save()
         {
-            foreach (LibType type in System.Linq.Enumerable.Distinct(System.Linq.Enumerable.Cast<LibType>(Enum.GetValues(typeof(LibType)))))
+            foreach (LibType type in LibTypes)
             {
                 SaveLibrary(type, LibName(type));
             }
