@@ -12,6 +12,9 @@ using TelroLia.Standards;
 using Xunit;
 using Project = TelroLia.EPProject.EPProject;
 
+// The program keeps one open project and one WinForms thread; its jobs are tested one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace TelroLia.Tests
 {
     /// <summary>
