@@ -17,7 +17,7 @@ namespace TelroLia.Tests
     /// (Forms\*.pdf) and are merged into one PDF, read back here with the PDF library.
     /// </summary>
     [Collection("reports")]
-    public class ReportsTests
+    public partial class ReportsTests
     {
         /// <summary>
         /// The tree and the report status window are controls: they are made on a thread of their
