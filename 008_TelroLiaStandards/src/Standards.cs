@@ -41,7 +41,7 @@ namespace TelroLia.Standards
 		/// <summary>Allowed lighting power density, W/ft².</summary>
 		public Value LPD { get; set; } = new Value(AppUnits.UnitType.WATTSPERSQFT, 0);
 		/// <summary>Additional lighting allowances (W/ft² or W/ft of task), indexed by LightingAddAllowance.</summary>
-		public double[] AddLtgAllowance { get; set; } = new double[16];
+		public double[] AddLtgAllowance { get; set; } = new double[Enum.GetValues(typeof(LightingAddAllowance)).Length];
 		public ScheduleSet SchedStd { get; set; }
 		public List<VentStd> VentStds { get; set; } = new List<VentStd>();
 	}

@@ -25,18 +25,24 @@ namespace TelroLia.Common
             {
                 if (eString == value) return;
                 eString = value;
-                Items.Clear();
-                if (eString != null && eString.List != null)
-                {
-                    foreach (string choice in eString.List)
-                        Items.Add(choice);
-                    SelectedIndex = eString.Index;
-                }
+                if (Fill(Items, eString)) SelectedIndex = eString.Index;
                 if (EStringChanged != null) EStringChanged(this, EventArgs.Empty);
             }
         }
 
         public event EventHandler EStringChanged;
+
+        /// <summary>
+        /// Puts the EString's choices in a list's items; false when it has none to select.
+        /// </summary>
+        internal static bool Fill(System.Collections.IList items, EString eString)
+        {
+            items.Clear();
+            if (eString == null || eString.List == null) return false;
+            foreach (string choice in eString.List)
+                items.Add(choice);
+            return true;
+        }
 
         protected override void OnSelectedIndexChanged(EventArgs e)
         {
@@ -62,13 +68,7 @@ namespace TelroLia.Common
             {
                 if (eString == value) return;
                 eString = value;
-                Items.Clear();
-                if (eString != null && eString.List != null)
-                {
-                    foreach (string choice in eString.List)
-                        Items.Add(choice);
-                    SelectedIndex = eString.Index;
-                }
+                if (EStringEdit.Fill(Items, eString)) SelectedIndex = eString.Index;
                 if (EStringChanged != null) EStringChanged(this, EventArgs.Empty);
             }
         }

@@ -127,8 +127,8 @@ namespace TelroLia.Calculations
                 s.ElectricHeat = heatPump || heating.FuelType == FuelType.Electric;
                 double eff = heating.Eff;
                 // A heat pump's efficiency is an HSPF (Btu/Wh) or a COP; fuel efficiencies are
-                // fractions or percents.
-                s.HeatCOP = heatPump ? (eff > 5 ? eff / 3.413 : eff) : heating.FuelType == FuelType.Electric ? 1.0 : eff > 1.5 ? eff / 100 : eff;
+                // fractions or percents, else output per input in Btu/Wh.
+                s.HeatCOP = heatPump ? (eff > 5 ? eff / 3.413 : eff) : heating.FuelType == FuelType.Electric ? 1.0 : eff >= 50 ? eff / 100 : eff > 1.5 ? eff / 3.413 : eff;
                 s.HotWater = central.IsHW();
                 s.ChilledWater = central.IsCHW();
                 s.Heating = heating.HeatingType != TelroLia.Common.HeatingType.None;

@@ -134,6 +134,49 @@ namespace TelroLia.Tests
         }
 
         [Fact]
+        public void ShowsTheEngineErrorsOfAModelItRejects()
+        {
+            string folder = TempFile(""), link = LinkBEMRun();
+            // The calc shows the errors of the engine's log in a message box: the user reads and
+            // closes it. The box draws its text itself, so the text is read from the form's fields.
+            var shown = new System.Collections.Generic.List<string>();
+            System.Windows.Forms.Timer user = new System.Windows.Forms.Timer { Interval = 100 };
+            user.Tick += delegate
+            {
+                foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
+                {
+                    shown.Add(form.Text + "|" + string.Join("|", form.GetType().GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                        .Where(f => f.FieldType == typeof(string)).Select(f => f.GetValue(form))));
+                    form.BeginInvoke((Action)form.Close);
+                }
+            };
+            try
+            {
+                // A building without floor area, which the engine does not analyse.
+                Project project = RunProject(ZoneType.NR, 0, folder);
+                NRT24EnergyPlusCalc calc = project.CalcMgr.NRT24EnergyPlus;
+                calc.NoVCAUpload = true;
+                user.Start();
+                RunToEnd(calc);
+
+                string message = Assert.Single(shown.Distinct());
+                Assert.StartsWith("CBECC Error|", message);
+                Assert.Contains("errors in the building model", message);
+                Assert.Contains("the building model has no conditioned floor area", message);
+                Assert.Contains("no spaces or zones with an area were found", message);
+                Assert.False(calc.ValidResults());
+                Assert.Empty(calc.Result.Runs);
+                Assert.Null(project.BEMAnalysisResults);
+            }
+            finally
+            {
+                user.Dispose();
+                Directory.Delete(folder, true);
+                if (link != null) File.Delete(link);
+            }
+        }
+
+        [Fact]
         public void RunsTheResidentialEnergyCalcAndRanksItsAlternatives()
         {
             string folder = TempFile("");
@@ -164,6 +207,61 @@ namespace TelroLia.Tests
                 var ranked = calc.Result.Runs.Where(r => r != baseRun).OrderBy(r => r.OrderingIndex).ToList();
                 Assert.Equal(2, ranked.Count);
                 Assert.NotEqual(ranked[0].Name, ranked[1].Name);
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
+            }
+        }
+
+        [Fact]
+        public void RunsTheNonresidentialEnergyCalcThroughTheSimulation()
+        {
+            string folder = TempFile("");
+            try
+            {
+                Project project = RunProject(ZoneType.NR, 1000, folder);
+                // A new central unit's heating type comes from its heat type in each run's copy.
+                project.Building.AirSystems.First().Central.Heating.HeatType = HeatType.GasFurnace;
+                NRPerfCalc calc = project.CalcMgr.NRPerf;
+                RunToEnd(calc);
+
+                Assert.True(calc.ValidResults());
+                Assert.Equal(1000, calc.Result.FloorArea, 3);
+                EnergyUse proposed = calc.GetResult(NRPerfCalc.ResultType.PROP);
+                // The furnace heats on gas, the air conditioner cools on electricity.
+                Assert.True(proposed.SiteGas.Heating > 0);
+                Assert.True(proposed.SiteElectricity.Cooling > 0);
+                Assert.Equal(0, proposed.SiteElectricity.Heating, 6);
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
+            }
+        }
+
+        [Fact]
+        public void Runs901BaselinesFacingEachWayAndTheProposedDesign()
+        {
+            string folder = TempFile("");
+            try
+            {
+                Project project = RunProject(ZoneType.NR, 1000, folder);
+                // A new central unit's heating type comes from its heat type in each run's copy.
+                project.Building.AirSystems.First().Central.Heating.HeatType = HeatType.GasFurnace;
+                NR901PerfCalc calc = project.CalcMgr.NR901Perf;
+                // The standards hold envelope tables of the California zones only (none of the DOE
+                // zones): the baselines keep the proposed envelope.
+                calc.Envelope = false;
+                RunToEnd(calc);
+
+                Assert.True(calc.ValidResults());
+                foreach (NR901PerfCalc.ResultType type in new[] { NR901PerfCalc.ResultType.STDN, NR901PerfCalc.ResultType.STDE,
+                    NR901PerfCalc.ResultType.STDS, NR901PerfCalc.ResultType.STDW, NR901PerfCalc.ResultType.PROP })
+                    Assert.True(calc.GetResult(type).SiteElectricity.Cooling > 0 && calc.GetResult(type).SiteGas.Heating > 0, type.ToString());
+                // The one south window faces another way in each baseline.
+                Assert.NotEqual(calc.GetResult(NR901PerfCalc.ResultType.STDN).SiteElectricity.Cooling, calc.GetResult(NR901PerfCalc.ResultType.STDS).SiteElectricity.Cooling);
+                Assert.True(calc.StdEnergyUse().SiteGas.Heating > 0);
             }
             finally
             {
