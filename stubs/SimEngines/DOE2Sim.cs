@@ -2,7 +2,7 @@
 // and its BDL input generator can't be had here). GenBDL writes a plain input file of the building,
 // Run simulates it on the weather file with the plain hourly heat balance of PlainSimulation, and
 // GetResults hands back the hourly end uses (Btu) and the hot-water, chilled-water and storage
-// loads. The stand-in models no thermal storage: Melt and Storage stay zero.
+// loads. Each run leaves its listing (<run>.sim) beside its input, as the DOE-2 reports read it. The stand-in models no thermal storage: Melt and Storage stay zero.
 using DataTypes;
 using System.IO;
 using TelroLia.BLD;
@@ -38,6 +38,23 @@ namespace TelroLia.Calculations
         {
             results = new PlainSimulation();
             results.Simulate(inputFile, weatherFile);
+            WriteListing(Path.ChangeExtension(inputFile, ".sim"));
+        }
+
+        /// <summary>
+        /// The run's annual end uses (MBtu), a page for electricity and one for fuel; a "1" in the
+        /// first column starts each page.
+        /// </summary>
+        void WriteListing(string file)
+        {
+            using (StreamWriter w = new StreamWriter(file))
+                foreach (var (title, use) in new[] { ("ELECTRICITY", results.Electricity), ("NATURAL-GAS", results.Fuel) })
+                {
+                    w.WriteLine("1REPORT- BEPS  ANNUAL " + title + " BY END USE (MBTU)  " + Path.GetFileNameWithoutExtension(file));
+                    foreach (var (name, hours) in new[] { ("HEATING", use.Heating), ("COOLING", use.Cooling), ("FANS", use.Fans), ("HEAT REJECT", use.HeatRejection), ("PUMPS", use.Pumps),
+                        ("LIGHTS", use.IndoorLighting), ("TASK LIGHTS", use.ProcessLighting), ("MISC EQUIP", use.Receptacle), ("PROCESS", use.Process) })
+                        w.WriteLine("   {0,-12}{1,12:F1}", name, hours.Sum() / 1e6);
+                }
         }
 
         /// <summary>Adds the run's hourly end uses to electricity and gas; the load arrays are replaced.</summary>

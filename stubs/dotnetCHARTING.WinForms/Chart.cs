@@ -111,6 +111,9 @@ namespace dotnetCHARTING.WinForms
 
         private SeriesType TypeOf(Series series)
         {
+            // A stacked column chart draws columns whatever the default series type.
+            if (series.Type == null && this.Type == ChartType.StackColumn)
+                return SeriesType.Bar;
             return series.Type ?? this.DefaultSeries.Type ?? SeriesType.Bar;
         }
 
