@@ -124,8 +124,9 @@ namespace TelroLia.LEED
     public class Table14Data
     {
         public string ModelInputParameter { get; set; }
-        public string BaselineDesignInput { get; set; }
-        public string ProposedDesignInput { get; set; }
+        // A row may fill one side only: LEEDBLD joins the sides' texts by their Length.
+        public string BaselineDesignInput { get; set; } = "";
+        public string ProposedDesignInput { get; set; } = "";
     }
 
     [Serializable]

@@ -58,19 +58,46 @@ namespace TelroLia.Tests
         }
 
         /// <summary>
+        /// The window thread's part in a run: the workers' completions wait in a queue that the
+        /// waiting thread works off one at a time.
+        /// </summary>
+        sealed class WindowThreadContext : SynchronizationContext
+        {
+            readonly System.Collections.Concurrent.ConcurrentQueue<Action> posted = new System.Collections.Concurrent.ConcurrentQueue<Action>();
+            public override void Post(SendOrPostCallback d, object state) => posted.Enqueue(() => d(state));
+            public void Drain()
+            {
+                while (posted.TryDequeue(out Action completion))
+                    completion();
+            }
+        }
+
+        /// <summary>
         /// Starts the calc as the calculation manager does and waits for it to finish.
         /// </summary>
         static void RunToEnd(Calc calc)
         {
+            // The runs' completions come back on this thread one at a time, as on the program's
+            // window thread.
+            SynchronizationContext previous = SynchronizationContext.Current;
+            WindowThreadContext window = new WindowThreadContext();
+            SynchronizationContext.SetSynchronizationContext(window);
             using (ManualResetEvent done = new ManualResetEvent(false))
+            try
             {
                 calc.CalcFinished += (s, e) => done.Set();
                 calc.Calculate();
-                // The runs' completions come through the message loop (as in SimCalc.WaitForCalcsToFinish).
                 DateTime end = DateTime.Now.AddSeconds(90);
                 while (!done.WaitOne(50) && DateTime.Now < end)
+                {
+                    window.Drain();
                     Application.DoEvents();
+                }
                 Assert.True(done.WaitOne(0), calc.Name + " did not finish");
+            }
+            finally
+            {
+                SynchronizationContext.SetSynchronizationContext(previous);
             }
         }
 
@@ -250,9 +277,6 @@ namespace TelroLia.Tests
                 // A new central unit's heating type comes from its heat type in each run's copy.
                 project.Building.AirSystems.First().Central.Heating.HeatType = HeatType.GasFurnace;
                 NR901PerfCalc calc = project.CalcMgr.NR901Perf;
-                // The standards hold envelope tables of the California zones only (none of the DOE
-                // zones): the baselines keep the proposed envelope.
-                calc.Envelope = false;
                 RunToEnd(calc);
 
                 Assert.True(calc.ValidResults());
