@@ -468,6 +468,26 @@ namespace TelroLia.BLD
 			}
 		}
 
+		// The proposed lighting choices of PropLighting (standard LPD, actual fixtures, entered LPD),
+		// as the lighting page's controls bind them.
+		public bool PropStdLtg
+		{
+			get { return PropLighting.Index == 0; }
+			set { if (value) PropLighting.Index = 0; }
+		}
+
+		public bool PropInstalledLtg
+		{
+			get { return PropLighting.Index == 1; }
+			set { if (value) PropLighting.Index = 1; }
+		}
+
+		public bool PropModelledLtg
+		{
+			get { return PropLighting.Index == 2; }
+			set { if (value) PropLighting.Index = 2; }
+		}
+
 		[ BackingTypeNotifiesPropertyChanges ]
 		public Value ModelledLPD
 		{

@@ -146,13 +146,10 @@ namespace EnergyPro
             if (!CloseProject())
                 return;
             Project newProject = new Project(defaultLibs);
+            // The wizard answers OK on Finish and Cancel on a confirmed Cancel.
             using (NonresWizard wizard = new NonresWizard(newProject))
-            {
-                wizard.ShowDialog(this);
-                // The wizard closes itself on Finish and on a confirmed Cancel; Finish is on its last page.
-                if (wizard.Wizard.SelectedPage != wizard.Wizard.Pages[wizard.Wizard.Pages.Count - 1])
+                if (wizard.ShowDialog(this) != DialogResult.OK)
                     return;
-            }
             ShowProject(newProject, null);
             IsDirty = true;
         }

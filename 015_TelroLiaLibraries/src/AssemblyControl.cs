@@ -175,6 +175,18 @@ namespace TelroLia.Libraries
 		}
 
 		/// <summary>
+		/// Mono's layers source reads the assemblies' current item before a newly bound list has a
+		/// position, so it is let go while the list changes and chained again afterwards.
+		/// </summary>
+		public override void BindControls(object data)
+		{
+			this.layersBindingSource.DataSource = null;
+			base.BindControls(data);
+			this.layersBindingSource.DataSource = this.assembliesBindingSource;
+			this.layersBindingSource.DataMember = "Layers";
+		}
+
+		/// <summary>
 		/// Matches by Name, so with duplicate names the first match wins, and an unmatched name
 		/// falls back to index 0 rather than -1.
 		/// </summary>
@@ -740,6 +752,7 @@ namespace TelroLia.Libraries
 			// 
 			this.assembliesBindingSource.DataSource = typeof(Assembly);
 			this.assembliesBindingSource.Filter = "";
+			((System.ComponentModel.ISupportInitialize)(this.assembliesBindingSource)).EndInit(); // Mono resolves nested binding paths (JAIVRow.X) at once
 			// 
 			// label16
 			// 
@@ -1035,7 +1048,7 @@ namespace TelroLia.Libraries
 			// 
 			// checkBox3
 			// 
-			this.checkBox3.DataBindings.Add(new Binding("CheckState", this.assembliesBindingSource, "AutoCloser", true, DataSourceUpdateMode.OnPropertyChanged));
+			this.checkBox3.DataBindings.Add(new Binding("Checked", this.assembliesBindingSource, "AutoCloser", true, DataSourceUpdateMode.OnPropertyChanged));
 			this.checkBox3.DataBindings.Add(new Binding("Enabled", this.assembliesBindingSource, "EnableDoor", true));
 			this.checkBox3.Location = new Point(9, 221);
 			this.checkBox3.Name = "checkBox3";
@@ -1085,7 +1098,7 @@ namespace TelroLia.Libraries
 			// 
 			this.checkBox7.Anchor = AnchorStyles.Left;
 			this.tableLayoutPanel6.SetColumnSpan(this.checkBox7, 2);
-			this.checkBox7.DataBindings.Add(new Binding("CheckState", this.assembliesBindingSource, "AtticRadiantBarrier", true, DataSourceUpdateMode.OnPropertyChanged));
+			this.checkBox7.DataBindings.Add(new Binding("Checked", this.assembliesBindingSource, "AtticRadiantBarrier", true, DataSourceUpdateMode.OnPropertyChanged));
 			this.checkBox7.DataBindings.Add(new Binding("Enabled", this.assembliesBindingSource, "IsRoof", true, DataSourceUpdateMode.OnPropertyChanged));
 			this.checkBox7.Location = new Point(3, 5);
 			this.checkBox7.Name = "checkBox7";
@@ -1098,7 +1111,7 @@ namespace TelroLia.Libraries
 			// 
 			this.checkBox5.Anchor = AnchorStyles.Left;
 			this.tableLayoutPanel6.SetColumnSpan(this.checkBox5, 2);
-			this.checkBox5.DataBindings.Add(new Binding("CheckState", this.assembliesBindingSource, "CRRCCertified", true, DataSourceUpdateMode.OnPropertyChanged));
+			this.checkBox5.DataBindings.Add(new Binding("Checked", this.assembliesBindingSource, "CRRCCertified", true, DataSourceUpdateMode.OnPropertyChanged));
 			this.checkBox5.DataBindings.Add(new Binding("Enabled", this.assembliesBindingSource, "IsRoof", true, DataSourceUpdateMode.OnPropertyChanged));
 			this.checkBox5.Location = new Point(3, 33);
 			this.checkBox5.Name = "checkBox5";
@@ -1507,7 +1520,8 @@ namespace TelroLia.Libraries
 			// labelLabel1
 			// 
 			this.labelLabel1.Anchor = AnchorStyles.Left | AnchorStyles.Right;
-			this.labelLabel1.DataBindings.Add(new Binding("Text", this.assembliesBindingSource, "JAIVRow.HC.Label", true, DataSourceUpdateMode.OnPropertyChanged));
+			this.labelLabel1.DataBindings.Add(new Binding("Text", this.assembliesBindingSource, "JAIVRow.HC", true, DataSourceUpdateMode.OnPropertyChanged));
+			this.labelLabel1.DataBindings[0].Format += (s, e) => e.Value = (e.Value as Value)?.Label; // HC's unit label: Mono's BindingSource resolves one dotted level only (JAIVRow.HC.Label)
 			this.labelLabel1.Location = new Point(141, 8);
 			this.labelLabel1.Name = "labelLabel1";
 			this.labelLabel1.Size = new Size(83, 13);
@@ -1744,7 +1758,7 @@ namespace TelroLia.Libraries
 			// 
 			this.checkBox2.Anchor = AnchorStyles.Left;
 			this.tableLayoutPanel9.SetColumnSpan(this.checkBox2, 2);
-			this.checkBox2.DataBindings.Add(new Binding("CheckState", this.assembliesBindingSource, "QIISprayFoam", true, DataSourceUpdateMode.OnPropertyChanged));
+			this.checkBox2.DataBindings.Add(new Binding("Checked", this.assembliesBindingSource, "QIISprayFoam", true, DataSourceUpdateMode.OnPropertyChanged));
 			this.checkBox2.DataBindings.Add(new Binding("Enabled", this.assembliesBindingSource, "NotSlab", true));
 			this.checkBox2.Location = new Point(3, 33);
 			this.checkBox2.Name = "checkBox2";
@@ -1801,7 +1815,7 @@ namespace TelroLia.Libraries
 			// checkBox6
 			// 
 			this.checkBox6.Anchor = AnchorStyles.Left;
-			this.checkBox6.DataBindings.Add(new Binding("CheckState", this.assembliesBindingSource, "AtticRoofFraming", true, DataSourceUpdateMode.OnPropertyChanged));
+			this.checkBox6.DataBindings.Add(new Binding("Checked", this.assembliesBindingSource, "AtticRoofFraming", true, DataSourceUpdateMode.OnPropertyChanged));
 			this.checkBox6.Location = new Point(108, 7);
 			this.checkBox6.Name = "checkBox6";
 			this.netHelpProvider1.SetNetHelpContextId(this.checkBox6, 733619);
@@ -1813,7 +1827,7 @@ namespace TelroLia.Libraries
 			// 
 			this.checkBox1.Anchor = AnchorStyles.Left;
 			this.tableLayoutPanel7.SetColumnSpan(this.checkBox1, 2);
-			this.checkBox1.DataBindings.Add(new Binding("CheckState", this.assembliesBindingSource, "InsulOverFraming", true, DataSourceUpdateMode.OnPropertyChanged));
+			this.checkBox1.DataBindings.Add(new Binding("Checked", this.assembliesBindingSource, "InsulOverFraming", true, DataSourceUpdateMode.OnPropertyChanged));
 			this.checkBox1.Location = new Point(3, 71);
 			this.checkBox1.Name = "checkBox1";
 			this.netHelpProvider1.SetNetHelpContextId(this.checkBox1, 734058);
@@ -1838,7 +1852,7 @@ namespace TelroLia.Libraries
 			// checkBox4
 			// 
 			this.checkBox4.Anchor = AnchorStyles.Left;
-			this.checkBox4.DataBindings.Add(new Binding("CheckState", this.assembliesBindingSource, "AtticUnventilated", true, DataSourceUpdateMode.OnPropertyChanged));
+			this.checkBox4.DataBindings.Add(new Binding("Checked", this.assembliesBindingSource, "AtticUnventilated", true, DataSourceUpdateMode.OnPropertyChanged));
 			this.checkBox4.Location = new Point(3, 7);
 			this.checkBox4.Name = "checkBox4";
 			this.netHelpProvider1.SetNetHelpContextId(this.checkBox4, 733619);

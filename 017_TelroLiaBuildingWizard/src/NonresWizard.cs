@@ -1110,6 +1110,7 @@ namespace TelroLia.BuildingWizard
       DialogResult = System.Windows.Forms.DialogResult.None;
       if (AppMessageBox.YesNoCancel(Messages.IDS_WIZARDCANCEL, "") == System.Windows.Forms.DialogResult.Yes)
       {
+        DialogResult = System.Windows.Forms.DialogResult.Cancel; // as on Finish: Mono's Close() alone is held back by validation
         Close();
       }
     }
@@ -1118,6 +1119,7 @@ namespace TelroLia.BuildingWizard
     {
       // Empty components must be pruned before the dialog closes and the building tree is used.
       BuildTree();
+      DialogResult = System.Windows.Forms.DialogResult.OK; // Mono's Close() validates every page, and a library choice left empty fails validation there
       Close();
     }
 

@@ -59,12 +59,12 @@ namespace TelroLia.BuildingWizard
 		private void AddRow(string name, Value area, string openingName, Value openingArea)
 		{
 			table.Controls.Add(new Label { Text = name, AutoSize = true, Anchor = AnchorStyles.Left });
-			table.Controls.Add(new ValueEdit { Value = area });
+			table.Controls.Add(new ValueEdit { RangeMax = 999999, Value = area });
 			if (openingArea != null)
 			{
 				FlowLayoutPanel opening = new FlowLayoutPanel { AutoSize = true };
 				opening.Controls.Add(new Label { Text = openingName, AutoSize = true, Anchor = AnchorStyles.Left });
-				opening.Controls.Add(new ValueEdit { Value = openingArea });
+				opening.Controls.Add(new ValueEdit { RangeMax = 999999, Value = openingArea });
 				table.Controls.Add(opening);
 			}
 			else

@@ -60,6 +60,7 @@ namespace TelroLia.BuildingWizard {
 		public WizardMechanicalControl(EPProject.EPProject project, AirSystem system) {
 			InitializeComponent();
 			airSystemBindingSource.DataSource = system;
+			distBindingSource.DataMember = "NewDistSystem"; // Mono drops it when the DataSource is set before airSystemBindingSource has its type
 			Project = project;
 		}
 

@@ -32,7 +32,7 @@ namespace EnergyPro.Tests
                         // A wizard that does not reach its finish page is closed, so the test fails instead of hanging.
                         if (++ticks > 300)
                         {
-                            wizard.Close();
+                            wizard.DialogResult = DialogResult.Cancel;
                             continue;
                         }
                         if (wizard is ReplaceWizard)
@@ -44,7 +44,7 @@ namespace EnergyPro.Tests
                         else
                         {
                             // Each zone's room gets a floor area and its south wall an area, as a user types them.
-                            Control bound = All(wizard).First(c => c.DataBindings.Count > 0 && ((BindingSource)c.DataBindings[0].DataSource).DataSource is Building);
+                            Control bound = All(wizard).First(c => c.DataBindings.Count > 0 && (c.DataBindings[0].DataSource as BindingSource)?.DataSource is Building);
                             foreach (Room room in ((Building)((BindingSource)bound.DataBindings[0].DataSource).DataSource).Rooms)
                             {
                                 room.FloorArea.Val = 2000;
@@ -117,6 +117,31 @@ namespace EnergyPro.Tests
                 File.Delete(saved);
             }
             File.Delete(file);
+        }
+
+        [Fact]
+        public void TheWizardMakesTheNewBuilding()
+        {
+            Timer user = PlayTheUser();
+            using (MainForm window = new MainForm())
+            {
+                window.Show();
+                // File > New Building Wizard..., stepped through to Finish.
+                ToolStripMenuItem file = (ToolStripMenuItem)window.MainMenuStrip.Items[0];
+                file.DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == "New &Building Wizard...").PerformClick();
+                Building building = window.Project.Building;
+                Assert.Equal("Nonresidential Building", building.Name);
+                Room room = building.Rooms.Single();
+                Assert.Equal(2000, room.FloorArea.Val);
+                Zone zone = (Zone)room.Parent;
+                AirSystem system = (AirSystem)zone.Parent;
+                Assert.Same(building, ((Plant)system.Parent).Parent);
+                Assert.Same(building, window.ProjectControl.BLDTree.Building);
+                window.ProjectControl.BLDTree.SelectedItem = room;
+                Assert.Same(room, window.ProjectControl.BLDTree.SelectedItem);
+                window.IsDirty = false;
+            }
+            user.Stop();
         }
 
         [Fact]
