@@ -73,6 +73,7 @@ namespace TelroLia.Libraries {
 
     public LibControl() {
       InitializeComponent();
+      DataBindings.CollectionChanged += (s, e) => { if (e.Element is Binding b && b.PropertyName == "Item") b.DataSourceNullValue = null; }; // an empty Item goes back as null: Mono's DBNull fails its validation and cancels the form's Close
     }
 
     protected virtual EditorControl Ctrl() {

@@ -106,7 +106,6 @@ namespace TelroLia.Libraries
 				}
 				edit = combo;
 				bindTo = "SelectedIndex";
-				dataMember = property + ".Index";
 			}
 			else if (propertyType.IsEnum)
 			{
@@ -128,7 +127,15 @@ namespace TelroLia.Libraries
 			propertiesPanel.RowStyles.Add(new RowStyle(SizeType.Absolute, 26F));
 			propertiesPanel.Controls.Add(new Label { Text = descriptor.DisplayName, AutoSize = true, Anchor = AnchorStyles.Left }, 0, row);
 			propertiesPanel.Controls.Add(edit, 1, row);
-			edit.DataBindings.Add(new Binding(bindTo, itemsBindingSource, dataMember, true, DataSourceUpdateMode.OnPropertyChanged));
+			Binding binding = new Binding(bindTo, itemsBindingSource, dataMember, true, DataSourceUpdateMode.OnPropertyChanged);
+			if (edit is ComboBox && bindTo == "SelectedIndex")
+			{
+				// The EString itself is bound and shown by its Index: under Mono a dotted path (Type.Index)
+				// stays on the empty list the editor starts with.
+				binding.Format += (s, e) => e.Value = e.Value is EString es ? es.Index : -1;
+				binding.Parse += (s, e) => { EString es = (EString)descriptor.GetValue(itemsBindingSource.Current); es.Index = (int)e.Value; e.Value = es; };
+			}
+			edit.DataBindings.Add(binding);
 		}
 
 		protected override void Dispose(bool disposing)

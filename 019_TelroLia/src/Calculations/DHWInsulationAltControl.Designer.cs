@@ -144,11 +144,12 @@ namespace TelroLia.Calculations
             // 
             dhwBindingSource.DataMember = "DHWPiping";
             dhwBindingSource.DataSource = alternativesBS;
+            alternativesBS.DataSourceChanged += (s, e) => dhwBindingSource.DataMember = "DHWPiping"; // Mono drops the DataMember while alternativesBS has no data yet; set again once it has the Alternatives
             // 
             // checkBox1
             // 
             checkBox1.AutoSize = true;
-            checkBox1.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", alternativesBS, "DHWPipingT24", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            checkBox1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", alternativesBS, "DHWPipingT24", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged)); // Checked, not CheckState: Mono cannot format a bool into a CheckState
             checkBox1.Location = new System.Drawing.Point(21, 32);
             checkBox1.Name = "checkBox1";
             checkBox1.Size = new System.Drawing.Size(224, 17);
@@ -219,7 +220,7 @@ namespace TelroLia.Calculations
             // checkBox2
             // 
             checkBox2.AutoSize = true;
-            checkBox2.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", alternativesBS, "DHW2PipingT24", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            checkBox2.DataBindings.Add(new System.Windows.Forms.Binding("Checked", alternativesBS, "DHW2PipingT24", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged)); // Checked, not CheckState: Mono cannot format a bool into a CheckState
             checkBox2.Location = new System.Drawing.Point(20, 295);
             checkBox2.Name = "checkBox2";
             checkBox2.Size = new System.Drawing.Size(224, 17);
@@ -240,6 +241,7 @@ namespace TelroLia.Calculations
             // 
             dhw2bindingSource.DataMember = "DHW2Piping";
             dhw2bindingSource.DataSource = alternativesBS;
+            alternativesBS.DataSourceChanged += (s, e) => dhw2bindingSource.DataMember = "DHW2Piping"; // Mono drops the DataMember while alternativesBS has no data yet; set again once it has the Alternatives
             // 
             // DHWInsulationAltControl
             // 

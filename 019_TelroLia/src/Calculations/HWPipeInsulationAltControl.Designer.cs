@@ -60,7 +60,7 @@ namespace TelroLia.Calculations
             // checkBox1
             // 
             checkBox1.AutoSize = true;
-            checkBox1.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", alternativesBS, "HWPipingT24", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            checkBox1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", alternativesBS, "HWPipingT24", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged)); // Checked, not CheckState: Mono cannot format a bool into a CheckState
             checkBox1.Location = new System.Drawing.Point(15, 28);
             checkBox1.Name = "checkBox1";
             checkBox1.Size = new System.Drawing.Size(224, 17);
@@ -118,6 +118,7 @@ namespace TelroLia.Calculations
             // 
             hwBindingSource.DataMember = "HWPiping";
             hwBindingSource.DataSource = alternativesBS;
+            alternativesBS.DataSourceChanged += (s, e) => hwBindingSource.DataMember = "HWPiping"; // Mono drops the DataMember while alternativesBS has no data yet; set again once it has the Alternatives
             // 
             // HWPipeInsulationAltControl
             // 

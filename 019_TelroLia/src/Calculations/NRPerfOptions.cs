@@ -41,6 +41,7 @@ namespace TelroLia.Calculations {
 		private NumericUpDown numericUpDown2;
 		private NumericUpDown numericUpDown1;
 		private CheckBox checkBox1;
+		private BindingSource calcMgrBS = new BindingSource(); // Mono resolves one dotted level only (CalcMgr.Alternatives.X): the loan terms bind to the calc's CalcMgr here, set before the bindings are made
 
 		/// <summary>
 		/// The calc is assigned after InitializeComponent, which set calcBS to the NRPerfCalc type,
@@ -48,6 +49,7 @@ namespace TelroLia.Calculations {
 		/// directly because it has no binding to calcBS.
 		/// </summary>
 		public NRPerfOptions(NRPerfCalc calc) {
+			calcMgrBS.DataSource = calc.CalcMgr;
 			InitializeComponent();
 			calcBS.DataSource = calc;
 			calibrationOptions1.Calc = calc;
@@ -183,7 +185,7 @@ namespace TelroLia.Calculations {
 			// 
 			// mechanicalCheckBox1
 			// 
-			this.mechanicalCheckBox1.DataBindings.Add(new Binding("CheckState", this.calcBS, "Mechanical", true, DataSourceUpdateMode.OnPropertyChanged));
+			this.mechanicalCheckBox1.DataBindings.Add(new Binding("Checked", this.calcBS, "Mechanical", true, DataSourceUpdateMode.OnPropertyChanged)); // Checked, not CheckState: Mono cannot format a bool into a CheckState
 			this.mechanicalCheckBox1.Location = new Point(20, 107);
 			this.mechanicalCheckBox1.Name = "mechanicalCheckBox1";
 			this.netHelpProvider1.SetNetHelpContextId(this.mechanicalCheckBox1, 735362);
@@ -367,7 +369,7 @@ namespace TelroLia.Calculations {
 			// 
 			// numericUpDown3
 			// 
-			this.numericUpDown3.DataBindings.Add(new Binding("Value", this.calcBS, "CalcMgr.Alternatives.TaxBracket", true, DataSourceUpdateMode.OnPropertyChanged));
+			this.numericUpDown3.DataBindings.Add(new Binding("Value", this.calcMgrBS, "Alternatives.TaxBracket", true, DataSourceUpdateMode.OnPropertyChanged));
 			this.numericUpDown3.DecimalPlaces = 1;
 			this.numericUpDown3.Location = new Point(155, 79);
 			this.numericUpDown3.Name = "numericUpDown3";
@@ -378,7 +380,7 @@ namespace TelroLia.Calculations {
 			// 
 			// numericUpDown2
 			// 
-			this.numericUpDown2.DataBindings.Add(new Binding("Value", this.calcBS, "CalcMgr.Alternatives.LoanYears", true, DataSourceUpdateMode.OnPropertyChanged));
+			this.numericUpDown2.DataBindings.Add(new Binding("Value", this.calcMgrBS, "Alternatives.LoanYears", true, DataSourceUpdateMode.OnPropertyChanged));
 			this.numericUpDown2.Location = new Point(155, 50);
 			this.numericUpDown2.Name = "numericUpDown2";
 			this.netHelpProvider1.SetNetHelpContextId(this.numericUpDown2, 735558);
@@ -388,7 +390,7 @@ namespace TelroLia.Calculations {
 			// 
 			// numericUpDown1
 			// 
-			this.numericUpDown1.DataBindings.Add(new Binding("Value", this.calcBS, "CalcMgr.Alternatives.LoanRate", true, DataSourceUpdateMode.OnPropertyChanged));
+			this.numericUpDown1.DataBindings.Add(new Binding("Value", this.calcMgrBS, "Alternatives.LoanRate", true, DataSourceUpdateMode.OnPropertyChanged));
 			this.numericUpDown1.DecimalPlaces = 2;
 			this.numericUpDown1.Location = new Point(155, 19);
 			this.numericUpDown1.Name = "numericUpDown1";

@@ -167,7 +167,7 @@ namespace TelroLia.Calculations
             // 
             // checkBox1
             // 
-            this.checkBox1.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.calcBS, "NoVCAUpload", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.checkBox1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.calcBS, "NoVCAUpload", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged)); // Checked, not CheckState: Mono cannot format a bool into a CheckState
             this.checkBox1.Location = new System.Drawing.Point(25, 349);
             this.checkBox1.Name = "checkBox1";
             this.netHelpProvider1.SetNetHelpContextId(this.checkBox1, 735886);
@@ -182,7 +182,7 @@ namespace TelroLia.Calculations
             // 
             // checkBox5
             // 
-            this.checkBox5.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.calcBS, "BypassEffCheck", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.checkBox5.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.calcBS, "BypassEffCheck", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged)); // Checked, not CheckState: Mono cannot format a bool into a CheckState
             this.checkBox5.Location = new System.Drawing.Point(25, 319);
             this.checkBox5.Name = "checkBox5";
             this.netHelpProvider1.SetNetHelpContextId(this.checkBox5, 735886);
@@ -192,7 +192,7 @@ namespace TelroLia.Calculations
             // 
             // checkBox3
             // 
-            this.checkBox3.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.calcBS, "QuickAnalysis", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.checkBox3.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.calcBS, "QuickAnalysis", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged)); // Checked, not CheckState: Mono cannot format a bool into a CheckState
             this.checkBox3.Location = new System.Drawing.Point(25, 261);
             this.checkBox3.Name = "checkBox3";
             this.netHelpProvider1.SetNetHelpContextId(this.checkBox3, 735886);
@@ -202,7 +202,7 @@ namespace TelroLia.Calculations
             // 
             // checkBox4
             // 
-            this.checkBox4.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.calcBS, "NoReports", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.checkBox4.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.calcBS, "NoReports", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged)); // Checked, not CheckState: Mono cannot format a bool into a CheckState
             this.checkBox4.Location = new System.Drawing.Point(25, 291);
             this.checkBox4.Name = "checkBox4";
             this.netHelpProvider1.SetNetHelpContextId(this.checkBox4, 735886);
@@ -267,7 +267,7 @@ namespace TelroLia.Calculations
             // 
             // mechanicalCheckBox1
             // 
-            this.mechanicalCheckBox1.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.calcBS, "Mechanical", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.mechanicalCheckBox1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.calcBS, "Mechanical", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged)); // Checked, not CheckState: Mono cannot format a bool into a CheckState
             this.mechanicalCheckBox1.Location = new System.Drawing.Point(20, 79);
             this.mechanicalCheckBox1.Name = "mechanicalCheckBox1";
             this.netHelpProvider1.SetNetHelpContextId(this.mechanicalCheckBox1, 735362);

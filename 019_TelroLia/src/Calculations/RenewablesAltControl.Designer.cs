@@ -78,6 +78,7 @@ namespace TelroLia.Calculations
             this.alternativesBS.DataSource = typeof(Alternatives);
             this.pVArraysBindingSource.DataMember = "PVArrays";
             this.pVArraysBindingSource.DataSource = this.alternativesBS;
+            this.alternativesBS.DataSourceChanged += (s, e) => this.pVArraysBindingSource.DataMember = "PVArrays"; // Mono drops the DataMember while alternativesBS has no data yet; set again once it has the Alternatives
             this.bindingNavigator18.AddNewItem = this.toolStripButton97;
             this.bindingNavigator18.BindingSource = this.pVArraysBindingSource;
             this.bindingNavigator18.CountItem = this.toolStripLabel34;

@@ -115,21 +115,25 @@ namespace TelroLia.Calculations
             // 
             kitchensinkBindingSource.DataMember = "KitchenSinks";
             kitchensinkBindingSource.DataSource = alternativesBS;
+            alternativesBS.DataSourceChanged += (s, e) => kitchensinkBindingSource.DataMember = "KitchenSinks"; // Mono drops the DataMember while alternativesBS has no data yet; set again once it has the Alternatives
             // 
             // bathsinkBindingSource
             // 
             bathsinkBindingSource.DataMember = "BathSinks";
             bathsinkBindingSource.DataSource = alternativesBS;
+            alternativesBS.DataSourceChanged += (s, e) => bathsinkBindingSource.DataMember = "BathSinks"; // Mono drops the DataMember while alternativesBS has no data yet; set again once it has the Alternatives
             // 
             // showerheadBindingSource
             // 
             showerheadBindingSource.DataMember = "Showerheads";
             showerheadBindingSource.DataSource = alternativesBS;
+            alternativesBS.DataSourceChanged += (s, e) => showerheadBindingSource.DataMember = "Showerheads"; // Mono drops the DataMember while alternativesBS has no data yet; set again once it has the Alternatives
             // 
             // toiletBindingSource
             // 
             toiletBindingSource.DataMember = "Toilets";
             toiletBindingSource.DataSource = alternativesBS;
+            alternativesBS.DataSourceChanged += (s, e) => toiletBindingSource.DataMember = "Toilets"; // Mono drops the DataMember while alternativesBS has no data yet; set again once it has the Alternatives
             // 
             // WasherWaterAltControl
             // 
