@@ -899,6 +899,7 @@ namespace TelroLia.Libraries
 			extLabel.Anchor = AnchorStyles.Left;
 			extLabel.AutoSize = true;
 			extLabel.DataBindings.Add(new Binding("Text", this.assembliesBindingSource, "ExtLabel", true));
+			foreach (Label l in new[] { label5, label16, label17, label6, label30, intLabel, extLabel }) l.BindingContext = this.BindingContext; // bound before they have a parent: Mono never checks such bindings later
 			extLabel.Location = new Point(3, 55);
 			extLabel.Name = "extLabel";
 			extLabel.Size = new Size(45, 13);
@@ -1217,7 +1218,8 @@ namespace TelroLia.Libraries
 			// 
 			// picturePictureBox
 			// 
-			this.picturePictureBox.DataBindings.Add(new Binding("Image", this.assembliesBindingSource, "JAIVTable.Picture", true, DataSourceUpdateMode.OnPropertyChanged));
+			this.picturePictureBox.DataBindings.Add(new Binding("Image", this.assembliesBindingSource, "JAIVTable", true, DataSourceUpdateMode.OnPropertyChanged));
+			this.picturePictureBox.DataBindings[0].Format += (s, e) => e.Value = (e.Value as JAIVTable)?.Picture; // Mono follows a dotted path (JAIVTable.Picture) only on the item current when first bound
 			this.picturePictureBox.Location = new Point(338, 9);
 			this.picturePictureBox.Name = "picturePictureBox";
 			this.picturePictureBox.Size = new Size(247, 243);
@@ -1281,7 +1283,8 @@ namespace TelroLia.Libraries
 			// label9
 			// 
 			this.label9.Anchor = AnchorStyles.Left;
-			this.label9.DataBindings.Add(new Binding("Text", this.assembliesBindingSource, "JAIVRow.Insulation", true, DataSourceUpdateMode.OnPropertyChanged));
+			this.label9.DataBindings.Add(new Binding("Text", this.assembliesBindingSource, "JAIVRow", true, DataSourceUpdateMode.OnPropertyChanged));
+			this.label9.DataBindings[0].Format += (s, e) => e.Value = (e.Value as JAIVRow)?.Insulation; // Mono follows a dotted path (JAIVRow.Insulation) only on the item current when first bound
 			this.label9.Location = new Point(73, 48);
 			this.label9.Name = "label9";
 			this.label9.Size = new Size(85, 13);
@@ -1291,7 +1294,8 @@ namespace TelroLia.Libraries
 			// 
 			this.label11.Anchor = AnchorStyles.Left;
 			this.tableLayoutPanel5.SetColumnSpan(this.label11, 3);
-			this.label11.DataBindings.Add(new Binding("Text", this.assembliesBindingSource, "JAIVRow.Description", true, DataSourceUpdateMode.OnPropertyChanged));
+			this.label11.DataBindings.Add(new Binding("Text", this.assembliesBindingSource, "JAIVRow", true, DataSourceUpdateMode.OnPropertyChanged));
+			this.label11.DataBindings[0].Format += (s, e) => e.Value = (e.Value as JAIVRow)?.Description; // Mono follows a dotted path (JAIVRow.Description) only on the item current when first bound
 			this.label11.Location = new Point(73, 26);
 			this.label11.Name = "label11";
 			this.label11.Size = new Size(211, 13);
@@ -1301,7 +1305,8 @@ namespace TelroLia.Libraries
 			// 
 			this.label13.Anchor = AnchorStyles.Left;
 			this.tableLayoutPanel5.SetColumnSpan(this.label13, 3);
-			this.label13.DataBindings.Add(new Binding("Text", this.assembliesBindingSource, "JAIVTable.ConstType", true, DataSourceUpdateMode.OnPropertyChanged));
+			this.label13.DataBindings.Add(new Binding("Text", this.assembliesBindingSource, "JAIVTable", true, DataSourceUpdateMode.OnPropertyChanged));
+			this.label13.DataBindings[0].Format += (s, e) => e.Value = (e.Value as JAIVTable)?.ConstType; // Mono follows a dotted path (JAIVTable.ConstType) only on the item current when first bound
 			this.label13.Location = new Point(73, 4);
 			this.label13.Name = "label13";
 			this.label13.Size = new Size(211, 13);
@@ -1520,8 +1525,8 @@ namespace TelroLia.Libraries
 			// labelLabel1
 			// 
 			this.labelLabel1.Anchor = AnchorStyles.Left | AnchorStyles.Right;
-			this.labelLabel1.DataBindings.Add(new Binding("Text", this.assembliesBindingSource, "JAIVRow.HC", true, DataSourceUpdateMode.OnPropertyChanged));
-			this.labelLabel1.DataBindings[0].Format += (s, e) => e.Value = (e.Value as Value)?.Label; // HC's unit label: Mono's BindingSource resolves one dotted level only (JAIVRow.HC.Label)
+			this.labelLabel1.DataBindings.Add(new Binding("Text", this.assembliesBindingSource, "JAIVRow", true, DataSourceUpdateMode.OnPropertyChanged));
+			this.labelLabel1.DataBindings[0].Format += (s, e) => e.Value = (e.Value as JAIVRow)?.HC.Label; // HC's unit label: Mono follows a dotted path (JAIVRow.HC.Label) only on the item current when first bound
 			this.labelLabel1.Location = new Point(141, 8);
 			this.labelLabel1.Name = "labelLabel1";
 			this.labelLabel1.Size = new Size(83, 13);
@@ -1530,7 +1535,8 @@ namespace TelroLia.Libraries
 			// hCLabel1
 			// 
 			this.hCLabel1.Anchor = AnchorStyles.Left | AnchorStyles.Right;
-			this.hCLabel1.DataBindings.Add(new Binding("Text", this.assembliesBindingSource, "JAIVRow.HC", true, DataSourceUpdateMode.OnPropertyChanged));
+			this.hCLabel1.DataBindings.Add(new Binding("Text", this.assembliesBindingSource, "JAIVRow", true, DataSourceUpdateMode.OnPropertyChanged));
+			this.hCLabel1.DataBindings[0].Format += (s, e) => e.Value = (e.Value as JAIVRow)?.HC.ToString(); // Mono follows a dotted path (JAIVRow.HC) only on the item current when first bound
 			this.hCLabel1.Location = new Point(97, 8);
 			this.hCLabel1.Name = "hCLabel1";
 			this.hCLabel1.Size = new Size(38, 13);
@@ -1550,7 +1556,7 @@ namespace TelroLia.Libraries
 			// labelLabel2
 			// 
 			this.labelLabel2.Anchor = AnchorStyles.Left | AnchorStyles.Right;
-			this.labelLabel2.DataBindings.Add(new Binding("Text", this.assembliesBindingSource, "UFactor.Label", true, DataSourceUpdateMode.OnPropertyChanged));
+			this.labelLabel2.DataBindings.Add(new Binding("Text", this.assembliesBindingSource, "UFactor", true, DataSourceUpdateMode.OnPropertyChanged));
 			this.labelLabel2.Location = new Point(141, 37);
 			this.labelLabel2.Name = "labelLabel2";
 			this.labelLabel2.Size = new Size(83, 13);
@@ -1559,7 +1565,7 @@ namespace TelroLia.Libraries
 			// labelLabel3
 			// 
 			this.labelLabel3.Anchor = AnchorStyles.Left | AnchorStyles.Right;
-			this.labelLabel3.DataBindings.Add(new Binding("Text", this.assembliesBindingSource, "RValue.Label", true, DataSourceUpdateMode.OnPropertyChanged));
+			this.labelLabel3.DataBindings.Add(new Binding("Text", this.assembliesBindingSource, "RValue", true, DataSourceUpdateMode.OnPropertyChanged));
 			this.labelLabel3.Location = new Point(141, 66);
 			this.labelLabel3.Name = "labelLabel3";
 			this.labelLabel3.Size = new Size(83, 13);
@@ -2103,7 +2109,7 @@ namespace TelroLia.Libraries
 			// label21
 			// 
 			this.label21.Anchor = AnchorStyles.Left | AnchorStyles.Right;
-			this.label21.DataBindings.Add(new Binding("Text", this.assembliesBindingSource, "UFactor.Label", true, DataSourceUpdateMode.OnPropertyChanged));
+			this.label21.DataBindings.Add(new Binding("Text", this.assembliesBindingSource, "UFactor", true, DataSourceUpdateMode.OnPropertyChanged));
 			this.label21.Location = new Point(164, 6);
 			this.label21.Name = "label21";
 			this.label21.Size = new Size(163, 13);
@@ -2112,7 +2118,8 @@ namespace TelroLia.Libraries
 			// label22
 			// 
 			this.label22.Anchor = AnchorStyles.Left | AnchorStyles.Right;
-			this.label22.DataBindings.Add(new Binding("Text", this.assembliesBindingSource, "RValue.Label", true, DataSourceUpdateMode.OnPropertyChanged));
+			this.label22.DataBindings.Add(new Binding("Text", this.assembliesBindingSource, "RValue", true, DataSourceUpdateMode.OnPropertyChanged));
+			foreach (Label l in new[] { labelLabel2, labelLabel3, label21, label22 }) l.DataBindings[0].Format += (s, e) => e.Value = (e.Value as Value)?.Label; // unit labels: Mono follows a dotted path (UFactor.Label) only on the item current when first bound
 			this.label22.Location = new Point(164, 33);
 			this.label22.Name = "label22";
 			this.label22.Size = new Size(163, 13);

@@ -39,7 +39,11 @@ namespace EnergyPro.Tests
             {
                 User.LicenseNo = "200001";
                 using (RegistrationForm form = new RegistrationForm())
+                using (Timer closer = new Timer { Interval = 500 })
                 {
+                    // A service error's message box is closed, so the test fails instead of hanging.
+                    closer.Tick += (s, e) => { foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f != form).ToArray()) box.Close(); };
+                    closer.Start();
                     form.Show();
                     TabPage account = form.Controls.OfType<TabControl>().Single().TabPages[0];
                     account.Controls.OfType<TextBox>().Single().Text = "dialog-secret";

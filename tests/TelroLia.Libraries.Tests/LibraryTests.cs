@@ -113,5 +113,28 @@ namespace TelroLia.Libraries.Tests
                 Assert.Equal("Porch overhang", manager.Overhangs[0].Name);
             }
         }
+
+        [Fact]
+        public void SelectedAssemblyShowsItsValues()
+        {
+            using (LibraryManager manager = new LibraryManager { Name = "Project" })
+            using (Form form = new Form())
+            {
+                Assembly roof = new Assembly(AssemblyType.Roof) { Name = "Attic roof" };
+                manager.Assemblies.Add(new Assembly(AssemblyType.Wall) { Name = "Wall" });
+                manager.Assemblies.Add(roof);
+                EditorControl editor = manager.Editor(LibraryManager.LibType.assembly);
+                editor.BindControls(manager.Assemblies);
+                form.Controls.Add(editor);
+                form.Show();
+                Application.DoEvents();
+
+                editor.SelectedItem = roof;
+                Application.DoEvents();
+
+                Assert.Equal("R-30", editor.Controls.Find("label9", true).Single().Text);
+                Assert.Equal("Below Roof Deck:", editor.Controls.Find("intLabel", true).Single().Text);
+            }
+        }
     }
 }
