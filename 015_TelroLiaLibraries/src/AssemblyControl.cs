@@ -752,7 +752,6 @@ namespace TelroLia.Libraries
 			// 
 			this.assembliesBindingSource.DataSource = typeof(Assembly);
 			this.assembliesBindingSource.Filter = "";
-			((System.ComponentModel.ISupportInitialize)(this.assembliesBindingSource)).EndInit(); // Mono resolves nested binding paths (JAIVRow.X) at once
 			// 
 			// label16
 			// 
