@@ -107,7 +107,7 @@ namespace EnergyPro
                 ProjectControl.Dispose();
             }
             project = newProject;
-            projectFile = fileName;
+            project.FileName = projectFile = fileName;
             project.IsDirty += delegate { IsDirty = true; };
             project.CalcMgr.CalcStarted += delegate (object sender, TelroLia.Calculations.CalcStartedEventArgs e) { Invoke((Action)(() => ProjectControl.CalcStartedHandler(sender, e))); };
             project.CalcMgr.DiagnosticFinished += delegate { Invoke((Action)(() => { ProjectControl.ClearTabControl(); ProjectControl.FillDiagnostics(); })); };
@@ -194,7 +194,7 @@ namespace EnergyPro
                 AppMessageBox.OK(Messages.IDS_FILESAVE, fileName);
                 return false;
             }
-            projectFile = fileName;
+            project.FileName = projectFile = fileName;
             IsDirty = false;
             Text = "EnergyPro - " + Path.GetFileName(fileName);
             return true;
