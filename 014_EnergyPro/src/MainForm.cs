@@ -25,8 +25,8 @@ namespace EnergyPro
         private StatusStrip statusStrip = new StatusStrip();
         private ToolStripStatusLabel licenseStatus = new ToolStripStatusLabel();
         private MagicMenuManager menuManager = new MagicMenuManager();
-        // The libraries a new project starts from (none ship: an empty library set).
-        private LibraryManager defaultLibs = new LibraryManager();
+        // The default library a new project starts from: the library files in the Library folder beside the program.
+        private LibraryManager defaultLibs = new LibraryManager(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Library"));
         private Project project;
         private string projectFile;
 
@@ -95,6 +95,8 @@ namespace EnergyPro
                 FeedForm.DisplayIfNewAsync();
             };
             FormClosing += delegate (object sender, FormClosingEventArgs e) { e.Cancel = !CloseProject(); };
+            FormClosed += delegate { defaultLibs.Save(); };
+            defaultLibs.Open();
             ShowProject(new Project(defaultLibs), null);
         }
 
