@@ -35,6 +35,9 @@ namespace EnergyPro
 
         public MainForm()
         {
+            // A relative results folder is taken literally under Mono: the runs work in the user's Documents/EnergyPro 6/Results.
+            if (!Path.IsPathRooted(TelroLia.EPProject.Properties.Settings.Default.ResultsDirectory))
+                TelroLia.EPProject.Properties.Settings.Default.ResultsDirectory = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "Documents", "EnergyPro 6", "Results");
             // The help pages: a local page named by the HelpFile setting; F1 on any form's
             // controls opens it too (NetHelpProvider).
             InitializeHelp(new Uri(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, ConfigurationManager.AppSettings["HelpFile"])).AbsoluteUri + "?id=");
