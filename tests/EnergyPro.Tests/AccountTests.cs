@@ -20,7 +20,7 @@ namespace EnergyPro.Tests
     public class AccountTestsFirst : ITestCollectionOrderer
     {
         public IEnumerable<ITestCollection> OrderTestCollections(IEnumerable<ITestCollection> collections) =>
-            collections.OrderBy(c => c.DisplayName.EndsWith(".AccountTests") ? 0 : c.DisplayName.EndsWith(".MainWindowTests") ? 1 : 2);
+            collections.OrderBy(c => c.DisplayName.EndsWith(".AccountTests") ? 0 : c.DisplayName.EndsWith(".MainWindowTests") || c.DisplayName.EndsWith(".JoinsTests") ? 1 : 2);
     }
 
     public class AccountTests

@@ -3,13 +3,17 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using TelroLia.BLD;
+using TelroLia.Calculations;
 using TelroLia.Common;
 using TelroLia.Libraries;
+using TelroLia.Standards;
 using Xunit;
+using Project = TelroLia.EPProject.EPProject;
+using Settings = TelroLia.EPProject.Properties.Settings;
 
 namespace EnergyPro.Tests
 {
-    /// <summary>The program's own joins (issue 17): the default library.</summary>
+    /// <summary>The program's own joins (issue 17): the default library, the project's file name, the results folder and BEMRun.</summary>
     public class JoinsTests
     {
         static Control[] All(Control control) =>
@@ -71,6 +75,67 @@ namespace EnergyPro.Tests
             finally
             {
                 user.Stop();
+            }
+        }
+
+        [Fact]
+        public void ASavedProjectRunsTheNRPerformanceCalcInItsOwnResultsFolderThroughBEMRun()
+        {
+            Building building = new Building(new LibraryManager()) { Name = "Joins building" };
+            building.Location = AllStandards.FindLocation("UNITED STATES", "CALIFORNIA", "SACRAMENTO EXECUTIVE AP");
+            Plant plant = new Plant(building);
+            plant.DHWSystem.Boiler = new Boiler { Name = "Gas water heater", EnergyFactor = 0.62, RecoveryEff = 0.78 };
+            AirSystem system = new AirSystem(plant) { Central = new Central() };
+            Room room = new Room(new Zone(system) { ZoneType = ZoneType.NR, ConditioningType = ConditioningType.Conditioned });
+            room.FloorArea.Val = 1000;
+            new Wall(room) { Assembly = new Assembly(AssemblyType.Wall) }.Area.Val = 400;
+            new Roof(room) { Assembly = new Assembly(AssemblyType.Roof) }.Area.Val = 1000;
+            string opened = Path.Combine(Path.GetTempPath(), "Joins-" + Guid.NewGuid().ToString("N") + ".bld");
+            string saved = Path.Combine(Path.GetTempPath(), "Joins-" + Guid.NewGuid().ToString("N") + ".bld");
+            Project made = new Project(building.LibMgr, building);
+            Assert.True(Project.Save(opened, made));
+            made.CloseStream();
+
+            // The calcs start BEMRun.exe from Application.StartupPath, which under the test host is
+            // the host's folder: a link there points at the BEMRun.exe beside the program.
+            Environment.SetEnvironmentVariable("MONO_PATH", AppDomain.CurrentDomain.BaseDirectory);
+            string link = Path.Combine(Application.StartupPath, "BEMRun.exe");
+            if (File.Exists(link)) link = null;
+            else using (var ln = System.Diagnostics.Process.Start("ln", $"-s \"{Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "BEMRun.exe")}\" \"{link}\""))
+                ln.WaitForExit();
+            // The setting's own default, the relative "Results", is pointed at the user's folder by the start.
+            Settings.Default.ResultsDirectory = "Results";
+            string folder = null;
+            try
+            {
+                using (MainForm window = new MainForm())
+                {
+                    Assert.Equal(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "Documents", "EnergyPro 6", "Results"), Settings.Default.ResultsDirectory);
+                    window.Show();
+                    Assert.True(window.Open(opened, false));
+                    Assert.True(window.Save(saved));
+                    // The run, from behind the licence check, names its folder and model after the saved file.
+                    NRT24EnergyPlusCalc calc = window.Project.CalcMgr.NRT24EnergyPlus;
+                    calc.NoVCAUpload = true;
+                    calc.CleanUp = false;
+                    folder = Path.Combine(Settings.Default.ResultsDirectory, Path.GetFileNameWithoutExtension(saved) + " NRT24Perf");
+                    bool finished = false;
+                    calc.CalcFinished += delegate { finished = true; };
+                    calc.Calculate();
+                    for (DateTime end = DateTime.Now.AddSeconds(90); !finished && DateTime.Now < end; )
+                        Application.DoEvents();
+                    Assert.True(finished);
+                    Assert.True(File.Exists(Path.Combine(folder, Path.GetFileNameWithoutExtension(saved) + ".cibd25x")));
+                    Assert.NotNull(calc.GetResult(NRT24EnergyPlusCalc.ResultType.PROP));
+                    window.Project.CloseStream();
+                }
+            }
+            finally
+            {
+                if (folder != null && Directory.Exists(folder)) Directory.Delete(folder, true);
+                if (link != null) File.Delete(link);
+                File.Delete(opened);
+                File.Delete(saved);
             }
         }
     }
