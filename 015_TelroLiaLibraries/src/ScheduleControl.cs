@@ -60,6 +60,7 @@ namespace TelroLia.Libraries
 
             exportStripButton.DropDownOpening += exportStripButton_DropDownOpening;
             exportStripButton.Click += exportStripButton_Click;
+            schedulesBindingNavigator.Items.Add(new ToolStripButton("Import Utility Rate...", null, importUtilityRates, "importStripButton"));
 
         }
         public override BindingSource BindingSource()
