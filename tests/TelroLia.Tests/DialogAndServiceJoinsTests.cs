@@ -1,15 +1,20 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Text;
 using System.Windows.Forms;
+using TelroLia.Calculations;
 using TelroLia.Common;
 using TelroLia.Standards;
+using WebApiStandIns;
 using Xunit;
+using Project = TelroLia.EPProject.EPProject;
 
 namespace TelroLia.Tests
 {
     /// <summary>
-    /// The program's own joins (issue 17): the missing-weather dialog of the diagnostic.
+    /// The program's own joins (issue 17): the missing-weather dialog of the diagnostic, and the
+    /// PV production and report-upload services at their stand-ins.
     /// </summary>
     [Collection("core")]
     public class DialogAndServiceJoinsTests
@@ -60,6 +65,43 @@ namespace TelroLia.Tests
             Assert.Equal(DialogResult.OK, result);
             Assert.Equal(File.ReadAllBytes(download), File.ReadAllBytes(installed));
             Directory.Delete(Path.GetDirectoryName(download), true);
+        }
+
+        [Fact]
+        public void PVProductionAndReportUploadReachTheStandIns()
+        {
+            PVProductionService pv = new PVProductionService();
+            ReportUploadService upload = new ReportUploadService();
+            pv.Start(8092);
+            upload.Start(8093);
+            // A failed request shows a message box: closed, so the test fails instead of waiting.
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += delegate { foreach (Form form in Application.OpenForms.Cast<Form>().ToArray()) form.Close(); };
+            timer.Start();
+            try
+            {
+                // One array of the building's PV production, as SimCalc.CalculatePV asks for it.
+                Location location = AllStandards.FindLocation("UNITED STATES", "CALIFORNIA", "SACRAMENTO EXECUTIVE AP");
+                PVWatts array = new PVWatts { Latitude = location.Latitude, Longitude = location.Longitude, Capacity = 5 };
+                Assert.True(array.Run());
+                Assert.Equal(8760, array.HourlykWh.Length);
+                Assert.True(array.AnnualkWh > 0);
+
+                // The compliance report of a complying NRT24 run goes up redacted under its project id.
+                Project project = CoreTests.SmallProject(ZoneType.NR, 1000, 60);
+                string report = "<ComplianceDocumentPackage><Payload projectID=\"P-17\" /><header01_ProjectName>Small building</header01_ProjectName></ComplianceDocumentPackage>";
+                new CBECCComSim(project, Path.GetTempPath(), "Small building").UploadToAce(Encoding.UTF8.GetBytes(report)).Wait();
+                ReportUploadService.Upload sent = Assert.Single(upload.Uploads);
+                Assert.Equal("P-17", sent.DocumentId);
+                Assert.Contains("**REDACTED**", Encoding.UTF8.GetString(sent.Content));
+                Assert.DoesNotContain("Small building", Encoding.UTF8.GetString(sent.Content));
+            }
+            finally
+            {
+                timer.Stop();
+                pv.Stop();
+                upload.Stop();
+            }
         }
     }
 }

@@ -39,7 +39,7 @@ namespace TelroLia.Common.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("https://developer.nlr.gov/api/pvwatts/v8.json?")]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://127.0.0.1:8092/api/pvwatts/v8.json?")]
         public string PVWattsUrl {
             get {
                 return ((string)(this["PVWattsUrl"]));

@@ -39,7 +39,7 @@ namespace TelroLia.EPProject.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("https://report-upload.example")]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://127.0.0.1:8093")]
         public string AceUploadUrl {
             get {
                 return ((string)(this["AceUploadUrl"]));
