@@ -12,9 +12,17 @@ namespace TelroLia.Common
             this.baseUrl = baseUrl;
         }
 
+        /// <summary>Where no program opens the page, a message shows its address.</summary>
         public void ShowHelp(int contextId)
         {
-            process.Run(baseUrl + contextId.ToString());
+            try
+            {
+                process.Run(baseUrl + contextId.ToString());
+            }
+            catch (System.Exception)
+            {
+                AppMessageBox.OK("No program could open the help page " + baseUrl + contextId.ToString());
+            }
         }
     }
 }
