@@ -5,6 +5,9 @@ using TelroLia.Standards;
 using WebApiStandIns;
 using Xunit;
 
+// The editor tests share Application.OpenForms, whose dialogs their timers answer: one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace TelroLia.Libraries.Tests
 {
     /// <summary>The program's own joins (issue 17): the schedule library's utility-rate import.</summary>
