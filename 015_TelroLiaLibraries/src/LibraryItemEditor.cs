@@ -88,7 +88,7 @@ namespace TelroLia.Libraries
 			Type propertyType = descriptor.PropertyType;
 			if (typeof(Value).IsAssignableFrom(propertyType))
 			{
-				edit = new ValueEdit();
+				edit = new ValueEdit { RangeMin = -999999999, RangeMax = 999999999 };
 				bindTo = "Value";
 			}
 			else if (propertyType == typeof(bool))

@@ -35,7 +35,7 @@ namespace TelroLia.BLD.Editors
       Type t = pd.PropertyType;
       Control c;
       string bound;
-      if (t == typeof(Value)) { c = new ValueEdit(); bound = "Value"; }
+      if (t == typeof(Value)) { c = new ValueEdit { RangeMin = -999999999, RangeMax = 999999999 }; bound = "Value"; }
       else if (t == typeof(EString)) { c = new EStringEdit(); bound = "EString"; }
       else if (t.IsEnum) { c = new EnumComboBox(); bound = "Enum"; }
       else if (t == typeof(bool)) { c = new CheckBox(); bound = "Checked"; }

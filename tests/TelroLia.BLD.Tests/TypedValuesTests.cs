@@ -1,0 +1,61 @@
+using System.Linq;
+using System.Windows.Forms;
+using TelroLia.Common;
+using TelroLia.Libraries;
+using Xunit;
+
+// The editors run Windows Forms, which under Mono take one test at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace TelroLia.BLD.Tests
+{
+    public class TypedValuesTests
+    {
+        /// <summary>Shows the node's editor in a form, as the tree does, and returns it.</summary>
+        static EditorControl Show(Form form, Building building, BLDBase node)
+        {
+            form.Controls.Clear();
+            EditorControl editor = building.GetEditor(node);
+            form.Controls.Add(editor);
+            form.Show();
+            editor.BindControls(node);
+            return editor;
+        }
+
+        /// <summary>Types the text into the named field (the number box of a ValueEdit) and leaves it.</summary>
+        static Control Type(Form form, EditorControl editor, string property, string text)
+        {
+            Control field = editor.Controls.Find(property, true).Single();
+            Control box = field is ValueEdit ? field.Controls.Find("numeric", true).Single() : field;
+            box.Text = text;
+            form.ValidateChildren();
+            return box;
+        }
+
+        [Fact]
+        public void TheNodeEditorsKeepTypedNumbers()
+        {
+            Room room;
+            Wall wall;
+            Building building = BuildingTests.NewBuilding(out room, out wall);
+            Window window = new Window(wall);
+            using (Form form = new Form())
+            {
+                EditorControl editor = Show(form, building, room);
+                Type(form, editor, "FloorArea", "1500");
+                Type(form, editor, "WinterIDB", "68");
+                editor = Show(form, building, wall);
+                Type(form, editor, "Height", "10");
+                editor = Show(form, building, window);
+                Type(form, editor, "Area", "20");
+                editor = Show(form, building, building);
+                Type(form, editor, "ExistingFloorArea", "800");
+            }
+            Assert.Equal(1500, room.FloorArea.Val);
+            Assert.Equal(68, room.WinterIDB.Val);
+            Assert.Equal(10, wall.Height.Val);
+            Assert.Equal(20, window.Area.Val);
+            Assert.Equal(800, building.ExistingFloorArea.Val);
+        }
+    }
+}
