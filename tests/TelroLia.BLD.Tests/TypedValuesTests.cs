@@ -57,5 +57,24 @@ namespace TelroLia.BLD.Tests
             Assert.Equal(20, window.Area.Val);
             Assert.Equal(800, building.ExistingFloorArea.Val);
         }
+
+        [Fact]
+        public void ANumberBoxRefusesWhatDoesNotParse()
+        {
+            Room room;
+            Wall wall;
+            Building building = BuildingTests.NewBuilding(out room, out wall);
+            using (Form form = new Form())
+            {
+                EditorControl editor = Show(form, building, wall);
+                Control orientation = Type(form, editor, "Orientation", "a");
+                Assert.Equal(180, wall.Orientation);
+                Assert.Equal("180", orientation.Text);
+                Type(form, editor, "Orientation", "");
+                Assert.Equal("180", orientation.Text);
+                Type(form, editor, "Orientation", "90");
+                Assert.Equal(90, wall.Orientation);
+            }
+        }
     }
 }

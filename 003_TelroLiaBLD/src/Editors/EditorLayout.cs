@@ -43,7 +43,15 @@ namespace TelroLia.BLD.Editors
       c.Name = property;
       c.Anchor = AnchorStyles.Left | AnchorStyles.Right;
       c.Enabled = !pd.IsReadOnly;
-      c.DataBindings.Add(new Binding(bound, bs, property, true, DataSourceUpdateMode.OnPropertyChanged));
+      Binding binding = new Binding(bound, bs, property, true, DataSourceUpdateMode.OnPropertyChanged);
+      if (t == typeof(int) || t == typeof(double))
+      {
+        // Under Mono a number that does not parse throws out of Binding.PullData: it is refused, and
+        // the old value comes back on leaving the box, as on Windows.
+        binding.Parse += (s, e) => { try { e.Value = Convert.ChangeType(e.Value, t); } catch (Exception) { e.Value = pd.GetValue(bs.Current); } };
+        c.Validated += (s, e) => binding.ReadValue();
+      }
+      c.DataBindings.Add(binding);
       Label l = new Label();
       l.Text = label;
       l.AutoSize = true;
