@@ -47,13 +47,13 @@ namespace TelroLia.Common
             Text = value.ToString("F" + decimals, CultureInfo.CurrentCulture);
         }
 
-        protected override void OnValidated(EventArgs e)
+        protected override void OnValidating(CancelEventArgs e)
         {
             double v;
             if (double.TryParse(Text, NumberStyles.Number, CultureInfo.CurrentCulture, out v))
                 Value = Math.Round(Math.Max(RangeMin, Math.Min(RangeMax, v)), decimals, MidpointRounding.AwayFromZero);
             ShowValue();
-            base.OnValidated(e);
+            base.OnValidating(e);
         }
     }
 }

@@ -76,5 +76,20 @@ namespace TelroLia.BLD.Tests
                 Assert.Equal(90, wall.Orientation);
             }
         }
+
+        [Fact]
+        public void TheLightingMultiplierKeepsATypedValue()
+        {
+            Room room;
+            Wall wall;
+            Building building = BuildingTests.NewBuilding(out room, out wall);
+            Lighting lighting = new Lighting(room) { Multiplier = 1 };
+            using (Form form = new Form())
+            {
+                EditorControl editor = Show(form, building, lighting);
+                Type(form, editor, "doubleEdit5", "3");
+            }
+            Assert.Equal(3, lighting.Multiplier);
+        }
     }
 }
