@@ -143,7 +143,7 @@ namespace TelroLia.Common.Menus
                     }
                     else
                     {
-                        if(Clipboard.GetDataObject().GetDataPresent(DataFormats.Text))
+                        if(Clipboard.ContainsText(TextDataFormat.Text))
                         {
                             editState |= EditState.PasteEnabled;
                         }
@@ -161,7 +161,7 @@ namespace TelroLia.Common.Menus
                 // A ComboBox has no ReadOnly property, so only Enabled decides whether it can be
                 // written to.
                 bool writable = combobox.Enabled;
-                bool pasteText = Clipboard.GetDataObject().GetDataPresent(DataFormats.Text);
+                bool pasteText = Clipboard.ContainsText(TextDataFormat.Text);
                 bool selectionActive = combobox.SelectionLength > 0;
                 bool hasText = combobox.Text.Length > 0;
 
