@@ -1915,7 +1915,7 @@ namespace TelroLia.BLD
 				case ReplaceCat.Occupant:
 					this.Wizard.SelectedPage = this.selectOccupant;
 					break;
-				case ReplaceCat.AirChange:
+				case ReplaceCat.Infiltration:
 					this.Wizard.SelectedPage = this.selectAirChange;
 					break;
 				case ReplaceCat.Schedule:

@@ -476,12 +476,12 @@ namespace TelroLia.BLD
                         {
                             return ResourceEnumConverter.ConvertToString(lightType); ;
                         }
-                    case ReplaceCat.Equipment:
+                    case ReplaceCat.Receptacle:
 
                         return ResourceEnumConverter.ConvertToString(equipmentType);
 
 
-                    case ReplaceCat.People:
+                    case ReplaceCat.Occupant:
 
                         return ResourceEnumConverter.ConvertToString(occupantType);
 
@@ -655,12 +655,12 @@ namespace TelroLia.BLD
                         return ReplaceID.StandardLighting + (int)lightType;
 
 
-                    case ReplaceCat.Equipment:
+                    case ReplaceCat.Receptacle:
 
                         return ReplaceID.StandardEquipment + (int)equipmentType;
 
 
-                    case ReplaceCat.People:
+                    case ReplaceCat.Occupant:
 
                         return ReplaceID.StandardOccupancy + (int)occupantType;
 

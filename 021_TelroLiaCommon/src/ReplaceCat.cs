@@ -4,9 +4,6 @@ namespace TelroLia.Common {
            /// <summary>
            /// These categories pick which Replace enum holds the item; Assembly is zero.
            /// </summary>
-           Assembly = 0, Fenestration, Lighting, Receptacle, Occupant, Infiltration, Schedule, Mechanical, Loads,
-           AirChange,
-           Equipment,
-           People
+           Assembly = 0, Fenestration, Lighting, Receptacle, Occupant, Infiltration, Schedule, Mechanical, Loads
   }
 }

@@ -91,5 +91,30 @@ namespace TelroLia.BLD.Tests
             }
             Assert.Equal(3, lighting.Multiplier);
         }
+
+        [Fact]
+        public void ReplacesAReceptacleLoadInTheRooms()
+        {
+            Room room;
+            Wall wall;
+            Building building = BuildingTests.NewBuilding(out room, out wall);
+            Room second = new Room((Zone)room.Parent);
+            room.EquipSensible.Val = second.EquipSensible.Val = 0.5;
+            Assembly assembly = wall.Assembly;
+
+            Replacement replacement = new Replacement();
+            replacement.Init(building);
+            replacement.ReplaceCat = ReplaceCat.Receptacle;
+            replacement.EquipmentType = ReplaceEquipment.ReceptacleSensible;
+            replacement.PDFind.Val = 0.5;
+            replacement.PDRep.Val = 2;
+            replacement.ScopeType = ReplaceScope.Global;
+            building.Replace(replacement);
+
+            Assert.Equal(2, replacement.Count);
+            Assert.Equal(2, room.EquipSensible.Val);
+            Assert.Equal(2, second.EquipSensible.Val);
+            Assert.Same(assembly, wall.Assembly);
+        }
     }
 }
