@@ -19,6 +19,8 @@ namespace TelroLia.Libraries
     private static readonly double ARIWatts = .00121666673012 * 10;
 			public Central()
 			{
+      // A new item has the current members, so OnDeserialized must not remap it as an old file's.
+      newsysflag = true;
     }
 
     /// <summary>

@@ -21,15 +21,19 @@ namespace TelroLia.Libraries.Tests
             using (LibraryManager saved = new LibraryManager(dir))
             using (Form form = new Form())
             {
-                saved.Overhangs.Add(new Overhang { Name = "Porch overhang" });
-                EditorControl editor = saved.Editor(LibraryManager.LibType.Overhangs);
-                editor.BindControls(saved.Overhangs);
+                Central split = new Central { Name = "Split system" };
+                split.Heating.HeatingType = HeatingType.Gas;
+                saved.Centrals.Add(split);
+                EditorControl editor = saved.Editor(LibraryManager.LibType.Central);
+                editor.BindControls(saved.Centrals);
                 form.Controls.Add(editor);
                 form.Show();
                 Application.DoEvents();
 
-                Control depth = editor.Controls.Find("Depth", true).Single().Controls.Find("numeric", true).Single();
-                depth.Text = "3.5";
+                // Typed into the number boxes of the two outputs, as the user does.
+                Func<string, Control> box = property => editor.Controls.Find(property, true).Single().Controls.Find("numeric", true).Single();
+                box("CoolOutput").Text = "36000";
+                box("HeatOutput").Text = "40000";
                 form.ValidateChildren();
                 editor.EndEdit();
                 saved.Save();
@@ -37,8 +41,10 @@ namespace TelroLia.Libraries.Tests
 
             using (LibraryManager opened = new LibraryManager(dir))
             {
-                opened.OpenLibrary(LibraryManager.LibType.Overhangs, opened.LibName(LibraryManager.LibType.Overhangs));
-                Assert.Equal(3.5, opened.Overhangs.Find("Porch overhang").Depth.Val);
+                opened.OpenLibrary(LibraryManager.LibType.Central, opened.LibName(LibraryManager.LibType.Central));
+                Central central = opened.Centrals.Find("Split system");
+                Assert.Equal(36000, central.CoolOutput.Val);
+                Assert.Equal(40000, central.HeatOutput.Val);
             }
         }
     }
