@@ -135,6 +135,7 @@ namespace TelroLia.Libraries
 				binding.Format += (s, e) => e.Value = e.Value is EString es ? es.Index : -1;
 				binding.Parse += (s, e) => { EString es = (EString)descriptor.GetValue(itemsBindingSource.Current); es.Index = (int)e.Value; e.Value = es; };
 			}
+			RefuseUnparsedNumber(edit, binding, descriptor);
 			edit.DataBindings.Add(binding);
 		}
 

@@ -72,6 +72,19 @@ namespace TelroLia.Common
             BindingSource().EndEdit();
         }
         /// <summary>
+        /// Under Mono a number that does not parse throws out of Binding.PullData: the text box of an
+        /// int or double property refuses it, and shows the old value again on leaving the box, as on
+        /// Windows.
+        /// </summary>
+        public static void RefuseUnparsedNumber(Control box, Binding binding, PropertyDescriptor property)
+        {
+            Type t = property.PropertyType;
+            if (t != typeof(int) && t != typeof(double))
+                return;
+            binding.Parse += (s, e) => { try { e.Value = Convert.ChangeType(e.Value, t); } catch (Exception) { e.Value = property.GetValue(binding.BindingManagerBase.Current); } };
+            box.Validated += (s, e) => binding.ReadValue();
+        }
+        /// <summary>
         /// Derived editors override this to supply their BindingSource; the base returns null.
         /// </summary>
         public virtual BindingSource BindingSource()

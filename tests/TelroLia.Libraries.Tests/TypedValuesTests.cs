@@ -35,6 +35,11 @@ namespace TelroLia.Libraries.Tests
                 box("CoolOutput").Text = "36000";
                 box("HeatOutput").Text = "40000";
                 form.ValidateChildren();
+                // A letter in a plain number box is refused and the old value comes back.
+                Control cop = editor.Controls.Find("COP", true).Single();
+                cop.Text = "3.5a";
+                form.ValidateChildren();
+                Assert.Equal(split.COP.ToString(), cop.Text);
                 editor.EndEdit();
                 saved.Save();
             }

@@ -44,13 +44,7 @@ namespace TelroLia.BLD.Editors
       c.Anchor = AnchorStyles.Left | AnchorStyles.Right;
       c.Enabled = !pd.IsReadOnly;
       Binding binding = new Binding(bound, bs, property, true, DataSourceUpdateMode.OnPropertyChanged);
-      if (t == typeof(int) || t == typeof(double))
-      {
-        // Under Mono a number that does not parse throws out of Binding.PullData: it is refused, and
-        // the old value comes back on leaving the box, as on Windows.
-        binding.Parse += (s, e) => { try { e.Value = Convert.ChangeType(e.Value, t); } catch (Exception) { e.Value = pd.GetValue(bs.Current); } };
-        c.Validated += (s, e) => binding.ReadValue();
-      }
+      EditorControl.RefuseUnparsedNumber(c, binding, pd);
       c.DataBindings.Add(binding);
       Label l = new Label();
       l.Text = label;
