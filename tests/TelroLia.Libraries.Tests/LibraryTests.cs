@@ -11,7 +11,7 @@ namespace TelroLia.Libraries.Tests
 {
     public class LibraryTests
     {
-        private static string NewFolder()
+        internal static string NewFolder()
         {
             string dir = Path.Combine(Path.GetTempPath(), "libtests-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);

@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using TelroLia.Common;
@@ -16,8 +15,7 @@ namespace TelroLia.Libraries.Tests
         [Fact]
         public void ALibraryEditorKeepsTypedNumbersThroughSaveAndReopen()
         {
-            string dir = Path.Combine(Path.GetTempPath(), "libtests-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(dir);
+            string dir = LibraryTests.NewFolder();
             using (LibraryManager saved = new LibraryManager(dir))
             using (Form form = new Form())
             {
