@@ -248,8 +248,7 @@ namespace TelroLia.Tests
             try
             {
                 Project project = RunProject(ZoneType.NR, 1000, folder);
-                // A new central unit's heating type comes from its heat type in each run's copy.
-                project.Building.AirSystems.First().Central.Heating.HeatType = HeatType.GasFurnace;
+                project.Building.AirSystems.First().Central.Heating.HeatingType = HeatingType.Gas;
                 NRPerfCalc calc = project.CalcMgr.NRPerf;
                 RunToEnd(calc);
 
@@ -274,8 +273,7 @@ namespace TelroLia.Tests
             try
             {
                 Project project = RunProject(ZoneType.NR, 1000, folder);
-                // A new central unit's heating type comes from its heat type in each run's copy.
-                project.Building.AirSystems.First().Central.Heating.HeatType = HeatType.GasFurnace;
+                project.Building.AirSystems.First().Central.Heating.HeatingType = HeatingType.Gas;
                 NR901PerfCalc calc = project.CalcMgr.NR901Perf;
                 RunToEnd(calc);
 
