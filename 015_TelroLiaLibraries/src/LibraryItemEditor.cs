@@ -88,7 +88,7 @@ namespace TelroLia.Libraries
 			Type propertyType = descriptor.PropertyType;
 			if (typeof(Value).IsAssignableFrom(propertyType))
 			{
-				edit = new ValueEdit();
+				edit = new ValueEdit { RangeMin = -999999999, RangeMax = 999999999 };
 				bindTo = "Value";
 			}
 			else if (propertyType == typeof(bool))
@@ -135,6 +135,7 @@ namespace TelroLia.Libraries
 				binding.Format += (s, e) => e.Value = e.Value is EString es ? es.Index : -1;
 				binding.Parse += (s, e) => { EString es = (EString)descriptor.GetValue(itemsBindingSource.Current); es.Index = (int)e.Value; e.Value = es; };
 			}
+			RefuseUnparsedNumber(edit, binding, descriptor);
 			edit.DataBindings.Add(binding);
 		}
 

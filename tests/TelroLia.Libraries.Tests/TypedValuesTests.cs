@@ -1,0 +1,54 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using TelroLia.Common;
+using TelroLia.Libraries;
+using Xunit;
+
+// The editors run Windows Forms, which under Mono take one test at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace TelroLia.Libraries.Tests
+{
+    public class TypedValuesTests
+    {
+        [Fact]
+        public void ALibraryEditorKeepsTypedNumbersThroughSaveAndReopen()
+        {
+            string dir = LibraryTests.NewFolder();
+            using (LibraryManager saved = new LibraryManager(dir))
+            using (Form form = new Form())
+            {
+                Central split = new Central { Name = "Split system" };
+                split.Heating.HeatingType = HeatingType.Gas;
+                saved.Centrals.Add(split);
+                EditorControl editor = saved.Editor(LibraryManager.LibType.Central);
+                editor.BindControls(saved.Centrals);
+                form.Controls.Add(editor);
+                form.Show();
+                Application.DoEvents();
+
+                // Typed into the number boxes of the two outputs, as the user does.
+                Func<string, Control> box = property => editor.Controls.Find(property, true).Single().Controls.Find("numeric", true).Single();
+                box("CoolOutput").Text = "36000";
+                box("HeatOutput").Text = "40000";
+                form.ValidateChildren();
+                // A letter in a plain number box is refused and the old value comes back.
+                Control cop = editor.Controls.Find("COP", true).Single();
+                cop.Text = "3.5a";
+                form.ValidateChildren();
+                Assert.Equal(split.COP.ToString(), cop.Text);
+                editor.EndEdit();
+                saved.Save();
+            }
+
+            using (LibraryManager opened = new LibraryManager(dir))
+            {
+                opened.OpenLibrary(LibraryManager.LibType.Central, opened.LibName(LibraryManager.LibType.Central));
+                Central central = opened.Centrals.Find("Split system");
+                Assert.Equal(36000, central.CoolOutput.Val);
+                Assert.Equal(40000, central.HeatOutput.Val);
+            }
+        }
+    }
+}
