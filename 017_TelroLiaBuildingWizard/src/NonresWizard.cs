@@ -355,7 +355,7 @@ namespace TelroLia.BuildingWizard
       // frontOrientOrientControl
       // 
       this.frontOrientOrientControl.Anchor = System.Windows.Forms.AnchorStyles.Left;
-      this.frontOrientOrientControl.DataBindings.Add(new System.Windows.Forms.Binding("Orientation", this.buildingBindingSource, "FrontOrient", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+      this.frontOrientOrientControl.DataBindings.Add(new System.Windows.Forms.Binding("Orientation", this.buildingBindingSource, "FrontOrient", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation)); // OrientControl raises no OrientationChanged, so under Mono only validation writes the typed value back
       this.frontOrientOrientControl.FormattingEnabled = true;
       this.frontOrientOrientControl.Location = new System.Drawing.Point(161, 34);
       this.frontOrientOrientControl.Name = "frontOrientOrientControl";
@@ -1040,7 +1040,7 @@ namespace TelroLia.BuildingWizard
 
     private void RemoveAZone(int index)
     {
-      Plant.Systems.RemoveAt((index - ZoneStart) % 3 - 1);
+      Plant.Systems.RemoveAt((index - ZoneStart) / 3);
 
       // Takes three pages, walking downward from index, so index must be the mechanical page of
       // the zone being removed.
@@ -1130,6 +1130,8 @@ namespace TelroLia.BuildingWizard
     private void envelope_NextButtonClick(object sender,
                  ActiproSoftware.Wizard.WizardPageCancelEventArgs e)
     {
+      // The page's own check ran first; when it failed the page stays.
+      if (e.Cancel) return;
       // Room defaults are applied each time an envelope page is left, before moving on.
       Project.Building.SetRoomDefaults();
       // Cancelling the default step lets this handler choose the target page. It skips the

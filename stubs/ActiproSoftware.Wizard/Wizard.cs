@@ -472,6 +472,7 @@ namespace ActiproSoftware.Wizard
         {
             this.AcceptButton = this.Wizard.FormAcceptButton == WizardAcceptButtonDefault.Finish ? this.Wizard.FinishButton : this.Wizard.NextButton;
             this.CancelButton = this.Wizard.CancelButton;
+            this.Wizard.CancelButton.DialogResult = DialogResult.None; // Mono gives the form's CancelButton DialogResult.Cancel, which would end the dialog before OnCancelButtonClick can keep it open
             this.UpdateTitle();
             base.OnLoad(e);
         }
