@@ -24,6 +24,7 @@ namespace TelroLia.BLD
     {
       doorBindingSource = EditorLayout.Build(this, typeof(Door),
         "Name:", "Name", "Status:", "Type", "Area:", "Area", "Height:", "Height", "Width:", "Width", "X:", "X", "Y:", "Y");
+      EditorLayout.AddLibRows(this, doorBindingSource, TelroLia.Libraries.LibraryManager.LibType.assembly, AssemblyType.Door);
     }
   }
 }

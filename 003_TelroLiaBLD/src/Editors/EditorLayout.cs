@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 
 using TelroLia.Common;
+using TelroLia.Libraries;
 
 namespace TelroLia.BLD.Editors
 {
@@ -52,6 +53,31 @@ namespace TelroLia.BLD.Editors
       table.Controls.Add(l, 0, table.RowCount - 1);
       table.Controls.Add(c, 1, table.RowCount - 1);
       return c;
+    }
+
+    /// <summary>
+    /// Adds the rows that pick the node's new and existing assembly (or fenestration) from the
+    /// project's library, as the wizard's pages pick library items: a LibControl bound to the
+    /// property and to the node's LibMgr, enabled where the node's status uses it.
+    /// </summary>
+    public static void AddLibRows(EditorControl owner, BindingSource bs, LibraryManager.LibType type, AssemblyType assemblyType)
+    {
+      TableLayoutPanel table = (TableLayoutPanel)owner.Controls[owner.Controls.Count - 1];
+      string item = type == LibraryManager.LibType.fenestration ? "Fenestration" : "Assembly";
+      foreach (string status in new[] { "New", "Exist" })
+      {
+        LibControl c = new LibControl { Name = status + item, LibType = type, AssemblyType = assemblyType, Anchor = AnchorStyles.Left | AnchorStyles.Right };
+        c.DataBindings.Add(new Binding("Item", bs, status + item, true, DataSourceUpdateMode.OnPropertyChanged));
+        c.DataBindings.Add(new Binding("Mgr", bs, "LibMgr", true, DataSourceUpdateMode.OnPropertyChanged));
+        c.DataBindings.Add(new Binding("Enabled", bs, status == "New" ? "EnableNew" : "EnableExisting", true, DataSourceUpdateMode.Never));
+        Label l = new Label();
+        l.Text = (status == "New" ? "New " : "Existing ") + item.ToLower() + ":";
+        l.AutoSize = true;
+        l.Anchor = AnchorStyles.Left;
+        table.RowCount++;
+        table.Controls.Add(l, 0, table.RowCount - 1);
+        table.Controls.Add(c, 1, table.RowCount - 1);
+      }
     }
   }
 }

@@ -24,6 +24,7 @@ namespace TelroLia.BLD
     {
       floorBindingSource = EditorLayout.Build(this, typeof(Floor),
         "Name:", "Name", "Status:", "Type", "Area:", "Area");
+      EditorLayout.AddLibRows(this, floorBindingSource, TelroLia.Libraries.LibraryManager.LibType.assembly, AssemblyType.Floor);
     }
   }
 }

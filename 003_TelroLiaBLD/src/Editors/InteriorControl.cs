@@ -24,6 +24,7 @@ namespace TelroLia.BLD
     {
       interiorBindingSource = EditorLayout.Build(this, typeof(Interior),
         "Name:", "Name", "Status:", "Type", "Area:", "Area", "Tilt:", "Tilt", "Attic:", "Attic", "Different dwelling:", "DiffDwelling");
+      EditorLayout.AddLibRows(this, interiorBindingSource, TelroLia.Libraries.LibraryManager.LibType.assembly, AssemblyType.Wall);
     }
   }
 }

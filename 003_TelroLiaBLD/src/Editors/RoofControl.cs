@@ -24,6 +24,7 @@ namespace TelroLia.BLD
     {
       roofBindingSource = EditorLayout.Build(this, typeof(Roof),
         "Name:", "Name", "Status:", "Type", "Area:", "Area", "Orientation:", "Orientation", "Tilt:", "Tilt", "Slope:", "Slope", "Roof replacement:", "RoofReplacement");
+      EditorLayout.AddLibRows(this, roofBindingSource, TelroLia.Libraries.LibraryManager.LibType.assembly, AssemblyType.Roof);
     }
   }
 }

@@ -24,6 +24,7 @@ namespace TelroLia.BLD
     {
       skylightBindingSource = EditorLayout.Build(this, typeof(Skylight),
         "Name:", "Name", "Status:", "Type", "Area:", "Area", "Well reflectance:", "WellReflectance", "Well height:", "WellHeight", "Well width:", "WellWidth", "Well length:", "WellLength");
+      EditorLayout.AddLibRows(this, skylightBindingSource, TelroLia.Libraries.LibraryManager.LibType.fenestration, AssemblyType.Roof);
     }
   }
 }

@@ -24,6 +24,7 @@ namespace TelroLia.BLD
     {
       slabBindingSource = EditorLayout.Build(this, typeof(Slab),
         "Name:", "Name", "Status:", "Type", "Area:", "Area", "Perimeter:", "Perimeter", "Slab type:", "SlabType");
+      EditorLayout.AddLibRows(this, slabBindingSource, TelroLia.Libraries.LibraryManager.LibType.assembly, AssemblyType.Slab);
     }
   }
 }

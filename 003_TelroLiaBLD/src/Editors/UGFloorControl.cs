@@ -24,6 +24,7 @@ namespace TelroLia.BLD
     {
       uGFloorBindingSource = EditorLayout.Build(this, typeof(UGFloor),
         "Name:", "Name", "Status:", "Type", "Area:", "Area", "Depth:", "Depth", "Slab type:", "SlabType");
+      EditorLayout.AddLibRows(this, uGFloorBindingSource, TelroLia.Libraries.LibraryManager.LibType.assembly, AssemblyType.Slab);
     }
   }
 }

@@ -24,6 +24,7 @@ namespace TelroLia.BLD
     {
       uGWallBindingSource = EditorLayout.Build(this, typeof(UGWall),
         "Name:", "Name", "Status:", "Type", "Area:", "Area", "Depth:", "Depth");
+      EditorLayout.AddLibRows(this, uGWallBindingSource, TelroLia.Libraries.LibraryManager.LibType.assembly, AssemblyType.Wall);
     }
   }
 }

@@ -24,6 +24,7 @@ namespace TelroLia.BLD
     {
       wallBindingSource = EditorLayout.Build(this, typeof(Wall),
         "Name:", "Name", "Status:", "Type", "Area:", "Area", "Orientation:", "Orientation", "Tilt:", "Tilt", "Height:", "Height", "Width:", "Width");
+      EditorLayout.AddLibRows(this, wallBindingSource, TelroLia.Libraries.LibraryManager.LibType.assembly, AssemblyType.Wall);
     }
   }
 }

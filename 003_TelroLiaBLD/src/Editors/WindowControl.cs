@@ -24,6 +24,7 @@ namespace TelroLia.BLD
     {
       windowBindingSource = EditorLayout.Build(this, typeof(Window),
         "Name:", "Name", "Status:", "Type", "Area:", "Area", "Height:", "Height", "Width:", "Width", "X:", "X", "Y:", "Y");
+      EditorLayout.AddLibRows(this, windowBindingSource, TelroLia.Libraries.LibraryManager.LibType.fenestration, AssemblyType.Wall);
     }
   }
 }

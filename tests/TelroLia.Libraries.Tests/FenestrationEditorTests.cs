@@ -1,0 +1,45 @@
+using System.Linq;
+using System.Windows.Forms;
+using TelroLia.Common;
+using TelroLia.Libraries;
+using Xunit;
+
+namespace TelroLia.Libraries.Tests
+{
+    public class FenestrationEditorTests
+    {
+        /// <summary>
+        /// In the fenestration library the user types the labeled SHGC of a labeled window and the
+        /// center-of-glass SHGC of a center-of-glass rated one; the item's SHGC follows each.
+        /// </summary>
+        [Fact]
+        public void TheSHGCTheUserEntersIsKept()
+        {
+            using (LibraryManager manager = new LibraryManager { Name = "Project" })
+            using (Form form = new Form())
+            {
+                Fenestration labeled = new Fenestration("Double low-e", 0.30, 0.23, 0.42);
+                Fenestration center = new Fenestration("Clear double", 0.50, 0.60, 0.60);
+                center.RatingType.Index = 1;
+                manager.Fenestrations.Add(labeled);
+                manager.Fenestrations.Add(center);
+                EditorControl editor = manager.Editor(LibraryManager.LibType.fenestration);
+                editor.BindControls(manager.Fenestrations);
+                form.Controls.Add(editor);
+                form.Show();
+                Application.DoEvents();
+
+                editor.SelectedItem = labeled;
+                editor.Controls.Find("SHGCLabeled", true).Single().Text = "0.35";
+                editor.EndEdit();
+                Assert.Equal(0.35, labeled.SHGC, 3);
+
+                editor.SelectedItem = center;
+                editor.Controls.Find("SHGCCenter", true).Single().Text = "0.5";
+                editor.EndEdit();
+                Assert.Equal(0.08 + 0.86 * 0.5, center.SHGC, 3);
+                Assert.Equal(0.35, labeled.SHGC, 3);
+            }
+        }
+    }
+}
