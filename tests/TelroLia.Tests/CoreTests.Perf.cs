@@ -21,7 +21,7 @@ namespace TelroLia.Tests
     [Collection("core")]
     public class CorePerformanceTests
     {
-        static string TempFile(string ext)
+        internal static string TempFile(string ext)
         {
             return Path.Combine(Path.GetTempPath(), "CoreTests-" + Guid.NewGuid().ToString("N") + ext);
         }
@@ -30,7 +30,7 @@ namespace TelroLia.Tests
         /// A project saved under a temporary folder, its results folder there too, and the weather
         /// files its runs open.
         /// </summary>
-        static Project RunProject(ZoneType type, double floorArea, string folder)
+        internal static Project RunProject(ZoneType type, double floorArea, string folder)
         {
             Directory.CreateDirectory(folder);
             Project project = CoreTests.SmallProject(type, floorArea, 60);
@@ -75,7 +75,7 @@ namespace TelroLia.Tests
         /// <summary>
         /// Starts the calc as the calculation manager does and waits for it to finish.
         /// </summary>
-        static void RunToEnd(Calc calc)
+        internal static void RunToEnd(Calc calc)
         {
             // The runs' completions come back on this thread one at a time, as on the program's
             // window thread.

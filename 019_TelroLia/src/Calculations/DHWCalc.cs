@@ -10,7 +10,7 @@ namespace TelroLia.Calculations
 {
     /// <summary>
     /// Fills the shared DHWSim fields from the building and runs it once per plant; because the
-    /// state is static, calls must not overlap.
+    /// state is static, the runs' workers take turns under synchRoot.
     /// </summary>
     public static class DHWCalc
     {
@@ -70,26 +70,31 @@ namespace TelroLia.Calculations
 
         public static void PropDHW(Building Building, OccSet Set, ref D8760 DHWGas, ref D8760 DHWElec, ref D8760 PumpElec)
         {
-            Init(Building, Set);
-
-            foreach (Plant Plant in Building.PlantsOnly)
+            lock (synchRoot)
             {
-                double CFA = Plant.FloorArea(Set);
-                DHWSystem DHWSys = Plant.DHWSystem;
-                Boiler DHW = DHWSys.Boiler;
-                // Plants with no heater or no floor area add nothing and leave the previous
-                // plant's values in DHWSim.
-                if (DHW == null)
-                    continue;
-                if (CFA <= 0)
-                    continue;
-                PropData(DHWSys, DHW, CFA, Plant.DHWSystem.NSF);
-                // Init must run first, because the schedule is built for DHWSim.year.
-                DHWSim.Schedule = Plant.DHWSched.ToD8760(DHWSim.year, 10);
-                // Results accumulate into the refs across plants, so the caller must pass zeroed
-                // arrays.
-                DHWSim.Simulate(ref DHWGas, ref DHWElec, ref PumpElec);
+                Init(Building, Set);
+
+                foreach (Plant Plant in Building.PlantsOnly)
+                {
+                    double CFA = Plant.FloorArea(Set);
+                    DHWSystem DHWSys = Plant.DHWSystem;
+                    Boiler DHW = DHWSys.Boiler;
+                    // Plants with no heater or no floor area add nothing and leave the previous
+                    // plant's values in DHWSim.
+                    if (DHW == null)
+                        continue;
+                    if (CFA <= 0)
+                        continue;
+                    PropData(DHWSys, DHW, CFA, Plant.DHWSystem.NSF);
+                    // Init must run first, because the schedule is built for DHWSim.year.
+                    DHWSim.Schedule = Plant.DHWSched.ToD8760(DHWSim.year, 10);
+                    // Results accumulate into the refs across plants, so the caller must pass zeroed
+                    // arrays.
+                    DHWSim.Simulate(ref DHWGas, ref DHWElec, ref PumpElec);
+                }
             }
         }
+
+        private static object synchRoot = new object();
     }
 }
