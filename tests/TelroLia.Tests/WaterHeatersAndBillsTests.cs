@@ -1,5 +1,7 @@
 using System.IO;
 using System.Linq;
+using System.Windows.Forms;
+using dotnetCHARTING.WinForms;
 using TelroLia.BLD;
 using TelroLia.Calculations;
 using TelroLia.Common;
@@ -53,6 +55,72 @@ namespace TelroLia.Tests
                 }
                 Assert.True(dhw[0] > 0);
                 Assert.All(dhw, d => Assert.Equal(dhw[0], d, 6));
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
+            }
+        }
+
+        [Fact]
+        public void BillsTypedAndPastedInTheCalibrationTabAreDrawnAgainstTheCalculatedMonths()
+        {
+            string folder = CorePerformanceTests.TempFile("");
+            try
+            {
+                Project project = CorePerformanceTests.RunProject(ZoneType.NR, 1000, folder);
+                project.Building.AirSystems.First().Central.Heating.HeatType = HeatType.GasFurnace;
+                NRPerfCalc calc = project.CalcMgr.NRPerf;
+                CorePerformanceTests.RunToEnd(calc);
+                using (Form pane = new Form())
+                {
+                    Control options = calc.OptionsControl();
+                    pane.Controls.Add(options);
+                    pane.Show();
+                    TabPage calibrationTab = (TabPage)options.Controls.Find("tabPage2", true).Single();
+                    ((TabControl)calibrationTab.Parent).SelectedTab = calibrationTab;
+                    Application.DoEvents();
+                    Control calibration = options.Controls.Find("calibrationOptions1", true).Single();
+                    DataGridView electricity = (DataGridView)calibration.Controls.Find("billingElectricityDataGridView", true).Single();
+                    DataGridView gas = (DataGridView)calibration.Controls.Find("billingGasDataGridView", true).Single();
+                    Assert.Equal(12, electricity.Rows.Count);
+                    Assert.Equal(12, gas.Rows.Count);
+
+                    // Electricity pasted from a spreadsheet (kWh, kW, cost), gas typed month by month.
+                    Clipboard.SetText(string.Join("\r\n", Enumerable.Range(1, 12).Select(m => $"{1000 + m}\t{5 + m}\t{100 + m}")) + "\r\n");
+                    ((Button)calibration.Controls.Find("button1", true).Single()).PerformClick();
+                    for (int m = 0; m < 12; m++)
+                    {
+                        gas.CurrentCell = gas[1, m];
+                        gas.BeginEdit(true);
+                        gas.EditingControl.Text = (50 + m).ToString();
+                        gas.EndEdit();
+                    }
+                    Application.DoEvents();
+
+                    Calibration bills = project.CalcMgr.Calibration;
+                    for (int m = 0; m < 12; m++)
+                    {
+                        Assert.Equal(1001 + m, (double)bills.BillingElectricity[m].Energy);
+                        Assert.Equal(6 + m, (double)bills.BillingElectricity[m].Demand);
+                        Assert.Equal(101 + m, bills.BillingElectricity[m].Cost);
+                        Assert.Equal(50 + m, (double)bills.BillingGas[m].Energy);
+                    }
+
+                    // The quantity picked below the chart: each month's bill beside the calculated month.
+                    Chart chart = calibration.Controls.Find("calibrationChart", true).OfType<Chart>().Single();
+                    EnergyUse proposed = calc.PropEnergyUse();
+                    foreach (string pick in new[] { "radioButton4", "radioButton1" })
+                    {
+                        ((RadioButton)calibration.Controls.Find(pick, true).Single()).Checked = true;
+                        for (int m = 0; m < 12; m++)
+                        {
+                            bool therms = pick == "radioButton4";
+                            Assert.Equal(therms ? 50 + m : 1001 + m, chart.SeriesCollection.Single(s => s.Name == "Billing").Elements[m].YValue);
+                            Assert.Equal(therms ? proposed.UtilityGas[m].Energy : proposed.UtilityElectricity[m].Energy, chart.SeriesCollection.Single(s => s.Name == "Calculated").Elements[m].YValue);
+                        }
+                    }
+                }
             }
             finally
             {

@@ -198,7 +198,7 @@ namespace TelroLia.Calculations
 							// Column 0 is the read-only month name, so pasted columns land from
 							// column 1 on; a cell that fails conversion ends the whole paste
 							// silently, leaving earlier cells already written.
-							dataGridView[j + 1, i].Value = Convert.ChangeType(array2[j], dataGridView[j + 1, i].ValueType);
+							dataGridView[j + 1, i].Value = Convert.ChangeType(array2[j], typeof(double)); // every pasted column is a double; Mono leaves the bound cells' ValueType at Object
 						}
 					}
 				}
@@ -423,6 +423,8 @@ namespace TelroLia.Calculations
 			// 
 			this.calibrationBS.AllowNew = false;
 			this.calibrationBS.DataSource = typeof(TelroLia.Calculations.Calibration);
+			this.calibrationBS.DataSourceChanged += (s, e) => this.billingElectricityBindingSource.DataMember = "BillingElectricity"; // Mono drops the DataMember while calibrationBS has no Calibration yet; set again once it has one
+			this.calibrationBS.DataSourceChanged += (s, e) => this.billingGasBindingSource.DataMember = "BillingGas"; // Mono drops the DataMember while calibrationBS has no Calibration yet; set again once it has one
 			this.calibrationBS.CurrentItemChanged += new EventHandler(this.UpdateGraph);
 			// 
 			// tabPage8
