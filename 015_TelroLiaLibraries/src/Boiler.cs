@@ -390,7 +390,7 @@ namespace TelroLia.Libraries
             // Storage heat pumps are labelled with a coefficient of performance. EnergyStar heat
             // pump types are labelled with an energy factor, and everything else with a uniform
             // energy factor. The hptype check also applies to heaters that are not heat pumps.
-            get { return (CECDHW() == CECDHWType.StorageHeatPump) ? "Coefficent of Performance:" : hptype == HPWHType.EnergyStar ? "Energy Factor:" : "Uniform Energy Factor:"; }
+            get { return (CECDHW() == CECDHWType.LHP) ? "Coefficent of Performance:" : hptype == HPWHType.EnergyStar ? "Energy Factor:" : "Uniform Energy Factor:"; }
         }
 
         /// <summary>
@@ -409,7 +409,7 @@ namespace TelroLia.Libraries
         {
             get
             {
-                return CECDHW() != CECDHWType.Pool;
+                return CECDHW() != CECDHWType.IDG;
             }
         }
         public bool EnableFirstHourRating
@@ -417,18 +417,18 @@ namespace TelroLia.Libraries
             get { 
                 // First hour rating applies to the storage classes. A heat pump water heater
                 // counts only when its type is the cold-climate kind.
-                return CECDHW() == CECDHWType.StorageInDirect 
-                    || CECDHW() == CECDHWType.storWithPilot
-                    || CECDHW() == CECDHWType.Circulating
-                    || CECDHW() == CECDHWType.CombinationSpace
-                    || (CECDHW() == CECDHWType.heatpumpWater && this.HPType == HPWHType.HPWHColdClimate)
+                return CECDHW() == CECDHWType.SG 
+                    || CECDHW() == CECDHWType.SE
+                    || CECDHW() == CECDHWType.LG
+                    || CECDHW() == CECDHWType.LE
+                    || (CECDHW() == CECDHWType.HP && this.HPType == HPWHType.HPWHColdClimate)
                     ; }
         }
         public bool EnableFlowRating
         {
             get
             {
-                return CECDHW() == CECDHWType.InstantaneousElectric ? true : false;
+                return CECDHW() == CECDHWType.IE ? true : false;
             }
         }
         /// <summary>
@@ -444,22 +444,22 @@ namespace TelroLia.Libraries
         public bool EnableStandby
         {
             get {
-                return CECDHW() == CECDHWType.Circulating || CECDHW() == CECDHWType.CombinationSpace || CECDHW() == CECDHWType.StorageOnDemand
-                    || CECDHW() == CECDHWType.storElec || CECDHW() == CECDHWType.Pool;
+                return CECDHW() == CECDHWType.LG || CECDHW() == CECDHWType.LE || CECDHW() == CECDHWType.LIG
+                    || CECDHW() == CECDHWType.LIE || CECDHW() == CECDHWType.IDG;
             }
         }
         public bool EnablePilot
         {
             get
             {
-                return CECDHW() == CECDHWType.StorageOnDemand || CECDHW() == CECDHWType.Pool;
+                return CECDHW() == CECDHWType.LIG || CECDHW() == CECDHWType.IDG;
             }
         }
         public bool EnableRValue
         {
             get
             {
-                return CECDHW() == CECDHWType.Pool;
+                return CECDHW() == CECDHWType.IDG;
             }
         }
  
@@ -508,70 +508,70 @@ namespace TelroLia.Libraries
 
         /// <summary>
         /// Sorts the heater into its class from the Type index, volume and input. The branches are
-        /// tested in order, so the first match wins. Any index outside 0 to 3 falls back to
-        /// Instantaneous.
+        /// tested in order, so the first match wins. Any index outside 0 to 3 falls back to IG
+        /// (instantaneous gas).
         /// </summary>
         public CECDHWType CECDHW()
         {
             switch (type.Index)
             {
                 case 0:
-                    // For index 0, a tank under 2 with input up to 200000 counts as instantaneous.
-                    // Otherwise, an input of at least 4000 per unit of volume means on-demand
-                    // storage. For example, volume 50 and input 200000 gives 200000 >= 4000 * 50,
-                    // so StorageOnDemand.
+                    // For index 0, a tank under 2 with input up to 200000 counts as instantaneous
+                    // gas. Otherwise, an input of at least 4000 per unit of volume means large
+                    // instantaneous gas. For example, volume 50 and input 200000 gives 200000 >=
+                    // 4000 * 50, so LIG; above 75000 is large storage, the rest small storage.
                     if (this.volume < 2.0 && this.input <= 200000F)
                     {
-                        return CECDHWType.Instantaneous;
+                        return CECDHWType.IG;
                     }
                     else if ((input >= 4000 * volume))
                     {
-                        return CECDHWType.StorageOnDemand;
+                        return CECDHWType.LIG;
                     }
                     else if ((input > 75000F))
                     {
-                        return CECDHWType.Circulating;
+                        return CECDHWType.LG;
                     }
                     else
                     {
-                        return CECDHWType.StorageInDirect;
+                        return CECDHWType.SG;
                     }
                 case 1:
                     // For index 1, the split is at an input of 40956. A small tank (under 2) at or
-                    // below that is instantaneous electric, and above it is storElec. Larger tanks
-                    // above it are combination space, and the rest are storage with pilot.
+                    // below that is instantaneous electric, and above it large instantaneous
+                    // electric. Larger tanks above it are large storage, the rest small storage.
                     if (this.volume < 2.0 && this.input <= 40956.0F)
                     {
-                        return CECDHWType.InstantaneousElectric;
+                        return CECDHWType.IE;
                     }
                     else if (this.volume < 2.0 && this.input > 40956.0F)
                     {
-                        return CECDHWType.storElec;
+                        return CECDHWType.LIE;
                     }
                     else if (this.input > 40956.0F)
                     {
-                        return CECDHWType.CombinationSpace;
+                        return CECDHWType.LE;
                     }
                     else
                     {
-                        return CECDHWType.storWithPilot;
+                        return CECDHWType.SE;
                     }
 
                 case 2:
-                    // For index 2, a tank over 120 or an input over 40956 counts as a storage heat
+                    // For index 2, a tank over 120 or an input over 40956 counts as a large heat
                     // pump. Anything else is a residential heat pump water heater.
                     if (this.volume > 120F || this.input > 40956.0F)
                     {
-                        return CECDHWType.StorageHeatPump;
+                        return CECDHWType.LHP;
                     }
                     else
                     {
-                        return CECDHWType.heatpumpWater;
+                        return CECDHWType.HP;
                     }
                 case 3:
-                    return CECDHWType.Pool;
+                    return CECDHWType.IDG;
                 default:
-                    return CECDHWType.Instantaneous;
+                    return CECDHWType.IG;
 
             }
 
@@ -589,9 +589,9 @@ namespace TelroLia.Libraries
             // The classes listed here report recovery efficiency, and every other class reports
             // the energy factor. This list must stay in step with the classes that use standby and
             // pilot inputs.
-            if(this.CECDHW() == CECDHWType.storElec || this.CECDHW() == CECDHWType.Pool
-                || this.CECDHW() == CECDHWType.Circulating || this.CECDHW() == CECDHWType.StorageOnDemand
-                || this.CECDHW() == CECDHWType.CombinationSpace)
+            if(this.CECDHW() == CECDHWType.LIE || this.CECDHW() == CECDHWType.IDG
+                || this.CECDHW() == CECDHWType.LG || this.CECDHW() == CECDHWType.LIG
+                || this.CECDHW() == CECDHWType.LE)
             {
                 return this.RecoveryEff;
             }

@@ -137,7 +137,7 @@ namespace TelroLia.Tests
             }
         }
 
-        static DiagMessages Diagnose(Project project)
+        internal static DiagMessages Diagnose(Project project)
         {
             CalculationManager calcs = project.CalcMgr;
             calcs.ToggleOffCalcs();

@@ -127,5 +127,26 @@ namespace TelroLia.Tests
                 Directory.Delete(folder, true);
             }
         }
+
+        [Fact]
+        public void WaterHeatersAreHeldToTheRangesOfTheirType()
+        {
+            Project project = CoreTests.SmallProject(ZoneType.NR, 1000, 60);
+            // The small project's heater: gas storage, 50 gallons at 40,000 Btu/h, energy factor 0.62.
+            Boiler heater = project.Building.PlantsOnly.First().DHWSystem.Boiler;
+            Assert.Equal(CECDHWType.SG, heater.CECDHW());
+            Assert.DoesNotContain(CoreTests.Diagnose(project), m => m.ID == 1007 || m.ID == 1008);
+            heater.EnergyFactor = 0.3;
+            Assert.Contains(CoreTests.Diagnose(project), m => m.ID == 1007 && m.Issue.Contains(heater.Name));
+
+            // A heat pump is rated by its energy factor above 2 and has no recovery efficiency.
+            heater.Type.Index = 2;
+            heater.EnergyFactor = 3.2;
+            heater.RecoveryEff = 0;
+            Assert.Equal(CECDHWType.HP, heater.CECDHW());
+            Assert.DoesNotContain(CoreTests.Diagnose(project), m => m.ID == 1007 || m.ID == 1008);
+            heater.EnergyFactor = 0.9;
+            Assert.Contains(CoreTests.Diagnose(project), m => m.ID == 1007 && m.Issue.Contains(heater.Name));
+        }
     }
 }

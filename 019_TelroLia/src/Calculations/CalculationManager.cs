@@ -1010,26 +1010,27 @@ namespace TelroLia.Calculations
             CECDHWType type = Boiler.CECDHW();
             // Heat-pump water heaters are skipped here because their efficiency is checked in the
             // 2.0–10.0 range below.
-            if (!existing && type != CECDHWType.WTRHTR_HP)
+            if (!existing && type != CECDHWType.HP && type != CECDHWType.LHP)
                 Diag.RangeCheck(1008, Boiler, Boiler.RecoveryEff, 0.7, 1.0, 3, Boiler.Name);
+            // Each type is held to the range of its own rating: electric storage near 0.93 with a
+            // recovery efficiency near 0.98, gas storage and instantaneous heaters below 1, heat
+            // pumps above 2.
             switch (type)
             {
-                case (CECDHWType.STORGAS):
-                case (CECDHWType.WTRHTR_HSYS):
+                case (CECDHWType.SE):
                     Diag.RangeCheck(1007, Boiler, Boiler.EnergyFactor, 0.92, 0.98, 3, Boiler.Name);
                     Diag.RangeCheck(1008, Boiler, Boiler.RecoveryEff, 0.90, 0.99, 3, Boiler.Name);
                     break;
-                case (CECDHWType.WTRHTR_HP):
+                case (CECDHWType.HP):
+                case (CECDHWType.LHP):
                     Diag.RangeCheck(1007, Boiler, Boiler.EnergyFactor, 2.0, 10.0, 3, Boiler.Name);
                     break;
-                case (CECDHWType.STORELEC):
-                case (CECDHWType.INSTELEC):
-                case (CECDHWType.INSTGAS):
-                case (CECDHWType.WTRHTRCTS_GTHP):
-                case (CECDHWType.WTRHTRCTS_HPWH):
+                case (CECDHWType.SG):
+                case (CECDHWType.IG):
+                case (CECDHWType.IE):
                     Diag.RangeCheck(1007, Boiler, Boiler.EnergyFactor, 0.5, 0.99, 3, Boiler.Name);
                     break;
-                case (CECDHWType.WHR_BOILER):
+                case (CECDHWType.IDG):
                     // For this type the recovery efficiency is checked under the energy-factor
                     // message, 1007.
                     Diag.RangeCheck(1007, Boiler, Boiler.RecoveryEff, 0.7, 0.99, 3, Boiler.Name);

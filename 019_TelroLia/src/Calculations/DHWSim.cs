@@ -339,7 +339,7 @@ namespace TelroLia.Calculations
             if (Zone < 1 || Zone > 16)
                 Zone = 1;                                  // initialize zone - error control
 
-            if (Type == CECDHWType.EF || Type == CECDHWType.XE)
+            if (Type == CECDHWType.SE || Type == CECDHWType.IE)
                 EnergyFactor = EnergyFactor.Clip(0.80, 1.00);  // error control
 
             // SSF is a percentage; for example, 30 leaves 0.7 of the load for the heater.
@@ -404,30 +404,20 @@ namespace TelroLia.Calculations
 
                         switch (Type)
                         {
-                            case CECDHWType.StorageInDirect:
-                            case CECDHWType.GS: usegas = SGWHEU(HARL, EnergyFactor); break;
-                            case CECDHWType.storWithPilot:
-                            case CECDHWType.EF: useelec = SEWHEU(HARL, EnergyFactor); break;
-                            case CECDHWType.heatpumpWater:
-                            case CECDHWType.StorageHeatPump:
-                            case CECDHWType.HPWH: useelec = HPWHEU(HARL, EnergyFactor) * CEC.HPAF(Zone); break;
-                            case CECDHWType.Instantaneous:
-                            case CECDHWType.StorageOnDemand:
-                            case CECDHWType.XG: usegas = IGWHEU(HARL, EnergyFactor); break;
-                            case CECDHWType.InstantaneousElectric:
-                            case CECDHWType.storElec:
-                            case CECDHWType.XE: useelec = IEWHEU(HARL, EnergyFactor); break;
-                            case CECDHWType.Circulating:
-                            case CECDHWType.GLHP1:
-                            case CECDHWType.GInst1: usegas = LGWHEU(HARL, RecoveryEff, Standby); break;
-                            case CECDHWType.CombinationSpace:
-                            case CECDHWType.GLHP2:
-                            case CECDHWType.GInst2: useelec = LEWHEU(HARL, RecoveryEff, Standby); break;
+                            case CECDHWType.SG: usegas = SGWHEU(HARL, EnergyFactor); break;
+                            case CECDHWType.SE: useelec = SEWHEU(HARL, EnergyFactor); break;
+                            case CECDHWType.HP: useelec = HPWHEU(HARL, EnergyFactor) * CEC.HPAF(Zone); break;
+                            case CECDHWType.IG: usegas = IGWHEU(HARL, EnergyFactor); break;
+                            case CECDHWType.IE: useelec = IEWHEU(HARL, EnergyFactor); break;
+                            case CECDHWType.LG:
+                            case CECDHWType.LIG: usegas = LGWHEU(HARL, RecoveryEff, Standby); break;
+                            case CECDHWType.LE:
+                            case CECDHWType.LIE: useelec = LEWHEU(HARL, RecoveryEff, Standby); break;
                             // The standby loss is added to the load before the efficiency is
                             // applied, using the outdoor temperature difference.
-                            case CECDHWType.XDG: HARL += HJL(Volume, RVal, TE);          // CMC adjustment for tank standby loss using instantaneous equations as standby of tank - quite different from other cases
+                            case CECDHWType.IDG: HARL += HJL(Volume, RVal, TE);          // CMC adjustment for tank standby loss using instantaneous equations as standby of tank - quite different from other cases
                                                  usegas = IDGWHEU(HARL, RecoveryEff, Pilot); break;
-                            case CECDHWType.XDE: useelec = IEWHEU(HARL, EnergyFactor); break;
+                            case CECDHWType.LHP: useelec = IEWHEU(HARL, EnergyFactor); break;
                         }
 
                         // Types not listed in the switch add zero.

@@ -1961,29 +1961,29 @@ namespace TelroLia.Calculations
       Boiler.Type.Index = (gas ? 0 : 1); // Gas Boiler
       switch (Boiler.CECDHW())
       {
-        case CECDHWType.GasStorageWaterHeater:
+        case CECDHWType.SG:
           Boiler.EnergyFactor = AllStandards.SG_UEF(Boiler.Volume, Boiler.Input, Boiler.FlowRating);
           break;
-        case CECDHWType.SmallGasStorage:
+        case CECDHWType.SE:
           Boiler.EnergyFactor = AllStandards.SE_UEF(Boiler.Volume, Boiler.FlowRating);
           break;
-        case CECDHWType.GasInstantHeater:
+        case CECDHWType.IG:
           Boiler.EnergyFactor = AllStandards.IG_UEF(Boiler.FlowRating);
           break;
-        case CECDHWType.ElectricInstantHeater:
+        case CECDHWType.IE:
           Boiler.EnergyFactor = AllStandards.IE_UEF(Boiler.Input, Boiler.FlowRating);
           break;
-        case CECDHWType.HeatPump:
+        case CECDHWType.HP:
           Boiler.EnergyFactor = AllStandards.HP_UEF();
           break;
-        case CECDHWType.ElectricResistance:
-        case CECDHWType.ElectricResistanceOthers:
+        case CECDHWType.LE:
+        case CECDHWType.LIE:
           Boiler.RecoveryEff = 0.98;
           Boiler.Standby = AllStandards.LE_SB(Boiler.Volume);
           break;
-        case CECDHWType.GasStorageWaterHeater1:
-        case CECDHWType.GasStorageWaterHeaterOthers:
-        case CECDHWType.GasStorageWaterHeaterOthers1:
+        case CECDHWType.LG:
+        case CECDHWType.LIG:
+        case CECDHWType.IDG:
           Boiler.RecoveryEff = 0.80;
           // Standby loss is divided by input to give a fraction.
           Boiler.Standby = AllStandards.LG_SB(Boiler.Input, Boiler.Volume) * math.recip(Boiler.Input);

@@ -75,11 +75,13 @@ namespace TelroLia.Calculations
             }
             switch (boiler.CECDHW())
             {
-                case CECDHWType.Electric:
-                case CECDHWType.HeatPump:
-                case CECDHWType.HeatPump2:
+                case CECDHWType.SE:
+                case CECDHWType.IE:
+                case CECDHWType.LE:
+                case CECDHWType.LIE:
                     return 1.0;
-                case CECDHWType.HPWH:
+                case CECDHWType.HP:
+                case CECDHWType.LHP:
                     {
                         double hpaf = CEC.HPAF(CZone);
                         // A heat-pump water heater's efficiency is derived from its energy factor

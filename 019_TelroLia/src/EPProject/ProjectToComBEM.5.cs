@@ -250,34 +250,24 @@ namespace TelroLia.EPProject
 			// their defaults.
 			switch (boiler.CECDHW())
 			{
-				case CECDHWType.BoilerAtmRec:
-				case CECDHWType.BoilerPwrRec:
+				case CECDHWType.IDG:
 					// Boiler-type tanks take their kind from the system type index: 0 gives the
 					// recovery-efficiency tank, any other index a condensing tank. The cast
 					// assumes DHWSystem is a BoilerSystem here and throws otherwise.
 					DHW.TankType = ((((BoilerSystem)DHWSystem).Type.Index == 0) ? DHWTankType.Outage_rec_eff : DHWTankType.Condensing_Tank); 	// 0 atmospheric else power burner
 					break;
-				case CECDHWType.ElecStorChelsea:
-				case CECDHWType.ElecStorNotAccp:
+				case CECDHWType.SE:
+				case CECDHWType.LE:
 					DHW.TankType = DHWTankType.Electric;
 					break;
 
-				case CECDHWType.PwrVentAtmStdMid:
-				case CECDHWType.PwrVentAtmStdAR:
+				case CECDHWType.SG:
+				case CECDHWType.LG:
 					DHW.TankType = DHWTankType.Non_Condensing_Tank;
 					break;
-				case CECDHWType.GasODow:
-				case CECDHWType.GasODowIntg:
+				case CECDHWType.IG:
+				case CECDHWType.LIG:
 					DHW.TankType = DHWTankType.Small_low_loss_Tank;
-					DHW.StandbyLossFrac = (double)boiler.Pilot;
-					break;
-				case CECDHWType.GasAire:
-				case CECDHWType.OilStandby:
-					DHW.TankType = DHWTankType.Oil_Tank;
-					DHW.StandbyLossFrac = boiler.Standby;
-					break;
-				case CECDHWType.Pilot:
-					DHW.TankType = DHWTankType.Roof_Mounted;
 					DHW.StandbyLossFrac = (double)boiler.Pilot;
 					break;
 			}

@@ -48,7 +48,7 @@ namespace TelroLia.EPProject
                         wh.EF = boiler.EnergyFactor;
                         wh.EFSpecified = true;
                     }
-                    if (boiler.CECDHW() == CECDHWType.HPWH)
+                    if (boiler.CECDHW() == CECDHWType.LHP)
                     {
                         wh.COP = boiler.EnergyFactor;
                         wh.COPSpecified = true;
@@ -107,10 +107,9 @@ namespace TelroLia.EPProject
             // been set inside the heat-pump branch.
             switch (boiler.CECDHW())
             {
-                case CECDHWType.HeatPumpTank:
-                case CECDHWType.SHPWH:
-                case CECDHWType.GasInstantaneousTankless:
-                case CECDHWType.ElectricPointOfUse:
+                case CECDHWType.LHP:
+                case CECDHWType.LIG:
+                case CECDHWType.LIE:
                     wh.StdbyLossFrac = boiler.Standby;
                     break;
             }

@@ -2309,37 +2309,29 @@ namespace TelroLia.EPProject
 
             switch (boiler.CECDHW())
             {
-                case CECDHWType.CECGasCoeffTankLE75KBTU:
-                case CECDHWType.BaseModelCoeffTalkLE75kBtu:
-                case CECDHWType.CECCoeffTankLE75kBtu:
+                case CECDHWType.SG:
                     heater.TankType = DHWSystem.Type.Index == 0 ? DHWTankType.GasWaterHeater : DHWTankType.GasCommTankedWH;
                     break;
 
-                case CECDHWType.CECGasCoeffTankGT75KBTU:
-                case CECDHWType.CECCoeffTankGT75KBTU:
+                case CECDHWType.LG:
                     heater.TankType = DHWTankType.GasLargeStorageWH;
                     break;
 
-                case CECDHWType.CECElecCoeffTankLE12KBTU:
-                case CECDHWType.CECElecCoeffTankGT12KBTU:
+                case CECDHWType.SE:
+                case CECDHWType.LE:
                     heater.TankType = DHWTankType.ElecCommTankedWH;
                     break;
 
-                case CECDHWType.CECGasCasinsatedPool:
-                case CECDHWType.CECCoeffTankPoolHeating:
+                case CECDHWType.IDG:
                     heater.TankType = DHWTankType.GasPoolHeater;
                     break;
 
-                case CECDHWType.CECGasTanklessOrHWBoiler:
+                case CECDHWType.IG:
+                case CECDHWType.LIG:
                     // Gas tankless units at 200000 Btu/h input or more are tankless water heaters.
                     // Smaller ones are instantaneous.
                     heater.TankType = boiler.Input >= 200000 ? DHWTankType.GasTanklessWH : DHWTankType.GasInstantWH;
                     heater.StandbyLossFrac = boiler.Standby;
-                    break;
-
-                case CECDHWType.CECGasHydronicHP:
-                    heater.TankType = DHWTankType.None;
-                    heater.StandbyLossFrac = boiler.Pilot; // it is in the water heater only for this type
                     break;
             }
 

@@ -199,11 +199,11 @@ public class PLBForm : EPForm
 	{
 		return Boiler.CECDHW() switch
 		{
-			CECDHWType.GasTankless_NWH or CECDHWType.ElecTankless_NWH or CECDHWType.GasCommWH => NRCCPLB01ESection_FRowRowF08_WaterHeaterType.t,
-			CECDHWType.GasInstant or CECDHWType.ElecInstant => NRCCPLB01ESection_FRowRowF08_WaterHeaterType.i,
-			CECDHWType.GasLargeStorage or CECDHWType.ElecLargeStorage_NWH => NRCCPLB01ESection_FRowRowF08_WaterHeaterType.s,
-			CECDHWType.GasSmallStorage or CECDHWType.ElecSmallStorage_NWH => NRCCPLB01ESection_FRowRowF08_WaterHeaterType.b,
-			CECDHWType.HPHW_NWH or CECDHWType.ElecResHPWH => NRCCPLB01ESection_FRowRowF08_WaterHeaterType.a,
+			CECDHWType.LIG or CECDHWType.LIE => NRCCPLB01ESection_FRowRowF08_WaterHeaterType.t,
+			CECDHWType.IG or CECDHWType.IE => NRCCPLB01ESection_FRowRowF08_WaterHeaterType.i,
+			CECDHWType.LG or CECDHWType.LE => NRCCPLB01ESection_FRowRowF08_WaterHeaterType.s,
+			CECDHWType.SG or CECDHWType.SE => NRCCPLB01ESection_FRowRowF08_WaterHeaterType.b,
+			CECDHWType.HP or CECDHWType.LHP => NRCCPLB01ESection_FRowRowF08_WaterHeaterType.a,
 			_ => NRCCPLB01ESection_FRowRowF08_WaterHeaterType.s,
 		};
 	}
