@@ -86,8 +86,9 @@ namespace TelroLia.Tests
                     Assert.Equal(12, electricity.Rows.Count);
                     Assert.Equal(12, gas.Rows.Count);
 
-                    // Electricity pasted from a spreadsheet (kWh, kW, cost), gas typed month by month.
-                    Clipboard.SetText(string.Join("\r\n", Enumerable.Range(1, 12).Select(m => $"{1000 + m}\t{5 + m}\t{100 + m}")) + "\r\n");
+                    // Electricity pasted from a spreadsheet (kWh, kW, cost; rows end in LF under X11), gas
+                    // typed month by month.
+                    Clipboard.SetText(string.Join("\n", Enumerable.Range(1, 12).Select(m => $"{1000 + m}\t{5 + m}\t{100 + m}")) + "\n");
                     ((Button)calibration.Controls.Find("button1", true).Single()).PerformClick();
                     for (int m = 0; m < 12; m++)
                     {

@@ -186,8 +186,8 @@ namespace TelroLia.Calculations
 				if (dataObject.GetDataPresent(DataFormats.Text))
 				{
 					// Trailing CR/LF characters are trimmed so the empty line left after the final
-					// row does not count as a row.
-					string[] array = dataObject.GetData(DataFormats.Text).ToString().TrimEnd(("\r\n").ToCharArray()).Split(new string[]{"\r\n"}, StringSplitOptions.None);
+					// row does not count as a row; rows end in CR/LF from Windows and in LF from X11.
+					string[] array = dataObject.GetData(DataFormats.Text).ToString().TrimEnd(("\r\n").ToCharArray()).Split(new string[]{"\r\n", "\n"}, StringSplitOptions.None);
 					// Exactly twelve rows are read; fewer pasted lines throw inside the try, and
 					// extra lines are ignored.
 					for (int i = 0; i < 12; i++)
