@@ -186,8 +186,8 @@ namespace TelroLia.Calculations
 				if (dataObject.GetDataPresent(DataFormats.Text))
 				{
 					// Trailing CR/LF characters are trimmed so the empty line left after the final
-					// row does not count as a row.
-					string[] array = dataObject.GetData(DataFormats.Text).ToString().TrimEnd(("\r\n").ToCharArray()).Split(new string[]{"\r\n"}, StringSplitOptions.None);
+					// row does not count as a row; rows end in CR/LF from Windows and in LF from X11.
+					string[] array = dataObject.GetData(DataFormats.Text).ToString().TrimEnd(("\r\n").ToCharArray()).Split(new string[]{"\r\n", "\n"}, StringSplitOptions.None);
 					// Exactly twelve rows are read; fewer pasted lines throw inside the try, and
 					// extra lines are ignored.
 					for (int i = 0; i < 12; i++)
@@ -198,7 +198,7 @@ namespace TelroLia.Calculations
 							// Column 0 is the read-only month name, so pasted columns land from
 							// column 1 on; a cell that fails conversion ends the whole paste
 							// silently, leaving earlier cells already written.
-							dataGridView[j + 1, i].Value = Convert.ChangeType(array2[j], dataGridView[j + 1, i].ValueType);
+							dataGridView[j + 1, i].Value = Convert.ChangeType(array2[j], typeof(double)); // every pasted column is a double; Mono leaves the bound cells' ValueType at Object
 						}
 					}
 				}
@@ -423,6 +423,8 @@ namespace TelroLia.Calculations
 			// 
 			this.calibrationBS.AllowNew = false;
 			this.calibrationBS.DataSource = typeof(TelroLia.Calculations.Calibration);
+			this.calibrationBS.DataSourceChanged += (s, e) => this.billingElectricityBindingSource.DataMember = "BillingElectricity"; // Mono drops the DataMember while calibrationBS has no Calibration yet; set again once it has one
+			this.calibrationBS.DataSourceChanged += (s, e) => this.billingGasBindingSource.DataMember = "BillingGas"; // Mono drops the DataMember while calibrationBS has no Calibration yet; set again once it has one
 			this.calibrationBS.CurrentItemChanged += new EventHandler(this.UpdateGraph);
 			// 
 			// tabPage8
