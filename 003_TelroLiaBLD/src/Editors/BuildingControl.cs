@@ -1,6 +1,7 @@
 using System.ComponentModel;
 using System.Windows.Forms;
 using TelroLia.Common;
+using TelroLia.Libraries;
 using TelroLia.BLD.Editors;
 
 namespace TelroLia.BLD
@@ -24,6 +25,25 @@ namespace TelroLia.BLD
     {
       buildingBindingSource = EditorLayout.Build(this, typeof(Building),
         "Name:", "Name", "Building type:", "BuildType", "Job number:", "JobNo", "Rotation:", "Rotation", "Front orientation:", "FrontOrient", "Relocatable:", "Reloctable", "Wildland-urban interface:", "WUI", "Existing bedrooms:", "ExistingBedrooms", "Existing floor area:", "ExistingFloorArea", "Remarks:", "Remarks");
+      // The rates the ECON results price with, picked from the project's schedule library as the wizard does.
+      TableLayoutPanel table = (TableLayoutPanel)Controls[0];
+      RateRow(table, "Electric rate:", "ElecRate");
+      RateRow(table, "Gas rate:", "GasRate");
+      // Mono hands a table's spare height to its last rows: an empty last row takes it.
+      while (table.RowStyles.Count < table.RowCount)
+        table.RowStyles.Add(new RowStyle(SizeType.AutoSize));
+      table.RowCount++;
+      table.RowStyles.Add(new RowStyle(SizeType.Percent, 100));
+    }
+
+    private void RateRow(TableLayoutPanel table, string label, string property)
+    {
+      LibControl rate = new LibControl { Name = property, Anchor = AnchorStyles.Left | AnchorStyles.Right, LibType = LibraryManager.LibType.UtilityRate, Filter = "Type = Utility Rate" };
+      rate.DataBindings.Add(new Binding("Mgr", buildingBindingSource, "LibMgr", true));
+      rate.DataBindings.Add(new Binding("Item", buildingBindingSource, property, true, DataSourceUpdateMode.OnPropertyChanged));
+      table.RowCount++;
+      table.Controls.Add(new Label { Text = label, AutoSize = true, Anchor = AnchorStyles.Left }, 0, table.RowCount - 1);
+      table.Controls.Add(rate, 1, table.RowCount - 1);
     }
   }
 }
