@@ -86,5 +86,52 @@ namespace TelroLia.Tests
             Assert.Contains("(" + use.UtilityElectricity.Cost.ToString("N0") + ")", text);
             Assert.Contains("(" + use.CostByEndUse().Last().ToString("C0") + ")", text);
         });
+
+        [Fact]
+        public void AMeasureDefinedInTheAlternativesTabReportsItsCostAndSavings() => WithOfficeEnergyRun(project =>
+        {
+            project.Building.ElecRate = Rate("Office electricity", new TierCharge { Charge = 0.2 });
+            project.Building.GasRate = Rate("Office gas", new TierCharge { Charge = 1.5 });
+            // The measure replaces the office's existing single-pane window.
+            Window window = project.Building.Rooms.SelectMany(r => r.Components).OfType<Wall>().SelectMany(w => w.Openings).OfType<Window>().Single();
+            window.Existing = true;
+            window.ExistFenestration = new Fenestration("Single pane", 1.1, 0.8, 0.9);
+            project.LibMgr.Fenestrations.Add(new Fenestration("Double low-e", 0.30, 0.23, 0.42));
+            project.CalcMgr.NRPerf.AlternativesRunType = AlternativeRunType.Individual;
+            return project.CalcMgr.NRPerf.OptionsControl();
+        }, (project, calc, options) =>
+        {
+            Control tab = options.Controls.Find("alternativesControl1", true).Single();
+            ((TabControl)options.Controls.Find("tabControl1", true).Single()).SelectedTab = (TabPage)tab.Parent;
+            Application.DoEvents();
+            DataGridView alternatives = tab.Controls.OfType<DataGridView>().First(g => g.Name != "costs");
+            System.Func<DataTypes.AlternativeType, DataGridViewCell> row = type => alternatives.Rows[project.CalcMgr.Alternatives.Alts.IndexOf(project.CalcMgr.Alternatives.Find(type))].Cells["Selected"];
+            // A kind with an editor of its own shows it in place of the last kind's.
+            alternatives.CurrentCell = row(DataTypes.AlternativeType.HWPipeInsulation);
+            CheckBox title24 = (CheckBox)tab.Controls.Find("HWPipeInsulationAltControl", true).Single().Controls.Find("checkBox1", true).Single();
+            title24.Checked = !title24.Checked;
+            Assert.Equal(title24.Checked, project.CalcMgr.Alternatives.HWPipingT24);
+            alternatives.CurrentCell = row(DataTypes.AlternativeType.Renewables);
+            Assert.Empty(tab.Controls.Find("HWPipeInsulationAltControl", true));
+            Assert.Single(tab.Controls.Find("RenewablesAltControl", true));
+            alternatives.CurrentCell = row(DataTypes.AlternativeType.Windows);
+            alternatives.CurrentCell.Value = true;
+            // The window picked from the project's library, as the library dialog's OK does, and
+            // four of them in the measure's cost row.
+            ((LibControl)tab.Controls.Find("item", true).Single()).Item = project.LibMgr.Fenestrations.Find("Double low-e");
+            DataGridView costs = (DataGridView)tab.Controls.Find("costs", true).Single();
+            costs.Rows[0].Cells["Quantity"].Value = 4.0;
+            Assert.Equal("Double low-e", project.CalcMgr.Alternatives.Window.Name);
+        }, (project, calc, text) =>
+        {
+            Alternative windows = project.CalcMgr.Alternatives.Find(DataTypes.AlternativeType.Windows);
+            Assert.True(windows.Selected);
+            Assert.Equal(4 * 458.56, windows.TotalCost, 6);
+            EnergyUse run = calc.Result.Find(windows.Name);
+            Assert.True(run.CostSavings > 0);
+            Assert.Contains("(" + windows.Name + ")", text);
+            Assert.Contains("(" + windows.TotalCost.ToString("C0") + ")", text);
+            Assert.Contains("(" + run.CostSavings.ToString("C0") + ")", text);
+        });
     }
 }

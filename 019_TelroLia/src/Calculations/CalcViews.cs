@@ -1,5 +1,9 @@
+using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
+using DataTypes;
+using TelroLia.Common;
+using TelroLia.Libraries;
 using TelroLia.Results;
 
 namespace TelroLia.Calculations
@@ -110,19 +114,54 @@ namespace TelroLia.Calculations
     }
 
     /// <summary>
-    /// The alternatives of a project: which are selected and what they cost, and the loan terms.
+    /// The alternatives of a project: which are selected and the loan terms; for the current
+    /// alternative its replacement item from the project's library, its cost rows and the editor
+    /// of its kind.
     /// </summary>
     public class AlternativesControl : AltControl
     {
         private readonly DataGridView grid = new DataGridView { Dock = DockStyle.Fill, AllowUserToAddRows = false };
         private readonly PropertyGrid loan = new PropertyGrid { Dock = DockStyle.Bottom, Height = 160, ToolbarVisible = false };
+        private readonly BindingSource alts = new BindingSource();
+        private readonly Panel details = new Panel { Dock = DockStyle.Right, Width = 560, AutoScroll = true };
+        private readonly LibControl item = new LibControl { Name = "item", Dock = DockStyle.Top };
+        private readonly DataGridView costs = new DataGridView { Name = "costs", Dock = DockStyle.Top, Height = 120, AllowUserToAddRows = false };
+
+        // The kinds with a replacement item: the Alternatives member that holds it and its library.
+        private static readonly Dictionary<AlternativeType, Tuple<string, LibraryManager.LibType, AssemblyType>> items = new Dictionary<AlternativeType, Tuple<string, LibraryManager.LibType, AssemblyType>>
+        {
+            { AlternativeType.Roof, Tuple.Create("Roof", LibraryManager.LibType.assembly, AssemblyType.Roof) },
+            { AlternativeType.Wall, Tuple.Create("Wall", LibraryManager.LibType.assembly, AssemblyType.Wall) },
+            { AlternativeType.Floor, Tuple.Create("Floor", LibraryManager.LibType.assembly, AssemblyType.Floor) },
+            { AlternativeType.Windows, Tuple.Create("Window", LibraryManager.LibType.fenestration, AssemblyType.All) },
+            { AlternativeType.HVAC, Tuple.Create("HVAC", LibraryManager.LibType.central, AssemblyType.All) },
+            { AlternativeType.DHW, Tuple.Create("DHW", LibraryManager.LibType.boiler, AssemblyType.All) },
+            { AlternativeType.Boiler, Tuple.Create("Boiler", LibraryManager.LibType.boiler, AssemblyType.All) },
+            { AlternativeType.LaundryBoiler, Tuple.Create("Laundry", LibraryManager.LibType.boiler, AssemblyType.All) },
+            { AlternativeType.PoolHeater, Tuple.Create("PoolBoiler", LibraryManager.LibType.boiler, AssemblyType.All) },
+        };
+
+        // The kinds with an editor of their own.
+        private static readonly Dictionary<AlternativeType, Func<AltControl>> editors = new Dictionary<AlternativeType, Func<AltControl>>
+        {
+            { AlternativeType.DHWInsulation, () => new DHWInsulationAltControl() },
+            { AlternativeType.HVACDistribution, () => new HVACDistributionAltControl() },
+            { AlternativeType.HWPipeInsulation, () => new HWPipeInsulationAltControl() },
+            { AlternativeType.Renewables, () => new RenewablesAltControl() },
+            { AlternativeType.WasherWater, () => new WasherWaterAltControl() },
+        };
 
         public int NetHelpDescriptionForReport { get; set; }
 
         public AlternativesControl()
         {
+            grid.DataSource = alts;
+            alts.CurrentChanged += (s, e) => ShowCurrent();
+            details.Controls.Add(costs);
+            details.Controls.Add(item);
             Controls.Add(grid);
             Controls.Add(loan);
+            Controls.Add(details);
         }
 
         public override CalculationManager CalculationManager
@@ -131,8 +170,39 @@ namespace TelroLia.Calculations
             set
             {
                 base.CalculationManager = value;
-                grid.DataSource = value == null ? null : value.Alternatives.Alts;
+                item.Mgr = value == null ? null : value.LibMgr;
+                alts.DataSource = value == null ? null : value.Alternatives.Alts;
                 loan.SelectedObject = value == null ? null : value.Alternatives;
+                ShowCurrent();
+            }
+        }
+
+        /// <summary>
+        /// Shows the current alternative's replacement item, cost rows and editor; kinds without
+        /// an item or an editor hide them.
+        /// </summary>
+        private void ShowCurrent()
+        {
+            Alternative alt = alts.Current as Alternative;
+            costs.DataSource = alt == null ? null : alt.AltCosts2;
+            item.DataBindings.Clear();
+            item.Visible = alt != null && items.ContainsKey(alt.Type);
+            if (alt != null && items.ContainsKey(alt.Type))
+            {
+                item.LibType = items[alt.Type].Item2;
+                item.AssemblyType = items[alt.Type].Item3;
+                item.DataBindings.Add(new Binding("Item", alternativesBS, items[alt.Type].Item1, true, DataSourceUpdateMode.OnPropertyChanged));
+            }
+            while (details.Controls.Count > 2)
+                details.Controls[0].Dispose();
+            if (alt != null && editors.ContainsKey(alt.Type))
+            {
+                AltControl editor = editors[alt.Type]();
+                editor.CalculationManager = CalculationManager;
+                editor.BindingContext = new BindingContext(); // Mono binds the editor's fields only when its context comes after its data, and its grids fail on data that comes after the context
+                editor.Dock = DockStyle.Fill;
+                details.Controls.Add(editor);
+                editor.BringToFront();
             }
         }
     }
