@@ -5,8 +5,6 @@ using TelroLia.Standards;
 using WebApiStandIns;
 using Xunit;
 
-// The editor tests share Application.OpenForms, whose dialogs their timers answer: one at a time.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace TelroLia.Libraries.Tests
 {

@@ -4,8 +4,6 @@ using TelroLia.Common;
 using TelroLia.Libraries;
 using Xunit;
 
-// The library editors are forms of one WinForms thread: one test at a time.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace TelroLia.Libraries.Tests
 {
