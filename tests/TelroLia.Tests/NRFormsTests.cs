@@ -53,7 +53,7 @@ namespace TelroLia.Tests
         /// What Layout does once ValidToPrint (the licence gate) has let it through: the form's
         /// package (NewCompDoc, its document attached, Fill), then GenPDF.
         /// </summary>
-        static Task Generate(ReportForm form, string tag, string designer)
+        internal static Task Generate(ReportForm form, string tag, string designer)
         {
             Type type = form.GetType();
             object package;
@@ -75,7 +75,7 @@ namespace TelroLia.Tests
             return (Task)typeof(ReportForm).GetMethod("GenPDF").MakeGenericMethod(package.GetType()).Invoke(form, new[] { tag, package });
         }
 
-        static ReportForm FormOf(EPProject.EPProject project, Type formType)
+        internal static ReportForm FormOf(EPProject.EPProject project, Type formType)
         {
             return project.CalcMgr.NRT24Pres.Report.OfType<ReportForm>().Single(f => f.GetType() == formType);
         }

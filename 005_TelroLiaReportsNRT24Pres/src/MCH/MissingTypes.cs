@@ -231,11 +231,13 @@ namespace TelroLia.Reports.NRT24Pres.MCH {
         [System.Xml.Serialization.XmlIgnoreAttribute()] Item1 = 1,
     }
 
+    // The members of ControlSystemDDC, _DR, _ShutOff, _TempReset, _Windows and _Zone and of the
+    // section I thermostat type follow the TelroLia.Common MCH*Type enums that the report form
+    // casts to them (ControlSystemDR one place later: the form adds one).
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     public enum ControlSystemDDC {
-        [System.Xml.Serialization.XmlEnumAttribute("")]
-        Item,
+        MultifamilyNA, ProvidesDDC, SingleZoneNA, AlterationPneumatic, YesSQE,
     }
 
     [System.SerializableAttribute()]
@@ -243,34 +245,31 @@ namespace TelroLia.Reports.NRT24Pres.MCH {
     public enum ControlSystemDR {
         [System.Xml.Serialization.XmlEnumAttribute("")]
         Item,
+        EMCS, NA, Heathcare, Temp, SmartStat, NotEnabled,
     }
 
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     public enum ControlSystemShutOff {
-        [System.Xml.Serialization.XmlEnumAttribute("")]
-        Item,
+        AlwaysOn, Timer, Altered, Timeswitch, CardKey, Dwelling, EMCS, Healthcare, HiriseRes, OccSensor, Yes110F,
     }
 
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     public enum ControlSystemTempReset {
-        [System.Xml.Serialization.XmlEnumAttribute("")]
-        Item,
+        Alteration, ControlsPrevent, Dwelling, Healthcare, Humidity, Increase, Included, SingleZone, Dual, OutdoorResetControls,
     }
 
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     public enum ControlSystemWindows {
-        [System.Xml.Serialization.XmlEnumAttribute("")]
-        Item,
+        Alteration, Auto, Dwelling, Healthcare, HiriseRes, Included, NoOperable, NoStat, No,
     }
 
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     public enum ControlSystemZone {
-        [System.Xml.Serialization.XmlEnumAttribute("")]
-        Item,
+        Timer, NA2, Timeswitch, NA1, Dwelling, EMCS, LessThan25, OccSensor, NA3,
     }
 
     [System.SerializableAttribute()]
@@ -435,9 +434,13 @@ namespace TelroLia.Reports.NRT24Pres.MCH {
         NotRequired,
     }
 
+    // In the order of TelroLia.Common.FEIType, which the report form casts to it; the whole-system
+    // FEI (its last member) is the one reported as a number.
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lmonte.com/besm/comp")]
     public enum FanEnergyIndexException {
+        ExceptAltered, ExceptCRAC, ExceptDxDoas, ExceptEmergencyOpOnly, ExceptFanCirculatingCeiling, ExceptFanLT5hp4_1kW,
+        ExceptFanReg110, ExceptLowrise, ExceptVavFan, NoneApplyFEI,
         ConstantMultiplier,
     }
 
@@ -994,8 +997,8 @@ namespace TelroLia.Reports.NRT24Pres.MCH {
         public object Item2;
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public Item3ChoiceType Item3ElementName;
-        [System.Xml.Serialization.XmlElementAttribute("FEDSEER_EER", typeof(double))]
-        [System.Xml.Serialization.XmlElementAttribute("FEDpercent", typeof(double))]
+        [System.Xml.Serialization.XmlElementAttribute("FEDSEER_EER", typeof(decimal))]
+        [System.Xml.Serialization.XmlElementAttribute("FEDpercent", typeof(decimal))]
         [System.Xml.Serialization.XmlChoiceIdentifierAttribute("Item3ElementName")]
         public object Item3;
         [System.Xml.Serialization.XmlIgnoreAttribute()]
@@ -1851,8 +1854,7 @@ namespace TelroLia.Reports.NRT24Pres.MCH {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.lmonte.com/besm/NRCCMCH01E")]
     public enum NRCCMCH01ESection_IRowI04_ThermostatType {
-        [System.Xml.Serialization.XmlEnumAttribute("")]
-        Item,
+        EMCS, RoomUnit, DR, Setback, YesCentralSystem,
     }
 
     [System.SerializableAttribute()]

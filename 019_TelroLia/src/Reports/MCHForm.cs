@@ -842,7 +842,7 @@ namespace TelroLia.Reports
                 Item1 = NRCCMCH01ESection_FRowFa03_NotApplicableMessage._,
                 Item2 = c.CoolOutput < 65000 ? NRCCMCH01ESection_FRowFa04_EfficiencyType.HSPF : NRCCMCH01ESection_FRowFa04_EfficiencyType.COP_Heat,
                 Item3ElementName = Item3ChoiceType.FEDSEER_EER,
-                Item3 = AllStandards.StdHPHeatEff(c.CoolOutput, !c.SinglePhase),
+                Item3 = math.ToDecimal(AllStandards.StdHPHeatEff(c.CoolOutput, !c.SinglePhase), 1),
                 Item4ElementName = c.CoolOutput < 65000 ? Item4ChoiceType.regionsouth : Item4ChoiceType.regionnorth,
                 Item4 = math.ToDecimal(c.Heating.Eff, 1),
                 Item5 = false
