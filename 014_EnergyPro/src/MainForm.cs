@@ -41,7 +41,7 @@ namespace EnergyPro
             EventHandler news = delegate { FeedForm.DisplayAsync(); };
             EventHandler license = delegate { Licensing.ModifyLicense(); ShowLicenseStatus(); };
             EventHandler showHelp = delegate { helpForm.ShowHelp(0); };
-            EventHandler account = delegate { using (RegistrationForm form = new RegistrationForm()) form.ShowDialog(this); };
+            EventHandler account = delegate { using (RegistrationForm form = new RegistrationForm(project)) form.ShowDialog(this); };
             EventHandler newProject = delegate { NewProject(); };
             EventHandler open = delegate { OpenWithDialog(false); };
             EventHandler save = delegate { Save(); };

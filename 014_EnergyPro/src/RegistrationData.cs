@@ -3,6 +3,7 @@ using TelroLia.Services.Contracts;
 using TelroLia.UI.Process;
 using System;
 using System.Collections.Generic;
+using System.Net;
 using System.ServiceModel.Security;
 using System.Windows.Forms;
 
@@ -73,6 +74,13 @@ namespace EnergyPro
 
 
         /// <summary>
+        /// The service's refusal of the password (HTTP 401): .NET reports it as
+        /// MessageSecurityException, Mono as a WebException carrying the 401 response.
+        /// </summary>
+        static bool PasswordRefused(Exception e) =>
+            e is MessageSecurityException || (e as WebException)?.Response is HttpWebResponse r && r.StatusCode == HttpStatusCode.Unauthorized;
+
+        /// <summary>
         /// Runs func on a fresh AccountController and turns any failure into a message dialog, so
         /// callers never see an exception. On failure the result is default(Y): 0 for
         /// AccountBalance, null for AccountActivity.
@@ -84,8 +92,10 @@ namespace EnergyPro
             {
                 obj = func(Controller);
             }
-            catch (MessageSecurityException)
+            catch (Exception e) when (PasswordRefused(e))
             {
+                // Mono leaves the refused answer open, holding one of the client's connections.
+                (e as WebException)?.Response.Close();
                 MessageBox.Show("You have entered an invalid account Password.\nPlease go into the Account tab under the Registration Dialog and reenter your password.", "EnergyPro Registration", MessageBoxButtons.OK);
             }
             catch (Exception e)
@@ -106,8 +116,10 @@ namespace EnergyPro
             {
                 obj = func(contr);
             }
-            catch (MessageSecurityException)
+            catch (Exception e) when (PasswordRefused(e))
             {
+                // Mono leaves the refused answer open, holding one of the client's connections.
+                (e as WebException)?.Response.Close();
                 MessageBox.Show("You have entered an invalid account Password.\nPlease go into the Account tab under the Registration Dialog and reenter your password.", "EnergyPro Registration", MessageBoxButtons.OK);
             }
             catch (Exception e)

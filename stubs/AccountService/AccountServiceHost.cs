@@ -63,6 +63,9 @@ namespace AccountService
 
         void Handle(HttpListenerContext context)
         {
+            // Each answer closes its connection: a connection the client kept alive would outlive a
+            // stopped host, and the next host on the port (tests start one per test) never answers it.
+            context.Response.KeepAlive = false;
             try
             {
                 var identity = context.User?.Identity as HttpListenerBasicIdentity;

@@ -8,7 +8,7 @@ using TelroLia.Services.Entities;
 using Xunit;
 using Xunit.Abstractions;
 
-// The tests share the static User and Credentials. The account test runs first: under Mono in the
+// The tests share the static User and Credentials. The account and registration tests run first: under Mono in the
 // test host, once the feed test's FeedForm has stored its setting, the client endpoints of this
 // test's App.config are no longer found (the program itself, whose config is its own, is not hit).
 // The main window test, which reads the HelpFile setting, runs second for the same reason.
@@ -20,7 +20,7 @@ namespace EnergyPro.Tests
     public class AccountTestsFirst : ITestCollectionOrderer
     {
         public IEnumerable<ITestCollection> OrderTestCollections(IEnumerable<ITestCollection> collections) =>
-            collections.OrderBy(c => c.DisplayName.EndsWith(".AccountTests") ? 0 : c.DisplayName.EndsWith(".MainWindowTests") ? 1 : 2);
+            collections.OrderBy(c => c.DisplayName.EndsWith(".AccountTests") || c.DisplayName.EndsWith(".RegistrationTests") ? 0 : c.DisplayName.EndsWith(".MainWindowTests") ? 1 : 2);
     }
 
     public class AccountTests
@@ -38,7 +38,7 @@ namespace EnergyPro.Tests
             try
             {
                 User.LicenseNo = "200001";
-                using (RegistrationForm form = new RegistrationForm())
+                using (RegistrationForm form = new RegistrationForm(RegistrationTests.PlanProject()))
                 using (Timer closer = new Timer { Interval = 500 })
                 {
                     // A service error's message box is closed, so the test fails instead of hanging.
