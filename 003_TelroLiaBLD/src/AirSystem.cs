@@ -1227,7 +1227,7 @@ namespace TelroLia.BLD
 		{
 			double total = 0;
 			foreach (Zone z in Zones)
-				if (z.ZoneType == ZoneType.Residential)
+				if (z.ZoneType == ZoneType.SF)
 					total += z.Dwelling.Multiplier;
 			return (int)total;
 		}

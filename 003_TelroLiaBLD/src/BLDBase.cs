@@ -431,7 +431,7 @@ namespace TelroLia.BLD
 
 		public bool NR {
 			// A surface with no zone counts as unconditioned here.
-			get { return Zone == null || Zone.ZoneType == ZoneType.Unconditioned; }
+			get { return Zone == null || Zone.ZoneType == ZoneType.SFGarage; }
 		}
 		#endregion
 
@@ -497,7 +497,7 @@ namespace TelroLia.BLD
 							// An altered surface in a conditioned zone uses the prescriptive
 							// U-factor from ResAltT24U; other altered surfaces use the altered
 							// table.
-							if( Zone.ZoneType == ZoneType.Conditioned ) { // worthless component
+							if( Zone.ZoneType == ZoneType.NR ) { // worthless component
 								return new Value( UnitType.BTUPERHRSQFTF, ResAltT24U );
 							} else {
 								return CAEnvStd.StdAltOpaqueU( JA4Index() );

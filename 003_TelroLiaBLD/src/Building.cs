@@ -120,7 +120,7 @@ namespace TelroLia.BLD
       {
         foreach (Zone zone in Zones)
         {
-          if (zone.ZoneType == ZoneType.Residential || zone.ZoneType == ZoneType.APARTMENT)
+          if (zone.ZoneType == ZoneType.SF || zone.ZoneType == ZoneType.MF)
           {
             yield return zone.Dwelling;
           }
@@ -1166,7 +1166,7 @@ namespace TelroLia.BLD
         DataTypes.FuelType retval = DataTypes.FuelType.Gas;
         foreach (Zone zone in Zones)
         {
-          if (zone.ZoneType == ZoneType.Residential && zone.Dwelling.RangeIncluded && zone.Dwelling.RangeFuel == DataTypes.FuelType.Electric)
+          if (zone.ZoneType == ZoneType.SF && zone.Dwelling.RangeIncluded && zone.Dwelling.RangeFuel == DataTypes.FuelType.Electric)
           {
             retval = DataTypes.FuelType.Electric;
           }
@@ -1182,7 +1182,7 @@ namespace TelroLia.BLD
         DataTypes.FuelType retval = DataTypes.FuelType.Gas;
         foreach (Zone zone in Zones)
         {
-          if (zone.ZoneType == ZoneType.Residential && zone.Dwelling.DryerIncluded && zone.Dwelling.DryerFuel == DataTypes.FuelType.Electric)
+          if (zone.ZoneType == ZoneType.SF && zone.Dwelling.DryerIncluded && zone.Dwelling.DryerFuel == DataTypes.FuelType.Electric)
           {
             retval = DataTypes.FuelType.Electric;
           }
@@ -5133,7 +5133,7 @@ namespace TelroLia.BLD
       double number = 0;
       foreach (Zone zone in Zones)
       {
-        if (zone.ZoneType == ZoneType.Residential || zone.ZoneType == ZoneType.APARTMENT)
+        if (zone.ZoneType == ZoneType.SF || zone.ZoneType == ZoneType.MF)
         {
           // The dwelling multiplier is treated as at least 1, so a single unit whose multiplier is
           // 0 still counts its bedrooms.
@@ -5194,7 +5194,7 @@ namespace TelroLia.BLD
     {
       foreach (Zone zone in Zones)
       {
-        if (zone.ZoneType == ZoneType.Garage)
+        if (zone.ZoneType == ZoneType.SFGarage)
         {
           return true;
         }
@@ -5206,7 +5206,7 @@ namespace TelroLia.BLD
     {
       foreach (Zone zone in Zones)
       {
-        if (zone.ZoneType == ZoneType.Garage)
+        if (zone.ZoneType == ZoneType.SFGarage)
         {
           foreach (Room room in zone.Rooms)
           {
@@ -5235,9 +5235,9 @@ namespace TelroLia.BLD
       double ret = 0;
       foreach (Zone zone in Zones)
       {
-        if (zone.ZoneType == ZoneType.Residential ||
-            zone.ZoneType == ZoneType.Garage ||
-            zone.ZoneType == ZoneType.APARTMENT ||
+        if (zone.ZoneType == ZoneType.SF ||
+            zone.ZoneType == ZoneType.SFGarage ||
+            zone.ZoneType == ZoneType.MF ||
             zone.ZoneType == ZoneType.EXCEPTIONAL)
         {
           foreach (Room room in zone.Rooms)

@@ -104,7 +104,7 @@ namespace TelroLia.BLD
 					{
 						case "Single Family":
 							if ((int)zonetype == 5)
-								ZoneType = ZoneType.Unconditioned;
+								ZoneType = ZoneType.SFGarage;
 							else
 								ZoneType = ZoneType.SF;
 							break;
@@ -113,13 +113,13 @@ namespace TelroLia.BLD
 							ZoneType = ZoneType.MF;
 							break;
 						case "Hotel/Motel Guest Room":
-							ZoneType = ZoneType.Dorm;
+							ZoneType = ZoneType.HM;
 							break;
 						// Any other occupancy becomes a Toilets zone, and its conditioning type is
 						// taken from the old zonetype index. Indexes other than 0, 2 and 6 keep
 						// whatever conditioning type was stored.
 						default:
-							ZoneType = ZoneType.Toilets;
+							ZoneType = ZoneType.NR;
 							switch ((int)zonetype)
 							{
 								case 0:
@@ -229,11 +229,11 @@ namespace TelroLia.BLD
 				{
 					case ZoneType.SF:
 					case ZoneType.MF:
-					case ZoneType.Dorm:
+					case ZoneType.HM:
 						return ConditioningType.Conditioned;
-					case ZoneType.Unconditioned:
+					case ZoneType.SFGarage:
 						return ConditioningType.Unconditioned;
-					case ZoneType.OpenOffice:
+					case ZoneType.MFCommon:
 						if (conditioningType == ConditioningType.Conditioned)
 							return ConditioningType.Conditioned;
 						else
@@ -266,14 +266,14 @@ namespace TelroLia.BLD
 			{
 				switch (zoneType)
 				{
-					case ZoneType.Unconditioned:
+					case ZoneType.SFGarage:
 					case ZoneType.SF:
 						return "Single Family";
 					case ZoneType.MF:
 						return "Multi-Family";
-					case ZoneType.OpenOffice:
+					case ZoneType.MFCommon:
 						return mfoccupancy;
-					case ZoneType.Dorm:
+					case ZoneType.HM:
 						return "Hotel/Motel Guest Room";
 					default:
 						return occupancy;
@@ -315,13 +315,13 @@ namespace TelroLia.BLD
 			{
 				switch (zoneType)
 				{
-					case ZoneType.Unconditioned:
+					case ZoneType.SFGarage:
 					case ZoneType.SF:
 					case ZoneType.MF:
 						return "NA";
-					case ZoneType.OpenOffice:
+					case ZoneType.MFCommon:
 						return mfventfunction;
-					case ZoneType.Dorm:
+					case ZoneType.HM:
 						return "Lodging - Bedroom/living room";
 					default:
 						return ventfunction;
@@ -1062,7 +1062,7 @@ namespace TelroLia.BLD
 		{
 			get
 			{
-				if (zoneType == ZoneType.OpenOffice)
+				if (zoneType == ZoneType.MFCommon)
 					return MFOccupancy;
 				else
 					return Occupancy;
@@ -1073,7 +1073,7 @@ namespace TelroLia.BLD
 		{
 			get
 			{
-				if (zoneType == ZoneType.OpenOffice)
+				if (zoneType == ZoneType.MFCommon)
 					return MFVentFunction;
 				else
 					return VentFunction;
@@ -1084,7 +1084,7 @@ namespace TelroLia.BLD
 		{
 			get
 			{
-				if (ZoneType == ZoneType.Unconditioned || ZoneType == ZoneType.SF)
+				if (ZoneType == ZoneType.SFGarage || ZoneType == ZoneType.SF)
 					return "# of Floors:";
 				else
 					return "Floor Number:";
@@ -1184,14 +1184,14 @@ namespace TelroLia.BLD
 		{
 			get
 			{
-				return zoneType == ZoneType.MF || zoneType == ZoneType.OpenOffice;
+				return zoneType == ZoneType.MF || zoneType == ZoneType.MFCommon;
 			}
 		}
 		public bool EnableNRExhaust
 		{
 			get
 			{
-				return ZoneType == ZoneType.Toilets|| zoneType == ZoneType.Dorm;
+				return ZoneType == ZoneType.NR|| zoneType == ZoneType.HM;
 			}
 		}
 
@@ -1218,7 +1218,7 @@ namespace TelroLia.BLD
 			{
 				// && binds tighter than ||, so OpenOffice always qualifies, and MultiFamily
 				// qualifies only with non-default IAQ.
-				return zoneType == ZoneType.OpenOffice ||
+				return zoneType == ZoneType.MFCommon ||
 					zoneType == ZoneType.MF && Building.NonDefaultIAQ;
 			}
 		}
@@ -1227,7 +1227,7 @@ namespace TelroLia.BLD
 		{
 			get
 			{
-				return EnableSF || zoneType == ZoneType.MF || zoneType == ZoneType.Dorm;
+				return EnableSF || zoneType == ZoneType.MF || zoneType == ZoneType.HM;
 			}
 
 		}
@@ -1266,7 +1266,7 @@ namespace TelroLia.BLD
 			// OpenOffice zones look up the MF occupancy table.
 			if (occupancy == null)
 				return null;
-			if (ZoneType == ZoneType.OpenOffice)
+			if (ZoneType == ZoneType.MFCommon)
 				return AllStandards.MFOccStd(Occupancy);
 			return AllStandards.OccStd(Occupancy);
 		}

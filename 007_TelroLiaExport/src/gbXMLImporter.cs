@@ -50,6 +50,9 @@ namespace TelroLia.Export
         /// </summary>
         private string occupancy = "All other";
         private string ashraeOcc = "Building Area Office";
+        // The zone type that the occupancy names (the fixed types answer their own occupancy).
+        private TelroLia.Common.ZoneType ZoneTypeOfOccupancy => occupancy == "Multi-Family" ? TelroLia.Common.ZoneType.MF
+            : occupancy == "Hotel/Motel Guest Room" ? TelroLia.Common.ZoneType.HM : TelroLia.Common.ZoneType.NR;
         private List<Zone> zones = new List<Zone>();
         private List<Room> rooms = new List<Room>();
         /// <summary>
@@ -611,6 +614,7 @@ namespace TelroLia.Export
             {
                 zone = new Zone((AirSystem)null);
                 zone.Name = space.zoneIdRef;
+                zone.ZoneType = ZoneTypeOfOccupancy;
                 zone.Occupancy = occupancy;
                 zone.ASHRAEOccupancy = ashraeOcc;
                 zones.Add(zone);
@@ -1481,6 +1485,7 @@ namespace TelroLia.Export
         {
             Zone newZone = new Zone((AirSystem)null);
             newZone.Name = zone.id;
+            newZone.ZoneType = ZoneTypeOfOccupancy;
             newZone.Occupancy = occupancy;
             newZone.ASHRAEOccupancy = ashraeOcc;
             if (zone.Items == null)

@@ -1011,7 +1011,7 @@ namespace TelroLia.BuildingWizard
 
       TelroLia.BLD.Zone Zone = new TelroLia.BLD.Zone(System);
       Zone.Name = "Zone " + ZoneNum.ToString();
-      Zone.ZoneType = ZoneType.Conditioned;
+      Zone.ZoneType = ZoneType.NR;
       Zone.Occupancy = "Office Area (>250 square feet)";
       Zone.VentFunction = "Office - Office space";
       TelroLia.BLD.Room Room = new TelroLia.BLD.Room(Zone);

@@ -80,8 +80,7 @@ namespace TelroLia.BuildingWizard
 		public bool ZoneIsValid()
 		{
 			errors.Clear();
-			// The wizard makes its zones ZoneType.Conditioned, which no occupancy set lists.
-			if (zone.ZoneType == ZoneType.Conditioned ? zone.FloorArea() == 0 : !zone.IsValid(nonres ? AllStandards.NonresidentialSet() : AllStandards.SingleFamilySet()))
+			if (!zone.IsValid(nonres ? AllStandards.NonresidentialSet() : AllStandards.SingleFamilySet()))
 			{
 				errors.Add(zone.Name + " has no floor area, or a zone type this building does not allow.");
 			}

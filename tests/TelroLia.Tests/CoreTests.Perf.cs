@@ -21,7 +21,7 @@ namespace TelroLia.Tests
     [Collection("core")]
     public class CorePerformanceTests
     {
-        static string TempFile(string ext)
+        internal static string TempFile(string ext)
         {
             return Path.Combine(Path.GetTempPath(), "CoreTests-" + Guid.NewGuid().ToString("N") + ext);
         }
@@ -30,7 +30,7 @@ namespace TelroLia.Tests
         /// A project saved under a temporary folder, its results folder there too, and the weather
         /// files its runs open.
         /// </summary>
-        static Project RunProject(ZoneType type, double floorArea, string folder)
+        internal static Project RunProject(ZoneType type, double floorArea, string folder)
         {
             Directory.CreateDirectory(folder);
             Project project = CoreTests.SmallProject(type, floorArea, 60);
@@ -45,7 +45,7 @@ namespace TelroLia.Tests
         /// the host's folder, not this output folder: a link there points at the BEMRun.exe built
         /// beside the tests. Removed by the caller.
         /// </summary>
-        static string LinkBEMRun()
+        internal static string LinkBEMRun()
         {
             // Mono looks for BEMRun's libraries in MONO_PATH too; the engine process inherits it.
             Environment.SetEnvironmentVariable("MONO_PATH", AppDomain.CurrentDomain.BaseDirectory);
@@ -75,7 +75,7 @@ namespace TelroLia.Tests
         /// <summary>
         /// Starts the calc as the calculation manager does and waits for it to finish.
         /// </summary>
-        static void RunToEnd(Calc calc)
+        internal static void RunToEnd(Calc calc)
         {
             // The runs' completions come back on this thread one at a time, as on the program's
             // window thread.
@@ -134,7 +134,7 @@ namespace TelroLia.Tests
                 foreach (bool cardinal in new[] { false, true })
                 {
                     // The residential model holds the dwelling zones.
-                    Project project = RunProject(ZoneType.Dwelling, 1500, folder);
+                    Project project = RunProject(ZoneType.SF, 1500, folder);
                     project.Building.BuildType = BuildType.New;
                     ResT24PerfCalc calc = project.CalcMgr.ResT24Perf;
                     calc.Cardinal = cardinal;

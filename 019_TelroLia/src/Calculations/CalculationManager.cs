@@ -1163,7 +1163,7 @@ namespace TelroLia.Calculations
                                         zones[nextZone] += 1;
 									// Except for multifamily dwelling zones, the zones on both
 									// sides of an interior must have equal multipliers.
-									if (zone.ZoneType != ZoneType.MULTIFAMILYDWELLING && zone.Multiplier() != nextZone.Multiplier())
+									if (zone.ZoneType != ZoneType.MF && zone.Multiplier() != nextZone.Multiplier())
 										Diag.AddName(1105, interior, interior.Name);
                                 }
                             }
@@ -1289,7 +1289,7 @@ namespace TelroLia.Calculations
                     }
                 }
                 // check whole zone
-                if (maxArea > total * 0.4 && zone.ZoneType == ZoneType.MULTIFAMILYDWELLING && maxSurfaceType == MaxSurfaceType.Surface)
+                if (maxArea > total * 0.4 && zone.ZoneType == ZoneType.MF && maxSurfaceType == MaxSurfaceType.Surface)
                     Diag.AddName(1092, maxSurface, maxSurface.Name, zone.Name);
             }
         }
@@ -1494,7 +1494,7 @@ namespace TelroLia.Calculations
             IAQType Supply = IAQType.CalcIAQ, Exhaust = IAQType.CalcIAQ;
             foreach (Zone z in Building.Zones)
             {
-                if (z.ZoneType == ZoneType.MULTIFAMILYDWELLING)
+                if (z.ZoneType == ZoneType.MF)
                 {
                     if (z.Dwelling.SupplyIAQ == IAQType.UserIAQ || z.Dwelling.ExhaustIAQ == IAQType.UserIAQ)
                     {
@@ -1505,7 +1505,7 @@ namespace TelroLia.Calculations
             }
             foreach (Zone z in Building.Zones)
             {
-                if (z.ZoneType == ZoneType.MULTIFAMILYDWELLING)
+                if (z.ZoneType == ZoneType.MF)
                 {
                     if (z.Dwelling.SupplyIAQ == IAQType.UserIAQ || z.Dwelling.ExhaustIAQ == IAQType.UserIAQ)
                     {
@@ -2049,12 +2049,12 @@ namespace TelroLia.Calculations
                             if (zone.Occupancy == "Single Family" || zone.Occupancy == "Multi-Family" || zone.Occupancy == "Hotel/Motel Guest Room")
                                 Diag.AddName(1011, zone, zone.Name);
                         // Check Occup Type
-                        if (!zone.IsValid(set) && zone.ZoneType != ZoneType.Unconditioned)
+                        if (!zone.IsValid(set) && zone.ZoneType != ZoneType.SFGarage)
                             Diag.AddName(1117, zone, zone.Name);
                         // Zones with single-family occupancy or unconditioned zones get 1118. All
                         // others except unconditioned get 1117, so every zone gets exactly one of
                         // these messages.
-                        if (zone.IsValid(set) || zone.ZoneType == ZoneType.Unconditioned)
+                        if (zone.IsValid(set) || zone.ZoneType == ZoneType.SFGarage)
                             Diag.AddName(1118, zone, zone.Name);
                         if (zone.Occupancy.Contains("Parking Garage") && zone.ConditioningType != ConditioningType.F100N00)
                             Diag.AddName(1126, zone, zone.Name);
@@ -2068,7 +2068,7 @@ namespace TelroLia.Calculations
                         // Check Floor Areas
                         if (zone.Conditioned())
                         {
-                            if (zone.ZoneType == ZoneType.MULTIFAMILYDWELLING || zone.ZoneType == ZoneType.ADU)
+                            if (zone.ZoneType == ZoneType.MF || zone.ZoneType == ZoneType.ADU)
                             {
                                 double calcArea = zone.Dwelling.FloorArea * zone.Dwelling.Multiplier;
                                 if (Math.Round(calcArea, 0) != Math.Round(zone.ZoneArea, 0))

@@ -395,7 +395,7 @@ namespace TelroLia.EPProject
 
                             switch (zn.ZoneType)
                             {
-                                case ZoneType.Dwelling:
+                                case ZoneType.SF:
                                     resZns[zn] = NewResZn(plant, sys, zn, resDHWSys,
                                         hvacSys, fpfc);
                                     break;
@@ -749,7 +749,7 @@ namespace TelroLia.EPProject
                                     default:
                                         spc.CondgType = CBEM.CondgTypeType.DirectlyConditioned;
 
-                                        if (zn.ZoneType == ZoneType.Guest)
+                                        if (zn.ZoneType == ZoneType.HM)
                                         {
                                             spc.HotelMotelGuestRmCnt = (int)zn.Dwelling.Multiplier;
                                         }
@@ -1034,7 +1034,7 @@ namespace TelroLia.EPProject
                     {
                         if (resZn.FloorArea() > 0)
                         {
-                            if (resZn.ZoneType == ZoneType.NR || resZn.ZoneType == ZoneType.Guest)
+                            if (resZn.ZoneType == ZoneType.NR || resZn.ZoneType == ZoneType.HM)
                             {
                                 // Name.Equals throws if a listed story has a null name.
                                 var nStory = resZn.Story == null || resZn.Story.Name == null ||
@@ -1088,7 +1088,7 @@ namespace TelroLia.EPProject
                     {
                         if (zn.FloorArea() > 0)
                         {
-                            if (zn.ZoneType == ZoneType.Dwelling || zn.ZoneType == ZoneType.DDParent)
+                            if (zn.ZoneType == ZoneType.SF || zn.ZoneType == ZoneType.DDParent)
                             {
                                 var nStory = zn.Story == null || zn.Story.Name == null ||
                                              !Building.Stories.Any(i => i.Name.Equals(zn.Story.Name));
@@ -1098,7 +1098,7 @@ namespace TelroLia.EPProject
                                 {
                                     switch (zn.ZoneType)
                                     {
-                                        case ZoneType.Dwelling:
+                                        case ZoneType.SF:
                                             addResZns.Add(resZns[zn]);
                                             break;
 

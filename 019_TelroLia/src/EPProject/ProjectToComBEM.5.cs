@@ -360,7 +360,7 @@ namespace TelroLia.EPProject
 			// The room's parent is assumed to be a Zone; a room whose parent is not a Zone makes Z
 			// null and the next line throws.
 			Zone Z = Locat.Parent as Zone;
-			if (Z.ZoneType != ZoneType.Conditioned && Z.ZoneType != ZoneType.Buffer)
+			if (Z.ZoneType != ZoneType.NR && Z.ZoneType != ZoneType.Buffer)
 				return "- none -";
 			return "S-" + SpaceName(Z);
 		}
@@ -373,7 +373,7 @@ namespace TelroLia.EPProject
 		    if ((Locat == null)|| SpaceName(Locat.Parent as Zone) == "")
 				return false;
 			Zone Z = Locat.Parent as Zone;
-			if (Z.ZoneType == ZoneType.Conditioned || Z.ZoneType == ZoneType.Buffer)
+			if (Z.ZoneType == ZoneType.NR || Z.ZoneType == ZoneType.Buffer)
 				return true;
 			return false;
 		}

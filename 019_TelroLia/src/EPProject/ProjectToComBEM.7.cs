@@ -455,7 +455,7 @@ namespace TelroLia.EPProject
             bool altOrExist = false;
             foreach (Zone tz in Building.Zones)
             {
-                if ((zone == null && tz.ZoneType == ZoneType.Conditioned) || (zone != null && zone == tz))
+                if ((zone == null && tz.ZoneType == ZoneType.NR) || (zone != null && zone == tz))
                 {
                     foreach (Room r in tz.Rooms)
                     {
@@ -485,7 +485,7 @@ namespace TelroLia.EPProject
         {
             foreach (Zone tz in Building.Zones)
             {
-                if ((zone == null && tz.ZoneType == ZoneType.Conditioned) || (zone != null && zone == tz))
+                if ((zone == null && tz.ZoneType == ZoneType.NR) || (zone != null && zone == tz))
                 {
                     foreach (Room r in tz.Rooms)
                     {
@@ -513,7 +513,7 @@ namespace TelroLia.EPProject
             double refl = 0, ttArea = 0;
             foreach (Zone tz in Building.Zones)
             {
-                if ((zone == null && tz.ZoneType == ZoneType.Conditioned) || (zone != null && zone == tz))
+                if ((zone == null && tz.ZoneType == ZoneType.NR) || (zone != null && zone == tz))
                 {
                     foreach (Room r in tz.Rooms)
                     {
@@ -550,7 +550,7 @@ namespace TelroLia.EPProject
             double emittance = 0, ttArea = 0;
             foreach (Zone tz in Building.Zones)
             {
-                if ((zone == null && tz.ZoneType == ZoneType.Conditioned) || (zone != null && zone == tz))
+                if ((zone == null && tz.ZoneType == ZoneType.NR) || (zone != null && zone == tz))
                 {
                     foreach (Room r in tz.Rooms)
                     {
@@ -588,7 +588,7 @@ namespace TelroLia.EPProject
             double rise = 0, ttArea = 0;
             foreach (Zone tz in Building.Zones)
             {
-                if ((zone == null && tz.ZoneType == ZoneType.Conditioned) || (zone != null && zone == tz))
+                if ((zone == null && tz.ZoneType == ZoneType.NR) || (zone != null && zone == tz))
                 {
                     foreach (Room r in tz.Rooms)
                     {
@@ -617,7 +617,7 @@ namespace TelroLia.EPProject
         {
             foreach (Zone tz in Building.Zones)
             {
-                if ((zone == null && tz.ZoneType == ZoneType.Conditioned) || (zone != null && zone == tz))
+                if ((zone == null && tz.ZoneType == ZoneType.NR) || (zone != null && zone == tz))
                 {
                     foreach (Room r in tz.Rooms)
                     {
@@ -647,7 +647,7 @@ namespace TelroLia.EPProject
         {
             foreach (Zone tz in Building.Zones)
             {
-                if ((zone == null && tz.ZoneType == ZoneType.Conditioned) || (zone != null && zone == tz))
+                if ((zone == null && tz.ZoneType == ZoneType.NR) || (zone != null && zone == tz))
                 {
                     foreach (Room r in tz.Rooms)
                     {
@@ -677,7 +677,7 @@ namespace TelroLia.EPProject
         {
             foreach (Zone tz in Building.Zones)
             {
-                if ((zone == null && tz.ZoneType == ZoneType.Conditioned) || (zone != null && zone == tz))
+                if ((zone == null && tz.ZoneType == ZoneType.NR) || (zone != null && zone == tz))
                 {
                     foreach (Room r in tz.Rooms)
                     {
@@ -708,7 +708,7 @@ namespace TelroLia.EPProject
             double roof = 0, ttArea = 0;
             foreach (Zone tz in Building.Zones)
             {
-                if ((zone == null && tz.ZoneType == ZoneType.Conditioned) || (zone != null && zone == tz))
+                if ((zone == null && tz.ZoneType == ZoneType.NR) || (zone != null && zone == tz))
                 {
                     foreach (Room r in tz.Rooms)
                     {
@@ -745,7 +745,7 @@ namespace TelroLia.EPProject
             double rValue = 0, ttArea = 0;
             foreach (Zone tz in Building.Zones)
             {
-                if ((zone == null && tz.ZoneType == ZoneType.Conditioned) || (zone != null && zone == tz))
+                if ((zone == null && tz.ZoneType == ZoneType.NR) || (zone != null && zone == tz))
                 {
                     foreach (Room r in tz.Rooms)
                     {

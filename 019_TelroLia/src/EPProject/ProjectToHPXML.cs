@@ -977,8 +977,8 @@ namespace TelroLia.EPProject
             // neighbour's parent is a Zone.
             if (interior.NextTo.Parent is BLD.Zone zone)
             {
-                if (zone.ZoneType == Common.ZoneType.Garage
-                    || interior.Zone.ZoneType == Common.ZoneType.Garage)
+                if (zone.ZoneType == Common.ZoneType.SFGarage
+                    || interior.Zone.ZoneType == Common.ZoneType.SFGarage)
                 {
                     return true;
                 }
@@ -991,7 +991,7 @@ namespace TelroLia.EPProject
             // other neighbour counts as living space.
             if (interior.NextTo.Parent is BLD.Zone zone)
             {
-                if (zone.ZoneType == Common.ZoneType.Garage)
+                if (zone.ZoneType == Common.ZoneType.SFGarage)
                     return BEM.AdjacentTo_simple.garage;
             }
             return BEM.AdjacentTo_simple.livingspace;
@@ -1022,7 +1022,7 @@ namespace TelroLia.EPProject
         {
             // Attic roofs face a vented or unvented attic depending on AtticUnventilated. Other
             // roofs face the garage or the living space, according to their zone.
-            var adj = Attic ? roof.Assembly.AtticUnventilated ? BEM.AdjacentTo_simple.atticunvented : BEM.AdjacentTo_simple.atticvented : roof.Zone.ZoneType == Common.ZoneType.Garage ? BEM.AdjacentTo_simple.garage : BEM.AdjacentTo_simple.livingspace;
+            var adj = Attic ? roof.Assembly.AtticUnventilated ? BEM.AdjacentTo_simple.atticunvented : BEM.AdjacentTo_simple.atticvented : roof.Zone.ZoneType == Common.ZoneType.SFGarage ? BEM.AdjacentTo_simple.garage : BEM.AdjacentTo_simple.livingspace;
             return new BEM.EnclosureRoofsRoof()
             {
                 SystemIdentifier = ToID("Roof-" + index.ToString()),
@@ -1062,7 +1062,7 @@ namespace TelroLia.EPProject
                                 {
                                     SystemIdentifier = ToID("Ceiling-" + AtticIndex.ToString()),
                                     ExteriorAdjacentTo = new BEM.AdjacentTo { Value = roof.Assembly.AtticUnventilated ? BEM.AdjacentTo_simple.atticunvented : BEM.AdjacentTo_simple.atticvented },
-                                    InteriorAdjacentTo = new BEM.AdjacentTo { Value = zone.ZoneType == Common.ZoneType.Garage ? BEM.AdjacentTo_simple.garage : BEM.AdjacentTo_simple.livingspace },
+                                    InteriorAdjacentTo = new BEM.AdjacentTo { Value = zone.ZoneType == Common.ZoneType.SFGarage ? BEM.AdjacentTo_simple.garage : BEM.AdjacentTo_simple.livingspace },
                                     Area = ToArea(roof.Area),
                                     Insulation = ToInsulation(roof.Assembly.RValue)
                                 });
@@ -1137,7 +1137,7 @@ namespace TelroLia.EPProject
             {
                 SystemIdentifier = ToID("Wall-"+index.ToString()),
                 ExteriorAdjacentTo = new BEM.AdjacentTo { Value = BEM.AdjacentTo_simple.ambient },
-                InteriorAdjacentTo = new BEM.AdjacentTo { Value = wall.Zone.ZoneType == Common.ZoneType.Garage ? BEM.AdjacentTo_simple.garage : BEM.AdjacentTo_simple.livingspace },
+                InteriorAdjacentTo = new BEM.AdjacentTo { Value = wall.Zone.ZoneType == Common.ZoneType.SFGarage ? BEM.AdjacentTo_simple.garage : BEM.AdjacentTo_simple.livingspace },
                 Area = ToArea(wall.Area),
                 Azimuth = ToAzimuth(wall.Orientation),
                 WallType = new BEM.WallType { Item = WallType(wall.Assembly) },
@@ -1152,7 +1152,7 @@ namespace TelroLia.EPProject
             {
                 SystemIdentifier = ToID("IntWall-" + index.ToString()),
                 ExteriorAdjacentTo = new BEM.AdjacentTo { Value = AdjacentTo(interior) },
-                InteriorAdjacentTo = new BEM.AdjacentTo { Value = interior.Zone.ZoneType == Common.ZoneType.Garage ? BEM.AdjacentTo_simple.garage : BEM.AdjacentTo_simple.livingspace },
+                InteriorAdjacentTo = new BEM.AdjacentTo { Value = interior.Zone.ZoneType == Common.ZoneType.SFGarage ? BEM.AdjacentTo_simple.garage : BEM.AdjacentTo_simple.livingspace },
                 Area = ToArea(interior.Area),
                 Azimuth = ToAzimuth(0),
                 WallType = new BEM.WallType { Item = WallType(interior.Assembly) },
@@ -1243,7 +1243,7 @@ namespace TelroLia.EPProject
         {
             SystemIdentifier = ToID("Floor-" + index.ToString()),
                 ExteriorAdjacentTo = new BEM.AdjacentTo { Value = floor.Crawlspace() ? BEM.AdjacentTo_simple.crawlspaceunvented : BEM.AdjacentTo_simple.ambient },
-                InteriorAdjacentTo = new BEM.AdjacentTo { Value = floor.Zone.ZoneType == Common.ZoneType.Garage ? BEM.AdjacentTo_simple.garage : BEM.AdjacentTo_simple.livingspace },
+                InteriorAdjacentTo = new BEM.AdjacentTo { Value = floor.Zone.ZoneType == Common.ZoneType.SFGarage ? BEM.AdjacentTo_simple.garage : BEM.AdjacentTo_simple.livingspace },
                 Area = ToArea(floor.Area),
                 Insulation = ToInsulation(floor.Assembly.RValue)
          };
@@ -1251,14 +1251,14 @@ namespace TelroLia.EPProject
         {
             SystemIdentifier = ToID("IntFloor-" + index.ToString()),
                 ExteriorAdjacentTo = new BEM.AdjacentTo { Value = AdjacentTo(interior) },
-                InteriorAdjacentTo = new BEM.AdjacentTo { Value = interior.Zone.ZoneType == Common.ZoneType.Garage ? BEM.AdjacentTo_simple.garage : BEM.AdjacentTo_simple.livingspace },
+                InteriorAdjacentTo = new BEM.AdjacentTo { Value = interior.Zone.ZoneType == Common.ZoneType.SFGarage ? BEM.AdjacentTo_simple.garage : BEM.AdjacentTo_simple.livingspace },
                 Area = ToArea(interior.Area),
                 Insulation = ToInsulation(interior.Assembly.RValue)
         };
         BEM.EnclosureFrameFloorsFrameFloor HPXMLCeiling(BLD.Interior interior, int index) => new BEM.EnclosureFrameFloorsFrameFloor
         {
             SystemIdentifier = ToID("IntCeiling-" + index.ToString()),
-                ExteriorAdjacentTo = new BEM.AdjacentTo { Value = interior.Zone.ZoneType == Common.ZoneType.Garage ? BEM.AdjacentTo_simple.garage : BEM.AdjacentTo_simple.livingspace },
+                ExteriorAdjacentTo = new BEM.AdjacentTo { Value = interior.Zone.ZoneType == Common.ZoneType.SFGarage ? BEM.AdjacentTo_simple.garage : BEM.AdjacentTo_simple.livingspace },
                 InteriorAdjacentTo = new BEM.AdjacentTo { Value = AdjacentTo(interior) },
                 Area = ToArea(interior.Area),
                 Insulation = ToInsulation(interior.Assembly.RValue)
@@ -1333,7 +1333,7 @@ namespace TelroLia.EPProject
 
             var ss = new BEM.EnclosureSlabsSlab();
             ss.SystemIdentifier = ToID("Slab-" + index.ToString());
-            ss.InteriorAdjacentTo = new BEM.AdjacentTo { Value = slab.Zone.ZoneType == Common.ZoneType.Garage ? BEM.AdjacentTo_simple.garage : BEM.AdjacentTo_simple.livingspace };
+            ss.InteriorAdjacentTo = new BEM.AdjacentTo { Value = slab.Zone.ZoneType == Common.ZoneType.SFGarage ? BEM.AdjacentTo_simple.garage : BEM.AdjacentTo_simple.livingspace };
             ss.Area = ToArea(slab.Area);
             ss.Thickness = ToLength(4);
             ss.ExposedPerimeter = ToLength(slab.Perimeter);
@@ -1358,7 +1358,7 @@ namespace TelroLia.EPProject
 
             var ss = new BEM.EnclosureSlabsSlab();
             ss.SystemIdentifier = ToID("UGFloor-" + index.ToString());
-            ss.InteriorAdjacentTo = new BEM.AdjacentTo { Value = floor.Zone.ZoneType == Common.ZoneType.Garage ? BEM.AdjacentTo_simple.garage : BEM.AdjacentTo_simple.livingspace };
+            ss.InteriorAdjacentTo = new BEM.AdjacentTo { Value = floor.Zone.ZoneType == Common.ZoneType.SFGarage ? BEM.AdjacentTo_simple.garage : BEM.AdjacentTo_simple.livingspace };
             ss.Area = ToArea(floor.Area);
             ss.Thickness = ToLength(4);
             // Below-grade floors report zero exposed perimeter and take their depth from the
@@ -1404,7 +1404,7 @@ namespace TelroLia.EPProject
             {
                 SystemIdentifier = ToID("UGWall-" + index.ToString()),
                 ExteriorAdjacentTo = new BEM.AdjacentTo { Value = BEM.AdjacentTo_simple.belowgrade },
-                InteriorAdjacentTo = new BEM.AdjacentTo { Value = wall.Zone.ZoneType == Common.ZoneType.Garage ? BEM.AdjacentTo_simple.garage : BEM.AdjacentTo_simple.livingspace },
+                InteriorAdjacentTo = new BEM.AdjacentTo { Value = wall.Zone.ZoneType == Common.ZoneType.SFGarage ? BEM.AdjacentTo_simple.garage : BEM.AdjacentTo_simple.livingspace },
                 Type = new BEM.FoundationWallType { Value = UGType(wall.Assembly) },
                 Height = ToLength(wall.Depth),
                 Area = ToArea(wall.Area),

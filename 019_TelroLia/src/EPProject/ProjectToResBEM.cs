@@ -153,7 +153,7 @@ namespace TelroLia.EPProject
 
             var zone = room.Parent as Zone;
 
-            if (zone.ZoneType == ZoneType.Unconditioned)
+            if (zone.ZoneType == ZoneType.SFGarage)
                 return "- none -";
             
             return ValidCBECCName(zone.Name);
@@ -171,7 +171,7 @@ namespace TelroLia.EPProject
                 var system = plant.Systems[0] as AirSystem;
                 foreach (Zone z in system.Zones)
                 {
-                    if (z.ZoneType == ZoneType.Unconditioned) continue;
+                    if (z.ZoneType == ZoneType.SFGarage) continue;
                     return z;
                 }
             }
@@ -197,7 +197,7 @@ namespace TelroLia.EPProject
 
             foreach (Zone z in System.Zones)
             {
-                if (z.ZoneType == ZoneType.Unconditioned) continue;
+                if (z.ZoneType == ZoneType.SFGarage) continue;
 
                 if (z.AtticArea() <= sa) continue;
 
@@ -217,7 +217,7 @@ namespace TelroLia.EPProject
             var existZones = 0;
 
             foreach (Zone zz in Building.Zones)
-                if (zz.ZoneType == ZoneType.Dwelling)
+                if (zz.ZoneType == ZoneType.SF)
                     existZones++;
 
             if (Building.BuildType == BuildType.New && existZones == 1) return false;
@@ -575,7 +575,7 @@ namespace TelroLia.EPProject
                 {
                     // Only dwelling zones with positive fan airflow get an IAQ fan. Fan names
                     // start at "IAQ Fan0".
-                    if (!(z.Dwelling.IAQFanAirflow > 0) || z.ZoneType != ZoneType.Dwelling) continue;
+                    if (!(z.Dwelling.IAQFanAirflow > 0) || z.ZoneType != ZoneType.SF) continue;
 
                     var unit = IsADU(z) ? "1" : "0";
                     var d = z.Dwelling;
@@ -1090,7 +1090,7 @@ namespace TelroLia.EPProject
 
             foreach (Zone z in Building.Zones)
             {
-                if ((zone == null && z.ZoneType == ZoneType.Unconditioned) || (zone != null && zone == z))
+                if ((zone == null && z.ZoneType == ZoneType.SFGarage) || (zone != null && zone == z))
                     foreach (Room r in z.Rooms)
                         foreach (Component c in r.Components)
                             if (c is Roof)
@@ -1117,7 +1117,7 @@ namespace TelroLia.EPProject
         {
             foreach (Zone z in Building.Zones)
             {
-                if ((zone == null && z.ZoneType == ZoneType.Unconditioned) || (zone != null && zone == z))
+                if ((zone == null && z.ZoneType == ZoneType.SFGarage) || (zone != null && zone == z))
                     foreach (Room r in z.Rooms)
                         foreach (Component c in r.Components)
                             if (c is Roof)
@@ -1143,7 +1143,7 @@ namespace TelroLia.EPProject
 
             foreach (Zone z in Building.Zones)
             {
-                if ((zone == null && z.ZoneType == ZoneType.Unconditioned) || (zone != null && zone == z))
+                if ((zone == null && z.ZoneType == ZoneType.SFGarage) || (zone != null && zone == z))
                     foreach (Room r in z.Rooms)
                         foreach (Component c in r.Components)
                             if (c is Roof)
@@ -1174,7 +1174,7 @@ namespace TelroLia.EPProject
 
             foreach (Zone z in Building.Zones)
             {
-                if ((zone == null && z.ZoneType == ZoneType.Unconditioned) || (zone != null && zone == z))
+                if ((zone == null && z.ZoneType == ZoneType.SFGarage) || (zone != null && zone == z))
                     foreach (Room r in z.Rooms)
                         foreach (Component c in r.Components)
                             if (c is Roof)
@@ -1206,7 +1206,7 @@ namespace TelroLia.EPProject
 
             foreach (Zone z in Building.Zones)
             {
-                if ((zone == null && z.ZoneType == ZoneType.Unconditioned) || (zone != null && zone == z))
+                if ((zone == null && z.ZoneType == ZoneType.SFGarage) || (zone != null && zone == z))
                     foreach (Room r in z.Rooms)
                         foreach (Component c in r.Components)
                             if (c is Roof)
@@ -1229,7 +1229,7 @@ namespace TelroLia.EPProject
         {
             foreach (Zone z in Building.Zones)
             {
-                if ((zone == null && z.ZoneType == ZoneType.Unconditioned) || (zone != null && zone == z))
+                if ((zone == null && z.ZoneType == ZoneType.SFGarage) || (zone != null && zone == z))
                     foreach (Room r in z.Rooms)
                         foreach (Component c in r.Components)
                             if (c is Roof)
@@ -1256,7 +1256,7 @@ namespace TelroLia.EPProject
         {
             foreach (Zone z in Building.Zones)
             {
-                if ((zone == null && z.ZoneType == ZoneType.Unconditioned) || (zone != null && zone == z))
+                if ((zone == null && z.ZoneType == ZoneType.SFGarage) || (zone != null && zone == z))
                     foreach (Room r in z.Rooms)
                         foreach (Component c in r.Components)
                             if (c is Roof)
@@ -1279,7 +1279,7 @@ namespace TelroLia.EPProject
         {
             foreach (Zone z in Building.Zones)
             {
-                if ((zone == null && z.ZoneType == ZoneType.Unconditioned) || (zone != null && zone == z))
+                if ((zone == null && z.ZoneType == ZoneType.SFGarage) || (zone != null && zone == z))
                     foreach (Room r in z.Rooms)
                         foreach (Component c in r.Components)
                             if (c is Roof)
@@ -1305,7 +1305,7 @@ namespace TelroLia.EPProject
 
             foreach (Zone z in Building.Zones)
             {
-                if ((zone == null && z.ZoneType == ZoneType.Unconditioned) || (zone != null && zone == z))
+                if ((zone == null && z.ZoneType == ZoneType.SFGarage) || (zone != null && zone == z))
                     foreach (Room r in z.Rooms)
                         foreach (Component c in r.Components)
                             if (c is Roof)
@@ -1336,7 +1336,7 @@ namespace TelroLia.EPProject
 
             foreach (Zone z in Building.Zones)
             {
-                if ((zone == null && z.ZoneType == ZoneType.Unconditioned) || (zone != null && zone == z))
+                if ((zone == null && z.ZoneType == ZoneType.SFGarage) || (zone != null && zone == z))
                     foreach (Room r in z.Rooms)
                         foreach (Component c in r.Components)
                             if (c is Roof)
@@ -1367,7 +1367,7 @@ namespace TelroLia.EPProject
 
             foreach (Zone z in Building.Zones)
             {
-                if ((zone == null && z.ZoneType == ZoneType.Unconditioned) || (zone != null && zone == z))
+                if ((zone == null && z.ZoneType == ZoneType.SFGarage) || (zone != null && zone == z))
                     foreach (Room r in z.Rooms)
                         foreach (Component c in r.Components)
                             if (c is Roof)
@@ -1404,7 +1404,7 @@ namespace TelroLia.EPProject
 
             foreach (Zone z in Building.Zones)
             {
-                if ((zone == null && z.ZoneType == ZoneType.Unconditioned) ||
+                if ((zone == null && z.ZoneType == ZoneType.SFGarage) ||
                     (zone != null && zone == z))
                     foreach (Room r in z.Rooms)
                         foreach (Component c in r.Components)
@@ -1582,7 +1582,7 @@ namespace TelroLia.EPProject
 
             foreach (Zone z in Building.Zones)
             {
-                if (z.ZoneType == ZoneType.Unconditioned)
+                if (z.ZoneType == ZoneType.SFGarage)
                 {
                     area += z.FloorArea();
                     volume += z.Volume();
@@ -1716,7 +1716,7 @@ namespace TelroLia.EPProject
         {
             if (zone == null)
                 return "";
-            if (zone.ZoneType == ZoneType.Unconditioned)
+            if (zone.ZoneType == ZoneType.SFGarage)
                 return "__Garage__";
 
             return ValidCBECCName(zone.Name);
@@ -3218,7 +3218,7 @@ namespace TelroLia.EPProject
                 foreach (Zone z in s.Zones)
                 {
 
-                    if (z.ZoneType == ZoneType.Unconditioned)  continue;
+                    if (z.ZoneType == ZoneType.SFGarage)  continue;
 
                     if (z.AtticArea() > ht)
                     {
@@ -3415,7 +3415,7 @@ namespace TelroLia.EPProject
                     {
                         // to process attics (this is only a half attempt toward proper attic support)
                         // only existing or new attics, do not support altered attics because you you would have to know that it is verified and the previous roof replacement status has been changed
-                        if (z.ZoneType == ZoneType.Dwelling)
+                        if (z.ZoneType == ZoneType.SF)
                         {
                             // The attic is named from the zone name in the same way that ceilings,
                             // ducts and walls use to refer to it. Change one and the others no

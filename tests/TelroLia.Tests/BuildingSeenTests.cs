@@ -1,0 +1,50 @@
+using System.IO;
+using System.Linq;
+using System.Xml.Linq;
+using TelroLia.Calculations;
+using TelroLia.Common;
+using TelroLia.EPProject;
+using TelroLia.Results;
+using Xunit;
+using Project = TelroLia.EPProject.EPProject;
+using Perf = TelroLia.Tests.CorePerformanceTests;
+
+namespace TelroLia.Tests
+{
+    /// <summary>
+    /// The calculations see the building (issue 19): zone types, the design day of the loads,
+    /// the licence's module names and the engine's water heating.
+    /// </summary>
+    [Collection("core")]
+    public class BuildingSeenTests
+    {
+        [Fact]
+        public void ADwellingCarriesItsFloorAreaIntoTheResidentialRunsAndHPXML()
+        {
+            string folder = Perf.TempFile(""), link = Perf.LinkBEMRun(), hpxml = Perf.TempFile(".xml");
+            try
+            {
+                Project project = Perf.RunProject(ZoneType.SF, 1500, folder);
+                project.Building.BuildType = BuildType.New;
+                ResT24PerfCalc t24 = project.CalcMgr.ResT24Perf;
+                Perf.RunToEnd(t24);
+                Assert.Equal(1500, t24.Result.FloorArea, 3);
+                ResPerfCalc perf = project.CalcMgr.ResPerf;
+                Perf.RunToEnd(perf);
+                Assert.Equal(1500, perf.Result.FloorArea, 3);
+                EnergyUse use = perf.GetResult(ResPerfCalc.ResultType.PROP);
+                Assert.True(use.UtilityElectricity.Consumption + use.UtilityGas.Consumption > 0);
+
+                new ProjectToHPXML().ProjectToXML(project, hpxml);
+                XDocument h = XDocument.Load(hpxml);
+                Assert.Equal(1500, (double)h.Descendants().Single(e => e.Name.LocalName == "ConditionedFloorArea"), 3);
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
+                File.Delete(hpxml);
+                if (link != null) File.Delete(link);
+            }
+        }
+    }
+}
