@@ -9,7 +9,7 @@ namespace TelroLia.BuildingWizard.Tests
 {
     public class WizardTests
     {
-        static Button FindButton(Control parent, string text)
+        internal static Button FindButton(Control parent, string text)
         {
             foreach (Control c in parent.Controls)
             {
@@ -22,13 +22,10 @@ namespace TelroLia.BuildingWizard.Tests
 
         /// <summary>
         /// Steps through every page with Next, giving each zone's room a floor area and a south
-        /// wall, then Finish: the building holds one system, zone and room per zone, and the
-        /// components left at zero area are dropped.
+        /// wall, then Finish.
         /// </summary>
-        [Fact]
-        public void TheWizardFillsTheBuilding()
+        internal static void RunWizard(Project project)
         {
-            Project project = new Project(new LibraryManager());
             using (NonresWizard wizard = new NonresWizard(project))
             {
                 wizard.Show();
@@ -49,6 +46,17 @@ namespace TelroLia.BuildingWizard.Tests
                 Assert.True(finish.Enabled);
                 finish.PerformClick();
             }
+        }
+
+        /// <summary>
+        /// The wizard's building holds one system, zone and room per zone, and the components
+        /// left at zero area are dropped.
+        /// </summary>
+        [Fact]
+        public void TheWizardFillsTheBuilding()
+        {
+            Project project = new Project(new LibraryManager());
+            RunWizard(project);
 
             Zone[] zones = project.Building.Zones.Cast<Zone>().ToArray();
             Assert.NotEmpty(zones);

@@ -287,6 +287,7 @@ namespace TelroLia.Calculations
             // Replaces the field directly rather than through Result, so no "Result" change
             // notification fires here.
             result = new NRT24PresResult();
+            result.FloorArea = Building.FloorArea(AllStandards.NonResCondSpaceSet());
 
             if (Envelope)
             {
