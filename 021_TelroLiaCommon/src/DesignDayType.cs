@@ -6,6 +6,5 @@ namespace TelroLia.Common {
   [System.ComponentModel.TypeConverter( typeof( LocalizedEnumConverter ) )]
   public enum DesignDayType {
            Mon = 0, Tue, Wed, Thu, Fri, Sat, Sun, Ignore
-           , Peak
   }
 }

@@ -46,5 +46,29 @@ namespace TelroLia.Tests
                 if (link != null) File.Delete(link);
             }
         }
+
+        [Fact]
+        public void TheBaselinesAndPerformanceRunsRunAfterALoadCalculation()
+        {
+            string folder = Perf.TempFile("");
+            try
+            {
+                Project nonres = Perf.RunProject(ZoneType.NR, 1000, folder);
+                Perf.RunToEnd(nonres.CalcMgr.Load);
+                foreach (Calc calc in new Calc[] { nonres.CalcMgr.NRPerf, nonres.CalcMgr.NR901Perf })
+                {
+                    Perf.RunToEnd(calc);
+                    Assert.True(calc.ValidResults(), calc.Name);
+                }
+                Project res = Perf.RunProject(ZoneType.SF, 1500, folder);
+                Perf.RunToEnd(res.CalcMgr.Load);
+                Perf.RunToEnd(res.CalcMgr.ResPerf);
+                Assert.True(res.CalcMgr.ResPerf.ValidResults());
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
+            }
+        }
     }
 }

@@ -150,7 +150,7 @@ namespace TelroLia.Calculations
     
         private SummerDesignType summerDesign  ;
         private WinterDesignType winterDesign ;
-        private DesignDayType designday = DesignDayType.Peak;
+        private DesignDayType designday = DesignDayType.Ignore;
         private bool summerWB   ;
         private bool cSVOutput  ;
       
