@@ -182,7 +182,7 @@ namespace EnergyPro
                     //Check if Buildings and Elements module expired
                     DateTime buildingExpired = new DateTime(2028, 12, 31);
                     if (DateTime.Now > buildingExpired && productInfos[3] != "10.5")
-                        TelroLia.Common.User.Calculations.Remove(TelroLia.Common.CalcModule.Buildings.ToString());
+                        TelroLia.Common.User.Calculations.Remove(TelroLia.Common.CalcModule.RM0.ToString());
 
                     return;
                 }

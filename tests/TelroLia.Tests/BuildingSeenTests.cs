@@ -4,6 +4,7 @@ using System.Xml.Linq;
 using TelroLia.Calculations;
 using TelroLia.Common;
 using TelroLia.EPProject;
+using TelroLia.Licensing;
 using TelroLia.Results;
 using Xunit;
 using Project = TelroLia.EPProject.EPProject;
@@ -68,6 +69,27 @@ namespace TelroLia.Tests
             finally
             {
                 Directory.Delete(folder, true);
+            }
+        }
+
+        [Fact]
+        public void EveryCalculationChecksAModuleALicenceCanName()
+        {
+            // The modules the key generators write into a licence, read back as the program reads
+            // a licence's modules.
+            CustomerBase customer = new CustomerBase();
+            Modules.ParseCustomModules("RM0|RM1|RM2|RM3|NRM0|NRM1|NRM2|NRM3|NRM4|NRM5|NRM6|NRM7|NRM8", customer);
+            try
+            {
+                User.Calculations.AddRange(Modules.GetActiveModules(Modules.ModulesString(customer)));
+                Project project = CoreTests.SmallProject(ZoneType.NR, 1000, 60);
+                Assert.NotEmpty(project.CalcMgr.Calculations);
+                foreach (Calc calc in project.CalcMgr.Calculations)
+                    Assert.True(calc.Unlocked, calc.Name);
+            }
+            finally
+            {
+                User.Calculations.Clear();
             }
         }
     }

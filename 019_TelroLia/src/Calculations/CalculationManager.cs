@@ -1570,13 +1570,13 @@ namespace TelroLia.Calculations
             // NRT24Pres, check for any missing allowed modules
             if (NRT24Pres.DoCalc)
             {
-                CalcModule module = CalcModule.NONRES24PRES;
+                CalcModule module = CalcModule.NRM1;
                 if (NRT24Pres.Envelope && !User.Unlocked(module))
                     Diag.AddName(1001, Building, ResourceEnumConverter.ConvertToString(module));
-                module = CalcModule.NONRES24INDOOR;
+                module = CalcModule.NRM2;
                 if (NRT24Pres.IndoorLighting && !User.Unlocked(module))
                     Diag.AddName(1001, Building, ResourceEnumConverter.ConvertToString(module));
-                module = CalcModule.NONRES24OUTDOOR;
+                module = CalcModule.NRM4;
                 if (NRT24Pres.OutdoorLighting && !User.Unlocked(module))
                     Diag.AddName(1001, Building, ResourceEnumConverter.ConvertToString(module));
             }

@@ -103,7 +103,7 @@ namespace TelroLia.Calculations
 
         public override bool Unlocked
         {
-            get { return User.Unlocked( CalcModule.Load ) || User.Unlocked( CalcModule.Envelope ); }
+            get { return User.Unlocked( CalcModule.RM2 ) || User.Unlocked( CalcModule.NRM1 ); }
         }
 
         public override System.Windows.Forms.Control ResultsControl()

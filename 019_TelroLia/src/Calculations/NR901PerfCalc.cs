@@ -57,7 +57,7 @@ namespace TelroLia.Calculations
             ALT,
         }
 
-        public override bool Unlocked => User.Unlocked(CalcModule.NR901Perf);
+        public override bool Unlocked => User.Unlocked(CalcModule.NRM7);
 
         //---constructor-------
         public NR901PerfCalc(TelroLia.EPProject.EPProject project)

@@ -24,7 +24,7 @@ namespace TelroLia.Calculations
 	{
         public override bool Unlocked
         {
-            get { return User.Unlocked( CalcModule.Performance ); }
+            get { return User.Unlocked( CalcModule.NRM8 ); }
         }
 
 		public NRPerfCalc( EPProject.EPProject project )

@@ -76,7 +76,7 @@ namespace TelroLia.Calculations
 
         public override bool Unlocked
         {
-            get { return TelroLia.Common.User.Unlocked(CalcModule.NRT24); }
+            get { return TelroLia.Common.User.Unlocked(CalcModule.NRM6); }
         }
 
 

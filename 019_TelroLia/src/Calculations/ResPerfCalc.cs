@@ -29,7 +29,7 @@ namespace TelroLia.Calculations
         private bool CA;
         public override bool Unlocked
         {
-            get { return TelroLia.Common.User.Unlocked(CalcModule.RESPERF); }
+            get { return TelroLia.Common.User.Unlocked(CalcModule.RM3); }
         }
         public ResPerfCalc(EPProject.EPProject project) : base(CalcType.ResPerf, project)
         {

@@ -221,7 +221,7 @@ namespace TelroLia.Calculations
         {
             get
             {
-                return User.Unlocked(CalcModule.Residential);
+                return User.Unlocked(CalcModule.RM1);
             }
         }
 

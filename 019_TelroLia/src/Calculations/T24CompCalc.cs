@@ -21,7 +21,7 @@ namespace TelroLia.Calculations
         /// </summary>
         public ResT24PresResult Result { get { return result; } set { if (result != value) { result = value; NotifyChange("Result"); } } }
 
-        public override bool Unlocked { get { return User.Unlocked(CalcModule.T24); } }
+        public override bool Unlocked { get { return User.Unlocked(CalcModule.RM1); } }
 
         public ResT24PresCalc(EPProject.EPProject project) : base(CalcType.ResT24Pres, project) { }
 

@@ -23,7 +23,7 @@ namespace TelroLia.Reports
             return Task.Run(delegate {
                 // If the project can't print compliance results, no pages are added and the report
                 // stays empty.
-                if (!ValidToPrint(CalcModule.Compliance)) return;
+                if (!ValidToPrint(CalcModule.RM1)) return;
                 if (ResT24Pres.ADDComplies(this.Project))
                 {
                     // An empty watermark means a complying project prints without an overlay.

@@ -54,7 +54,7 @@ namespace TelroLia.Reports
 			return Task.Run(() =>
 			{
 				// Make sure structures calculated
-				if (!ValidToPrint(CalcModule.Compliance)) return;
+				if (!ValidToPrint(CalcModule.RM1)) return;
 
                 // The watermark is set or cleared on every layout, so an earlier result never
                 // carries over.

@@ -414,7 +414,7 @@ namespace TelroLia.Reports
             {
                 // When the compliance calculation is not valid to print, the task finishes without
                 // generating XML or a PDF.
-                if (!ValidToPrint(CalcModule.Compliance)) return;
+                if (!ValidToPrint(CalcModule.RM1)) return;
                 var pack = GenerateReportXml();
                 await GenPDF("NRCCCXR01E", pack);
             });

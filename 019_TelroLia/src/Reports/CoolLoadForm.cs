@@ -175,7 +175,7 @@ namespace TelroLia.Reports
 
         // Save Results
 
-        if(User.Unlocked(CalcModule.Residential) && List.IsRes)
+        if(User.Unlocked(CalcModule.RM2) && List.IsRes)
         {
           Form.Add(new ResCoolLoadPage(Project, List, List2));
 
@@ -186,7 +186,7 @@ namespace TelroLia.Reports
             Form.Add(new ResCoolLoadPage(Project, List, List2));
         }
 
-        if(User.Unlocked(CalcModule.NonResidential) && !List.IsRes)
+        if(User.Unlocked(CalcModule.NRM3) && !List.IsRes)
         {
           Form.Add(new NRCoolLoadPage(Project, FormName, List, List2));
 

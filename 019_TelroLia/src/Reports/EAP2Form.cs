@@ -27,7 +27,7 @@ namespace TelroLia.Reports
             return Task.Run(() =>
             { 
                 // If the simulation results are not valid for printing, no pages are added.
-                if (!ValidToPrint(CalcModule.NRT24EnergyPlus))
+                if (!ValidToPrint(CalcModule.NRM6))
                     return;
 
                 // Zones is static and shared, so it is cleared before each layout to avoid

@@ -44,7 +44,7 @@ namespace TelroLia.Reports
         {
             return Task.Run(() =>
             {
-                if (!ValidToPrint(CalcModule.NR901Perf))
+                if (!ValidToPrint(CalcModule.NRM7))
                     return;
 
                 // The proposed and baseline models are made on copies, as for the LEED template.

@@ -269,7 +269,7 @@ namespace TelroLia.Reports
             {
                 // If the ELC calculation does not validate, the task ends without building a
                 // package or producing a PDF.
-                if (!ValidToPrint(CalcModule.ELC))
+                if (!ValidToPrint(CalcModule.NRM2))
                     return;
 
                 // This must run before the next line, because it creates the package that the ELC

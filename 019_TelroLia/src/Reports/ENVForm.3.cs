@@ -181,7 +181,7 @@ namespace TelroLia.Reports
             {
                 // Returns without generating a document when the model is not valid for Title24.
                 // The returned task then completes without producing a report.
-                if (!ValidToPrint(CalcModule.Title24))
+                if (!ValidToPrint(CalcModule.NRM1))
                     return;
 
                 NewCompDoc(Building.Designer);

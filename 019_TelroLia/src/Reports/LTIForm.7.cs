@@ -393,7 +393,7 @@ namespace TelroLia.Reports
       {
         // && binds tighter than ||. The form is skipped when NR_LP is invalid, or when Cond is
         // false and NR_LPUncond is invalid.
-        if (!ValidToPrint(CalcModule.NR_LP) || !Cond && !ValidToPrint(CalcModule.NR_LPUncond)) return;
+        if (!ValidToPrint(CalcModule.NRM2) || !Cond && !ValidToPrint(CalcModule.NRM2)) return;
         // The compliance document is created before the package is used, because the next line
         // writes into package.DocumentData.
         NewCompDoc(Building.LtgDesigner);

@@ -333,7 +333,7 @@ namespace TelroLia.Reports
 			{
 				// Returns without building or requesting anything when the project is not valid to
 				// print for this module.
-				if (!ValidToPrint(CalcModule.NRCC_PRC_E))
+				if (!ValidToPrint(CalcModule.NRM4))
 					return;
 
 				// NewCompDoc must run first because it creates the package that the form data is

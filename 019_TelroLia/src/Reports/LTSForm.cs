@@ -354,7 +354,7 @@ namespace TelroLia.Reports
             {
                 // When the project does not pass the nonresidential check, the task ends with no
                 // package and no PDF request.
-                if (!ValidToPrint(CalcModule.Nonres))
+                if (!ValidToPrint(CalcModule.NRM4))
                     return;
 
                 NewCompDoc(Building.LtgDesigner);

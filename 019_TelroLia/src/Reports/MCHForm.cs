@@ -2396,7 +2396,7 @@ namespace TelroLia.Reports
         {
             return Task.Run(async () =>
             {
-                if (!ValidToPrint(CalcModule.HVAC))
+                if (!ValidToPrint(CalcModule.NRM3))
                     return;
                 NewCompDoc(Building.MechDesigner);
                 package.DocumentData.nRCCMCH01E = xml = new NRCCMCH01E();

@@ -653,7 +653,7 @@ namespace TelroLia.Reports
                 // When the mechanical calculation is not valid to print, the method returns before
                 // any package is built, so no PDF is requested and the package and xml from any
                 // earlier run stay as they were.
-                if (!ValidToPrint(CalcModule.Mechanical)) { return; }
+                if (!ValidToPrint(CalcModule.NRM3)) { return; }
                 NewCompDoc(Building.MechDesigner);
                 package.DocumentData.nRCCPLB01E = xml = new NRCCPLB01E();
                 Fill();

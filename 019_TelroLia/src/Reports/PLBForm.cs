@@ -611,7 +611,7 @@ public class PLBForm : EPForm
 		// BLD validity check, and in that case no PDF request is sent.
 		return Task.Run(async delegate
 		{
-			if (base.ValidToPrint(CalcModule.BLD))
+			if (base.ValidToPrint(CalcModule.NRM3))
 			{
 				// Order matters here. NewCompDoc creates the package, the empty NRCCPLB01E is
 				// attached to it and also kept in the xml field, and only then does Fill write its

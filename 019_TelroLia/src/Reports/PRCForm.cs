@@ -308,7 +308,7 @@ namespace TelroLia.Reports
         {
             return System.Threading.Tasks.Task.Run(async () =>
             {
-                if (!ValidToPrint(CalcModule.Envelope)) return;
+                if (!ValidToPrint(CalcModule.NRM1)) return;
 
                 // Must run first because it replaces package. Attaching the section data before
                 // this call would lose it.

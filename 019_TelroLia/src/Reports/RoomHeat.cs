@@ -112,7 +112,7 @@ namespace TelroLia.Reports
 
 			// The report is laid out with pages only when either the envelope or the ventilation
 			// module is unlocked.
-			if (!User.Unlocked(CalcModule.Envelope) && !User.Unlocked(CalcModule.Ventilation))
+			if (!User.Unlocked(CalcModule.NRM1) && !User.Unlocked(CalcModule.NRM3))
 				return base.Layout();
 
 			return Task.Run(() =>

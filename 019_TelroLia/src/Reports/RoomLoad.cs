@@ -123,8 +123,8 @@ namespace TelroLia.Reports
             if (Building.Location == null)
                 return base.Layout();
 
-            if (!User.Unlocked(CalcModule.PerfCalc) &&
-                !User.Unlocked(CalcModule.GovStd))
+            if (!User.Unlocked(CalcModule.RM2) &&
+                !User.Unlocked(CalcModule.NRM3))
                 return base.Layout();
 
             return Task.Run(() =>

@@ -507,7 +507,7 @@ namespace TelroLia.Reports {
 		/// </summary>
 		public override Task Layout() {
 			return Task.Run(async () => {
-				if (!ValidToPrint(CalcModule.SAB))
+				if (!ValidToPrint(CalcModule.NRM1))
 					return;
 				NewCompDoc(Building.Designer);
 				package.DocumentData.nRCCSAB01E = xml = new NRCCSAB01E();

@@ -24,7 +24,7 @@ namespace TelroLia.Reports
         public override Task Layout()
         {
             if (Building.Location == null) return base.Layout();
-            if (!User.Unlocked(CalcModule.ASHRAE_742) && !User.Unlocked(CalcModule.Manual_J_Duct_Design)) return base.Layout();
+            if (!User.Unlocked(CalcModule.RM2) && !User.Unlocked(CalcModule.NRM3)) return base.Layout();
 
             return Task.Run(() =>
             {
