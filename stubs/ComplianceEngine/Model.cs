@@ -89,6 +89,13 @@ namespace ComplianceEngine
                     }
                 }
             }
+            // Water heaters: input rating (Btu/h, fuel) or input power (kW, electric), times their count.
+            foreach (var wh in All(doc, "WtrHtr"))
+            {
+                bool elec = Text(wh, "FuelSrc") == "Electric";
+                m.DHWElectric |= elec;
+                m.DHWInput += (elec ? Num(wh, "InpPwr") * 3412.0 : Num(wh, "CapRtd")) * (Num(wh, "Cnt") > 0 ? Num(wh, "Cnt") : 1);
+            }
             var bldg = doc.SelectSingleNode("//*[local-name()='Bldg']");
             if (bldg != null) m.Front = Num(bldg, "Az");
             return m;

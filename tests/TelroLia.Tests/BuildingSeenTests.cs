@@ -92,5 +92,25 @@ namespace TelroLia.Tests
                 User.Calculations.Clear();
             }
         }
+
+        [Fact]
+        public void TheNonresidentialPerformanceRunReportsWaterHeating()
+        {
+            string folder = Perf.TempFile(""), link = Perf.LinkBEMRun();
+            try
+            {
+                Project project = Perf.RunProject(ZoneType.NR, 1000, folder);
+                NRT24EnergyPlusCalc calc = project.CalcMgr.NRT24EnergyPlus;
+                calc.NoVCAUpload = true;
+                Perf.RunToEnd(calc);
+                // The small building's 40,000 Btu/h gas water heater.
+                Assert.True(calc.GetResult(NRT24EnergyPlusCalc.ResultType.PROP).SiteGas.DHW > 0);
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
+                if (link != null) File.Delete(link);
+            }
+        }
     }
 }
