@@ -36,9 +36,12 @@ namespace TelroLia.Tests
                 EnergyUse use = perf.GetResult(ResPerfCalc.ResultType.PROP);
                 Assert.True(use.UtilityElectricity.Consumption + use.UtilityGas.Consumption > 0);
 
+                // The four walls are walls and the roof a roof only.
                 new ProjectToHPXML().ProjectToXML(project, hpxml);
                 XDocument h = XDocument.Load(hpxml);
                 Assert.Equal(1500, (double)h.Descendants().Single(e => e.Name.LocalName == "ConditionedFloorArea"), 3);
+                Assert.Equal(4, h.Descendants().Single(e => e.Name.LocalName == "Walls").Elements().Count());
+                Assert.Single(h.Descendants().Single(e => e.Name.LocalName == "Roofs").Elements());
             }
             finally
             {

@@ -1173,7 +1173,7 @@ namespace TelroLia.EPProject
                 {
                     foreach (BLD.Component component in room.Components)
                     {
-                        if (component is BLD.Wall wall)
+                        if (component is BLD.Wall wall && !(wall is BLD.Roof))
                         {
                             WallList.Add(HPXMLWall(wall, WallIndex));
                             foreach (BLD.BLDBase opening in wall.Openings)
