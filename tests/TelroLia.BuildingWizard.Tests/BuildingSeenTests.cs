@@ -6,6 +6,9 @@ using TelroLia.Standards;
 using Xunit;
 using Project = TelroLia.EPProject.EPProject;
 
+// One wizard at a time: Mono's toolkit is not safe for two threads building windows at once.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace TelroLia.BuildingWizard.Tests
 {
     /// <summary>

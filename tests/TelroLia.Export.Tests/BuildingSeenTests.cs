@@ -7,6 +7,9 @@ using TelroLia.Libraries;
 using TelroLia.Standards;
 using Xunit;
 
+// One import at a time: the imports share the static library managers.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace TelroLia.Export.Tests
 {
     public class BuildingSeenTests
