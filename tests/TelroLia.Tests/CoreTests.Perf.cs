@@ -45,7 +45,7 @@ namespace TelroLia.Tests
         /// the host's folder, not this output folder: a link there points at the BEMRun.exe built
         /// beside the tests. Removed by the caller.
         /// </summary>
-        static string LinkBEMRun()
+        internal static string LinkBEMRun()
         {
             // Mono looks for BEMRun's libraries in MONO_PATH too; the engine process inherits it.
             Environment.SetEnvironmentVariable("MONO_PATH", AppDomain.CurrentDomain.BaseDirectory);
@@ -134,7 +134,7 @@ namespace TelroLia.Tests
                 foreach (bool cardinal in new[] { false, true })
                 {
                     // The residential model holds the dwelling zones.
-                    Project project = RunProject(ZoneType.Dwelling, 1500, folder);
+                    Project project = RunProject(ZoneType.SF, 1500, folder);
                     project.Building.BuildType = BuildType.New;
                     ResT24PerfCalc calc = project.CalcMgr.ResT24Perf;
                     calc.Cardinal = cardinal;

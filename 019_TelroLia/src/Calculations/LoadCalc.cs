@@ -103,7 +103,7 @@ namespace TelroLia.Calculations
 
         public override bool Unlocked
         {
-            get { return User.Unlocked( CalcModule.Load ) || User.Unlocked( CalcModule.Envelope ); }
+            get { return User.Unlocked( CalcModule.RM2 ) || User.Unlocked( CalcModule.NRM1 ); }
         }
 
         public override System.Windows.Forms.Control ResultsControl()
@@ -150,7 +150,7 @@ namespace TelroLia.Calculations
     
         private SummerDesignType summerDesign  ;
         private WinterDesignType winterDesign ;
-        private DesignDayType designday = DesignDayType.Peak;
+        private DesignDayType designday = DesignDayType.Ignore;
         private bool summerWB   ;
         private bool cSVOutput  ;
       
