@@ -10,7 +10,7 @@ namespace TelroLia.BLD.Editors
   /// <summary>
   /// Lays out the plain editors whose designer files are missing: one labeled row per property of
   /// the edited node, each control bound to the editor's BindingSource by the property's name. The
-  /// control follows the property's type: Value, EString, enum, bool, else a text box.
+  /// control follows the property's type: Value, EString, enum, bool, Room, else a text box.
   /// </summary>
   internal static class EditorLayout
   {
@@ -40,11 +40,20 @@ namespace TelroLia.BLD.Editors
       else if (t == typeof(EString)) { c = new EStringEdit(); bound = "EString"; }
       else if (t.IsEnum) { c = new EnumComboBox(); bound = "Enum"; }
       else if (t == typeof(bool)) { c = new CheckBox(); bound = "Checked"; }
+      else if (t == typeof(Room))
+      {
+        // The room next to an interior surface: one of the node's other Rooms, where EnalbeNextTo allows it.
+        c = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, DisplayMember = "Name" };
+        c.DataBindings.Add(new Binding("DataSource", bs, "Rooms", true, DataSourceUpdateMode.Never));
+        c.DataBindings.Add(new Binding("Enabled", bs, "EnalbeNextTo", true, DataSourceUpdateMode.Never));
+        bound = "SelectedItem";
+      }
       else { c = new TextBox(); bound = "Text"; }
       c.Name = property;
       c.Anchor = AnchorStyles.Left | AnchorStyles.Right;
       c.Enabled = !pd.IsReadOnly;
-      Binding binding = new Binding(bound, bs, property, true, DataSourceUpdateMode.OnPropertyChanged);
+      // A SelectedItem raises no change event, so Mono writes it back only on validation, as Windows does.
+      Binding binding = new Binding(bound, bs, property, true, bound == "SelectedItem" ? DataSourceUpdateMode.OnValidation : DataSourceUpdateMode.OnPropertyChanged);
       EditorControl.RefuseUnparsedNumber(c, binding, pd);
       c.DataBindings.Add(binding);
       Label l = new Label();

@@ -23,7 +23,7 @@ namespace TelroLia.BLD
     private void InitializeComponent()
     {
       interiorBindingSource = EditorLayout.Build(this, typeof(Interior),
-        "Name:", "Name", "Status:", "Type", "Area:", "Area", "Tilt:", "Tilt", "Attic:", "Attic", "Different dwelling:", "DiffDwelling");
+        "Name:", "Name", "Status:", "Type", "Area:", "Area", "Tilt:", "Tilt", "Attic:", "Attic", "Different dwelling:", "DiffDwelling", "Next to:", "NextTo");
       EditorLayout.AddLibRows(this, interiorBindingSource, TelroLia.Libraries.LibraryManager.LibType.assembly, AssemblyType.Wall);
     }
   }
