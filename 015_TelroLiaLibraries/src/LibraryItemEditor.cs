@@ -77,14 +77,18 @@ namespace TelroLia.Libraries
 
 		private void AddField(string property)
 		{
-			PropertyDescriptor descriptor = TypeDescriptor.GetProperties(itemType)[property];
+			// A dotted property (Heating.HeatingType) is a member of one of the item's parts: the field
+			// binds the part and shows and sets that member.
+			string[] path = property.Split('.');
+			PropertyDescriptor part = TypeDescriptor.GetProperties(itemType)[path[0]];
+			PropertyDescriptor descriptor = path.Length == 1 || part == null ? part : TypeDescriptor.GetProperties(part.PropertyType)[path[1]];
 			if (descriptor == null)
 			{
 				return;
 			}
 			Control edit;
 			string bindTo = "Text";
-			string dataMember = property;
+			string dataMember = path[0];
 			Type propertyType = descriptor.PropertyType;
 			if (typeof(Value).IsAssignableFrom(propertyType))
 			{
@@ -127,7 +131,15 @@ namespace TelroLia.Libraries
 			propertiesPanel.RowStyles.Add(new RowStyle(SizeType.Absolute, 26F));
 			propertiesPanel.Controls.Add(new Label { Text = descriptor.DisplayName, AutoSize = true, Anchor = AnchorStyles.Left }, 0, row);
 			propertiesPanel.Controls.Add(edit, 1, row);
-			Binding binding = new Binding(bindTo, itemsBindingSource, dataMember, true, DataSourceUpdateMode.OnPropertyChanged);
+			// A SelectedItem raises no change event, so Mono writes it back only on validation, as Windows does.
+			Binding binding = new Binding(bindTo, itemsBindingSource, dataMember, true, bindTo == "SelectedItem" ? DataSourceUpdateMode.OnValidation : DataSourceUpdateMode.OnPropertyChanged);
+			if (part != descriptor)
+			{
+				binding.Format += (s, e) => e.Value = descriptor.GetValue(e.Value);
+				binding.Parse += (s, e) => { object owner = part.GetValue(itemsBindingSource.Current); descriptor.SetValue(owner, e.Value); e.Value = owner; };
+				// The part notifies the member's own name, so the fields it decides (HeatOutput) are read again.
+				edit.Validated += (s, e) => RefreshBindings();
+			}
 			if (edit is ComboBox && bindTo == "SelectedIndex")
 			{
 				// The EString itself is bound and shown by its Index: under Mono a dotted path (Type.Index)

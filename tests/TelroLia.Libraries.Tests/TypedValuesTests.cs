@@ -20,7 +20,6 @@ namespace TelroLia.Libraries.Tests
             using (Form form = new Form())
             {
                 Central split = new Central { Name = "Split system" };
-                split.Heating.HeatingType = HeatingType.Gas;
                 saved.Centrals.Add(split);
                 EditorControl editor = saved.Editor(LibraryManager.LibType.Central);
                 editor.BindControls(saved.Centrals);
@@ -28,7 +27,9 @@ namespace TelroLia.Libraries.Tests
                 form.Show();
                 Application.DoEvents();
 
-                // Typed into the number boxes of the two outputs, as the user does.
+                // The heating type picked, then typed into the number boxes of the two outputs, as the user does.
+                ((ComboBox)editor.Controls.Find("Heating.HeatingType", true).Single()).SelectedItem = HeatingType.Gas;
+                form.ValidateChildren();
                 Func<string, Control> box = property => editor.Controls.Find(property, true).Single().Controls.Find("numeric", true).Single();
                 box("CoolOutput").Text = "36000";
                 box("HeatOutput").Text = "40000";
@@ -47,6 +48,7 @@ namespace TelroLia.Libraries.Tests
                 opened.OpenLibrary(LibraryManager.LibType.Central, opened.LibName(LibraryManager.LibType.Central));
                 Central central = opened.Centrals.Find("Split system");
                 Assert.Equal(36000, central.CoolOutput.Val);
+                Assert.Equal(HeatingType.Gas, central.Heating.HeatingType);
                 Assert.Equal(40000, central.HeatOutput.Val);
             }
         }
