@@ -31,10 +31,15 @@ namespace TelroLia.BLD.Tests
 
             using (Form form = new Form())
             {
-                EditorControl editor = TypedValuesTests.Show(form, building, interior);
+                // Bound, then shown, as the project window does.
+                EditorControl editor = building.GetEditor(interior);
+                editor.BindControls(interior);
+                form.Controls.Add(editor);
+                form.Show();
                 ComboBox nextTo = (ComboBox)editor.Controls.Find("NextTo", true).Single();
                 Assert.Equal(new[] { corridor }, nextTo.Items.Cast<Room>());
                 Assert.Null(interior.NextTo);
+                Assert.Equal(-1, nextTo.SelectedIndex);
                 Assert.True(nextTo.Enabled);
                 nextTo.SelectedItem = corridor;
                 form.ValidateChildren();

@@ -12,7 +12,7 @@ namespace TelroLia.BLD.Tests
     public class TypedValuesTests
     {
         /// <summary>Shows the node's editor in a form, as the tree does, and returns it.</summary>
-        internal static EditorControl Show(Form form, Building building, BLDBase node)
+        static EditorControl Show(Form form, Building building, BLDBase node)
         {
             form.Controls.Clear();
             EditorControl editor = building.GetEditor(node);

@@ -44,7 +44,6 @@ namespace TelroLia.BLD.Editors
       {
         // The room next to an interior surface: one of the node's other Rooms, where EnalbeNextTo allows it.
         c = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, DisplayMember = "Name" };
-        c.DataBindings.Add(new Binding("DataSource", bs, "Rooms", true, DataSourceUpdateMode.Never));
         c.DataBindings.Add(new Binding("Enabled", bs, "EnalbeNextTo", true, DataSourceUpdateMode.Never));
         bound = "SelectedItem";
       }
@@ -54,6 +53,10 @@ namespace TelroLia.BLD.Editors
       c.Enabled = !pd.IsReadOnly;
       // A SelectedItem raises no change event, so Mono writes it back only on validation, as Windows does.
       Binding binding = new Binding(bound, bs, property, true, bound == "SelectedItem" ? DataSourceUpdateMode.OnValidation : DataSourceUpdateMode.OnPropertyChanged);
+      // The rooms are listed again each time the room is shown: a DataSource would be selected at its first
+      // room under Mono once the editor is shown, whatever room the node has.
+      if (t == typeof(Room))
+        binding.Format += (s, e) => { ComboBox rooms = (ComboBox)c; rooms.Items.Clear(); foreach (Room r in ((Interior)bs.Current).Rooms) rooms.Items.Add(r); };
       EditorControl.RefuseUnparsedNumber(c, binding, pd);
       c.DataBindings.Add(binding);
       Label l = new Label();
