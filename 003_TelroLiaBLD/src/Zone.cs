@@ -115,7 +115,7 @@ namespace TelroLia.BLD
 						case "Hotel/Motel Guest Room":
 							ZoneType = ZoneType.HM;
 							break;
-						// Any other occupancy becomes a Toilets zone, and its conditioning type is
+						// Any other occupancy becomes an NR zone, and its conditioning type is
 						// taken from the old zonetype index. Indexes other than 0, 2 and 6 keep
 						// whatever conditioning type was stored.
 						default:
@@ -217,7 +217,7 @@ namespace TelroLia.BLD
 		}
 
 		/// <summary>
-		/// For residential and dorm types the getter ignores the stored value. OpenOffice exposes
+		/// For residential and dorm types the getter ignores the stored value. MFCommon exposes
 		/// only Normal, Unconditioned or Economizer, and any other stored value reads as
 		/// Economizer.
 		/// </summary>
@@ -306,7 +306,7 @@ namespace TelroLia.BLD
 		}
 
 		/// <summary>
-		/// Works the same way as Occupancy: the fixed types return a fixed function, and OpenOffice
+		/// Works the same way as Occupancy: the fixed types return a fixed function, and MFCommon
 		/// returns the MF field.
 		/// </summary>
 		public string VentFunction
@@ -1216,7 +1216,7 @@ namespace TelroLia.BLD
 		{
 			get
 			{
-				// && binds tighter than ||, so OpenOffice always qualifies, and MultiFamily
+				// && binds tighter than ||, so MFCommon always qualifies, and MultiFamily
 				// qualifies only with non-default IAQ.
 				return zoneType == ZoneType.MFCommon ||
 					zoneType == ZoneType.MF && Building.NonDefaultIAQ;
@@ -1263,7 +1263,7 @@ namespace TelroLia.BLD
 		public OccStd OccStd()
 		{
 			// The raw field is null-checked, but the lookup uses the Occupancy property.
-			// OpenOffice zones look up the MF occupancy table.
+			// MFCommon zones look up the MF occupancy table.
 			if (occupancy == null)
 				return null;
 			if (ZoneType == ZoneType.MFCommon)

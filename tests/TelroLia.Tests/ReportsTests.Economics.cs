@@ -29,7 +29,7 @@ namespace TelroLia.Tests
             {
                 var project = (EPProject.EPProject)Perf("RunProject", ZoneType.NR, 1000.0, folder);
                 // The furnace heats on gas, the air conditioner cools on electricity.
-                project.Building.AirSystems.First().Central.Heating.HeatType = HeatType.GasFurnace;
+                project.Building.AirSystems.First().Central.Heating.HeatingType = HeatingType.Gas;
                 NRPerfCalc calc = project.CalcMgr.NRPerf;
                 using (Form pane = new Form())
                 {

@@ -39,7 +39,7 @@ namespace TelroLia.Tests
                     plant.DHWSystem.Boiler = heater;
                     Zone zone = new Zone(new AirSystem(plant) { Central = new Central() }) { ZoneType = ZoneType.HM, ConditioningType = ConditioningType.Conditioned };
                     new Room(zone).FloorArea.Val = 1000;
-                    project.Building.AirSystems.ToList().ForEach(s => s.Central.Heating.HeatType = HeatType.GasFurnace);
+                    project.Building.AirSystems.ToList().ForEach(s => s.Central.Heating.HeatingType = HeatingType.Gas);
                     Alternatives alternatives = project.CalcMgr.Alternatives;
                     alternatives.Roof = new Assembly(AssemblyType.Roof) { JA4Index = "4.2.1-A20" };
                     alternatives.Wall = new Assembly(AssemblyType.Wall) { JA4Index = "4.3.1-A6" };
@@ -69,7 +69,7 @@ namespace TelroLia.Tests
             try
             {
                 Project project = CorePerformanceTests.RunProject(ZoneType.NR, 1000, folder);
-                project.Building.AirSystems.First().Central.Heating.HeatType = HeatType.GasFurnace;
+                project.Building.AirSystems.First().Central.Heating.HeatingType = HeatingType.Gas;
                 NRPerfCalc calc = project.CalcMgr.NRPerf;
                 CorePerformanceTests.RunToEnd(calc);
                 using (Form pane = new Form())
