@@ -261,10 +261,10 @@ namespace TelroLia.Libraries
 			bindingNavigatorMoveLastItem.Text = ">|";
 			bindingNavigatorAddNewItem.Image = Properties.Resources.Add;
 			bindingNavigatorAddNewItem.Text = "Add new";
-			bindingNavigatorAddNewItem.DisplayStyle = ToolStripItemDisplayStyle.Image;
+			bindingNavigatorAddNewItem.DisplayStyle = ToolStripItemDisplayStyle.Text;
 			bindingNavigatorDeleteItem.Image = Properties.Resources.Delete;
 			bindingNavigatorDeleteItem.Text = "Delete";
-			bindingNavigatorDeleteItem.DisplayStyle = ToolStripItemDisplayStyle.Image;
+			bindingNavigatorDeleteItem.DisplayStyle = ToolStripItemDisplayStyle.Text;
 			exportStripButton.Image = Properties.Resources.Export;
 			exportStripButton.Text = "Export";
 			// 
