@@ -35,7 +35,7 @@ namespace TelroLia.Tests
             File.Move(installed, download);
 
             // The user presses Find file..., names the file in the open dialog, then OK.
-            bool picked = false;
+            bool asked = false, picked = false;
             Timer timer = new Timer { Interval = 200 };
             timer.Tick += delegate
             {
@@ -43,14 +43,19 @@ namespace TelroLia.Tests
                 WeatherForm dialog = Application.OpenForms.OfType<WeatherForm>().FirstOrDefault();
                 if (picker != null)
                 {
-                    if (picked) return;
-                    All(picker).OfType<ComboBox>().Single(c => c.Text == location.FileName).Text = download;
+                    // The name is typed and Open pressed at once, before the picker's completion can change it.
+                    ComboBox name = All(picker).OfType<ComboBox>().FirstOrDefault(c => c.Text == location.FileName);
+                    if (picked || name == null) return;
                     picked = true;
-                    picker.BeginInvoke((Action)All(picker).OfType<Button>().Single(b => b.Text == "Open").PerformClick);
+                    name.Text = download;
+                    All(picker).OfType<Button>().Single(b => b.Text == "Open").PerformClick();
                 }
-                else if (dialog != null && !picked)
+                else if (dialog != null && !asked)
+                {
+                    asked = true;
                     dialog.BeginInvoke((Action)All(dialog).OfType<Button>().Single(b => b.Text == "Find file...").PerformClick);
-                else if (dialog != null)
+                }
+                else if (dialog != null && picked)
                 {
                     timer.Stop();
                     dialog.BeginInvoke((Action)((Button)dialog.AcceptButton).PerformClick);
