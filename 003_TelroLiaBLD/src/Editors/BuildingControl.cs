@@ -27,23 +27,13 @@ namespace TelroLia.BLD
         "Name:", "Name", "Building type:", "BuildType", "Job number:", "JobNo", "Rotation:", "Rotation", "Front orientation:", "FrontOrient", "Relocatable:", "Reloctable", "Wildland-urban interface:", "WUI", "Existing bedrooms:", "ExistingBedrooms", "Existing floor area:", "ExistingFloorArea", "Remarks:", "Remarks");
       // The rates the ECON results price with, picked from the project's schedule library as the wizard does.
       TableLayoutPanel table = (TableLayoutPanel)Controls[0];
-      RateRow(table, "Electric rate:", "ElecRate");
-      RateRow(table, "Gas rate:", "GasRate");
+      EditorLayout.AddLibRow(table, buildingBindingSource, "Electric rate:", "ElecRate", new LibControl { LibType = LibraryManager.LibType.UtilityRate, Filter = "Type = Utility Rate" });
+      EditorLayout.AddLibRow(table, buildingBindingSource, "Gas rate:", "GasRate", new LibControl { LibType = LibraryManager.LibType.UtilityRate, Filter = "Type = Utility Rate" });
       // Mono hands a table's spare height to its last rows: an empty last row takes it.
       while (table.RowStyles.Count < table.RowCount)
         table.RowStyles.Add(new RowStyle(SizeType.AutoSize));
       table.RowCount++;
       table.RowStyles.Add(new RowStyle(SizeType.Percent, 100));
-    }
-
-    private void RateRow(TableLayoutPanel table, string label, string property)
-    {
-      LibControl rate = new LibControl { Name = property, Anchor = AnchorStyles.Left | AnchorStyles.Right, LibType = LibraryManager.LibType.UtilityRate, Filter = "Type = Utility Rate" };
-      rate.DataBindings.Add(new Binding("Mgr", buildingBindingSource, "LibMgr", true));
-      rate.DataBindings.Add(new Binding("Item", buildingBindingSource, property, true, DataSourceUpdateMode.OnPropertyChanged));
-      table.RowCount++;
-      table.Controls.Add(new Label { Text = label, AutoSize = true, Anchor = AnchorStyles.Left }, 0, table.RowCount - 1);
-      table.Controls.Add(rate, 1, table.RowCount - 1);
     }
   }
 }

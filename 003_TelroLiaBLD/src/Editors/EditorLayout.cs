@@ -59,6 +59,12 @@ namespace TelroLia.BLD.Editors
         binding.Format += (s, e) => { ComboBox rooms = (ComboBox)c; rooms.Items.Clear(); foreach (Room r in ((Interior)bs.Current).Rooms) rooms.Items.Add(r); };
       EditorControl.RefuseUnparsedNumber(c, binding, pd);
       c.DataBindings.Add(binding);
+      AddLabeled(table, label, c);
+      return c;
+    }
+
+    private static void AddLabeled(TableLayoutPanel table, string label, Control c)
+    {
       Label l = new Label();
       l.Text = label;
       l.AutoSize = true;
@@ -66,13 +72,25 @@ namespace TelroLia.BLD.Editors
       table.RowCount++;
       table.Controls.Add(l, 0, table.RowCount - 1);
       table.Controls.Add(c, 1, table.RowCount - 1);
+    }
+
+    /// <summary>
+    /// Adds a row that picks the property's item from the project's library, as the wizard's pages
+    /// pick library items: a LibControl bound to the property and to the node's LibMgr.
+    /// </summary>
+    public static LibControl AddLibRow(TableLayoutPanel table, BindingSource bs, string label, string property, LibControl c)
+    {
+      c.Name = property;
+      c.Anchor = AnchorStyles.Left | AnchorStyles.Right;
+      c.DataBindings.Add(new Binding("Item", bs, property, true, DataSourceUpdateMode.OnPropertyChanged));
+      c.DataBindings.Add(new Binding("Mgr", bs, "LibMgr", true, DataSourceUpdateMode.OnPropertyChanged));
+      AddLabeled(table, label, c);
       return c;
     }
 
     /// <summary>
     /// Adds the rows that pick the node's new and existing assembly (or fenestration) from the
-    /// project's library, as the wizard's pages pick library items: a LibControl bound to the
-    /// property and to the node's LibMgr, enabled where the node's status uses it.
+    /// project's library, each enabled where the node's status uses it.
     /// </summary>
     public static void AddLibRows(EditorControl owner, BindingSource bs, LibraryManager.LibType type, AssemblyType assemblyType)
     {
@@ -80,17 +98,8 @@ namespace TelroLia.BLD.Editors
       string item = type == LibraryManager.LibType.fenestration ? "Fenestration" : "Assembly";
       foreach (string status in new[] { "New", "Exist" })
       {
-        LibControl c = new LibControl { Name = status + item, LibType = type, AssemblyType = assemblyType, Anchor = AnchorStyles.Left | AnchorStyles.Right };
-        c.DataBindings.Add(new Binding("Item", bs, status + item, true, DataSourceUpdateMode.OnPropertyChanged));
-        c.DataBindings.Add(new Binding("Mgr", bs, "LibMgr", true, DataSourceUpdateMode.OnPropertyChanged));
+        LibControl c = AddLibRow(table, bs, (status == "New" ? "New " : "Existing ") + item.ToLower() + ":", status + item, new LibControl { LibType = type, AssemblyType = assemblyType });
         c.DataBindings.Add(new Binding("Enabled", bs, status == "New" ? "EnableNew" : "EnableExisting", true, DataSourceUpdateMode.Never));
-        Label l = new Label();
-        l.Text = (status == "New" ? "New " : "Existing ") + item.ToLower() + ":";
-        l.AutoSize = true;
-        l.Anchor = AnchorStyles.Left;
-        table.RowCount++;
-        table.Controls.Add(l, 0, table.RowCount - 1);
-        table.Controls.Add(c, 1, table.RowCount - 1);
       }
     }
   }

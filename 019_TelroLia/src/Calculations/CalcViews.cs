@@ -186,18 +186,21 @@ namespace TelroLia.Calculations
             Alternative alt = alts.Current as Alternative;
             costs.DataSource = alt == null ? null : alt.AltCosts2;
             item.DataBindings.Clear();
-            item.Visible = alt != null && items.ContainsKey(alt.Type);
-            if (alt != null && items.ContainsKey(alt.Type))
+            Tuple<string, LibraryManager.LibType, AssemblyType> kind = null;
+            bool hasItem = alt != null && items.TryGetValue(alt.Type, out kind);
+            item.Visible = hasItem;
+            if (hasItem)
             {
-                item.LibType = items[alt.Type].Item2;
-                item.AssemblyType = items[alt.Type].Item3;
-                item.DataBindings.Add(new Binding("Item", alternativesBS, items[alt.Type].Item1, true, DataSourceUpdateMode.OnPropertyChanged));
+                item.LibType = kind.Item2;
+                item.AssemblyType = kind.Item3;
+                item.DataBindings.Add(new Binding("Item", alternativesBS, kind.Item1, true, DataSourceUpdateMode.OnPropertyChanged));
             }
             while (details.Controls.Count > 2)
                 details.Controls[0].Dispose();
-            if (alt != null && editors.ContainsKey(alt.Type))
+            Func<AltControl> newEditor = null;
+            if (alt != null && editors.TryGetValue(alt.Type, out newEditor))
             {
-                AltControl editor = editors[alt.Type]();
+                AltControl editor = newEditor();
                 editor.CalculationManager = CalculationManager;
                 editor.BindingContext = new BindingContext(); // Mono binds the editor's fields only when its context comes after its data, and its grids fail on data that comes after the context
                 editor.Dock = DockStyle.Fill;
