@@ -20,6 +20,8 @@ namespace ComplianceEngine
         public double LightingW, LightingStdW, ReceptacleW, ProcessW;   // W
         public double HeatEff, CoolCOP, DHWInput, PVkW;                  // efficiency or COP, Btu/h, kWdc
         public List<Window> Windows = new List<Window>();
+        /// <summary>A plain daily hot-water load, Btu: 64.3 gal heated 77 F (the energy-factor test's draw).</summary>
+        const double DailyLoad = 64.3 * 8.3 * 77;
 
         static IEnumerable<XmlNode> All(XmlNode n, string name) =>
             n.SelectNodes(".//*[local-name()='" + name + "']").Cast<XmlNode>();
@@ -123,6 +125,18 @@ namespace ComplianceEngine
                         m.Windows.Add(new Window { Area = Num(w, "Area") * (Num(w, "Multiplier") > 0 ? Num(w, "Multiplier") : 1), Az = az,
                             U = Num(w, "NFRCUfactor") > 0 ? Num(w, "NFRCUfactor") : 0.5, SHGC = Num(w, "NFRCSHGC") > 0 ? Num(w, "NFRCSHGC") : 0.4 });
                 }
+            }
+            // Water heaters, each from its own inputs: a gas heater's input rating is in Btu/h, an
+            // electric resistance one's in W; a heat pump has none, so its input is the daily load
+            // over its energy factor, in electricity.
+            m.DHWInput = 0;
+            foreach (var wh in All(doc, "DHWHeater").Where(h => Text(h, "Name") != ""))
+            {
+                string type = Text(wh, "HeaterElementType");
+                bool gas = type == "NaturalGas" || type == "Gas";
+                m.DHWElectric |= !gas;
+                m.DHWInput += type == "Heat Pump" ? (Num(wh, "EnergyFactor") > 0 ? DailyLoad / Num(wh, "EnergyFactor") : 0)
+                    : Num(wh, "InputRating") * (gas ? 1 : 3.412);
             }
             m.NonresArea = 0;
             return m;
