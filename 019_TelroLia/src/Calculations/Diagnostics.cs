@@ -502,7 +502,7 @@ namespace TelroLia.Calculations
             Checks.Add(new DiagCheck(2073, DiagType.Warning, EnergyCompliance));
             Checks.Add(new DiagCheck(2074, DiagType.Warning, EnergyCompliance));
 
-            List<Common.CalcType> HW_Compliance = new List<Common.CalcType> { Common.CalcType.Hot2000, Common.CalcType.HERS2010 };
+            List<Common.CalcType> HW_Compliance = new List<Common.CalcType> { Common.CalcType.ResT24Pres, Common.CalcType.HERS2010 };
             Checks.Add(new DiagCheck(2030, DiagType.Warning, HW_Compliance));
             Checks.Add(new DiagCheck(2031, DiagType.Warning, HW_Compliance));
             Checks.Add(new DiagCheck(2032, DiagType.Warning, HW_Compliance));
@@ -511,7 +511,7 @@ namespace TelroLia.Calculations
             List<Common.CalcType> EulVicl = new List<Common.CalcType> { Common.CalcType.HERS2010 };
             Checks.Add(new DiagCheck(1120, DiagType.Error, EulVicl));
 
-            List<Common.CalcType> HW2012 = new List<Common.CalcType> { Common.CalcType.Hot2000 };
+            List<Common.CalcType> HW2012 = new List<Common.CalcType> { Common.CalcType.ResT24Pres };
             Checks.Add(new DiagCheck(1108, DiagType.Error, HW2012));
             Checks.Add(new DiagCheck(2034, DiagType.Warning, HW2012));
             Checks.Add(new DiagCheck(2035, DiagType.Warning, HW2012));

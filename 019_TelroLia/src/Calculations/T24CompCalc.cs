@@ -59,13 +59,17 @@ namespace TelroLia.Calculations
             ProgressMax = 2;
             OnProgressStart(CalcName);
 
-            // A fresh result is built on every run, so nothing from an earlier run carries over
-            // and a control made before this point keeps showing the old object.
+            // A fresh result is built on every run, so a control made before this point keeps
+            // showing the old object. Only the verdict carries over: CalculationManager's precheck
+            // has just judged the house and listed its reasons on the Warnings tab, and judging it
+            // again here would list each reason twice.
+            bool complies = result.Complies;
             result = new ResT24PresResult();
+            result.FloorArea = Building.FloorArea(AllStandards.SingleFamilySet());
 
             OnProgressStep("Calculating");
 
-            result.Complies = ResT24Pres.Complies1501(Project);
+            result.Complies = complies;
 
             OnProgressFinish("Calculation Complete: " + CalcName);
 
