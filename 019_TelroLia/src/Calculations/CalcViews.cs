@@ -185,6 +185,7 @@ namespace TelroLia.Calculations
         {
             Alternative alt = alts.Current as Alternative;
             costs.DataSource = alt == null ? null : alt.AltCosts2;
+            foreach (Binding old in item.DataBindings) { old.ControlUpdateMode = ControlUpdateMode.Never; old.DataSourceUpdateMode = DataSourceUpdateMode.Never; } // Mono leaves a removed binding listening to the picker, where it would write the next row's item into its own kind
             item.DataBindings.Clear();
             Tuple<string, LibraryManager.LibType, AssemblyType> kind = null;
             bool hasItem = alt != null && items.TryGetValue(alt.Type, out kind);
@@ -193,7 +194,7 @@ namespace TelroLia.Calculations
             {
                 item.LibType = kind.Item2;
                 item.AssemblyType = kind.Item3;
-                item.DataBindings.Add(new Binding("Item", alternativesBS, kind.Item1, true, DataSourceUpdateMode.OnPropertyChanged));
+                item.DataBindings.Add(new Binding("Item", alternativesBS, kind.Item1, true, DataSourceUpdateMode.OnPropertyChanged) { DataSourceNullValue = null }); // Mono pushes the row's item while adding, before LibControl sets this, and an empty one came back as DBNull
             }
             while (details.Controls.Count > 2)
                 details.Controls[0].Dispose();
