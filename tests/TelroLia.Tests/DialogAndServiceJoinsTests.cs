@@ -36,19 +36,35 @@ namespace TelroLia.Tests
 
             // The user presses Find file..., names the file in the open dialog, then OK.
             bool asked = false, picked = false;
+            DateTime deadline = DateTime.Now.AddSeconds(30);
             Timer timer = new Timer { Interval = 200 };
             timer.Tick += delegate
             {
+                // A dialog still open at the deadline is closed, so the test fails instead of waiting.
+                if (DateTime.Now > deadline)
+                {
+                    Application.OpenForms.Cast<Form>().LastOrDefault()?.Close();
+                    return;
+                }
                 Form picker = Application.OpenForms.Cast<Form>().FirstOrDefault(f => !(f is WeatherForm));
                 WeatherForm dialog = Application.OpenForms.OfType<WeatherForm>().FirstOrDefault();
                 if (picker != null)
                 {
-                    // The name is typed and Open pressed at once, before the picker's completion can change it.
+                    // The name is typed and Open pressed at once, before the picker's completion can change it; posted, so that
+                    // this timer still ticks (and meets the deadline) while the picker shows a message box.
+                    // The picker may show a folder it cannot open in (its last folder, kept in ~/.mono/mwf_config,
+                    // is gone), so the user first opens the download folder, then the file.
                     ComboBox name = All(picker).OfType<ComboBox>().FirstOrDefault(c => c.Text == location.FileName);
                     if (picked || name == null) return;
                     picked = true;
-                    name.Text = download;
-                    All(picker).OfType<Button>().Single(b => b.Text == "Open").PerformClick();
+                    Button open = All(picker).OfType<Button>().Single(b => b.Text == "Open");
+                    picker.BeginInvoke((Action)delegate
+                    {
+                        name.Text = Path.GetDirectoryName(download);
+                        open.PerformClick();
+                        name.Text = download;
+                        open.PerformClick();
+                    });
                 }
                 else if (dialog != null && !asked)
                 {
