@@ -128,9 +128,7 @@ namespace EnergyPro
         /// <summary>Asks to save a changed project; false when the user cancels.</summary>
         public bool CloseProject()
         {
-            if (!IsDirty)
-                return true;
-            DialogResult answer = AppMessageBox.YesNoCancel(Messages.IDS_FILECHANGED, projectFile ?? "Untitled");
+            DialogResult answer = IsDirty ? AppMessageBox.YesNoCancel(Messages.IDS_FILECHANGED, projectFile ?? "Untitled") : DialogResult.No;
             if (answer == DialogResult.Cancel)
                 return false;
             if (answer == DialogResult.Yes && !Save())
