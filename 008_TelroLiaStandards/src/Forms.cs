@@ -241,6 +241,7 @@ namespace TelroLia.Standards
 				if (utility.SelectedItem != null && import.FetchRates((string)utility.SelectedItem, res.Checked, nonres.Checked) && import.UtilityRates != null)
 					foreach (var r in import.UtilityRates) rates.Items.Add(r.name);
 			};
+			FormClosing += (s, e) => { if (DialogResult == DialogResult.OK && Rate() == null) e.Cancel = true; };
 		}
 
 		public UtilityRateImport.Item Rate()
