@@ -5,6 +5,8 @@ using Project = TelroLia.EPProject.EPProject;
 
 namespace EnergyPro.Tests
 {
+    // Ordered with the main window tests, while the HelpFile setting is still read (see AccountTestsFirst).
+    [Collection("Project file.MainWindowTests")]
     public class ProjectFileTests
     {
         [Fact]
