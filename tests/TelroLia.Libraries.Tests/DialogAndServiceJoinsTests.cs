@@ -14,41 +14,24 @@ namespace TelroLia.Libraries.Tests
         [Fact]
         public void ScheduleToolbarImportAddsARateSchedule()
         {
-            UtilityRateService rates = new UtilityRateService();
-            rates.Start(8091);
             using (LibraryManager manager = new LibraryManager { Name = "Project" })
-            using (Form form = new Form())
             {
-                EditorControl editor = manager.Editor(LibraryManager.LibType.schedule);
-                editor.BindControls(manager.Schedules);
-                form.Controls.Add(editor);
-                form.Show();
-
                 // In the import dialog the user picks the first utility, gets its rates and takes the first.
                 string picked = null;
-                Timer timer = new Timer { Interval = 200 };
-                timer.Tick += delegate
+                Import(manager, dialog =>
                 {
-                    UtilityRateImportForm dialog = Application.OpenForms.OfType<UtilityRateImportForm>().FirstOrDefault();
-                    if (dialog == null) return;
                     Control[] all = All(dialog);
                     ComboBox utility = all.OfType<ComboBox>().Single();
                     ListBox list = all.OfType<ListBox>().Single();
-                    if (utility.Items.Count == 0) { dialog.DialogResult = DialogResult.Cancel; return; }
+                    if (utility.Items.Count == 0) { dialog.DialogResult = DialogResult.Cancel; return false; }
                     utility.SelectedIndex = 0;
                     all.OfType<Button>().Single(b => b.Text == "Get rates").PerformClick();
-                    if (list.Items.Count == 0) { dialog.DialogResult = DialogResult.Cancel; return; }
+                    if (list.Items.Count == 0) { dialog.DialogResult = DialogResult.Cancel; return false; }
                     list.SelectedIndex = 0;
                     picked = utility.SelectedItem + " " + list.SelectedItem;
-                    timer.Stop();
                     dialog.AcceptButton.PerformClick();
-                };
-                timer.Start();
-
-                ToolStrip navigator = All(editor).OfType<BindingNavigator>().Single();
-                navigator.Items.Cast<ToolStripItem>().Single(i => i.Text == "Import Utility Rate...").PerformClick();
-                timer.Stop();
-                rates.Stop();
+                    return true;
+                });
 
                 Assert.NotNull(picked);
                 Schedule schedule = manager.Schedules.Single();
@@ -61,9 +44,31 @@ namespace TelroLia.Libraries.Tests
         [Fact]
         public void OKWithoutARateKeepsTheDialogOpenAndAddsNothing()
         {
-            UtilityRateService service = new UtilityRateService();
-            service.Start(8091);
             using (LibraryManager manager = new LibraryManager { Name = "Project" })
+            {
+                // The user presses OK before choosing a rate; the dialog stays, and is then cancelled.
+                bool pressed = false, stayedOpen = false;
+                Import(manager, dialog =>
+                {
+                    if (!pressed) { pressed = true; dialog.AcceptButton.PerformClick(); return false; }
+                    stayedOpen = true;
+                    dialog.CancelButton.PerformClick();
+                    return true;
+                });
+
+                Assert.True(stayedOpen);
+                Assert.Empty(manager.Schedules);
+            }
+        }
+
+        /// <summary>
+        /// Presses the schedule navigator's Import Utility Rate... against the rate stand-in; the user
+        /// acts in the open import dialog at each tick until the action answers true.
+        /// </summary>
+        static void Import(LibraryManager manager, System.Func<UtilityRateImportForm, bool> user)
+        {
+            UtilityRateService rates = new UtilityRateService();
+            rates.Start(8091);
             using (Form form = new Form())
             {
                 EditorControl editor = manager.Editor(LibraryManager.LibType.schedule);
@@ -71,27 +76,18 @@ namespace TelroLia.Libraries.Tests
                 form.Controls.Add(editor);
                 form.Show();
 
-                // The user presses OK before choosing a rate; the dialog stays, and is then cancelled.
-                bool pressed = false, stayedOpen = false;
                 Timer timer = new Timer { Interval = 200 };
                 timer.Tick += delegate
                 {
                     UtilityRateImportForm dialog = Application.OpenForms.OfType<UtilityRateImportForm>().FirstOrDefault();
-                    if (dialog == null) return;
-                    if (!pressed) { pressed = true; dialog.AcceptButton.PerformClick(); return; }
-                    stayedOpen = true;
-                    timer.Stop();
-                    dialog.CancelButton.PerformClick();
+                    if (dialog != null && user(dialog)) timer.Stop();
                 };
                 timer.Start();
 
                 ToolStrip navigator = All(editor).OfType<BindingNavigator>().Single();
                 navigator.Items.Cast<ToolStripItem>().Single(i => i.Text == "Import Utility Rate...").PerformClick();
                 timer.Stop();
-                service.Stop();
-
-                Assert.True(stayedOpen);
-                Assert.Empty(manager.Schedules);
+                rates.Stop();
             }
         }
 
