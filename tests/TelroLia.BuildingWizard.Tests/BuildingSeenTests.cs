@@ -37,6 +37,7 @@ namespace TelroLia.BuildingWizard.Tests
                 window.Area.Val = 0.9 * wall.Area.Val;
                 window.NewFenestration = new Fenestration("Double clear", 0.47, 0.60, 0.70);
             }
+            calc.CalculateEnvelope();   // CalculationManager's precheck
             calc.Calculate();
             Assert.StartsWith("Does Not Comply", calc.Result.ENVComply);
             Assert.Equal(2000 * zones.Length, calc.Result.FloorArea, 3);

@@ -198,6 +198,7 @@ namespace TelroLia.Tests
                 calc.IndoorLighting = calc.OutdoorLighting = calc.Mechanical = calc.SolarBattery = false;
                 bool finished = false;
                 calc.CalcFinished += (s, e) => finished = true;
+                calc.CalculateEnvelope();   // CalculationManager's precheck
                 calc.Calculate();
                 Assert.True(finished);
                 Assert.Equal(better ? "Complies" : "Does Not Comply (see Warnings)", calc.Result.ENVComply);

@@ -591,8 +591,8 @@ namespace TelroLia.Calculations
                 if (Diag.Errors.Count == 0)
                 {
                     // The NRT24Pres precheck runs only when that calc is selected with Envelope
-                    // on. Its result is not stored here.
-                    if (NRT24Pres.DoCalc && NRT24Pres.Envelope) TelroLia.Calculations.NRT24Pres.Complies1403(Project);    // only if doing the calc
+                    // on; the calc keeps its envelope verdict.
+                    if (NRT24Pres.DoCalc && NRT24Pres.Envelope) NRT24Pres.CalculateEnvelope();    // only if doing the calc
                     if (ResT24Pres.DoCalc) ResT24Pres.Result.Complies = TelroLia.Calculations.ResT24Pres.Complies1501(Project);
                 }
                 // DiagnosticFinished fires on both paths, before the abort decision, so listeners

@@ -502,7 +502,7 @@ namespace TelroLia.Calculations
             Checks.Add(new DiagCheck(2073, DiagType.Warning, EnergyCompliance));
             Checks.Add(new DiagCheck(2074, DiagType.Warning, EnergyCompliance));
 
-            List<Common.CalcType> HW_Compliance = new List<Common.CalcType> { Common.CalcType.ResT24Pres, Common.CalcType.HERS2010 };
+            List<Common.CalcType> HW_Compliance = new List<Common.CalcType> { Common.CalcType.ResT24Pres, Common.CalcType.HERS2010, Common.CalcType.NRT24Pres };
             Checks.Add(new DiagCheck(2030, DiagType.Warning, HW_Compliance));
             Checks.Add(new DiagCheck(2031, DiagType.Warning, HW_Compliance));
             Checks.Add(new DiagCheck(2032, DiagType.Warning, HW_Compliance));

@@ -285,14 +285,17 @@ namespace TelroLia.Calculations
 
             OnProgressStart(CalcName);
             // Replaces the field directly rather than through Result, so no "Result" change
-            // notification fires here.
+            // notification fires here. Only the envelope verdict carries over: CalculationManager's
+            // precheck has just judged the envelope and listed its reasons on the Warnings tab,
+            // and judging it again here would list each reason twice.
+            string envComply = result.ENVComply;
             result = new NRT24PresResult();
             result.FloorArea = Building.FloorArea(AllStandards.NonResCondSpaceSet());
 
             if (Envelope)
             {
                 OnProgressStep("Envelope");
-                CalculateEnvelope();
+                result.ENVComply = envComply;
             }
             else
                 result.ENVComply = "N/A";
@@ -329,7 +332,7 @@ namespace TelroLia.Calculations
             OnCalcFinished(e);
         }
 
-        void CalculateEnvelope()
+        public void CalculateEnvelope()
         {
             result.ENVComply = NRT24Pres.Complies1403(Project) ? "Complies" : "Does Not Comply (see Warnings)";
         }
