@@ -46,7 +46,7 @@ namespace TelroLia.Libraries
 		}
 
 		public CentralControl(LibraryManager libMgr)
-			: base(libMgr, LibraryManager.LibType.central, typeof(Central), "SystemType", "CoolOutput", "Heating.HeatingType", "HeatOutput", "EER", "SEER", "HSPF", "COP", "FanOperation", "Guideline36", "HeatRecovery")
+			: base(libMgr, LibraryManager.LibType.central, typeof(Central), "SystemType", "CoolOutput", "Heating.HeatingType", "HeatOutput", "Cooling.EER", "Cooling.SEER", "Heating.Eff", "COP", "FanOperation", "Guideline36", "HeatRecovery")
 		{
 		}
 	}

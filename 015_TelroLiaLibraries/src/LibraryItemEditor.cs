@@ -135,10 +135,15 @@ namespace TelroLia.Libraries
 			Binding binding = new Binding(bindTo, itemsBindingSource, dataMember, true, bindTo == "SelectedItem" ? DataSourceUpdateMode.OnValidation : DataSourceUpdateMode.OnPropertyChanged);
 			if (part != descriptor)
 			{
-				binding.Format += (s, e) => e.Value = descriptor.GetValue(e.Value);
-				binding.Parse += (s, e) => { object owner = part.GetValue(itemsBindingSource.Current); descriptor.SetValue(owner, e.Value); e.Value = owner; };
+				binding.Format += (s, e) => e.Value = Convert.ChangeType(descriptor.GetValue(e.Value), e.DesiredType);
+				// A number that does not parse is refused: the member keeps its value and is shown again.
+				binding.Parse += (s, e) => { object owner = part.GetValue(itemsBindingSource.Current); try { descriptor.SetValue(owner, Convert.ChangeType(e.Value, descriptor.PropertyType)); } catch (Exception) { } e.Value = owner; };
 				// The part notifies the member's own name, so the fields it decides (HeatOutput) are read again.
 				edit.Validated += (s, e) => RefreshBindings();
+			}
+			else
+			{
+				RefuseUnparsedNumber(edit, binding, descriptor);
 			}
 			if (edit is ComboBox && bindTo == "SelectedIndex")
 			{
@@ -147,7 +152,6 @@ namespace TelroLia.Libraries
 				binding.Format += (s, e) => e.Value = e.Value is EString es ? es.Index : -1;
 				binding.Parse += (s, e) => { EString es = (EString)descriptor.GetValue(itemsBindingSource.Current); es.Index = (int)e.Value; e.Value = es; };
 			}
-			RefuseUnparsedNumber(edit, binding, descriptor);
 			edit.DataBindings.Add(binding);
 		}
 
