@@ -10,7 +10,7 @@ namespace TelroLia.Libraries
 		}
 
 		public FenestrationControl(LibraryManager libMgr)
-			: base(libMgr, LibraryManager.LibType.fenestration, typeof(Fenestration), "Type", "RatingType", "UFactor", "SHGC", "SHGCLabeled", "SHGCCenter", "VLT", "NPanes", "Frame", "Tinted", "Dividers", "Operable")
+			: base(libMgr, LibraryManager.LibType.fenestration, typeof(Fenestration), "Type", "RatingType", "ULabeled", "UCOG", "SHGC", "SHGCLabeled", "SHGCCenter", "VLT", "NPanes", "Frame", "Tinted", "Dividers", "Operable")
 		{
 		}
 	}

@@ -42,5 +42,34 @@ namespace TelroLia.Libraries.Tests
                 Assert.Equal(0.35, labeled.SHGC, 3);
             }
         }
+
+        [Fact]
+        public void AWindowKeepsTheLabeledUFactorTypedInItsEditor()
+        {
+            string dir = LibraryTests.NewFolder();
+            using (LibraryManager saved = new LibraryManager(dir))
+            using (Form form = new Form())
+            {
+                saved.Fenestrations.Add(new Fenestration { Name = "Labeled window" });
+                EditorControl editor = saved.Editor(LibraryManager.LibType.fenestration);
+                editor.BindControls(saved.Fenestrations);
+                form.Controls.Add(editor);
+                form.Show();
+                Application.DoEvents();
+
+                // "Labeled" picked, then the label's U-factor typed, as the user does.
+                ((ComboBox)editor.Controls.Find("RatingType", true).Single()).SelectedIndex = 2;
+                editor.Controls.Find("ULabeled", true).Single().Controls.Find("numeric", true).Single().Text = "0.30";
+                form.ValidateChildren();
+                editor.EndEdit();
+                saved.Save();
+            }
+
+            using (LibraryManager opened = new LibraryManager(dir))
+            {
+                opened.OpenLibrary(LibraryManager.LibType.fenestration, opened.LibName(LibraryManager.LibType.fenestration));
+                Assert.Equal(0.30, opened.Fenestrations.Find("Labeled window").UFactor.Val, 3);
+            }
+        }
     }
 }
