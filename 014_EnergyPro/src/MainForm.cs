@@ -229,6 +229,7 @@ namespace EnergyPro
                 return;
             }
             ProjectControl.FillCalculations();
+            ProjectControl.FillDiagnostics();
             ProjectControl.ReportTree.Bind(project);
         }
 
