@@ -233,6 +233,7 @@ namespace TelroLia.BLD
 
       //This call is required by the Component Designer.
       InitializeComponent();
+      this.BindingContext = new BindingContext(); // Mono: the pages' Visible bindings below take the window's context into the tabs unannounced, and the tabs then pass no context on, so the Name and Central boxes never bound; a context of its own, set once all controls are placed, reaches them all
 
       //HandleCreated events are setup here...
       if (!this.DesignMode)
