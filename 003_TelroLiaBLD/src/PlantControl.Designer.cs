@@ -139,7 +139,7 @@ namespace TelroLia.BLD
     private void LibRow(TelroLia.Libraries.LibControl lib, BindingSource bs, string member)
     {
       lib.AssemblyType = TelroLia.Common.AssemblyType.User;
-      lib.LibType = TelroLia.Libraries.LibraryManager.LibType.Standard;
+      lib.LibType = member == "Tower2" ? TelroLia.Libraries.LibraryManager.LibType.Tower : TelroLia.Libraries.LibraryManager.LibType.Boiler;
       lib.DataBindings.Add(new Binding("Mgr", this.plantBindingSource, "LibMgr", true));
       lib.DataBindings.Add(new Binding("Item", bs, member, true, DataSourceUpdateMode.OnPropertyChanged));
     }
