@@ -95,7 +95,7 @@ namespace TelroLia.BLD
       // tabPage3: the cooling loop and second condenser loop
       this.cLPumpPumpEdit.DataBindings.Add(new Binding("Pump", this.plantBindingSource, "CLPump", true));
       this.cW2PumpPumpEdit.DataBindings.Add(new Binding("Pump", this.plantBindingSource, "CW2Pump", true));
-      this.LibRow(this.tower2LibControl, this.plantBindingSource, "Tower2");
+      this.LibRow(this.tower2LibControl, this.plantBindingSource, "Tower2", TelroLia.Libraries.LibraryManager.LibType.Tower);
       this.tower2MultNumericUpDown.DataBindings.Add(new Binding("Value", this.plantBindingSource, "Tower2Mult", true, DataSourceUpdateMode.OnPropertyChanged));
       this.Fill(this.tabPage3, new Label() { Text = "Cooling loop pump:" }, this.cLPumpPumpEdit, new Label() { Text = "Tower 2:" }, this.tower2LibControl,
         new Label() { Text = "Tower 2 multiplier:" }, this.tower2MultNumericUpDown, new Label() { Text = "Condenser 2 pump:" }, this.cW2PumpPumpEdit);
@@ -136,10 +136,10 @@ namespace TelroLia.BLD
         dhwBindingSource.DataSource = p.DHWSystem;
     }
 
-    private void LibRow(TelroLia.Libraries.LibControl lib, BindingSource bs, string member)
+    private void LibRow(TelroLia.Libraries.LibControl lib, BindingSource bs, string member, TelroLia.Libraries.LibraryManager.LibType libType = TelroLia.Libraries.LibraryManager.LibType.Boiler)
     {
       lib.AssemblyType = TelroLia.Common.AssemblyType.User;
-      lib.LibType = member == "Tower2" ? TelroLia.Libraries.LibraryManager.LibType.Tower : TelroLia.Libraries.LibraryManager.LibType.Boiler;
+      lib.LibType = libType;
       lib.DataBindings.Add(new Binding("Mgr", this.plantBindingSource, "LibMgr", true));
       lib.DataBindings.Add(new Binding("Item", bs, member, true, DataSourceUpdateMode.OnPropertyChanged));
     }

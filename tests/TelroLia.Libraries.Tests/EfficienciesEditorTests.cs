@@ -17,11 +17,7 @@ namespace TelroLia.Libraries.Tests
             using (Form form = new Form())
             {
                 saved.Centrals.Add(new Central { Name = "Heat pump" });
-                EditorControl editor = saved.Editor(LibraryManager.LibType.Central);
-                editor.BindControls(saved.Centrals);
-                form.Controls.Add(editor);
-                form.Show();
-                Application.DoEvents();
+                EditorControl editor = LibraryTests.ShowEditor(form, saved, LibraryManager.LibType.Central, saved.Centrals);
 
                 // Typed into the boxes of the stored efficiencies, which show the value kept.
                 Func<string, Control> box = property => editor.Controls.Find(property, true).Single();

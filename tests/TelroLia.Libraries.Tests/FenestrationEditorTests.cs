@@ -24,11 +24,7 @@ namespace TelroLia.Libraries.Tests
                 center.RatingType.Index = 1;
                 manager.Fenestrations.Add(labeled);
                 manager.Fenestrations.Add(center);
-                EditorControl editor = manager.Editor(LibraryManager.LibType.fenestration);
-                editor.BindControls(manager.Fenestrations);
-                form.Controls.Add(editor);
-                form.Show();
-                Application.DoEvents();
+                EditorControl editor = LibraryTests.ShowEditor(form, manager, LibraryManager.LibType.fenestration, manager.Fenestrations);
 
                 editor.SelectedItem = labeled;
                 editor.Controls.Find("SHGCLabeled", true).Single().Text = "0.35";
@@ -51,11 +47,7 @@ namespace TelroLia.Libraries.Tests
             using (Form form = new Form())
             {
                 saved.Fenestrations.Add(new Fenestration { Name = "Labeled window" });
-                EditorControl editor = saved.Editor(LibraryManager.LibType.fenestration);
-                editor.BindControls(saved.Fenestrations);
-                form.Controls.Add(editor);
-                form.Show();
-                Application.DoEvents();
+                EditorControl editor = LibraryTests.ShowEditor(form, saved, LibraryManager.LibType.fenestration, saved.Fenestrations);
 
                 // "Labeled" picked, then the label's U-factor typed, as the user does.
                 ((ComboBox)editor.Controls.Find("RatingType", true).Single()).SelectedIndex = 2;

@@ -18,6 +18,17 @@ namespace TelroLia.Libraries.Tests
             return dir;
         }
 
+        // The library's editor bound to its items and shown in the form, as the Libraries menu shows it.
+        internal static EditorControl ShowEditor(Form form, LibraryManager manager, LibraryManager.LibType type, object items)
+        {
+            EditorControl editor = manager.Editor(type);
+            editor.BindControls(items);
+            form.Controls.Add(editor);
+            form.Show();
+            Application.DoEvents();
+            return editor;
+        }
+
         private static Overhang NewOverhang(string name, double depth)
         {
             Overhang overhang = new Overhang { Name = name };
@@ -96,12 +107,7 @@ namespace TelroLia.Libraries.Tests
             using (Form form = new Form())
             {
                 manager.Overhangs.Add(NewOverhang("Overhang", 2));
-                EditorControl editor = manager.Editor(LibraryManager.LibType.Overhangs);
-                editor.BindControls(manager.Overhangs);
-                form.Controls.Add(editor);
-                form.Show();
-
-                Application.DoEvents();
+                EditorControl editor = ShowEditor(form, manager, LibraryManager.LibType.Overhangs, manager.Overhangs);
 
                 TextBox name = (TextBox)editor.Controls.Find("Name", true).Single();
                 Assert.Equal("Overhang", name.Text);
@@ -123,11 +129,7 @@ namespace TelroLia.Libraries.Tests
                 Assembly roof = new Assembly(AssemblyType.Roof) { Name = "Attic roof" };
                 manager.Assemblies.Add(new Assembly(AssemblyType.Wall) { Name = "Wall" });
                 manager.Assemblies.Add(roof);
-                EditorControl editor = manager.Editor(LibraryManager.LibType.assembly);
-                editor.BindControls(manager.Assemblies);
-                form.Controls.Add(editor);
-                form.Show();
-                Application.DoEvents();
+                EditorControl editor = ShowEditor(form, manager, LibraryManager.LibType.assembly, manager.Assemblies);
 
                 editor.SelectedItem = roof;
                 Application.DoEvents();

@@ -21,11 +21,7 @@ namespace TelroLia.Libraries.Tests
             {
                 Central split = new Central { Name = "Split system" };
                 saved.Centrals.Add(split);
-                EditorControl editor = saved.Editor(LibraryManager.LibType.Central);
-                editor.BindControls(saved.Centrals);
-                form.Controls.Add(editor);
-                form.Show();
-                Application.DoEvents();
+                EditorControl editor = LibraryTests.ShowEditor(form, saved, LibraryManager.LibType.Central, saved.Centrals);
 
                 // The heating type picked, then typed into the number boxes of the two outputs, as the user does.
                 ((ComboBox)editor.Controls.Find("Heating.HeatingType", true).Single()).SelectedItem = HeatingType.Gas;

@@ -178,14 +178,15 @@ namespace TelroLia.Tests
         [Fact]
         public void NonresidentialPrescriptiveEnvelopePassesAndFails()
         {
-            // 2x4 R-13 walls (U 0.102) exceed the wall U-factor of climate zone 12 (0.095), and a
-            // roof without a rated cool roof falls short of its reflectance; 2x6 R-19 walls and a
-            // rated roof of 0.65 comply.
-            foreach (bool better in new[] { true, false })
+            // Climate zone 12: 2x6 R-19 walls, a rated roof of 0.65 and no glass comply; 2x4 R-13
+            // walls (U 0.102), an unrated roof and 500 sqft south plus 200 sqft west of clear
+            // glass (of 1600 sqft of wall, 400 sqft of it west) do not, and the Warnings tab
+            // names each reason once.
+            foreach (bool good in new[] { true, false })
             {
-                Project project = SmallProject(ZoneType.NR, 1000, 0);
+                Project project = SmallProject(ZoneType.NR, 1000, good ? 0 : 500);
                 Room room = project.Building.Rooms.First();
-                if (better)
+                if (good)
                 {
                     foreach (Wall wall in room.Components.OfType<Wall>().Where(w => !(w is Roof)))
                         wall.Assembly.JA4Index = "4.3.1-A5";
@@ -193,15 +194,43 @@ namespace TelroLia.Tests
                     roof.Assembly.CRRCCertified = true;
                     roof.Assembly.Reflectance = 0.65;
                 }
-                NRT24PresCalc calc = project.CalcMgr.NRT24Pres;
-                calc.Envelope = true;
+                else
+                {
+                    Window west = new Window(room.Components.OfType<Wall>().Single(w => w.Orientation == 270));
+                    west.Area.Val = 200;
+                    foreach (Window window in room.Components.OfType<Wall>().SelectMany(w => w.Openings.OfType<Window>()))
+                        window.NewFenestration = new Fenestration("Double clear", 0.47, 0.60, 0.70);
+                }
+
+                // As CalculationManager.Calculate runs it, past the licence check: the diagnostic, the
+                // precheck that fills the Warnings tab, then the calculation.
+                CalculationManager calcs = project.CalcMgr;
+                calcs.ToggleOffCalcs();
+                NRT24PresCalc calc = calcs.NRT24Pres;
+                calc.DoCalc = calc.Envelope = true;
                 calc.IndoorLighting = calc.OutdoorLighting = calc.Mechanical = calc.SolarBattery = false;
-                bool finished = false;
-                calc.CalcFinished += (s, e) => finished = true;
-                calc.CalculateEnvelope();   // CalculationManager's precheck
+                calcs.Diag.Init(calcs.Calculations);
+                calcs.RunDiagnostic();
+                Assert.All(calcs.Diag.Errors, m => Assert.Equal(1001, m.ID));   // the refused licence only
+                calc.CalculateEnvelope();
                 calc.Calculate();
-                Assert.True(finished);
-                Assert.Equal(better ? "Complies" : "Does Not Comply (see Warnings)", calc.Result.ENVComply);
+
+                string[] issues = calcs.Diag.Warnings.Select(m => m.Issue).ToArray();
+                Assert.Equal(good ? "Complies" : "Does Not Comply (see Warnings)", calc.Result.ENVComply);
+                if (good)
+                    Assert.Empty(issues);
+                else
+                {
+                    // Glass over 40% of all walls and of the west wall, the roof's reflectance,
+                    // the window U-factor and SHGC and the walls' U-factor, once each.
+                    Assert.Equal(6, issues.Length);
+                    Assert.Contains(issues, i => i.Contains("Window Area of 700.0 sqft exceeds the Window Area allowance of 640.0"));
+                    Assert.Contains(issues, i => i.Contains("West Window Area of 200.0 sqft exceeds the West Facing Window Area allowance of 160.0"));
+                    Assert.Contains(issues, i => i.Contains("Window U-Factor of 0.470 is Greater than the Maximum Window U-Factor of 0.360"));
+                    Assert.Contains(issues, i => i.Contains("Window SHGC of 0.600 is Greater than the Maximum Window SHGC of 0.250"));
+                    Assert.Contains(issues, i => i.Contains("Wall Wood Framed and Other U-Factor of 0.102 is Greater than the Maximum Wall Wood Framed and Other U-Factor of 0.095"));
+                    Assert.Contains(issues, i => i.Contains("reflectance of roof Roof is 0.10"));
+                }
             }
         }
 
