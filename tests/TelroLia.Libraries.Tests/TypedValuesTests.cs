@@ -30,6 +30,13 @@ namespace TelroLia.Libraries.Tests
                 box("CoolOutput").Text = "36000";
                 box("HeatOutput").Text = "40000";
                 form.ValidateChildren();
+                // The stored efficiencies are typed in their own boxes, which show the value kept.
+                Func<string, Control> field = property => editor.Controls.Find(property, true).Single();
+                field("Cooling.EER").Text = "11.5";
+                field("Cooling.SEER").Text = "14";
+                field("Heating.Eff").Text = "0.82";
+                form.ValidateChildren();
+                Assert.Equal("0.82", field("Heating.Eff").Text);
                 // A letter in a plain number box is refused and the old value comes back.
                 Control cop = editor.Controls.Find("COP", true).Single();
                 cop.Text = "3.5a";
@@ -46,6 +53,7 @@ namespace TelroLia.Libraries.Tests
                 Assert.Equal(36000, central.CoolOutput.Val);
                 Assert.Equal(HeatingType.Gas, central.Heating.HeatingType);
                 Assert.Equal(40000, central.HeatOutput.Val);
+                Assert.Equal(new[] { 11.5, 14, 0.82 }, new[] { central.Cooling.EER, central.Cooling.SEER, central.Heating.Eff });
             }
         }
     }

@@ -1,4 +1,3 @@
-using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using DataTypes;
@@ -26,46 +25,34 @@ namespace TelroLia.Tests
             project.LibMgr.Fenestrations.Add(glass);
             project.LibMgr.Centrals.Add(unit);
             Alternatives alternatives = project.CalcMgr.Alternatives;
-            string file = Path.Combine(Path.GetTempPath(), "AlternativesTests-" + System.Guid.NewGuid().ToString("N") + ".bld");
-            try
+            using (Form pane = new Form())
             {
-                using (Form pane = new Form())
-                {
-                    Control options = project.CalcMgr.NRPerf.OptionsControl();
-                    pane.Controls.Add(options);
-                    pane.Show();
-                    Control tab = options.Controls.Find("alternativesControl1", true).Single();
-                    ((TabControl)options.Controls.Find("tabControl1", true).Single()).SelectedTab = (TabPage)tab.Parent;
-                    Application.DoEvents();
-                    DataGridView rows = tab.Controls.OfType<DataGridView>().First(g => g.Name != "costs");
-                    LibControl item = (LibControl)tab.Controls.Find("item", true).Single();
-                    System.Action<AlternativeType> show = type => rows.CurrentCell = rows.Rows[alternatives.Alts.IndexOf(alternatives.Find(type))].Cells["Selected"];
-                    // Each item is picked as the library dialog's OK does.
-                    show(AlternativeType.Windows);
-                    item.Item = glass;
-                    show(AlternativeType.HVAC);
-                    Assert.Null(item.Item);
-                    item.Item = unit;
-                    show(AlternativeType.Windows);
-                    Assert.Same(glass, item.Item);
-                    show(AlternativeType.HVAC);
-                    Assert.Same(unit, item.Item);
-                    show(AlternativeType.Renewables);
-                    Assert.Same(glass, alternatives.Window);
-                    Assert.Same(unit, alternatives.HVAC);
-                }
-                Assert.True(Project.Save(file, project));
-                project.CloseStream();
-                Project opened = null;
-                Assert.True(Project.Open(file, ref opened));
-                opened.CloseStream();
-                Assert.Equal("Double low-e", opened.CalcMgr.Alternatives.Window.Name);
-                Assert.Equal("High-eff", opened.CalcMgr.Alternatives.HVAC.Name);
+                Control options = project.CalcMgr.NRPerf.OptionsControl();
+                pane.Controls.Add(options);
+                pane.Show();
+                Control tab = options.Controls.Find("alternativesControl1", true).Single();
+                ((TabControl)options.Controls.Find("tabControl1", true).Single()).SelectedTab = (TabPage)tab.Parent;
+                Application.DoEvents();
+                DataGridView rows = tab.Controls.OfType<DataGridView>().First(g => g.Name != "costs");
+                LibControl item = (LibControl)tab.Controls.Find("item", true).Single();
+                System.Action<AlternativeType> show = type => rows.CurrentCell = rows.Rows[alternatives.Alts.IndexOf(alternatives.Find(type))].Cells["Selected"];
+                // Each item is picked as the library dialog's OK does.
+                show(AlternativeType.Windows);
+                item.Item = glass;
+                show(AlternativeType.HVAC);
+                Assert.Null(item.Item);
+                item.Item = unit;
+                show(AlternativeType.Windows);
+                Assert.Same(glass, item.Item);
+                show(AlternativeType.HVAC);
+                Assert.Same(unit, item.Item);
+                show(AlternativeType.Renewables);
+                Assert.Same(glass, alternatives.Window);
+                Assert.Same(unit, alternatives.HVAC);
             }
-            finally
-            {
-                File.Delete(file);
-            }
+            Project opened = CoreTests.SaveAndOpen(project);
+            Assert.Equal("Double low-e", opened.CalcMgr.Alternatives.Window.Name);
+            Assert.Equal("High-eff", opened.CalcMgr.Alternatives.HVAC.Name);
         }
     }
 }

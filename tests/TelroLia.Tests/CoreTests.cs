@@ -137,6 +137,25 @@ namespace TelroLia.Tests
             }
         }
 
+        // The project saved to a file and opened from it again, as File > Save and File > Open do.
+        internal static Project SaveAndOpen(Project project)
+        {
+            string file = Path.Combine(Path.GetTempPath(), "TelroLiaTests-" + Guid.NewGuid().ToString("N") + ".bld");
+            try
+            {
+                Assert.True(Project.Save(file, project));
+                project.CloseStream();
+                Project opened = null;
+                Assert.True(Project.Open(file, ref opened));
+                opened.CloseStream();
+                return opened;
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+        }
+
         internal static DiagMessages Diagnose(Project project)
         {
             CalculationManager calcs = project.CalcMgr;

@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using TelroLia.BLD;
@@ -58,23 +57,11 @@ namespace TelroLia.Tests
                 editor.EndEdit();
             }
 
-            string file = Path.Combine(Path.GetTempPath(), "PlantEditorTests-" + Guid.NewGuid().ToString("N") + ".bld");
-            try
-            {
-                Assert.True(Project.Save(file, project));
-                project.CloseStream();
-                Project opened = null;
-                Assert.True(Project.Open(file, ref opened));
-                opened.CloseStream();
-                Plant saved = opened.Building.PlantsOnly.First();
-                Assert.Equal(boiler.Name, saved.BoilerSystem.NewBoiler?.Name);
-                Assert.Equal(heater.Name, saved.DHWSystem.NewBoiler?.Name);
-                Assert.Contains(CoreTests.Diagnose(opened), m => m.ID == 1007 && m.Issue.Contains(heater.Name));
-            }
-            finally
-            {
-                File.Delete(file);
-            }
+            Project opened = CoreTests.SaveAndOpen(project);
+            Plant saved = opened.Building.PlantsOnly.First();
+            Assert.Equal(boiler.Name, saved.BoilerSystem.NewBoiler?.Name);
+            Assert.Equal(heater.Name, saved.DHWSystem.NewBoiler?.Name);
+            Assert.Contains(CoreTests.Diagnose(opened), m => m.ID == 1007 && m.Issue.Contains(heater.Name));
         }
     }
 }
