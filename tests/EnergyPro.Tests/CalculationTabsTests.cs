@@ -34,7 +34,7 @@ namespace EnergyPro.Tests
                     Assert.False(window.Project.CalcMgr.AbortCalculation);
                     Application.DoEvents();
 
-                    TabControl tabs = (TabControl)Controls(window.ProjectControl).Single(c => c is TabControl);
+                    TabControl tabs = (TabControl)MainWindowTests.All(window.ProjectControl).Single(c => c is TabControl);
                     Assert.Equal(new[] { "Res T24 Pres", window.Project.CalcMgr.Diag.Warnings.DisplayName }, tabs.TabPages.Cast<TabPage>().Select(t => t.Text));
                     window.IsDirty = false;
                 }
@@ -44,8 +44,5 @@ namespace EnergyPro.Tests
                 User.Calculations.Clear();
             }
         }
-
-        static Control[] Controls(Control control) =>
-            control.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Controls(c))).ToArray();
     }
 }

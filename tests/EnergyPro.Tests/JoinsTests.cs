@@ -16,9 +16,6 @@ namespace EnergyPro.Tests
     /// <summary>The program's own joins (issue 17): the default library, the project's file name, the results folder and BEMRun.</summary>
     public class JoinsTests
     {
-        static Control[] All(Control control) =>
-            control.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c))).ToArray();
-
         [Fact]
         public void ItemsExportedToTheDefaultLibraryAreThereAfterARestart()
         {
@@ -30,7 +27,7 @@ namespace EnergyPro.Tests
             {
                 foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => !(f is MainForm)).ToArray())
                 {
-                    CheckedListBox list = All(form).OfType<CheckedListBox>().FirstOrDefault();
+                    CheckedListBox list = MainWindowTests.All(form).OfType<CheckedListBox>().FirstOrDefault();
                     if (form is MultipleExportDialog && list != null)
                     {
                         offered = list.Items.Cast<LibraryManager>().Select(m => m.Name).ToArray();
@@ -49,14 +46,14 @@ namespace EnergyPro.Tests
                     // An overhang added to the project's library, selected in its editor and exported.
                     Overhang overhang = new Overhang { Name = name };
                     window.Project.LibMgr.Overhangs.Add(overhang);
-                    VIBlend.WinForms.Controls.vNavPane pane = All(window.ProjectControl).OfType<VIBlend.WinForms.Controls.vNavPane>().Single();
+                    VIBlend.WinForms.Controls.vNavPane pane = MainWindowTests.All(window.ProjectControl).OfType<VIBlend.WinForms.Controls.vNavPane>().Single();
                     pane.SelectItem(pane.Items.Single(i => i.HeaderText == "Libraries"));
-                    ListView libraries = All(window.ProjectControl).OfType<ListView>().Single(l => l.Items.Cast<ListViewItem>().Any(i => i.Text == "Overhang"));
+                    ListView libraries = MainWindowTests.All(window.ProjectControl).OfType<ListView>().Single(l => l.Items.Cast<ListViewItem>().Any(i => i.Text == "Overhang"));
                     libraries.Items.Cast<ListViewItem>().Single(i => i.Text == "Overhang").Selected = true;
                     Application.DoEvents();
-                    DataGridView grid = All(window.ProjectControl).OfType<DataGridView>().First(g => g.Rows.Count > 0);
+                    DataGridView grid = MainWindowTests.All(window.ProjectControl).OfType<DataGridView>().First(g => g.Rows.Count > 0);
                     grid.Rows.Cast<DataGridViewRow>().Single(r => r.DataBoundItem == overhang).Selected = true;
-                    ToolStripItem export = All(window.ProjectControl).OfType<ToolStrip>().SelectMany(s => s.Items.OfType<ToolStripSplitButton>()).Single(i => i.Text == "Export");
+                    ToolStripItem export = MainWindowTests.All(window.ProjectControl).OfType<ToolStrip>().SelectMany(s => s.Items.OfType<ToolStripSplitButton>()).Single(i => i.Text == "Export");
                     export.PerformClick();
                     Assert.Contains("Default Library", offered);
                     window.IsDirty = false;

@@ -71,7 +71,8 @@ namespace EnergyPro.Tests
             return timer;
         }
 
-        static Control[] All(Control control) =>
+        // Every control inside the control, at any depth.
+        internal static Control[] All(Control control) =>
             control.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c))).ToArray();
 
         static string ProjectFile()

@@ -12,11 +12,8 @@ namespace EnergyPro.Tests
     [Collection("Plant editor.MainWindowTests")]
     public class PlantEditorTests
     {
-        static Control[] All(Control control) =>
-            control.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c))).ToArray();
-
         static T Bound<T>(Control editor, string field) where T : Control =>
-            All(editor).OfType<T>().First(c => c.DataBindings.Cast<Binding>().Any(b => b.BindingMemberInfo.BindingField == field));
+            MainWindowTests.All(editor).OfType<T>().First(c => c.DataBindings.Cast<Binding>().Any(b => b.BindingMemberInfo.BindingField == field));
 
         [Fact]
         public void ThePlantEditorKeepsTheTypedNameAndCentralThroughSave()
@@ -39,15 +36,15 @@ namespace EnergyPro.Tests
                     // Click the room, then the plant: the plant editor replaces the room's.
                     tree.SelectedItem = window.Project.Building.Rooms.Single();
                     tree.SelectedItem = plant;
-                    PlantControl editor = All(window).OfType<PlantControl>().Single();
+                    PlantControl editor = MainWindowTests.All(window).OfType<PlantControl>().Single();
                     TextBox name = Bound<TextBox>(editor, "Name");
                     CheckBox central = Bound<CheckBox>(editor, "Central");
                     if (click == 0)
                     {
                         Assert.Equal("V18 plant", name.Text);
                         name.Text = "Plant typed";
-                        Assert.Equal("Plant typed", All(tree).OfType<TreeView>().Single().SelectedNode.Text);
-                        All(editor).OfType<TabControl>().Single().SelectedIndex = 3;
+                        Assert.Equal("Plant typed", MainWindowTests.All(tree).OfType<TreeView>().Single().SelectedNode.Text);
+                        MainWindowTests.All(editor).OfType<TabControl>().Single().SelectedIndex = 3;
                         Application.DoEvents();
                         central.Checked = true;
                     }

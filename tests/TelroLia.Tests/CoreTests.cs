@@ -156,11 +156,12 @@ namespace TelroLia.Tests
             }
         }
 
-        internal static DiagMessages Diagnose(Project project)
+        // The diagnostic of the calculation picked (NRT 24 Pres unless told), as Calculate runs it first.
+        internal static DiagMessages Diagnose(Project project, Func<CalculationManager, Calc> pick = null)
         {
             CalculationManager calcs = project.CalcMgr;
             calcs.ToggleOffCalcs();
-            calcs.NRT24Pres.DoCalc = true;
+            (pick == null ? calcs.NRT24Pres : pick(calcs)).DoCalc = true;
             calcs.Diag.Init(calcs.Calculations);
             calcs.RunDiagnostic();
             return calcs.Diag.Errors;
@@ -223,18 +224,14 @@ namespace TelroLia.Tests
 
                 // As CalculationManager.Calculate runs it, past the licence check: the diagnostic, the
                 // precheck that fills the Warnings tab, then the calculation.
-                CalculationManager calcs = project.CalcMgr;
-                calcs.ToggleOffCalcs();
-                NRT24PresCalc calc = calcs.NRT24Pres;
-                calc.DoCalc = calc.Envelope = true;
+                NRT24PresCalc calc = project.CalcMgr.NRT24Pres;
+                calc.Envelope = true;
                 calc.IndoorLighting = calc.OutdoorLighting = calc.Mechanical = calc.SolarBattery = false;
-                calcs.Diag.Init(calcs.Calculations);
-                calcs.RunDiagnostic();
-                Assert.All(calcs.Diag.Errors, m => Assert.Equal(1001, m.ID));   // the refused licence only
+                Assert.All(Diagnose(project), m => Assert.Equal(1001, m.ID));   // the refused licence only
                 calc.CalculateEnvelope();
                 calc.Calculate();
 
-                string[] issues = calcs.Diag.Warnings.Select(m => m.Issue).ToArray();
+                string[] issues = project.CalcMgr.Diag.Warnings.Select(m => m.Issue).ToArray();
                 Assert.Equal(good ? "Complies" : "Does Not Comply (see Warnings)", calc.Result.ENVComply);
                 if (good)
                     Assert.Empty(issues);

@@ -40,11 +40,7 @@ namespace TelroLia.Tests
                 // As CalculationManager.Calculate runs it, past the licence check: the diagnostic, the
                 // precheck that fills the Warnings tab, then the calculation.
                 CalculationManager calcs = project.CalcMgr;
-                calcs.ToggleOffCalcs();
-                calcs.ResT24Pres.DoCalc = true;
-                calcs.Diag.Init(calcs.Calculations);
-                calcs.RunDiagnostic();
-                Assert.All(calcs.Diag.Errors, m => Assert.Equal(1001, m.ID));   // the refused licence only
+                Assert.All(CoreTests.Diagnose(project, c => c.ResT24Pres), m => Assert.Equal(1001, m.ID));   // the refused licence only
                 calcs.ResT24Pres.Result.Complies = TelroLia.Calculations.ResT24Pres.Complies1501(project);
                 calcs.ResT24Pres.Calculate();
 
