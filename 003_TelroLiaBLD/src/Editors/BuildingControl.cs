@@ -2,6 +2,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using TelroLia.Common;
 using TelroLia.Libraries;
+using TelroLia.Standards;
 using TelroLia.BLD.Editors;
 
 namespace TelroLia.BLD
@@ -24,11 +25,19 @@ namespace TelroLia.BLD
     private void InitializeComponent()
     {
       buildingBindingSource = EditorLayout.Build(this, typeof(Building),
-        "Name:", "Name", "Building type:", "BuildType", "Job number:", "JobNo", "Rotation:", "Rotation", "Front orientation:", "FrontOrient", "Relocatable:", "Reloctable", "Wildland-urban interface:", "WUI", "Existing bedrooms:", "ExistingBedrooms", "Existing floor area:", "ExistingFloorArea", "Remarks:", "Remarks");
+        "Name:", "Name", "Building type:", "BuildType", "Job number:", "JobNo", "Rotation:", "Rotation", "Front orientation:", "FrontOrient", "Relocatable:", "Reloctable", "Wildland-urban interface:", "WUI", "Existing bedrooms:", "ExistingBedrooms", "Existing floor area:", "ExistingFloorArea", "Remarks:", "Remarks",
+        "Crawlspace perimeter:", "CrawlspacePerimeter", "Crawlspace height:", "CrawlspaceHeight", "Ventilation cooling:", "VentCoolType", "Ventilation cooling HERS verified:", "VentCoolHERS", "Non-default IAQ:", "NonDefaultIAQ", "Quality insulation installation (QII):", "QII");
       // The rates the ECON results price with, picked from the project's schedule library as the wizard does.
       TableLayoutPanel table = (TableLayoutPanel)Controls[0];
       EditorLayout.AddLibRow(table, buildingBindingSource, "Electric rate:", "ElecRate", new LibControl { LibType = LibraryManager.LibType.UtilityRate, Filter = "Type = Utility Rate" });
       EditorLayout.AddLibRow(table, buildingBindingSource, "Gas rate:", "GasRate", new LibControl { LibType = LibraryManager.LibType.UtilityRate, Filter = "Type = Utility Rate" });
+      // The location error 1030 asks for, picked by state and city and bound as the wizard binds it.
+      LocationControl location = new LocationControl { Name = "Location", Height = 90, Anchor = AnchorStyles.Left | AnchorStyles.Right };
+      location.DataBindings.Add(new Binding("City", buildingBindingSource, "Location", true, DataSourceUpdateMode.OnPropertyChanged));
+      location.DataBindings.Add(new Binding("Country", buildingBindingSource, "Country", true, DataSourceUpdateMode.OnPropertyChanged));
+      location.DataBindings.Add(new Binding("State", buildingBindingSource, "State", true, DataSourceUpdateMode.OnPropertyChanged));
+      location.DataBindings.Add(new Binding("UserDefined", buildingBindingSource, "EditLocation", true));
+      EditorLayout.AddLabeled(table, "Location:", location);
       // Mono hands a table's spare height to its last rows: an empty last row takes it.
       while (table.RowStyles.Count < table.RowCount)
         table.RowStyles.Add(new RowStyle(SizeType.AutoSize));

@@ -63,7 +63,7 @@ namespace TelroLia.BLD.Editors
       return c;
     }
 
-    private static void AddLabeled(TableLayoutPanel table, string label, Control c)
+    public static void AddLabeled(TableLayoutPanel table, string label, Control c)
     {
       Label l = new Label();
       l.Text = label;
