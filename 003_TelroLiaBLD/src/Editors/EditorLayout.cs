@@ -32,7 +32,11 @@ namespace TelroLia.BLD.Editors
 
     public static Control AddRow(TableLayoutPanel table, BindingSource bs, Type dataType, string label, string property)
     {
-      PropertyDescriptor pd = TypeDescriptor.GetProperties(dataType)[property];
+      // A dotted property (Dwelling.FloorArea) is a member of one of the node's parts: the row binds the
+      // part and shows and sets that member, as the library editors' fields do.
+      string[] path = property.Split('.');
+      PropertyDescriptor part = TypeDescriptor.GetProperties(dataType)[path[0]];
+      PropertyDescriptor pd = path.Length == 1 ? part : TypeDescriptor.GetProperties(part.PropertyType)[path[1]];
       Type t = pd.PropertyType;
       Control c;
       string bound;
@@ -52,12 +56,20 @@ namespace TelroLia.BLD.Editors
       c.Anchor = AnchorStyles.Left | AnchorStyles.Right;
       c.Enabled = !pd.IsReadOnly;
       // A SelectedItem raises no change event, so Mono writes it back only on validation, as Windows does.
-      Binding binding = new Binding(bound, bs, property, true, bound == "SelectedItem" ? DataSourceUpdateMode.OnValidation : DataSourceUpdateMode.OnPropertyChanged);
+      Binding binding = new Binding(bound, bs, path[0], true, bound == "SelectedItem" ? DataSourceUpdateMode.OnValidation : DataSourceUpdateMode.OnPropertyChanged);
       // The rooms are listed again each time the room is shown: a DataSource would be selected at its first
       // room under Mono once the editor is shown, whatever room the node has.
       if (t == typeof(Room))
         binding.Format += (s, e) => { ComboBox rooms = (ComboBox)c; rooms.Items.Clear(); foreach (Room r in ((Interior)bs.Current).Rooms) rooms.Items.Add(r); };
-      EditorControl.RefuseUnparsedNumber(c, binding, pd);
+      if (part != pd)
+      {
+        binding.Format += (s, e) => e.Value = Convert.ChangeType(pd.GetValue(e.Value), e.DesiredType);
+        // A number that does not parse is refused: the member keeps its value and is shown again.
+        binding.Parse += (s, e) => { object owner = part.GetValue(bs.Current); try { pd.SetValue(owner, Convert.ChangeType(e.Value, pd.PropertyType)); } catch (Exception) { } e.Value = owner; };
+        c.Validated += (s, e) => binding.ReadValue();
+      }
+      else
+        EditorControl.RefuseUnparsedNumber(c, binding, pd);
       c.DataBindings.Add(binding);
       AddLabeled(table, label, c);
       return c;
