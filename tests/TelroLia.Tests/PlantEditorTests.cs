@@ -29,33 +29,14 @@ namespace TelroLia.Tests
             project.LibMgr.Boilers.Add(boiler);
             project.LibMgr.Boilers.Add(heater);
 
-            using (Form form = new Form())
-            using (Timer user = new Timer { Interval = 100 })
+            // Each picker is the first on its tab, which the user selects first.
+            Func<string, Func<EditorControl, LibControl>> onTab = tab => editor =>
             {
-                EditorControl editor = project.Building.GetEditor(plant);
-                form.Controls.Add(editor);
-                form.Show();
-                editor.BindControls(plant);
-                Boiler pick = null;
-                // In the library dialog the user selects the item's row and presses OK.
-                user.Tick += delegate
-                {
-                    LibForm dialog = Application.OpenForms.OfType<LibForm>().FirstOrDefault();
-                    if (dialog == null) return;
-                    ((EditorControl)dialog.Panel1.Controls[0]).SelectedItem = pick;
-                    dialog.DialogResult = DialogResult.OK;
-                };
-                user.Start();
                 TabControl tabs = (TabControl)editor.Controls[0];
-                foreach (string tab in new[] { "Heating", "Hot Water" })
-                {
-                    pick = tab == "Heating" ? boiler : heater;
-                    tabs.SelectedTab = tabs.TabPages.Cast<TabPage>().Single(p => p.Text == tab);
-                    LibControl picker = tabs.SelectedTab.Controls[0].Controls.OfType<LibControl>().First();
-                    ((Button)picker.Controls["button1"]).PerformClick();
-                }
-                editor.EndEdit();
-            }
+                tabs.SelectedTab = tabs.TabPages.Cast<TabPage>().Single(p => p.Text == tab);
+                return tabs.SelectedTab.Controls[0].Controls.OfType<LibControl>().First();
+            };
+            SurfaceEditorTests.PickFromLibrary(project.Building, plant, (onTab("Heating"), boiler), (onTab("Hot Water"), heater));
 
             Project opened = CoreTests.SaveAndOpen(project);
             Plant saved = opened.Building.PlantsOnly.First();

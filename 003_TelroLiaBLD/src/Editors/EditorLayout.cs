@@ -4,6 +4,7 @@ using System.Windows.Forms;
 
 using TelroLia.Common;
 using TelroLia.Libraries;
+using TelroLia.Standards;
 
 namespace TelroLia.BLD.Editors
 {
@@ -32,7 +33,13 @@ namespace TelroLia.BLD.Editors
 
     public static Control AddRow(TableLayoutPanel table, BindingSource bs, Type dataType, string label, string property)
     {
-      PropertyDescriptor pd = TypeDescriptor.GetProperties(dataType)[property];
+      // A dotted property (ExhaustFan.FlowRate, ExhaustFan.Motor.Power) is a member of one of the node's parts:
+      // the row binds the part and shows and sets that member, as the library editors' fields do.
+      string[] path = property.Split('.');
+      PropertyDescriptor part = TypeDescriptor.GetProperties(dataType)[path[0]];
+      PropertyDescriptor pd = part;
+      for (int i = 1; i < path.Length; i++) pd = TypeDescriptor.GetProperties(pd.PropertyType)[path[i]];
+      Func<object, object> owner = o => { for (int i = 1; i < path.Length - 1; i++) o = TypeDescriptor.GetProperties(o)[path[i]].GetValue(o); return o; };
       Type t = pd.PropertyType;
       Control c;
       string bound;
@@ -52,12 +59,20 @@ namespace TelroLia.BLD.Editors
       c.Anchor = AnchorStyles.Left | AnchorStyles.Right;
       c.Enabled = !pd.IsReadOnly;
       // A SelectedItem raises no change event, so Mono writes it back only on validation, as Windows does.
-      Binding binding = new Binding(bound, bs, property, true, bound == "SelectedItem" ? DataSourceUpdateMode.OnValidation : DataSourceUpdateMode.OnPropertyChanged);
+      Binding binding = new Binding(bound, bs, path[0], true, bound == "SelectedItem" ? DataSourceUpdateMode.OnValidation : DataSourceUpdateMode.OnPropertyChanged);
       // The rooms are listed again each time the room is shown: a DataSource would be selected at its first
       // room under Mono once the editor is shown, whatever room the node has.
       if (t == typeof(Room))
         binding.Format += (s, e) => { ComboBox rooms = (ComboBox)c; rooms.Items.Clear(); foreach (Room r in ((Interior)bs.Current).Rooms) rooms.Items.Add(r); };
-      EditorControl.RefuseUnparsedNumber(c, binding, pd);
+      if (part != pd)
+      {
+        binding.Format += (s, e) => e.Value = Convert.ChangeType(pd.GetValue(owner(e.Value)), e.DesiredType);
+        // A number that does not parse is refused: the member keeps its value and is shown again.
+        binding.Parse += (s, e) => { object top = part.GetValue(bs.Current); try { pd.SetValue(owner(top), Convert.ChangeType(e.Value, pd.PropertyType)); } catch (Exception) { } e.Value = top; };
+        c.Validated += (s, e) => binding.ReadValue();
+      }
+      else
+        EditorControl.RefuseUnparsedNumber(c, binding, pd);
       c.DataBindings.Add(binding);
       AddLabeled(table, label, c);
       return c;
@@ -101,6 +116,27 @@ namespace TelroLia.BLD.Editors
         LibControl c = AddLibRow(table, bs, (status == "New" ? "New " : "Existing ") + item.ToLower() + ":", status + item, new LibControl { LibType = type, AssemblyType = assemblyType });
         c.DataBindings.Add(new Binding("Enabled", bs, status == "New" ? "EnableNew" : "EnableExisting", true, DataSourceUpdateMode.Never));
       }
+    }
+
+    /// <summary>
+    /// Adds a row that picks the property's ventilation function among those of the occupancy standard
+    /// the node names, listed again each time the node is shown, as the rooms are; a function the node
+    /// has that the standard does not list is shown too.
+    /// </summary>
+    public static ComboBox AddVentRow(TableLayoutPanel table, BindingSource bs, string label, string property, Func<object, OccStd> occStd)
+    {
+      ComboBox c = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Name = property, Anchor = AnchorStyles.Left | AnchorStyles.Right };
+      Binding binding = new Binding("SelectedItem", bs, property, true, DataSourceUpdateMode.OnValidation);
+      binding.Format += (s, e) =>
+      {
+        c.Items.Clear();
+        OccStd o = occStd(bs.Current);
+        if (o != null) foreach (VentStd v in o.VentStds) c.Items.Add(v.Name);
+        if (e.Value is string && !c.Items.Contains(e.Value)) c.Items.Add(e.Value);
+      };
+      c.DataBindings.Add(binding);
+      AddLabeled(table, label, c);
+      return c;
     }
   }
 }
