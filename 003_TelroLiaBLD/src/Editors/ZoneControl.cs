@@ -2,6 +2,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using TelroLia.Common;
 using TelroLia.Libraries;
+using TelroLia.Standards;
 using TelroLia.BLD.Editors;
 
 namespace TelroLia.BLD
@@ -25,9 +26,17 @@ namespace TelroLia.BLD
     {
       zoneBindingSource = EditorLayout.Build(this, typeof(Zone),
         "Name:", "Name", "Status:", "Type", "Zone type:", "ZoneType", "Conditioning:", "ConditioningType", "Occupancy:", "Occupancy", "Floor number:", "FloorNo", "Supply air changes/hr:", "SupplyACperHour", "Outside air changes/hr:", "OAACperHour", "Demand controlled ventilation:", "DCV",
-        "Dwelling unit floor area:", "Dwelling.FloorArea", "Dwelling units:", "Dwelling.Multiplier", "Bedrooms per unit:", "Dwelling.Bedrooms", "IAQ supply:", "Dwelling.SupplyIAQ", "IAQ exhaust:", "Dwelling.ExhaustIAQ", "IAQ fan airflow:", "Dwelling.IAQFanAirflow", "IAQ fan watts:", "Dwelling.IAQFanWatts");
-      // The zonal unit (a VAV box, a fan coil...) and how many, picked from the project's zonal library.
+        "Dwelling unit floor area:", "Dwelling.FloorArea", "Dwelling units:", "Dwelling.Multiplier", "Bedrooms per unit:", "Dwelling.Bedrooms", "IAQ supply:", "Dwelling.SupplyIAQ", "IAQ exhaust:", "Dwelling.ExhaustIAQ", "IAQ fan airflow:", "Dwelling.IAQFanAirflow", "IAQ fan watts:", "Dwelling.IAQFanWatts",
+        "Ventilation source:", "VentSource", "Exhaust fan type:", "ExhaustFanType", "Exhaust fans:", "ExhaustFanQuantity", "Exhaust fan control:", "ExhaustFanControl",
+        "Exhaust fan airflow:", "ExhaustFan.FlowRate", "Exhaust fan power:", "ExhaustFan.Motor.Power", "Kitchen hood style:", "KitchenHoodStyle", "Kitchen hood duty:", "KitchenHoodDuty",
+        "Kitchen hood length:", "KitchenHoodLength", "Toilets and showers:", "NToiletShower", "Supply airflow:", "FlowRate", "Heating airflow:", "HeatingFlowRate");
+      // The zone's ventilation function, one of its occupancy's (a multifamily common zone's from its own
+      // occupancy), as the checks and the models read it.
       TableLayoutPanel table = (TableLayoutPanel)Controls[0];
+      EditorLayout.AddVentRow(table, zoneBindingSource, "Ventilation function:", "VentFunction", z => AllStandards.OccStd(((Zone)z).Occupancy));
+      EditorLayout.AddRow(table, zoneBindingSource, typeof(Zone), "Common area occupancy:", "MFOccupancy");
+      EditorLayout.AddVentRow(table, zoneBindingSource, "Common area ventilation function:", "MFVentFunction", z => AllStandards.MFOccStd(((Zone)z).MFOccupancy));
+      // The zonal unit (a VAV box, a fan coil...) and how many, picked from the project's zonal library.
       EditorLayout.AddLibRow(table, zoneBindingSource, "Zonal unit:", "Zonal", new LibControl { LibType = LibraryManager.LibType.zonal });
       EditorLayout.AddRow(table, zoneBindingSource, typeof(Zone), "Zonal units:", "ZonalMult");
       // Mono hands a table's spare height to its last rows: an empty last row takes it.
