@@ -75,7 +75,7 @@ namespace EnergyPro.Tests
         internal static Control[] All(Control control) =>
             control.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c))).ToArray();
 
-        static string ProjectFile()
+        internal static string ProjectFile()
         {
             new LibraryManager();
             Building building = new Building(new LibraryManager()) { Name = "Test building" };
