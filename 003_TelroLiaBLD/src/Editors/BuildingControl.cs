@@ -29,6 +29,22 @@ namespace TelroLia.BLD
       TableLayoutPanel table = (TableLayoutPanel)Controls[0];
       EditorLayout.AddLibRow(table, buildingBindingSource, "Electric rate:", "ElecRate", new LibControl { LibType = LibraryManager.LibType.UtilityRate, Filter = "Type = Utility Rate" });
       EditorLayout.AddLibRow(table, buildingBindingSource, "Gas rate:", "GasRate", new LibControl { LibType = LibraryManager.LibType.UtilityRate, Filter = "Type = Utility Rate" });
+      // The building's Stories, which the zones pick theirs from: a list of their names, and the members of the one
+      // selected in the rows below it. Mono's grid fails on the row it adds to a bound list and on a typed number, so
+      // a story is added with a button; none is deleted, as a zone without its story takes the first.
+      BindingSource storyBindingSource = new BindingSource { DataSource = typeof(Story) };
+      // Mono keeps a child list of a source that had no Building yet empty: the rows take the Building's own list.
+      buildingBindingSource.DataSourceChanged += (s, e) => storyBindingSource.DataSource = ((Building)buildingBindingSource.Current).Stories;
+      DataGridView stories = new DataGridView { Name = "Stories", AutoGenerateColumns = false, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false, SelectionMode = DataGridViewSelectionMode.FullRowSelect, Height = 120, Anchor = AnchorStyles.Left | AnchorStyles.Right };
+      stories.Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = "Name", HeaderText = "Name", AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill });
+      stories.DataSource = storyBindingSource;
+      EditorLayout.AddLabeled(table, "Stories:", stories);
+      Button addStory = new Button { Name = "AddStory", Text = "Add story", AutoSize = true };
+      addStory.Click += (s, e) => storyBindingSource.Position = storyBindingSource.Add(new Story("Floor " + (storyBindingSource.Count + 1)));
+      EditorLayout.AddLabeled(table, "", addStory);
+      EditorLayout.AddRow(table, storyBindingSource, typeof(Story), "Story name:", "Name").Name = "StoryName";
+      foreach (string[] row in new[] { new[] { "Elevation:", "Elevation" }, new[] { "Floor to floor:", "FloorToFloor" }, new[] { "Ceiling height:", "CeilingHeight" }, new[] { "Window head height:", "WindowHeadHeight" }, new[] { "Multiplier:", "Multiplier" } })
+        EditorLayout.AddRow(table, storyBindingSource, typeof(Story), row[0], row[1]);
       // Mono hands a table's spare height to its last rows: an empty last row takes it.
       while (table.RowStyles.Count < table.RowCount)
         table.RowStyles.Add(new RowStyle(SizeType.AutoSize));

@@ -47,6 +47,8 @@ namespace TelroLia.BLD.Editors
         c.DataBindings.Add(new Binding("Enabled", bs, "EnalbeNextTo", true, DataSourceUpdateMode.Never));
         bound = "SelectedItem";
       }
+      // The zone's story: one of its building's Stories.
+      else if (t == typeof(Story)) { c = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, DisplayMember = "Name" }; bound = "SelectedItem"; }
       else { c = new TextBox(); bound = "Text"; }
       c.Name = property;
       c.Anchor = AnchorStyles.Left | AnchorStyles.Right;
@@ -57,13 +59,15 @@ namespace TelroLia.BLD.Editors
       // room under Mono once the editor is shown, whatever room the node has.
       if (t == typeof(Room))
         binding.Format += (s, e) => { ComboBox rooms = (ComboBox)c; rooms.Items.Clear(); foreach (Room r in ((Interior)bs.Current).Rooms) rooms.Items.Add(r); };
+      if (t == typeof(Story))
+        binding.Format += (s, e) => { ComboBox stories = (ComboBox)c; stories.Items.Clear(); foreach (Story r in ((Zone)bs.Current).Building.Stories) stories.Items.Add(r); };
       EditorControl.RefuseUnparsedNumber(c, binding, pd);
       c.DataBindings.Add(binding);
       AddLabeled(table, label, c);
       return c;
     }
 
-    private static void AddLabeled(TableLayoutPanel table, string label, Control c)
+    public static void AddLabeled(TableLayoutPanel table, string label, Control c)
     {
       Label l = new Label();
       l.Text = label;

@@ -23,7 +23,7 @@ namespace TelroLia.BLD
     private void InitializeComponent()
     {
       interiorBindingSource = EditorLayout.Build(this, typeof(Interior),
-        "Name:", "Name", "Status:", "Type", "Area:", "Area", "Tilt:", "Tilt", "Attic:", "Attic", "Different dwelling:", "DiffDwelling", "Next to:", "NextTo");
+        "Name:", "Name", "Status:", "Type", "Area:", "Area", "Tilt:", "Tilt", "Attic:", "Attic", "Different dwelling:", "DiffDwelling", "Next to:", "NextTo", "Elevation:", "Elevation");
       EditorLayout.AddLibRows(this, interiorBindingSource, TelroLia.Libraries.LibraryManager.LibType.assembly, AssemblyType.Wall);
     }
   }

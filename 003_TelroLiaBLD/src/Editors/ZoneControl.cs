@@ -24,6 +24,7 @@ namespace TelroLia.BLD
     {
       zoneBindingSource = EditorLayout.Build(this, typeof(Zone),
         "Name:", "Name", "Status:", "Type", "Zone type:", "ZoneType", "Conditioning:", "ConditioningType", "Occupancy:", "Occupancy", "Floor number:", "FloorNo", "Supply air changes/hr:", "SupplyACperHour", "Outside air changes/hr:", "OAACperHour", "Demand controlled ventilation:", "DCV");
+      EditorLayout.AddRow((TableLayoutPanel)Controls[0], zoneBindingSource, typeof(Zone), "Story:", "Story");
     }
   }
 }
