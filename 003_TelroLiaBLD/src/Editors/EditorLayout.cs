@@ -54,6 +54,8 @@ namespace TelroLia.BLD.Editors
         c.DataBindings.Add(new Binding("Enabled", bs, "EnalbeNextTo", true, DataSourceUpdateMode.Never));
         bound = "SelectedItem";
       }
+      // The zone's story: one of its building's Stories.
+      else if (t == typeof(Story)) { c = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, DisplayMember = "Name" }; bound = "SelectedItem"; }
       else { c = new TextBox(); bound = "Text"; }
       c.Name = property;
       c.Anchor = AnchorStyles.Left | AnchorStyles.Right;
@@ -64,6 +66,8 @@ namespace TelroLia.BLD.Editors
       // room under Mono once the editor is shown, whatever room the node has.
       if (t == typeof(Room))
         binding.Format += (s, e) => { ComboBox rooms = (ComboBox)c; rooms.Items.Clear(); foreach (Room r in ((Interior)bs.Current).Rooms) rooms.Items.Add(r); };
+      if (t == typeof(Story))
+        binding.Format += (s, e) => { ComboBox stories = (ComboBox)c; stories.Items.Clear(); foreach (Story r in ((Zone)bs.Current).Building.Stories) stories.Items.Add(r); };
       if (part != pd)
       {
         binding.Format += (s, e) => e.Value = Convert.ChangeType(pd.GetValue(owner(e.Value)), e.DesiredType);

@@ -25,7 +25,7 @@ namespace TelroLia.BLD
     private void InitializeComponent()
     {
       zoneBindingSource = EditorLayout.Build(this, typeof(Zone),
-        "Name:", "Name", "Status:", "Type", "Zone type:", "ZoneType", "Conditioning:", "ConditioningType", "Occupancy:", "Occupancy", "Floor number:", "FloorNo", "Supply air changes/hr:", "SupplyACperHour", "Outside air changes/hr:", "OAACperHour", "Demand controlled ventilation:", "DCV",
+        "Name:", "Name", "Status:", "Type", "Zone type:", "ZoneType", "Conditioning:", "ConditioningType", "Occupancy:", "Occupancy", "Floor number:", "FloorNo", "Story:", "Story", "Supply air changes/hr:", "SupplyACperHour", "Outside air changes/hr:", "OAACperHour", "Demand controlled ventilation:", "DCV",
         "Dwelling unit floor area:", "Dwelling.FloorArea", "Dwelling units:", "Dwelling.Multiplier", "Bedrooms per unit:", "Dwelling.Bedrooms", "IAQ supply:", "Dwelling.SupplyIAQ", "IAQ exhaust:", "Dwelling.ExhaustIAQ", "IAQ fan airflow:", "Dwelling.IAQFanAirflow", "IAQ fan watts:", "Dwelling.IAQFanWatts",
         "Ventilation source:", "VentSource", "Exhaust fan type:", "ExhaustFanType", "Exhaust fans:", "ExhaustFanQuantity", "Exhaust fan control:", "ExhaustFanControl",
         "Exhaust fan airflow:", "ExhaustFan.FlowRate", "Exhaust fan power:", "ExhaustFan.Motor.Power", "Kitchen hood style:", "KitchenHoodStyle", "Kitchen hood duty:", "KitchenHoodDuty",
