@@ -46,7 +46,7 @@ namespace TelroLia.Libraries
 		}
 
 		public CentralControl(LibraryManager libMgr)
-			: base(libMgr, LibraryManager.LibType.central, typeof(Central), "SystemType", "CoolOutput", "Heating.HeatingType", "HeatOutput", "Cooling.EER", "Cooling.SEER", "Heating.Eff", "COP", "FanOperation", "Guideline36", "HeatRecovery")
+			: base(libMgr, LibraryManager.LibType.central, typeof(Central), "SystemType", "CoolOutput", "Heating.HeatingType", "HeatOutput", "Cooling.Sensible", "Heating.Output17", "Heating.SuppOutput", "Cooling.EER", "Cooling.SEER", "Cooling.IEER", "Cooling.NumberOfStages", "Heating.Eff", "COP", "SinglePhase", "VRFType", "Cooling.SupplyT", "Heating.SupplyT", "Reheat.HeatType", "Economizer.EconType", "EvapCooler.EvapCoolType", "EvapCooler.FlowRate", "SupplyFan.FlowRate", "SupplyFan.MinFlowRate", "SupplyFan.Control", "SupplyFan.Motor.Power", "ReturnFan.FlowRate", "ReturnFan.Motor.Power", "FanOperation", "Guideline36", "HeatRecovery")
 		{
 		}
 	}

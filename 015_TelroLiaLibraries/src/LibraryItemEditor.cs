@@ -77,11 +77,16 @@ namespace TelroLia.Libraries
 
 		private void AddField(string property)
 		{
-			// A dotted property (Heating.HeatingType) is a member of one of the item's parts: the field
-			// binds the part and shows and sets that member.
+			// A dotted property (Heating.HeatingType, SupplyFan.Motor.Power) is a member of one of the item's
+			// parts, or of a part's part: the field binds the part and shows and sets that member down the path.
 			string[] path = property.Split('.');
 			PropertyDescriptor part = TypeDescriptor.GetProperties(itemType)[path[0]];
-			PropertyDescriptor descriptor = path.Length == 1 || part == null ? part : TypeDescriptor.GetProperties(part.PropertyType)[path[1]];
+			PropertyDescriptor descriptor = part;
+			for (int i = 1; i < path.Length && descriptor != null; i++)
+			{
+				descriptor = TypeDescriptor.GetProperties(descriptor.PropertyType)[path[i]];
+			}
+			Func<object, object> ownerOf = o => { for (int i = 1; i < path.Length - 1; i++) o = TypeDescriptor.GetProperties(o)[path[i]].GetValue(o); return o; };
 			if (descriptor == null)
 			{
 				return;
@@ -129,15 +134,15 @@ namespace TelroLia.Libraries
 			edit.Dock = DockStyle.Fill;
 			int row = propertiesPanel.RowCount++;
 			propertiesPanel.RowStyles.Add(new RowStyle(SizeType.Absolute, 26F));
-			propertiesPanel.Controls.Add(new Label { Text = descriptor.DisplayName, AutoSize = true, Anchor = AnchorStyles.Left }, 0, row);
+			propertiesPanel.Controls.Add(new Label { Text = property, AutoSize = true, Anchor = AnchorStyles.Left }, 0, row);
 			propertiesPanel.Controls.Add(edit, 1, row);
 			// A SelectedItem raises no change event, so Mono writes it back only on validation, as Windows does.
 			Binding binding = new Binding(bindTo, itemsBindingSource, dataMember, true, bindTo == "SelectedItem" ? DataSourceUpdateMode.OnValidation : DataSourceUpdateMode.OnPropertyChanged);
 			if (part != descriptor)
 			{
-				binding.Format += (s, e) => e.Value = Convert.ChangeType(descriptor.GetValue(e.Value), e.DesiredType);
+				binding.Format += (s, e) => e.Value = Convert.ChangeType(descriptor.GetValue(ownerOf(e.Value)), e.DesiredType);
 				// A number that does not parse is refused: the member keeps its value and is shown again.
-				binding.Parse += (s, e) => { object owner = part.GetValue(itemsBindingSource.Current); try { descriptor.SetValue(owner, Convert.ChangeType(e.Value, descriptor.PropertyType)); } catch (Exception) { } e.Value = owner; };
+				binding.Parse += (s, e) => { object owner = part.GetValue(itemsBindingSource.Current); try { descriptor.SetValue(ownerOf(owner), Convert.ChangeType(e.Value, descriptor.PropertyType)); } catch (Exception) { } e.Value = owner; };
 				// The part notifies the member's own name, so the fields it decides (HeatOutput) are read again.
 				edit.Validated += (s, e) => RefreshBindings();
 			}

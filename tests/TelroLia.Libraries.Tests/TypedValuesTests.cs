@@ -37,6 +37,22 @@ namespace TelroLia.Libraries.Tests
                 field("Heating.Eff").Text = "0.82";
                 form.ValidateChildren();
                 Assert.Equal("0.82", field("Heating.Eff").Text);
+                // The ratings the checks and models read, a fan motor's power two parts deep, each written as the user leaves it.
+                string[] ratings = { "Cooling.Sensible", "Heating.Output17", "Heating.SuppOutput", "Cooling.SupplyT", "Heating.SupplyT", "EvapCooler.FlowRate", "SupplyFan.FlowRate", "SupplyFan.MinFlowRate", "SupplyFan.Motor.Power", "ReturnFan.FlowRate", "ReturnFan.Motor.Power" };
+                string[] typed = { "27000", "24000", "10000", "55", "105", "1200", "1200", "400", "1.5", "1000", "0.5" };
+                for (int i = 0; i < ratings.Length; i++)
+                {
+                    box(ratings[i]).Text = typed[i];
+                    box(ratings[i]).DataBindings["Text"].WriteValue();
+                }
+                field("Cooling.IEER").Text = "13.2";
+                field("Cooling.NumberOfStages").Text = "2";
+                ((CheckBox)field("SinglePhase")).Checked = true;
+                foreach ((string property, object pick) in new (string, object)[] { ("VRFType", VRFType.DaikinAC), ("Reheat.HeatType", HeatType.HotWater), ("Economizer.EconType", EconType.DiffDBInt), ("EvapCooler.EvapCoolType", EvapCoolType.Indirect), ("SupplyFan.Control", FanControlType.VAV) })
+                {
+                    ((ComboBox)field(property)).SelectedItem = pick;
+                    field(property).DataBindings["SelectedItem"].WriteValue();
+                }
                 // A letter in a plain number box is refused and the old value comes back.
                 Control cop = editor.Controls.Find("COP", true).Single();
                 cop.Text = "3.5a";
@@ -54,6 +70,8 @@ namespace TelroLia.Libraries.Tests
                 Assert.Equal(HeatingType.Gas, central.Heating.HeatingType);
                 Assert.Equal(40000, central.HeatOutput.Val);
                 Assert.Equal(new[] { 11.5, 14, 0.82 }, new[] { central.Cooling.EER, central.Cooling.SEER, central.Heating.Eff });
+                Assert.Equal(new double[] { 27000, 24000, 10000, 55, 105, 1200, 1200, 400, 1.5, 1000, 0.5, 13.2, 2 }, new double[] { central.Cooling.Sensible, central.Heating.Output17, central.Heating.SuppOutput, central.Cooling.SupplyT, central.Heating.SupplyT, central.EvapCooler.FlowRate, central.SupplyFan.FlowRate, central.SupplyFan.MinFlowRate, central.SupplyFan.Motor.Power, central.ReturnFan.FlowRate, central.ReturnFan.Motor.Power, central.Cooling.IEER, central.Cooling.NumberOfStages });
+                Assert.Equal(new object[] { true, VRFType.DaikinAC, HeatType.HotWater, EconType.DiffDBInt, EvapCoolType.Indirect, FanControlType.VAV }, new object[] { central.SinglePhase, central.VRFType, central.Reheat.HeatType, central.Economizer.EconType, central.EvapCooler.EvapCoolType, central.SupplyFan.Control });
             }
         }
     }
