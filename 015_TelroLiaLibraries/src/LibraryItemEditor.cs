@@ -128,7 +128,13 @@ namespace TelroLia.Libraries
 			}
 			else
 			{
-				edit = new TextBox { ReadOnly = descriptor.IsReadOnly };
+				TextBox box = new TextBox { ReadOnly = descriptor.IsReadOnly };
+				// Each keystroke is stored, so a mistyped number (1x3) kept its first keystrokes (1): it is refused
+				// whole instead, the box taking back the text it had when entered, and the member that value.
+				string entered = null;
+				box.Enter += (s, e) => entered = box.Text;
+				box.Validating += (s, e) => { try { Convert.ChangeType(box.Text, propertyType); } catch (Exception) { if (entered != null) box.Text = entered; } };
+				edit = box;
 			}
 			edit.Name = property;
 			edit.Dock = DockStyle.Fill;

@@ -35,6 +35,7 @@ namespace TelroLia.Libraries.Tests
                 field("Cooling.EER").Text = "11.5";
                 field("Cooling.SEER").Text = "14";
                 field("Heating.Eff").Text = "0.82";
+                field("COP").Text = "3.2";
                 form.ValidateChildren();
                 Assert.Equal("0.82", field("Heating.Eff").Text);
                 // The ratings the checks and models read, a fan motor's power two parts deep, each written as the user leaves it.
@@ -53,11 +54,17 @@ namespace TelroLia.Libraries.Tests
                     ((ComboBox)field(property)).SelectedItem = pick;
                     field(property).DataBindings["SelectedItem"].WriteValue();
                 }
-                // A letter in a plain number box is refused and the old value comes back.
-                Control cop = editor.Controls.Find("COP", true).Single();
-                cop.Text = "3.5a";
-                form.ValidateChildren();
-                Assert.Equal(split.COP.ToString(), cop.Text);
+                // A number mistyped key by key (1x3), in a plain and in a dotted box, is refused whole when the
+                // box is left: the old value comes back, and is kept.
+                foreach (string property in new[] { "COP", "Cooling.SEER" })
+                {
+                    string old = field(property).Text;
+                    field(property).Focus();
+                    foreach (string keys in new[] { "1", "1x", "1x3" })
+                        field(property).Text = keys;
+                    field("Name").Focus();
+                    Assert.Equal(old, field(property).Text);
+                }
                 editor.EndEdit();
                 saved.Save();
             }
@@ -69,7 +76,7 @@ namespace TelroLia.Libraries.Tests
                 Assert.Equal(36000, central.CoolOutput.Val);
                 Assert.Equal(HeatingType.Gas, central.Heating.HeatingType);
                 Assert.Equal(40000, central.HeatOutput.Val);
-                Assert.Equal(new[] { 11.5, 14, 0.82 }, new[] { central.Cooling.EER, central.Cooling.SEER, central.Heating.Eff });
+                Assert.Equal(new[] { 11.5, 14, 0.82, 3.2 }, new[] { central.Cooling.EER, central.Cooling.SEER, central.Heating.Eff, central.COP });
                 Assert.Equal(new double[] { 27000, 24000, 10000, 55, 105, 1200, 1200, 400, 1.5, 1000, 0.5, 13.2, 2 }, new double[] { central.Cooling.Sensible, central.Heating.Output17, central.Heating.SuppOutput, central.Cooling.SupplyT, central.Heating.SupplyT, central.EvapCooler.FlowRate, central.SupplyFan.FlowRate, central.SupplyFan.MinFlowRate, central.SupplyFan.Motor.Power, central.ReturnFan.FlowRate, central.ReturnFan.Motor.Power, central.Cooling.IEER, central.Cooling.NumberOfStages });
                 Assert.Equal(new object[] { true, VRFType.DaikinAC, HeatType.HotWater, EconType.DiffDBInt, EvapCoolType.Indirect, FanControlType.VAV }, new object[] { central.SinglePhase, central.VRFType, central.Reheat.HeatType, central.Economizer.EconType, central.EvapCooler.EvapCoolType, central.SupplyFan.Control });
             }
