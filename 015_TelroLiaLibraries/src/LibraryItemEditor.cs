@@ -164,6 +164,10 @@ namespace TelroLia.Libraries
 				binding.Parse += (s, e) => { EString es = (EString)descriptor.GetValue(itemsBindingSource.Current); es.Index = (int)e.Value; e.Value = es; };
 			}
 			edit.DataBindings.Add(binding);
+			// Mono reads again only the field of the member the item notifies, so a field the item computes
+			// (SHGC) is read again at each change of the item.
+			if (descriptor.IsReadOnly)
+				itemsBindingSource.ListChanged += (s, e) => { if (e.ListChangedType == ListChangedType.ItemChanged) binding.ReadValue(); };
 		}
 
 		protected override void Dispose(bool disposing)

@@ -21,20 +21,25 @@ namespace TelroLia.Libraries.Tests
             {
                 Fenestration labeled = new Fenestration("Double low-e", 0.30, 0.23, 0.42);
                 Fenestration center = new Fenestration("Clear double", 0.50, 0.60, 0.60);
-                center.RatingType.Index = 1;
                 manager.Fenestrations.Add(labeled);
                 manager.Fenestrations.Add(center);
                 EditorControl editor = LibraryTests.ShowEditor(form, manager, LibraryManager.LibType.fenestration, manager.Fenestrations);
+                // The read-only SHGC box follows the value typed and the rating type picked at once.
+                Control shgc = editor.Controls.Find("SHGC", true).Single();
 
                 editor.SelectedItem = labeled;
                 editor.Controls.Find("SHGCLabeled", true).Single().Text = "0.35";
                 editor.EndEdit();
                 Assert.Equal(0.35, labeled.SHGC, 3);
+                Assert.Equal(0.35, double.Parse(shgc.Text), 3);
 
                 editor.SelectedItem = center;
-                editor.Controls.Find("SHGCCenter", true).Single().Text = "0.5";
+                ((ComboBox)editor.Controls.Find("RatingType", true).Single()).SelectedIndex = 1;
+                Assert.Equal(0.08 + 0.86 * 0.5, double.Parse(shgc.Text), 3);
+                editor.Controls.Find("SHGCCenter", true).Single().Text = "0.4";
                 editor.EndEdit();
-                Assert.Equal(0.08 + 0.86 * 0.5, center.SHGC, 3);
+                Assert.Equal(0.08 + 0.86 * 0.4, center.SHGC, 3);
+                Assert.Equal(0.08 + 0.86 * 0.4, double.Parse(shgc.Text), 3);
                 Assert.Equal(0.35, labeled.SHGC, 3);
             }
         }
