@@ -50,9 +50,11 @@ namespace ComplianceEngine
             m.Name = Text(proj, "Name");
             m.ClimateZone = Text(proj, "CliZn") + Text(proj, "ClimateZone");
             // Cooling: EER or SEER in Btu/Wh; heating: heat pump HSPF or COP (electric), else AFUE or
-            // thermal efficiency (fuel, in percent or as a fraction).
-            m.CoolCOP = First(doc, "DXEER", "EER", "DXSEER", "SEER", "EER2", "SEER2") / 3.413;
-            double hspf = First(doc, "HtPumpHSPF", "HSPF", "HSPF2"), cop = First(doc, "HtPumpCOP", "COP47");
+            // thermal efficiency (fuel, in percent or as a fraction). Each is read first in the metric that
+            // EffMetric names (HSPF2/SEER2/EER2 or HSPF/SEER/EER): the model may fill the other with fixed figures.
+            string metric = All(doc, "EffMetric").Any(n => n.InnerText.Contains("2")) ? "2" : "";
+            m.CoolCOP = First(doc, "DXEER" + metric, "EER" + metric, "DXSEER" + metric, "SEER" + metric, "DXEER", "EER", "DXSEER", "SEER", "EER2", "SEER2") / 3.413;
+            double hspf = First(doc, "HtPumpHSPF" + metric, "HSPF" + metric, "HtPumpHSPF", "HSPF", "HSPF2"), cop = First(doc, "HtPumpCOP", "COP47");
             double afue = First(doc, "FurnAFUE", "AFUE", "FurnThrmlEff", "ThrmlEff");
             m.HeatElectric = hspf > 0 || cop > 0 || afue == 0;
             m.HeatEff = hspf > 0 ? hspf / 3.413 : cop > 0 ? cop : afue > 1 ? afue / 100.0 : afue;
