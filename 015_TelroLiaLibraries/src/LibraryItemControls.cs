@@ -1,3 +1,5 @@
+using System.Windows.Forms;
+
 namespace TelroLia.Libraries
 {
 	// The editors of the library items that have no editor of their own: each shows the item's
@@ -10,7 +12,7 @@ namespace TelroLia.Libraries
 		}
 
 		public FenestrationControl(LibraryManager libMgr)
-			: base(libMgr, LibraryManager.LibType.fenestration, typeof(Fenestration), "Type", "RatingType", "ULabeled", "UCOG", "SHGC", "SHGCLabeled", "SHGCCenter", "VLT", "NPanes", "Frame", "Tinted", "Dividers", "Operable")
+			: base(libMgr, LibraryManager.LibType.fenestration, typeof(Fenestration), "Type", "FenestrationType", "RatingType", "ULabeled", "UCOG", "SHGC", "SHGCLabeled", "SHGCCenter", "VLT", "NPanes", "Frame", "Tinted", "Dividers", "Operable")
 		{
 		}
 	}
@@ -58,7 +60,7 @@ namespace TelroLia.Libraries
 		}
 
 		public ZonalControl(LibraryManager libMgr)
-			: base(libMgr, LibraryManager.LibType.zonal, typeof(Zonal), "Type", "ZonalType", "HeatOutput", "CoolOutput", "SensibleOutput", "CFMRatio", "CycleFan")
+			: base(libMgr, LibraryManager.LibType.zonal, typeof(Zonal), "Type", "ZonalType", "HeatOutput", "CoolOutput", "SensibleOutput", "CFMRatio", "CycleFan", "Fan.FlowRate", "Fan.Control", "Fan.Motor.Power")
 		{
 		}
 	}
@@ -70,7 +72,7 @@ namespace TelroLia.Libraries
 		}
 
 		public ChillerControl(LibraryManager libMgr)
-			: base(libMgr, LibraryManager.LibType.chiller, typeof(Chiller), "Type", "Output", "Efficiency", "EER", "IPLV", "COP", "AirCooled", "CHWS", "CWS")
+			: base(libMgr, LibraryManager.LibType.chiller, typeof(Chiller), "Type", "Output", "Efficiency", "EER", "IPLV", "COP", "HeatingCapacity", "AirCooled", "CHWS", "CWS")
 		{
 		}
 	}
@@ -82,7 +84,7 @@ namespace TelroLia.Libraries
 		}
 
 		public TowerControl(LibraryManager libMgr)
-			: base(libMgr, LibraryManager.LibType.tower, typeof(Tower), "Type", "FanType", "Output", "Approach", "Setpoint", "MinWaterTemp", "FlowRate", "Reset", "Centrifugal")
+			: base(libMgr, LibraryManager.LibType.tower, typeof(Tower), "Type", "FanType", "Output", "Approach", "Setpoint", "MinWaterTemp", "FlowRate", "Motor.Power", "Reset", "Centrifugal")
 		{
 		}
 	}
@@ -94,8 +96,26 @@ namespace TelroLia.Libraries
 		}
 
 		public BoilerControl(LibraryManager libMgr)
-			: base(libMgr, LibraryManager.LibType.boiler, typeof(Boiler), "Type", "BoilerFuel", "Input", "Volume", "EnergyFactor", "RecoveryEff", "Standby", "Pilot", "FirstHourRating")
+			: base(libMgr, LibraryManager.LibType.boiler, typeof(Boiler), "Type", "BoilerFuel", "Input", "Volume", "EnergyFactor", "RecoveryEff", "Standby", "Pilot", "FirstHourRating", "HPType", "HPBrand", "HPModel", "Tier", "HPJA13", "RVal", "InternalRVal", "FlowRating")
 		{
+			// The NEEA heat-pump water heater is picked from the list, as the plant editor's heat-pump buttons do.
+			ToolStripButton selectNEEA = new ToolStripButton { Text = "Select NEEA", Name = "selectNEEA" };
+			selectNEEA.Click += (s, e) =>
+			{
+				Boiler boiler = (Boiler)bindingSource.Current;
+				if (boiler == null)
+				{
+					return;
+				}
+				TelroLia.Standards.NEEAForm form = new TelroLia.Standards.NEEAForm(TelroLia.Standards.AllStandards.NEEADHWs, boiler.HPBrand, boiler.HPModel);
+				if (form.ShowDialog() == DialogResult.OK)
+				{
+					boiler.HPBrand = form.BrandName();
+					boiler.HPModel = form.ModelName();
+					RefreshBindings();
+				}
+			};
+			bindingNavigator.Items.Add(selectNEEA);
 		}
 	}
 
@@ -106,7 +126,7 @@ namespace TelroLia.Libraries
 		}
 
 		public LuminaireControl(LibraryManager libMgr)
-			: base(libMgr, LibraryManager.LibType.luminaire, typeof(Luminaire), "LuminaireType", "TrackType", "Watts", "FixtWatts", "Volts", "NumberOfHeads", "WattsPerHead", "TrackLength", "Amps")
+			: base(libMgr, LibraryManager.LibType.luminaire, typeof(Luminaire), "LuminaireType", "TrackType", "Watts", "FixtWatts", "Volts", "NumberOfHeads", "WattsPerHead", "TrackLength", "Amps", "VABranch", "CutoffReq")
 		{
 		}
 	}

@@ -81,7 +81,13 @@ namespace TelroLia.Libraries
 			// binds the part and shows and sets that member.
 			string[] path = property.Split('.');
 			PropertyDescriptor part = TypeDescriptor.GetProperties(itemType)[path[0]];
-			PropertyDescriptor descriptor = path.Length == 1 || part == null ? part : TypeDescriptor.GetProperties(part.PropertyType)[path[1]];
+			PropertyDescriptor descriptor = part;
+			for (int i = 1; i < path.Length && descriptor != null; i++)
+			{
+				descriptor = TypeDescriptor.GetProperties(descriptor.PropertyType)[path[i]];
+			}
+			// A member two dots deep (Fan.Motor.Power) is reached from the bound part through the parts between.
+			Func<object, object> ownerOf = o => { for (int i = 1; i < path.Length - 1; i++) { o = TypeDescriptor.GetProperties(o)[path[i]].GetValue(o); } return o; };
 			if (descriptor == null)
 			{
 				return;
@@ -135,9 +141,9 @@ namespace TelroLia.Libraries
 			Binding binding = new Binding(bindTo, itemsBindingSource, dataMember, true, bindTo == "SelectedItem" ? DataSourceUpdateMode.OnValidation : DataSourceUpdateMode.OnPropertyChanged);
 			if (part != descriptor)
 			{
-				binding.Format += (s, e) => e.Value = Convert.ChangeType(descriptor.GetValue(e.Value), e.DesiredType);
+				binding.Format += (s, e) => e.Value = Convert.ChangeType(descriptor.GetValue(ownerOf(e.Value)), e.DesiredType);
 				// A number that does not parse is refused: the member keeps its value and is shown again.
-				binding.Parse += (s, e) => { object owner = part.GetValue(itemsBindingSource.Current); try { descriptor.SetValue(owner, Convert.ChangeType(e.Value, descriptor.PropertyType)); } catch (Exception) { } e.Value = owner; };
+				binding.Parse += (s, e) => { object owner = part.GetValue(itemsBindingSource.Current); try { descriptor.SetValue(ownerOf(owner), Convert.ChangeType(e.Value, descriptor.PropertyType)); } catch (Exception) { } e.Value = owner; };
 				// The part notifies the member's own name, so the fields it decides (HeatOutput) are read again.
 				edit.Validated += (s, e) => RefreshBindings();
 			}

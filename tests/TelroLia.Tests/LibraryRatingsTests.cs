@@ -1,0 +1,163 @@
+using System.IO;
+using System.Linq;
+using System.Text;
+using System.Windows.Forms;
+using System.Xml.Linq;
+using iTextSharp.text.pdf;
+using ReportService;
+using TelroLia.BLD;
+using TelroLia.Common;
+using TelroLia.EPProject;
+using TelroLia.Libraries;
+using TelroLia.Libraries.Tests;
+using TelroLia.Reports;
+using TelroLia.Reports.NRT24Pres.LTO;
+using Xunit;
+using Project = TelroLia.EPProject.EPProject;
+using Task = System.Threading.Tasks.Task;
+
+namespace TelroLia.Tests
+{
+    /// <summary>
+    /// Issue 34, items 2 to 5: ratings typed in the project's library editors reach the fan power,
+    /// the models and the compliance forms that read them.
+    /// </summary>
+    [Collection("report service")]
+    public class LibraryRatingsTests
+    {
+        // The project's library editor on the item, as the Libraries menu shows it, the values entered.
+        static void Edit(Project project, LibraryManager.LibType type, object items, LibData item, params object[] namesAndValues)
+        {
+            using (Form form = new Form())
+            {
+                EditorControl editor = project.LibMgr.Editor(type);
+                editor.BindControls(items);
+                form.Controls.Add(editor);
+                form.Show();
+                editor.SelectedItem = item;
+                LibraryEditorUser.Enter(form, editor, namesAndValues);
+            }
+        }
+
+        // The values of the model's elements of that name.
+        static string[] Written(XDocument model, string name)
+        {
+            return model.Descendants().Where(e => e.Name.LocalName == name).Select(e => e.Value).ToArray();
+        }
+
+        [Fact]
+        public void TheZonalFanReachesTheVAVBoxFanPowerAndTheModel()
+        {
+            Project project = CoreTests.SmallProject(ZoneType.NR, 1000, 0);
+            Zonal box = new Zonal { Name = "VAV box", ZonalType = ZonalType.VAVBox };
+            Zonal terminal = new Zonal { Name = "VRF terminal", ZonalType = ZonalType.VRF };
+            project.LibMgr.Zonals.Add(box);
+            project.LibMgr.Zonals.Add(terminal);
+            Edit(project, LibraryManager.LibType.zonal, project.LibMgr.Zonals, box, "Fan.FlowRate", 400, "Fan.Control", FanControlType.Variable, "Fan.Motor.Power", 0.5);
+            Edit(project, LibraryManager.LibType.zonal, project.LibMgr.Zonals, terminal, "Fan.FlowRate", 300, "Fan.Motor.Power", 0.25);
+
+            // The box serves the split system's zone; the terminal a zone of a VRF system.
+            AirSystem split = project.Building.AirSystems.First();
+            split.Zones.OfType<Zone>().First().Zonal = box;
+            AirSystem vrf = new AirSystem(project.Building.PlantsOnly.First()) { Name = "VRF system" };
+            vrf.Central = new Central { Name = "VRF outdoor unit", SystemType = SystemType.VRF };
+            Zone zone = new Zone(vrf) { Name = "Zone 2", ZoneType = ZoneType.NR, ConditioningType = ConditioningType.Conditioned };
+            new Room(zone) { Name = "Room 2" }.FloorArea.Val = 500;
+            zone.Zonal = terminal;
+
+            // 0.5 hp at the 1 hp motor's 82.5%: 452 W.
+            Assert.Equal(452.1, split.PropFanPower(), 1);
+            string file = Path.GetTempFileName();
+            try
+            {
+                new ProjectToComBEM().ProjectToXML(project, file);
+                Assert.Contains("0.25", Written(XDocument.Load(file), "MtrBHP"));
+            }
+            finally { File.Delete(file); }
+        }
+
+        [Fact]
+        public void TheChillersHeatingCapacityAndTheTowersMotorReachTheModelAndTheNRCCMCH()
+        {
+            Project project = CoreTests.SmallProject(ZoneType.NR, 1000, 0);
+            Chiller chiller = new Chiller { Name = "Heat pump chiller" };
+            chiller.Type.Index = (int)ChillerType.HeatPump;
+            Tower tower = new Tower { Name = "Open tower" };
+            project.LibMgr.Chillers.Add(chiller);
+            project.LibMgr.Towers.Add(tower);
+            Edit(project, LibraryManager.LibType.chiller, project.LibMgr.Chillers, chiller, "AirCooled", false, "HeatingCapacity", 360000);
+            Edit(project, LibraryManager.LibType.tower, project.LibMgr.Towers, tower, "Motor.Power", 15);
+
+            // The plant: a hot-water boiler and the chiller, cooled by the tower at 300 gpm, serve a
+            // packaged unit's chilled- and hot-water coils.
+            Plant plant = project.Building.PlantsOnly.First();
+            plant.BoilerSystem.Boiler = new Boiler { Name = "Hot water boiler" };
+            plant.NChillers = 1;
+            plant.ChillerSystem[0].Chiller = chiller;
+            plant.Tower = tower;
+            plant.CWPump.FlowRate.Val = 300;
+            Central unit = project.Building.AirSystems.First().Central;
+            unit.SystemType = SystemType.PSZ;
+            unit.Heating.HeatingType = HeatingType.HotWater;
+
+            string file = Path.GetTempFileName();
+            try
+            {
+                new ProjectToComBEM().ProjectToXML(project, file);
+                Assert.Contains("360000", Written(XDocument.Load(file), "HtgCapRtd"));
+            }
+            finally { File.Delete(file); }
+
+            var host = new ReportServiceHost("http://127.0.0.1:51734/");
+            host.Start();
+            try
+            {
+                ReportForm form = NRFormsTests.FormOf(project, typeof(MCHForm));
+                // The editors left WinForms' context on this thread: the answer comes on its message loop.
+                Task sent = NRFormsTests.Generate(form, "NRCCMCH01E", "MechDesigner");
+                while (!sent.IsCompleted)
+                    Application.DoEvents();
+                Assert.Null(sent.Exception);
+                string pages = string.Concat(Enumerable.Range(1, form.Parent.PageCount).Select(i =>
+                    Encoding.ASCII.GetString(new PdfReader(Path.GetTempPath() + @"\NRCCMCH01E" + i + ".pdf").GetPageContent(1))));
+                // 300 gpm over the tower's 15 hp.
+                Assert.Contains("Fe05_CoolingTowerCapacityRated: 20", pages);
+            }
+            finally { host.Stop(); }
+        }
+
+        [Fact]
+        public void TheHeatPumpWaterHeatersCategoryBrandAndModelReachTheResidentialModel()
+        {
+            Project project = CoreTests.SmallProject(ZoneType.SF, 1500, 0);
+            Boiler heater = new Boiler { Name = "Heat pump water heater" };
+            heater.Type.Index = (int)BoilerType.HeatPump;
+            project.LibMgr.Boilers.Add(heater);
+            Edit(project, LibraryManager.LibType.boiler, project.LibMgr.Boilers, heater, "HPType", HPWHType.Residential, "HPBrand", "Listed brand", "HPModel", "HP 50 gal");
+            project.Building.PlantsOnly.First().DHWSystem.Boiler = heater;
+
+            string file = Path.GetTempFileName();
+            try
+            {
+                new ProjectToResBEM().ProjectToXML(project, file, false, false);
+                XDocument model = XDocument.Load(file);
+                Assert.Equal(new[] { "Residential (NEEA rated) Product", "Listed brand", "HP 50 gal" },
+                    new[] { "HPWHCategory", "HPWHBrand", "HPWHModel" }.Select(name => Written(model, name).Single()));
+            }
+            finally { File.Delete(file); }
+        }
+
+        [Fact]
+        public void AnOutdoorLuminaireWithTheCutoffTypedIsReportedCompliantOnTheNRCCLTO()
+        {
+            Project project = CoreTests.SmallProject(ZoneType.NR, 1000, 0);
+            Luminaire pole = new Luminaire { Name = "Pole light", FixtWatts = 60 };
+            project.LibMgr.Luminaires.Add(pole);
+            Edit(project, LibraryManager.LibType.luminaire, project.LibMgr.Luminaires, pole, "CutoffReq", true);
+
+            LTOFixtureList rows = new LTOFixtureList();
+            rows.Add(new Lighting { Luminaire = pole, Multiplier = 4, RefCode = "P1" });
+            Assert.Equal(LuminairePowerCutoffCompliance.LuminaireCompliesWithLTITable2_1And2_2And2_3WithoutPAFAndHasGreater_DLCListing_98TransmittanceAndNoLightLoss, rows.Single().Item3);
+        }
+    }
+}
