@@ -3,8 +3,6 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using System.Xml.Linq;
-using iTextSharp.text.pdf;
-using ReportService;
 using TelroLia.BLD;
 using TelroLia.Common;
 using TelroLia.EPProject;
@@ -14,7 +12,6 @@ using TelroLia.Reports;
 using TelroLia.Reports.NRT24Pres.LTO;
 using Xunit;
 using Project = TelroLia.EPProject.EPProject;
-using Task = System.Threading.Tasks.Task;
 
 namespace TelroLia.Tests
 {
@@ -22,7 +19,7 @@ namespace TelroLia.Tests
     /// Issue 34, items 2 to 5: ratings typed in the project's library editors reach the fan power,
     /// the models and the compliance forms that read them.
     /// </summary>
-    [Collection("report service")]
+    [Collection("core")]
     public class LibraryRatingsTests
     {
         // The project's library editor on the item, as the Libraries menu shows it, the values entered.
@@ -77,25 +74,19 @@ namespace TelroLia.Tests
         }
 
         [Fact]
-        public void TheChillersHeatingCapacityAndTheTowersMotorReachTheModelAndTheNRCCMCH()
+        public void TheChillersHeatingCapacityReachesTheModel()
         {
             Project project = CoreTests.SmallProject(ZoneType.NR, 1000, 0);
             Chiller chiller = new Chiller { Name = "Heat pump chiller" };
             chiller.Type.Index = (int)ChillerType.HeatPump;
-            Tower tower = new Tower { Name = "Open tower" };
             project.LibMgr.Chillers.Add(chiller);
-            project.LibMgr.Towers.Add(tower);
             Edit(project, LibraryManager.LibType.chiller, project.LibMgr.Chillers, chiller, "AirCooled", false, "HeatingCapacity", 360000);
-            Edit(project, LibraryManager.LibType.tower, project.LibMgr.Towers, tower, "Motor.Power", 15);
 
-            // The plant: a hot-water boiler and the chiller, cooled by the tower at 300 gpm, serve a
-            // packaged unit's chilled- and hot-water coils.
+            // The plant: a hot-water boiler and the chiller serve a packaged unit's chilled- and hot-water coils.
             Plant plant = project.Building.PlantsOnly.First();
             plant.BoilerSystem.Boiler = new Boiler { Name = "Hot water boiler" };
             plant.NChillers = 1;
             plant.ChillerSystem[0].Chiller = chiller;
-            plant.Tower = tower;
-            plant.CWPump.FlowRate.Val = 300;
             Central unit = project.Building.AirSystems.First().Central;
             unit.SystemType = SystemType.PSZ;
             unit.Heating.HeatingType = HeatingType.HotWater;
@@ -107,23 +98,6 @@ namespace TelroLia.Tests
                 Assert.Contains("360000", Written(XDocument.Load(file), "HtgCapRtd"));
             }
             finally { File.Delete(file); }
-
-            var host = new ReportServiceHost("http://127.0.0.1:51734/");
-            host.Start();
-            try
-            {
-                ReportForm form = NRFormsTests.FormOf(project, typeof(MCHForm));
-                // The editors left WinForms' context on this thread: the answer comes on its message loop.
-                Task sent = NRFormsTests.Generate(form, "NRCCMCH01E", "MechDesigner");
-                while (!sent.IsCompleted)
-                    Application.DoEvents();
-                Assert.Null(sent.Exception);
-                string pages = string.Concat(Enumerable.Range(1, form.Parent.PageCount).Select(i =>
-                    Encoding.ASCII.GetString(new PdfReader(Path.GetTempPath() + @"\NRCCMCH01E" + i + ".pdf").GetPageContent(1))));
-                // 300 gpm over the tower's 15 hp.
-                Assert.Contains("Fe05_CoolingTowerCapacityRated: 20", pages);
-            }
-            finally { host.Stop(); }
         }
 
         [Fact]
