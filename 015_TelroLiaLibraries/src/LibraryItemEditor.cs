@@ -75,18 +75,37 @@ namespace TelroLia.Libraries
 			return 0;
 		}
 
+		/// <summary>
+		/// The member at the end of a dotted path (SupplyFan.Motor.Power) of the type, or null where a step is missing.
+		/// </summary>
+		public static PropertyDescriptor Member(Type type, string[] path)
+		{
+			PropertyDescriptor descriptor = TypeDescriptor.GetProperties(type)[path[0]];
+			for (int i = 1; i < path.Length && descriptor != null; i++)
+			{
+				descriptor = TypeDescriptor.GetProperties(descriptor.PropertyType)[path[i]];
+			}
+			return descriptor;
+		}
+
+		/// <summary>
+		/// Binds the member at the end of a dotted path through the binding of its first part, whose owner is current:
+		/// the binding shows the member and sets it, and a number that does not parse is refused, the member keeping its value.
+		/// </summary>
+		public static void BindMember(Binding binding, string[] path, PropertyDescriptor part, PropertyDescriptor member, Func<object> current)
+		{
+			Func<object, object> ownerOf = o => { for (int i = 1; i < path.Length - 1; i++) o = TypeDescriptor.GetProperties(o)[path[i]].GetValue(o); return o; };
+			binding.Format += (s, e) => e.Value = Convert.ChangeType(member.GetValue(ownerOf(e.Value)), e.DesiredType);
+			binding.Parse += (s, e) => { object owner = part.GetValue(current()); try { member.SetValue(ownerOf(owner), Convert.ChangeType(e.Value, member.PropertyType)); } catch (Exception) { } e.Value = owner; };
+		}
+
 		private void AddField(string property)
 		{
 			// A dotted property (Heating.HeatingType, SupplyFan.Motor.Power) is a member of one of the item's
 			// parts, or of a part's part: the field binds the part and shows and sets that member down the path.
 			string[] path = property.Split('.');
 			PropertyDescriptor part = TypeDescriptor.GetProperties(itemType)[path[0]];
-			PropertyDescriptor descriptor = part;
-			for (int i = 1; i < path.Length && descriptor != null; i++)
-			{
-				descriptor = TypeDescriptor.GetProperties(descriptor.PropertyType)[path[i]];
-			}
-			Func<object, object> ownerOf = o => { for (int i = 1; i < path.Length - 1; i++) o = TypeDescriptor.GetProperties(o)[path[i]].GetValue(o); return o; };
+			PropertyDescriptor descriptor = Member(itemType, path);
 			if (descriptor == null)
 			{
 				return;
@@ -146,9 +165,7 @@ namespace TelroLia.Libraries
 			Binding binding = new Binding(bindTo, itemsBindingSource, dataMember, true, bindTo == "SelectedItem" ? DataSourceUpdateMode.OnValidation : DataSourceUpdateMode.OnPropertyChanged);
 			if (part != descriptor)
 			{
-				binding.Format += (s, e) => e.Value = Convert.ChangeType(descriptor.GetValue(ownerOf(e.Value)), e.DesiredType);
-				// A number that does not parse is refused: the member keeps its value and is shown again.
-				binding.Parse += (s, e) => { object owner = part.GetValue(itemsBindingSource.Current); try { descriptor.SetValue(ownerOf(owner), Convert.ChangeType(e.Value, descriptor.PropertyType)); } catch (Exception) { } e.Value = owner; };
+				BindMember(binding, path, part, descriptor, () => itemsBindingSource.Current);
 				// The part notifies the member's own name, so the fields it decides (HeatOutput) are read again.
 				edit.Validated += (s, e) => RefreshBindings();
 			}

@@ -37,9 +37,7 @@ namespace TelroLia.BLD.Editors
       // the row binds the part and shows and sets that member, as the library editors' fields do.
       string[] path = property.Split('.');
       PropertyDescriptor part = TypeDescriptor.GetProperties(dataType)[path[0]];
-      PropertyDescriptor pd = part;
-      for (int i = 1; i < path.Length; i++) pd = TypeDescriptor.GetProperties(pd.PropertyType)[path[i]];
-      Func<object, object> owner = o => { for (int i = 1; i < path.Length - 1; i++) o = TypeDescriptor.GetProperties(o)[path[i]].GetValue(o); return o; };
+      PropertyDescriptor pd = LibraryItemEditor.Member(dataType, path);
       Type t = pd.PropertyType;
       Control c;
       string bound;
@@ -70,9 +68,7 @@ namespace TelroLia.BLD.Editors
         binding.Format += (s, e) => { ComboBox stories = (ComboBox)c; stories.Items.Clear(); foreach (Story r in ((Zone)bs.Current).Building.Stories) stories.Items.Add(r); };
       if (part != pd)
       {
-        binding.Format += (s, e) => e.Value = Convert.ChangeType(pd.GetValue(owner(e.Value)), e.DesiredType);
-        // A number that does not parse is refused: the member keeps its value and is shown again.
-        binding.Parse += (s, e) => { object top = part.GetValue(bs.Current); try { pd.SetValue(owner(top), Convert.ChangeType(e.Value, pd.PropertyType)); } catch (Exception) { } e.Value = top; };
+        LibraryItemEditor.BindMember(binding, path, part, pd, () => bs.Current);
         c.Validated += (s, e) => binding.ReadValue();
       }
       else
