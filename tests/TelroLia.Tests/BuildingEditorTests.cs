@@ -29,12 +29,8 @@ namespace TelroLia.Tests
             Building building = project.Building;
             Assert.Contains(CoreTests.Diagnose(project), m => m.ID == 1030);
 
-            using (Form form = new Form())
+            CoreTests.Edit(building, building, (form, editor) =>
             {
-                EditorControl editor = building.GetEditor(building);
-                form.Controls.Add(editor);
-                form.Show();
-                editor.BindControls(building);
                 LocationControl location = (LocationControl)editor.Controls.Find("Location", true).Single();
                 ComboBox state = location.Controls.OfType<ComboBox>().Single(c => c.Items.Contains("CALIFORNIA"));
                 state.SelectedItem = "CALIFORNIA";
@@ -43,9 +39,7 @@ namespace TelroLia.Tests
                 ((EnumComboBox)editor.Controls.Find("VentCoolType", true).Single()).Enum = VentCoolType.WHF;
                 foreach (string option in new[] { "VentCoolHERS", "NonDefaultIAQ", "QII" })
                     ((CheckBox)editor.Controls.Find(option, true).Single()).Checked = true;
-                form.ValidateChildren();
-                editor.EndEdit();
-            }
+            });
 
             Project reopened = CoreTests.SaveAndOpen(project);
             Building opened = reopened.Building;
@@ -71,28 +65,14 @@ namespace TelroLia.Tests
             floor.Area.Val = 400;
             floor.Assembly = new Assembly(AssemblyType.Floor);
 
-            using (Form form = new Form())
+            CoreTests.Edit(building, building, (form, editor) =>
             {
-                EditorControl editor = building.GetEditor(building);
-                form.Controls.Add(editor);
-                form.Show();
-                editor.BindControls(building);
                 editor.Controls.Find("CrawlspacePerimeter", true).Single().Controls.Find("numeric", true).Single().Text = "80";
                 editor.Controls.Find("CrawlspaceHeight", true).Single().Controls.Find("numeric", true).Single().Text = "3";
-                form.ValidateChildren();
-            }
-            string model = Path.Combine(Path.GetTempPath(), "BuildingEditorTests-" + Guid.NewGuid().ToString("N") + ".ribd25x");
-            try
-            {
-                new ProjectToResBEM().ProjectToXML(project, model, false, false);
-                XElement crawlspace = XDocument.Load(model).Descendants("CrawlSpace").Single();
-                Assert.Equal(80, (double)crawlspace.Element("Perimeter"));
-                Assert.Equal(3, (double)crawlspace.Element("AvgWallHeight"));
-            }
-            finally
-            {
-                File.Delete(model);
-            }
+            });
+            XElement crawlspace = CoreTests.Model(project, true).Single(e => e.Name.LocalName == "CrawlSpace");
+            Assert.Equal(80, (double)crawlspace.Element("Perimeter"));
+            Assert.Equal(3, (double)crawlspace.Element("AvgWallHeight"));
         }
     }
 }

@@ -137,6 +137,39 @@ namespace TelroLia.Tests
             }
         }
 
+        // The node's editor shown in a form, as the tree shows it: the user acts in it, and the edit is ended.
+        internal static void Edit(Building building, BLDBase node, Action<System.Windows.Forms.Form, EditorControl> user)
+        {
+            using (System.Windows.Forms.Form form = new System.Windows.Forms.Form())
+            {
+                EditorControl editor = building.GetEditor(node);
+                form.Controls.Add(editor);
+                form.Show();
+                editor.BindControls(node);
+                user(form, editor);
+                form.ValidateChildren();
+                editor.EndEdit();
+            }
+        }
+
+        // The elements of the project's residential or nonresidential model, as the compliance run writes it.
+        internal static System.Xml.Linq.XElement[] Model(Project project, bool residential)
+        {
+            string file = Path.Combine(Path.GetTempPath(), "TelroLiaTests-" + Guid.NewGuid().ToString("N") + (residential ? ".ribd25x" : ".cibd25x"));
+            try
+            {
+                if (residential)
+                    new EPProject.ProjectToResBEM().ProjectToXML(project, file, false, false);
+                else
+                    new EPProject.ProjectToComBEM().ProjectToXML(project, file);
+                return System.Xml.Linq.XDocument.Load(file).Descendants().ToArray();
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+        }
+
         // The project saved to a file and opened from it again, as File > Save and File > Open do.
         internal static Project SaveAndOpen(Project project)
         {

@@ -37,9 +37,9 @@ namespace TelroLia.Tests
         }
 
         // The values of the model's elements of that name.
-        static string[] Written(XDocument model, string name)
+        static string[] Written(XElement[] model, string name)
         {
-            return model.Descendants().Where(e => e.Name.LocalName == name).Select(e => e.Value).ToArray();
+            return model.Where(e => e.Name.LocalName == name).Select(e => e.Value).ToArray();
         }
 
         [Fact]
@@ -64,13 +64,7 @@ namespace TelroLia.Tests
 
             // 0.5 hp at the 1 hp motor's 82.5%: 452 W.
             Assert.Equal(452.1, split.PropFanPower(), 1);
-            string file = Path.GetTempFileName();
-            try
-            {
-                new ProjectToComBEM().ProjectToXML(project, file);
-                Assert.Contains("0.25", Written(XDocument.Load(file), "MtrBHP"));
-            }
-            finally { File.Delete(file); }
+            Assert.Contains("0.25", Written(CoreTests.Model(project, false), "MtrBHP"));
         }
 
         [Fact]
@@ -91,13 +85,7 @@ namespace TelroLia.Tests
             unit.SystemType = SystemType.PSZ;
             unit.Heating.HeatingType = HeatingType.HotWater;
 
-            string file = Path.GetTempFileName();
-            try
-            {
-                new ProjectToComBEM().ProjectToXML(project, file);
-                Assert.Contains("360000", Written(XDocument.Load(file), "HtgCapRtd"));
-            }
-            finally { File.Delete(file); }
+            Assert.Contains("360000", Written(CoreTests.Model(project, false), "HtgCapRtd"));
         }
 
         [Fact]
@@ -110,15 +98,9 @@ namespace TelroLia.Tests
             Edit(project, LibraryManager.LibType.boiler, project.LibMgr.Boilers, heater, "HPType", HPWHType.Residential, "HPBrand", "Listed brand", "HPModel", "HP 50 gal");
             project.Building.PlantsOnly.First().DHWSystem.Boiler = heater;
 
-            string file = Path.GetTempFileName();
-            try
-            {
-                new ProjectToResBEM().ProjectToXML(project, file, false, false);
-                XDocument model = XDocument.Load(file);
-                Assert.Equal(new[] { "Residential (NEEA rated) Product", "Listed brand", "HP 50 gal" },
-                    new[] { "HPWHCategory", "HPWHBrand", "HPWHModel" }.Select(name => Written(model, name).Single()));
-            }
-            finally { File.Delete(file); }
+            XElement[] model = CoreTests.Model(project, true);
+            Assert.Equal(new[] { "Residential (NEEA rated) Product", "Listed brand", "HP 50 gal" },
+                new[] { "HPWHCategory", "HPWHBrand", "HPWHModel" }.Select(name => Written(model, name).Single()));
         }
 
         [Fact]

@@ -33,21 +33,6 @@ namespace TelroLia.Tests
             form.ValidateChildren();
         }
 
-        // The nonresidential model of the project, as the compliance run writes it.
-        static XElement[] Model(Project project)
-        {
-            string file = Path.Combine(Path.GetTempPath(), "VentilationAndShadingTests-" + Guid.NewGuid().ToString("N") + ".cibd25x");
-            try
-            {
-                new ProjectToComBEM().ProjectToXML(project, file);
-                return XDocument.Load(file).Descendants().ToArray();
-            }
-            finally
-            {
-                File.Delete(file);
-            }
-        }
-
         // The value of the element's child of that name, if it has one.
         static string Of(XElement e, string name)
         {
@@ -72,12 +57,8 @@ namespace TelroLia.Tests
             SurfaceEditorTests.AddInTree(building, zone, "Add Room");
             ((Room)zone.Rooms.Cast<object>().Single()).FloorArea.Val = 500;
 
-            using (Form form = new Form())
+            CoreTests.Edit(building, zone, (form, editor) =>
             {
-                EditorControl editor = building.GetEditor(zone);
-                form.Controls.Add(editor);
-                form.Show();
-                editor.BindControls(zone);
                 Set(form, editor, "Name", "Office zone");
                 Set(form, editor, "ZoneType", ZoneType.NR);
                 Set(form, editor, "Occupancy", "Office Area");
@@ -97,8 +78,7 @@ namespace TelroLia.Tests
                 Set(form, editor, "NToiletShower", 3);
                 Set(form, editor, "FlowRate", 600);
                 Set(form, editor, "HeatingFlowRate", 400);
-                editor.EndEdit();
-            }
+            });
 
             Project opened = CoreTests.SaveAndOpen(project);
             Zone saved = opened.Building.Zones.Cast<Zone>().Single(z => z.Name == "Office zone");
@@ -111,7 +91,7 @@ namespace TelroLia.Tests
             // model is written with those.
             saved.ExhaustFanType = ExhaustFanType.General;
             saved.ExhaustFanControl = ExhaustFanControlType.Constant;
-            XElement[] model = Model(opened);
+            XElement[] model = CoreTests.Model(opened, false);
             XElement space = model.Single(e => e.Name.LocalName == "Spc" && Of(e, "VentSpcFunc") == "Office - Office space");
             Assert.Equal(new[] { "3", "400" }, new[] { Of(space, "ExhNumFixtures"), Of(space, "ExhPerSpc") });
             XElement exhaust = model.Single(e => e.Name.LocalName == "AirSys" && (Of(e, "Name") ?? "").EndsWith("-EF"));
@@ -152,7 +132,7 @@ namespace TelroLia.Tests
             saved.Area.Val = 20;
             saved.Height.Val = 4;
             saved.Width.Val = 5;
-            XElement win = Model(opened).Single(e => e.Name.LocalName == "Win" && Of(e, "OverhangDepth") != null);
+            XElement win = CoreTests.Model(opened, false).Single(e => e.Name.LocalName == "Win" && Of(e, "OverhangDepth") != null);
             Assert.Equal(new[] { "2", "1.5" }, new[] { Of(win, "OverhangDepth"), Of(win, "LeftFinDepth") });
         }
     }

@@ -16,21 +16,6 @@ namespace TelroLia.Tests
     [Collection("core")]
     public class ZoneEditorTests
     {
-        /// <summary>Shows the zone's editor in a form, as the tree does, lets the user act in it and ends the edit.</summary>
-        static void EditZone(Project project, Zone zone, Action<Form, EditorControl> user)
-        {
-            using (Form form = new Form())
-            {
-                EditorControl editor = project.Building.GetEditor(zone);
-                form.Controls.Add(editor);
-                form.Show();
-                editor.BindControls(zone);
-                user(form, editor);
-                form.ValidateChildren();
-                editor.EndEdit();
-            }
-        }
-
         /// <summary>
         /// The diagnostic with the checks of the calculation kind given: 1012, 1096 and 2001 are listed
         /// (DiagChecks) under the kinds Energy and HERS only, which no calculation of the program has, so
@@ -53,7 +38,7 @@ namespace TelroLia.Tests
             Zone zone = project.Building.Zones.First();
             Assert.Contains(DiagnoseAs(project, CalcType.Energy), m => m.ID == 1012);
 
-            EditZone(project, zone, (form, editor) =>
+            CoreTests.Edit(project.Building, zone, (form, editor) =>
             {
                 foreach (string[] typed in new[] { new[] { "Dwelling.FloorArea", "250" }, new[] { "Dwelling.Multiplier", "4" }, new[] { "Dwelling.Bedrooms", "6" } })
                 {
@@ -66,16 +51,7 @@ namespace TelroLia.Tests
             Project opened = CoreTests.SaveAndOpen(project);
             Assert.DoesNotContain(DiagnoseAs(opened, CalcType.Energy), m => m.ID == 1012);
             Assert.Contains(opened.CalcMgr.Diag.Warnings, m => m.ID == 2001 && m.Issue.Contains("24"));
-            string model = Path.Combine(Path.GetTempPath(), "ZoneEditorTests-" + Guid.NewGuid().ToString("N") + ".ribd25x");
-            try
-            {
-                new ProjectToResBEM().ProjectToXML(opened, model, false, false);
-                Assert.Equal("24", XDocument.Load(model).Descendants().First(e => e.Name.LocalName == "NumBedrooms").Value);
-            }
-            finally
-            {
-                File.Delete(model);
-            }
+            Assert.Equal("24", CoreTests.Model(opened, true).First(e => e.Name.LocalName == "NumBedrooms").Value);
         }
 
         /// <summary>
@@ -93,7 +69,7 @@ namespace TelroLia.Tests
             project.LibMgr.Zonals.Add(box);
             Assert.Contains(DiagnoseAs(project, CalcType.HERS), m => m.ID == 1096);
 
-            EditZone(project, zone, (form, editor) =>
+            CoreTests.Edit(project.Building, zone, (form, editor) =>
             {
                 using (Timer dialog = new Timer { Interval = 100 })
                 {
