@@ -17,12 +17,12 @@ namespace TelroLia.BLD
   public class Door : Surface
   {
     /// <summary>
-    /// The defaults are 6.67 by 3.0 in Thickness units, giving about 20 units of area.
+    /// The defaults are 6.67 by 3.0 ft, giving about 20 ft² of area.
     /// </summary>
-    private Value height=new Value(AppUnits.UnitType.INCHES,6.67);
-    private Value width=new Value(AppUnits.UnitType.INCHES,3.0);
-    private Value x=new Value(AppUnits.UnitType.INCHES);
-    private Value y=new Value(AppUnits.UnitType.INCHES);
+    private Value height=new Value(AppUnits.UnitType.FEET,6.67);
+    private Value width=new Value(AppUnits.UnitType.FEET,3.0);
+    private Value x=new Value(AppUnits.UnitType.FEET);
+    private Value y=new Value(AppUnits.UnitType.FEET);
 
     /**************************************************
       <summary>
@@ -155,10 +155,10 @@ namespace TelroLia.BLD
       // defaults too.
       if(x==null)
       {
-        height=new Value(AppUnits.UnitType.INCHES,6.67);
-        width=new Value(AppUnits.UnitType.INCHES,3.0);
-        x=new Value(AppUnits.UnitType.INCHES);
-        y=new Value(AppUnits.UnitType.INCHES);
+        height=new Value(AppUnits.UnitType.FEET,6.67);
+        width=new Value(AppUnits.UnitType.FEET,3.0);
+        x=new Value(AppUnits.UnitType.FEET);
+        y=new Value(AppUnits.UnitType.FEET);
       }
     }
   

@@ -17,10 +17,10 @@ namespace TelroLia.BLD
   [Serializable]
   public class Window : Skylight
   {
-    private Value height=new Value(AppUnits.UnitType.INCHES);
-    private Value width=new Value(AppUnits.UnitType.INCHES);
-    private Value x=new Value(AppUnits.UnitType.INCHES);
-    private Value y=new Value(AppUnits.UnitType.INCHES);
+    private Value height=new Value(AppUnits.UnitType.FEET);
+    private Value width=new Value(AppUnits.UnitType.FEET);
+    private Value x=new Value(AppUnits.UnitType.FEET);
+    private Value y=new Value(AppUnits.UnitType.FEET);
     private Overhang overhang;
     private Sidefin sidefin;
 
@@ -405,8 +405,8 @@ namespace TelroLia.BLD
       // both are missing.
       if(x==null)
       {
-        x=new Value(AppUnits.UnitType.INCHES);
-        y=new Value(AppUnits.UnitType.INCHES);
+        x=new Value(AppUnits.UnitType.FEET);
+        y=new Value(AppUnits.UnitType.FEET);
       }
     }
   

@@ -102,7 +102,7 @@ namespace TelroLia.Tests
         /// <summary>
         /// A window added to a wall in the tree picks an overhang and a sidefin from the project's
         /// libraries in its editor; after save and reopen it keeps them, and the nonresidential model
-        /// shades the window with them once the window and its wall have their dimensions.
+        /// shades the window with them once the window (typed in feet) and its wall have their dimensions.
         /// </summary>
         [Fact]
         public void AWindowMadeInTheTreeTakesItsOverhangAndSidefin()
@@ -129,9 +129,15 @@ namespace TelroLia.Tests
             Assert.Equal(new[] { overhang.Name, sidefin.Name }, new[] { saved.Overhang?.Name, saved.Sidefin?.Name });
             north.Height.Val = 10;
             north.Width.Val = 40;
-            saved.Area.Val = 20;
-            saved.Height.Val = 4;
-            saved.Width.Val = 5;
+            // A 3 x 5 ft window of 15 ft² typed in its editor, whose sizes are labelled in feet.
+            CoreTests.Edit(opened.Building, saved, (form, editor) =>
+            {
+                Set(form, editor, "Area", 15);
+                Set(form, editor, "Height", 3);
+                Set(form, editor, "Width", 5);
+                Assert.All(new[] { "Height", "Width" }, p => Assert.Equal("ft", editor.Controls.Find(p, true).Single().Controls.Find("label", true).Single().Text));
+            });
+            Assert.True(saved.ValidDimensions);
             XElement win = CoreTests.Model(opened, false).Single(e => e.Name.LocalName == "Win" && Of(e, "OverhangDepth") != null);
             Assert.Equal(new[] { "2", "1.5" }, new[] { Of(win, "OverhangDepth"), Of(win, "LeftFinDepth") });
         }
