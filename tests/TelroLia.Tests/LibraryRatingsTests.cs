@@ -89,18 +89,19 @@ namespace TelroLia.Tests
         }
 
         [Fact]
-        public void TheHeatPumpWaterHeatersCategoryBrandAndModelReachTheResidentialModel()
+        public void TheHeatPumpWaterHeatersCategoryBrandModelAndInternalRValueReachTheResidentialModel()
         {
             Project project = CoreTests.SmallProject(ZoneType.SF, 1500, 0);
             Boiler heater = new Boiler { Name = "Heat pump water heater" };
             heater.Type.Index = (int)BoilerType.HeatPump;
             project.LibMgr.Boilers.Add(heater);
-            Edit(project, LibraryManager.LibType.boiler, project.LibMgr.Boilers, heater, "HPType", HPWHType.Residential, "HPBrand", "Listed brand", "HPModel", "HP 50 gal");
+            Edit(project, LibraryManager.LibType.boiler, project.LibMgr.Boilers, heater, "HPType", HPWHType.Residential, "HPBrand", "Listed brand", "HPModel", "HP 50 gal", "InternalRVal", 16);
             project.Building.PlantsOnly.First().DHWSystem.Boiler = heater;
+            project.Building.PlantsOnly.First().DHWSystem.Distribution = DHWDist.centralInstantaneous;
 
             XElement[] model = CoreTests.Model(project, true);
-            Assert.Equal(new[] { "Residential (NEEA rated) Product", "Listed brand", "HP 50 gal" },
-                new[] { "HPWHCategory", "HPWHBrand", "HPWHModel" }.Select(name => Written(model, name).Single()));
+            Assert.Equal(new[] { "Residential (NEEA rated) Product", "Listed brand", "HP 50 gal", "16", "centralInstantaneous" },
+                new[] { "HPWHCategory", "HPWHBrand", "HPWHModel", "IntInsulRVal", "SystemType" }.Select(name => Written(model, name).Single()));
         }
 
         [Fact]

@@ -87,16 +87,21 @@ namespace TelroLia.Tests
             Assert.Equal(new object[] { 2, 200.0, 0.1, 12.0, 3, 600.0, 400.0 },
                 new object[] { saved.ExhaustFanQuantity, saved.ExhaustFan.FlowRate.Val, saved.ExhaustFan.Motor.Power.Val, saved.KitchenHoodLength.Val, saved.NToiletShower, saved.FlowRate.Val, saved.HeatingFlowRate.Val });
 
-            // The model's schema types (022) name only the first exhaust type and control, so the
-            // model is written with those.
-            saved.ExhaustFanType = ExhaustFanType.General;
-            saved.ExhaustFanControl = ExhaustFanControlType.Constant;
+            // With a multifamily zone on the plant's central hot water of parallel distribution, the
+            // whole model is written.
+            Plant plant = opened.Building.PlantsOnly.First();
+            Zone flats = new Zone(new AirSystem(plant) { Central = new Central() }) { ZoneType = ZoneType.MF, ConditioningType = ConditioningType.Conditioned };
+            new Room(flats).FloorArea.Val = 1000;
+            plant.DHWSystem.Central = true;
+            plant.DHWSystem.Distribution = DHWDist.Parallel;
             XElement[] model = CoreTests.Model(opened, false);
             XElement space = model.Single(e => e.Name.LocalName == "Spc" && Of(e, "VentSpcFunc") == "Office - Office space");
             Assert.Equal(new[] { "3", "400" }, new[] { Of(space, "ExhNumFixtures"), Of(space, "ExhPerSpc") });
             XElement exhaust = model.Single(e => e.Name.LocalName == "AirSys" && (Of(e, "Name") ?? "").EndsWith("-EF"));
             XElement fan = exhaust.Descendants().Single(e => e.Name.LocalName == "Fan");
             Assert.Equal(new[] { "2", "200", "0.1" }, new[] { Of(exhaust, "Cnt"), Of(fan, "FlowCap"), Of(fan, "MtrHP") });
+            Assert.Equal(new[] { "KitchenHood", "VariableFlowVariableFan", "TYPEI", "ExtraHeavy", "Parallel" },
+                new[] { Of(exhaust, "ExhSysType"), Of(exhaust, "ExhCtrlMthd"), Of(space, "KitExhHoodStyle"), Of(space, "KitExhHoodDuty"), Of(model.Single(e => e.Name.LocalName == "ResDHWSys"), "SystemType") });
         }
 
         /// <summary>

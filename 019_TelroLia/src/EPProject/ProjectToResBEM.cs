@@ -2344,6 +2344,7 @@ namespace TelroLia.EPProject
 
             heater.ExtInsulRVal = boiler.RVal;
             heater.IntInsulRVal = boiler.InternalRVal;
+            heater.IntInsulRValSpecified = true;
             // Rated flow is capped at 20. First hour rating is raised to at least 10.
             heater.RatedFlow = Math.Min(20, boiler.FlowRating);
 

@@ -1157,6 +1157,14 @@ namespace TelroLia.BEM {
         HERSParallel,
         HERSRecircPB,
         HERSRecircDemandMotion,
+        centralInstantaneous,
+        decentCentDist,
+        decentCentDistRecirc,
+        decentTwoLoopInst,
+        decentTwoLoopPrecalc,
+        ONEPIPE,
+        Recirc,
+        Recirc_without_DR_NoPump,
     }
 
     /// <remarks/>

@@ -1591,13 +1591,24 @@ namespace TelroLia.CBEM {
     public enum ExhCtrlType {
         LabHoodByVfProportionalControl,
         LabHoodByVfConstantSpeed,
+        VariableFlowVariableFan,
     }
 
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     [System.SerializableAttribute()]
     public enum ExhaustSysType {
+        General,
+        Laboratory,
+        Kitchen,
+        Garage,
         None,
+        LabFumeHood,
+        NonComcheckKitchen,
+        INTERMITTENT,
+        ZonalExhFanAndControl,
+        KitchenHood,
+        LabHood,
     }
 
     /// <remarks/>
@@ -1963,6 +1974,9 @@ namespace TelroLia.CBEM {
     [System.SerializableAttribute()]
     public enum KitExhHoodDutyType {
         Unknown,
+        Medium,
+        Heavy,
+        ExtraHeavy,
     }
 
     /// <remarks/>
@@ -1970,6 +1984,16 @@ namespace TelroLia.CBEM {
     [System.SerializableAttribute()]
     public enum KitExhHoodStyleType {
         Unknown,
+        SingleIsland,
+        DoubleIsland,
+        Eyebrow,
+        BackshelfOrPassover,
+        TYPEI,
+        TYPEII,
+        PIC,
+        PIB,
+        V,
+        E,
     }
 
     /// <remarks/>
@@ -2142,6 +2166,23 @@ namespace TelroLia.CBEM {
     [System.SerializableAttribute()]
     public enum ResDHWSysType {
         Standard,
+        Parallel,
+        POU,
+        RecircPB,
+        RecircDemandMotion,
+        RecircND,
+        HERSAllInsul,
+        HERSParallel,
+        HERSRecircPB,
+        HERSRecircDemandMotion,
+        centralInstantaneous,
+        decentCentDist,
+        decentCentDistRecirc,
+        decentTwoLoopInst,
+        decentTwoLoopPrecalc,
+        ONEPIPE,
+        Recirc,
+        Recirc_without_DR_NoPump,
     }
 
     /// <remarks/>
