@@ -192,6 +192,9 @@ namespace EnergyPro
 
         public bool Save(string fileName)
         {
+            // The box still being edited ends its edit first (a mistyped number is refused whole), as the user leaving it
+            // does: Mono's Validate does nothing, so the focus goes from the box to the project pane.
+            ActiveControl = ProjectControl;
             if (!Project.Save(fileName, project))
             {
                 AppMessageBox.OK(Messages.IDS_FILESAVE, fileName);
@@ -215,9 +218,10 @@ namespace EnergyPro
             }
         }
 
-        /// <summary>Runs the selected calculations; a calculation the licence does not unlock stops at the diagnostic.</summary>
+        /// <summary>Ends the edit in progress, as Save does, and runs the selected calculations; a calculation the licence does not unlock stops at the diagnostic.</summary>
         public void Calculate()
         {
+            ActiveControl = ProjectControl;
             project.CalcMgr.Calculate();
         }
 

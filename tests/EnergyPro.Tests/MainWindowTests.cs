@@ -105,6 +105,18 @@ namespace EnergyPro.Tests
                 Assert.Same(window.Project.CalcMgr.ResT24Perf, report.Tag);
                 Assert.Equal(window.Project.CalcMgr.ResT24Perf.Report.Count, report.Nodes.Count);
 
+                // A central unit's SEER is mistyped (1x3) in the Libraries pane, and Save comes without leaving the box.
+                window.Project.LibMgr.Centrals.Add(new Central { Name = "Split system" });
+                window.Project.LibMgr.Centrals.Find("Split system").Cooling.SEER = 13.5;
+                VIBlend.WinForms.Controls.vNavPane pane = All(window.ProjectControl).OfType<VIBlend.WinForms.Controls.vNavPane>().Single();
+                pane.SelectItem(pane.Items.Single(i => i.HeaderText == "Libraries"));
+                All(window.ProjectControl).OfType<ListView>().SelectMany(l => l.Items.Cast<ListViewItem>()).Single(i => LibraryManager.LibType.Central.Equals(i.Tag)).Selected = true;
+                Application.DoEvents();
+                Control seer = window.ProjectControl.Controls.Find("Cooling.SEER", true).Single();
+                window.ActiveControl = seer;
+                foreach (string keys in new[] { "1", "1x", "1x3" })
+                    seer.Text = keys;
+
                 // Save again, under a new name: the dirty flag is cleared.
                 window.Project.Building.Name = "Saved again";
                 Assert.True(window.IsDirty);
@@ -114,6 +126,8 @@ namespace EnergyPro.Tests
                 Project reopened = null;
                 Assert.True(Project.OpenAsReadOnly(saved, ref reopened));
                 Assert.Equal("Saved again", reopened.Building.Name);
+                // The mistyped SEER is refused whole: the old one is saved.
+                Assert.Equal(13.5, reopened.LibMgr.Centrals.Find("Split system").Cooling.SEER);
                 window.Project.CloseStream();
                 File.Delete(saved);
             }
