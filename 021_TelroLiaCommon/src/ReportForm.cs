@@ -178,11 +178,14 @@ namespace TelroLia.Common
                     // One file per source page, named formName plus the 1-based page index. An
                     // earlier run's file of the same name is replaced.
                     string filename = Path.GetTempPath() + @"\" + formName + i.ToString();
-                    PdfCopy pdfCopy = new PdfCopy(document, new FileStream(filename + ".pdf", FileMode.Create));
+                    // PdfCopy leaves the stream open, so it is closed here: the next run writes the file again.
+                    FileStream stream = new FileStream(filename + ".pdf", FileMode.Create);
+                    PdfCopy pdfCopy = new PdfCopy(document, stream);
                     document.Open();
                     PdfImportedPage page = pdfCopy.GetImportedPage(reader, i);
                     pdfCopy.AddPage(page);
                     document.Close();
+                    stream.Close();
                     // AddPage gets the path without the ".pdf" extension.
                     AddPage(filename);
                 }

@@ -45,6 +45,9 @@ namespace TelroLia.Tests
                 project.CalcMgr.Load.Calculate();
                 ReportForm form = NRFormsTests.FormOf(project, typeof(Reports.MCHForm));
                 await NRFormsTests.Generate(form, "NRCCMCH01E", "MechDesigner");
+                // Each page file is closed once written, so a second run in the session (the user calculating
+                // again) can write it: an open one met a sharing violation there, and the run gave no pages.
+                new System.IO.FileStream(System.IO.Path.GetTempPath() + @"\NRCCMCH01E" + form.Parent.PageCount + ".pdf", System.IO.FileMode.Open, System.IO.FileAccess.Write).Close();
 
                 string page = string.Concat(Enumerable.Range(1, form.Parent.PageCount).Select(i =>
                     Encoding.ASCII.GetString(new PdfReader(System.IO.Path.GetTempPath() + @"\NRCCMCH01E" + i + ".pdf").GetPageContent(1))));
