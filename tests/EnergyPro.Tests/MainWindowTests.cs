@@ -104,6 +104,9 @@ namespace EnergyPro.Tests
                 TreeNode report = window.ProjectControl.ReportTree.Nodes.Cast<TreeNode>().Single();
                 Assert.Same(window.Project.CalcMgr.ResT24Perf, report.Tag);
                 Assert.Equal(window.Project.CalcMgr.ResT24Perf.Report.Count, report.Nodes.Count);
+                // The building editor shows the opened building, the window's second project.
+                window.ProjectControl.BLDTree.SelectedItem = window.Project.Building;
+                Assert.Equal("Test building", All(window.ProjectControl).Single(c => c.Name == "Name").Text);
 
                 // Save again, under a new name: the dirty flag is cleared.
                 window.Project.Building.Name = "Saved again";
@@ -114,6 +117,10 @@ namespace EnergyPro.Tests
                 Project reopened = null;
                 Assert.True(Project.OpenAsReadOnly(saved, ref reopened));
                 Assert.Equal("Saved again", reopened.Building.Name);
+                // And the new building's after File > New.
+                window.NewProject();
+                window.ProjectControl.BLDTree.SelectedItem = window.Project.Building;
+                Assert.Equal(window.Project.Building.Name, All(window.ProjectControl).Single(c => c.Name == "Name").Text);
                 window.Project.CloseStream();
                 File.Delete(saved);
             }

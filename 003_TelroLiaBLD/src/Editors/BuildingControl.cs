@@ -11,10 +11,23 @@ namespace TelroLia.BLD
   public class BuildingControl : EditorControl
   {
     private System.Windows.Forms.BindingSource buildingBindingSource;
+    private DataGridView stories;
 
     public BuildingControl()
     {
       InitializeComponent();
+    }
+
+    /// <summary>
+    /// Mono's story grid, reset while the editor takes another building, keeps the building's own rows from being
+    /// read again: the grid is let go while the building changes and bound again afterwards.
+    /// </summary>
+    public override void BindControls(object data)
+    {
+      object storySource = stories.DataSource;
+      stories.DataSource = null;
+      base.BindControls(data);
+      stories.DataSource = storySource;
     }
 
     public override System.Windows.Forms.BindingSource BindingSource()
@@ -44,7 +57,7 @@ namespace TelroLia.BLD
       BindingSource storyBindingSource = new BindingSource { DataSource = typeof(Story) };
       // Mono keeps a child list of a source that had no Building yet empty: the rows take the Building's own list.
       buildingBindingSource.DataSourceChanged += (s, e) => storyBindingSource.DataSource = ((Building)buildingBindingSource.Current).Stories;
-      DataGridView stories = new DataGridView { Name = "Stories", AutoGenerateColumns = false, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false, SelectionMode = DataGridViewSelectionMode.FullRowSelect, Height = 120, Anchor = AnchorStyles.Left | AnchorStyles.Right };
+      stories = new DataGridView { Name = "Stories", AutoGenerateColumns = false, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false, SelectionMode = DataGridViewSelectionMode.FullRowSelect, Height = 120, Anchor = AnchorStyles.Left | AnchorStyles.Right };
       stories.Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = "Name", HeaderText = "Name", AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill });
       stories.DataSource = storyBindingSource;
       EditorLayout.AddLabeled(table, "Stories:", stories);
