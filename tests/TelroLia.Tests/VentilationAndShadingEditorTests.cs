@@ -127,6 +127,13 @@ namespace TelroLia.Tests
             Wall north = opened.Building.Rooms.First().Components.OfType<Wall>().First();
             Window saved = north.Openings.OfType<Window>().Single();
             Assert.Equal(new[] { overhang.Name, sidefin.Name }, new[] { saved.Overhang?.Name, saved.Sidefin?.Name });
+            // In a pane taller than its rows the Sidefin row still follows the Overhang row.
+            CoreTests.Edit(opened.Building, saved, (form, editor) =>
+            {
+                form.Height = 700;
+                editor.Dock = DockStyle.Fill;
+                Assert.InRange(SurfaceEditorTests.Row("Sidefin")(editor).Top - SurfaceEditorTests.Row("Overhang")(editor).Bottom, 0, 10);
+            });
             north.Height.Val = 10;
             north.Width.Val = 40;
             saved.Area.Val = 20;
