@@ -104,6 +104,9 @@ namespace EnergyPro.Tests
                 TreeNode report = window.ProjectControl.ReportTree.Nodes.Cast<TreeNode>().Single();
                 Assert.Same(window.Project.CalcMgr.ResT24Perf, report.Tag);
                 Assert.Equal(window.Project.CalcMgr.ResT24Perf.Report.Count, report.Nodes.Count);
+                // The building editor shows the opened building, the window's second project.
+                window.ProjectControl.BLDTree.SelectedItem = window.Project.Building;
+                Assert.Equal("Test building", All(window.ProjectControl).Single(c => c.Name == "Name").Text);
 
                 // A central unit's SEER is mistyped (1x3) in the Libraries pane, and Save comes without leaving the box.
                 window.Project.LibMgr.Centrals.Add(new Central { Name = "Split system" });
@@ -128,6 +131,10 @@ namespace EnergyPro.Tests
                 Assert.Equal("Saved again", reopened.Building.Name);
                 // The mistyped SEER is refused whole: the old one is saved.
                 Assert.Equal(13.5, reopened.LibMgr.Centrals.Find("Split system").Cooling.SEER);
+                // And the new building's after File > New.
+                window.NewProject();
+                window.ProjectControl.BLDTree.SelectedItem = window.Project.Building;
+                Assert.Equal(window.Project.Building.Name, All(window.ProjectControl).Single(c => c.Name == "Name").Text);
                 window.Project.CloseStream();
                 File.Delete(saved);
             }
