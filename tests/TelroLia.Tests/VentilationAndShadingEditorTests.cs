@@ -132,18 +132,15 @@ namespace TelroLia.Tests
             Wall north = opened.Building.Rooms.First().Components.OfType<Wall>().First();
             Window saved = north.Openings.OfType<Window>().Single();
             Assert.Equal(new[] { overhang.Name, sidefin.Name }, new[] { saved.Overhang?.Name, saved.Sidefin?.Name });
-            // In a pane taller than its rows the Sidefin row still follows the Overhang row.
+            north.Height.Val = 10;
+            north.Width.Val = 40;
+            // In a pane taller than its rows the Sidefin row still follows the Overhang row; a 3 x 5 ft window
+            // of 15 ft² is typed in its editor, whose sizes are labelled in feet.
             CoreTests.Edit(opened.Building, saved, (form, editor) =>
             {
                 form.Height = 700;
                 editor.Dock = DockStyle.Fill;
                 Assert.InRange(SurfaceEditorTests.Row("Sidefin")(editor).Top - SurfaceEditorTests.Row("Overhang")(editor).Bottom, 0, 10);
-            });
-            north.Height.Val = 10;
-            north.Width.Val = 40;
-            // A 3 x 5 ft window of 15 ft² typed in its editor, whose sizes are labelled in feet.
-            CoreTests.Edit(opened.Building, saved, (form, editor) =>
-            {
                 Set(form, editor, "Area", 15);
                 Set(form, editor, "Height", 3);
                 Set(form, editor, "Width", 5);
