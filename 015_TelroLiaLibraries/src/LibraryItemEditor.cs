@@ -147,13 +147,7 @@ namespace TelroLia.Libraries
 			}
 			else
 			{
-				TextBox box = new TextBox { ReadOnly = descriptor.IsReadOnly };
-				// Each keystroke is stored, so a mistyped number (1x3) kept its first keystrokes (1): it is refused
-				// whole instead, the box taking back the text it had when entered, and the member that value.
-				string entered = null;
-				box.Enter += (s, e) => entered = box.Text;
-				box.Validating += (s, e) => { try { Convert.ChangeType(box.Text, propertyType); } catch (Exception) { if (entered != null) box.Text = entered; } };
-				edit = box;
+				edit = new TextBox { ReadOnly = descriptor.IsReadOnly };
 			}
 			edit.Name = property;
 			edit.Dock = DockStyle.Fill;
@@ -169,10 +163,7 @@ namespace TelroLia.Libraries
 				// The part notifies the member's own name, so the fields it decides (HeatOutput) are read again.
 				edit.Validated += (s, e) => RefreshBindings();
 			}
-			else
-			{
-				RefuseUnparsedNumber(edit, binding, descriptor);
-			}
+			RefuseUnparsedNumber(edit, binding, descriptor);
 			if (edit is ComboBox && bindTo == "SelectedIndex")
 			{
 				// The EString itself is bound and shown by its Index: under Mono a dotted path (Type.Index)

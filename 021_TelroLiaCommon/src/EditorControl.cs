@@ -72,14 +72,20 @@ namespace TelroLia.Common
             BindingSource().EndEdit();
         }
         /// <summary>
-        /// Under Mono a number that does not parse throws out of Binding.PullData: the text box of an
-        /// int or double property refuses it, and shows the old value again on leaving the box, as on
-        /// Windows.
+        /// Each keystroke is stored, so a mistyped number (1x3) would keep its first keystrokes (1): the text box of an
+        /// int or double property, plain or dotted, refuses it whole when left, taking back the text it had when
+        /// entered, and the property that value. Under Mono a number that does not parse throws out of
+        /// Binding.PullData: a plain property keeps its value meanwhile (a dotted one is kept by its part's Parse).
         /// </summary>
         public static void RefuseUnparsedNumber(Control box, Binding binding, PropertyDescriptor property)
         {
             Type t = property.PropertyType;
             if (t != typeof(int) && t != typeof(double))
+                return;
+            string entered = null;
+            box.Enter += (s, e) => entered = box.Text;
+            box.Validating += (s, e) => { try { Convert.ChangeType(box.Text, t); } catch (Exception) { if (entered != null) box.Text = entered; } };
+            if (binding.BindingMemberInfo.BindingMember != property.Name)
                 return;
             binding.Parse += (s, e) => { try { e.Value = Convert.ChangeType(e.Value, t); } catch (Exception) { e.Value = property.GetValue(binding.BindingManagerBase.Current); } };
             box.Validated += (s, e) => binding.ReadValue();

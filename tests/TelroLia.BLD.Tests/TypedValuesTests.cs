@@ -74,6 +74,13 @@ namespace TelroLia.BLD.Tests
                 Assert.Equal("180", orientation.Text);
                 Type(form, editor, "Orientation", "90");
                 Assert.Equal(90, wall.Orientation);
+                // Typed key by key (1x3), it is refused whole when the box is left, the old value kept.
+                orientation.Focus();
+                foreach (string keys in new[] { "1", "1x", "1x3" })
+                    orientation.Text = keys;
+                form.ValidateChildren();
+                Assert.Equal(90, wall.Orientation);
+                Assert.Equal("90", orientation.Text);
             }
         }
 

@@ -71,8 +71,7 @@ namespace TelroLia.BLD.Editors
         LibraryItemEditor.BindMember(binding, path, part, pd, () => bs.Current);
         c.Validated += (s, e) => binding.ReadValue();
       }
-      else
-        EditorControl.RefuseUnparsedNumber(c, binding, pd);
+      EditorControl.RefuseUnparsedNumber(c, binding, pd);
       c.DataBindings.Add(binding);
       AddLabeled(table, label, c);
       return c;
