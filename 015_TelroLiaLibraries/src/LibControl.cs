@@ -129,7 +129,7 @@ namespace TelroLia.Libraries {
           break;
       }
       edit.Filter = "";
-
+      form.Dispose();
     }
 
     private void button2_Click(object sender, EventArgs e) {

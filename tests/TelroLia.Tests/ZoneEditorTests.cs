@@ -73,10 +73,13 @@ namespace TelroLia.Tests
             {
                 using (Timer dialog = new Timer { Interval = 100 })
                 {
-                    // In the library dialog the user selects the box's row and presses OK.
-                    dialog.Tick += delegate { foreach (LibForm f in Application.OpenForms.OfType<LibForm>().ToArray()) { ((EditorControl)f.Panel1.Controls[0]).SelectedItem = box; f.DialogResult = DialogResult.OK; } };
+                    // In the library dialog the user selects the box's row and presses OK; the dialog is disposed then,
+                    // not left to a finalizer after the program's windows are gone.
+                    LibForm shown = null;
+                    dialog.Tick += delegate { foreach (LibForm f in Application.OpenForms.OfType<LibForm>().ToArray()) { ((EditorControl)f.Panel1.Controls[0]).SelectedItem = box; f.DialogResult = DialogResult.OK; shown = f; } };
                     dialog.Start();
                     ((Button)editor.Controls.Find("Zonal", true).Single().Controls["button1"]).PerformClick();
+                    Assert.True(shown.IsDisposed);
                 }
             });
 
