@@ -67,11 +67,7 @@ namespace TelroLia.BLD
       EditorLayout.AddRow(table, storyBindingSource, typeof(Story), "Story name:", "Name").Name = "StoryName";
       foreach (string[] row in new[] { new[] { "Elevation:", "Elevation" }, new[] { "Floor to floor:", "FloorToFloor" }, new[] { "Ceiling height:", "CeilingHeight" }, new[] { "Window head height:", "WindowHeadHeight" }, new[] { "Multiplier:", "Multiplier" } })
         EditorLayout.AddRow(table, storyBindingSource, typeof(Story), row[0], row[1]);
-      // Mono hands a table's spare height to its last rows: an empty last row takes it.
-      while (table.RowStyles.Count < table.RowCount)
-        table.RowStyles.Add(new RowStyle(SizeType.AutoSize));
-      table.RowCount++;
-      table.RowStyles.Add(new RowStyle(SizeType.Percent, 100));
+      EditorLayout.EndTable(table);
     }
   }
 }

@@ -77,6 +77,17 @@ namespace TelroLia.BLD.Editors
       return c;
     }
 
+    /// <summary>
+    /// Mono hands a table's spare height to its last rows: an empty last row takes it.
+    /// </summary>
+    public static void EndTable(TableLayoutPanel table)
+    {
+      while (table.RowStyles.Count < table.RowCount)
+        table.RowStyles.Add(new RowStyle(SizeType.AutoSize));
+      table.RowCount++;
+      table.RowStyles.Add(new RowStyle(SizeType.Percent, 100));
+    }
+
     public static void AddLabeled(TableLayoutPanel table, string label, Control c)
     {
       Label l = new Label();

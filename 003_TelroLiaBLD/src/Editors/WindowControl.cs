@@ -30,11 +30,7 @@ namespace TelroLia.BLD
       TableLayoutPanel table = (TableLayoutPanel)Controls[0];
       EditorLayout.AddLibRow(table, windowBindingSource, "Overhang:", "Overhang", new LibControl { LibType = LibraryManager.LibType.overhang });
       EditorLayout.AddLibRow(table, windowBindingSource, "Sidefin:", "Sidefin", new LibControl { LibType = LibraryManager.LibType.sidefin });
-      // Mono hands a table's spare height to its last rows: an empty last row takes it.
-      while (table.RowStyles.Count < table.RowCount)
-        table.RowStyles.Add(new RowStyle(SizeType.AutoSize));
-      table.RowCount++;
-      table.RowStyles.Add(new RowStyle(SizeType.Percent, 100));
+      EditorLayout.EndTable(table);
     }
   }
 }

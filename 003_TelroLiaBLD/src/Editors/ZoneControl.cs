@@ -39,11 +39,7 @@ namespace TelroLia.BLD
       // The zonal unit (a VAV box, a fan coil...) and how many, picked from the project's zonal library.
       EditorLayout.AddLibRow(table, zoneBindingSource, "Zonal unit:", "Zonal", new LibControl { LibType = LibraryManager.LibType.zonal });
       EditorLayout.AddRow(table, zoneBindingSource, typeof(Zone), "Zonal units:", "ZonalMult");
-      // Mono hands a table's spare height to its last rows: an empty last row takes it.
-      while (table.RowStyles.Count < table.RowCount)
-        table.RowStyles.Add(new RowStyle(SizeType.AutoSize));
-      table.RowCount++;
-      table.RowStyles.Add(new RowStyle(SizeType.Percent, 100));
+      EditorLayout.EndTable(table);
     }
   }
 }
