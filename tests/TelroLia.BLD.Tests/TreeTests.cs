@@ -98,6 +98,8 @@ namespace TelroLia.BLD.Tests
                 name.Text = "North wall";
                 Control orientation = editor.Controls.Find("Orientation", true).Single();
                 orientation.Text = "0";
+                // A number box writes when it is left.
+                form.ValidateChildren();
                 editor.EndEdit();
 
                 Assert.Equal("North wall", wall.Name);

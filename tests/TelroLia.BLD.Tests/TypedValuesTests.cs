@@ -85,6 +85,37 @@ namespace TelroLia.BLD.Tests
         }
 
         [Fact]
+        public void RotationAndSlopeKeepTheirDigitsInOrder()
+        {
+            Room room;
+            Wall wall;
+            Building building = BuildingTests.NewBuilding(out room, out wall);
+            Roof roof = room.Components.OfType<Roof>().Single();
+            using (BLDTree tree = new BLDTree())
+            using (Form form = new Form())
+            {
+                // The tree rebinds the open editor on each change; these setters announce another property first.
+                tree.Bind(building);
+                TextBox KeyIn(BLDBase node, string property, string keys)
+                {
+                    tree.SelectedItem = node;
+                    TextBox box = (TextBox)Show(form, building, node).Controls.Find(property, true).Single();
+                    box.Focus();
+                    box.SelectAll();
+                    foreach (char key in keys)
+                        box.SelectedText = key.ToString();
+                    form.ValidateChildren();
+                    return box;
+                }
+                Assert.Equal("27", KeyIn(building, "Rotation", "27").Text);
+                Assert.Equal("36", KeyIn(roof, "Slope", "36").Text);
+            }
+            Assert.Equal(27, building.Rotation);
+            Assert.Equal(36, roof.Slope, 9);
+            Assert.Equal(math.RiseAsDegrees(36), roof.Tilt, 9);
+        }
+
+        [Fact]
         public void TheLightingMultiplierKeepsATypedValue()
         {
             Room room;

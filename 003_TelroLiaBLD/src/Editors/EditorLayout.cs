@@ -58,8 +58,11 @@ namespace TelroLia.BLD.Editors
       c.Name = property;
       c.Anchor = AnchorStyles.Left | AnchorStyles.Right;
       c.Enabled = !pd.IsReadOnly;
-      // A SelectedItem raises no change event, so Mono writes it back only on validation, as Windows does.
-      Binding binding = new Binding(bound, bs, path[0], true, bound == "SelectedItem" ? DataSourceUpdateMode.OnValidation : DataSourceUpdateMode.OnPropertyChanged);
+      // A SelectedItem raises no change event, so Mono writes it back only on validation, as Windows does. A number box
+      // too: a setter announcing another property first (Rotation, Slope) has the tree read every row again mid-typing,
+      // and Mono puts the box's caret back at the start, so 27 typed key by key became 72.
+      bool onLeave = bound == "SelectedItem" || c is TextBox && (t == typeof(int) || t == typeof(double));
+      Binding binding = new Binding(bound, bs, path[0], true, onLeave ? DataSourceUpdateMode.OnValidation : DataSourceUpdateMode.OnPropertyChanged);
       // The rooms are listed again each time the room is shown: a DataSource would be selected at its first
       // room under Mono once the editor is shown, whatever room the node has.
       if (t == typeof(Room))
