@@ -105,6 +105,24 @@ namespace TelroLia.Tests
         }
 
         /// <summary>
+        /// Issue 40, item 3: a kitchen hood left at the default exhaust control, duty and style is
+        /// written in the nonresidential model as Constant, Light and WallMountedCanopy.
+        /// </summary>
+        [Fact]
+        public void AKitchenHoodLeftAtItsDefaultsIsWrittenByTheirNames()
+        {
+            Project project = CoreTests.SmallProject(ZoneType.NR, 1000, 60);
+            Zone zone = project.Building.Zones.Cast<Zone>().Single();
+            zone.ExhaustFanType = ExhaustFanType.KitchenHood;
+            zone.ExhaustFanQuantity = 1;
+            zone.ExhaustFan.FlowRate.Val = 200;
+            XElement[] model = CoreTests.Model(project, false);
+            XElement exhaust = model.Single(e => e.Name.LocalName == "AirSys" && (Of(e, "Name") ?? "").EndsWith("-EF"));
+            XElement space = model.Single(e => e.Name.LocalName == "Spc");
+            Assert.Equal(new[] { "Constant", "Light", "WallMountedCanopy" }, new[] { Of(exhaust, "ExhCtrlMthd"), Of(space, "KitExhHoodDuty"), Of(space, "KitExhHoodStyle") });
+        }
+
+        /// <summary>
         /// A window added to a wall in the tree picks an overhang and a sidefin from the project's
         /// libraries in its editor; after save and reopen it keeps them, and the nonresidential model
         /// shades the window with them once the window (typed in feet) and its wall have their dimensions.

@@ -1589,9 +1589,11 @@ namespace TelroLia.CBEM {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     [System.SerializableAttribute()]
     public enum ExhCtrlType {
+        Constant,
+        VariabelFlowConstantFan,
+        VariableFlowVariableFan,
         LabHoodByVfProportionalControl,
         LabHoodByVfConstantSpeed,
-        VariableFlowVariableFan,
     }
 
     /// <remarks/>
@@ -1973,7 +1975,7 @@ namespace TelroLia.CBEM {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     [System.SerializableAttribute()]
     public enum KitExhHoodDutyType {
-        Unknown,
+        Light,
         Medium,
         Heavy,
         ExtraHeavy,
@@ -1983,7 +1985,7 @@ namespace TelroLia.CBEM {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     [System.SerializableAttribute()]
     public enum KitExhHoodStyleType {
-        Unknown,
+        WallMountedCanopy,
         SingleIsland,
         DoubleIsland,
         Eyebrow,
