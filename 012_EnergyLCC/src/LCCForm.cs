@@ -35,6 +35,7 @@ namespace EnergyLCC
 			projectGrid.Dock = DockStyle.Left;
 			projectGrid.Width = 280;
 			measureGrid.Dock = DockStyle.Fill;
+			measureGrid.AllowUserToAddRows = false;
 			Controls.Add(measureGrid);
 			Controls.Add(projectGrid);
 			Controls.Add(tools);

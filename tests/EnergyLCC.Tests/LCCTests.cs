@@ -1,5 +1,7 @@
 using System;
 using System.IO;
+using System.Linq;
+using System.Windows.Forms;
 using TelroLia.Calculations;
 using TelroLia.Libraries;
 using TelroLia.Results;
@@ -60,6 +62,37 @@ namespace EnergyLCC.Tests
             Assert.Equal(16750, measure.PV_Savings, 6);
             Assert.Equal(5000 / 870.0, measure.Payback(), 6);
             Directory.Delete(folder, true);
+        }
+
+        [Fact]
+        public void EveryMeasureInTheGridBelongsToTheProject()
+        {
+            // The form reads femp.csv from Application.StartupPath, under the test host the host's
+            // folder: a link there points at the one built beside the tests.
+            string link = Path.Combine(Application.StartupPath, "femp.csv");
+            if (File.Exists(link)) link = null;
+            else using (var ln = System.Diagnostics.Process.Start("ln", $"-s \"{Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "femp.csv")}\" \"{link}\""))
+                ln.WaitForExit();
+            try
+            {
+                using (LCCForm form = new LCCForm())
+                {
+                    form.Show();
+                    form.NewMeasure();
+                    DataGridView grid = form.Controls.OfType<DataGridView>().Single();
+                    // Into the last row, as to type below the last measure: a row the grid added
+                    // itself would make there a measure without its project.
+                    grid.CurrentCell = grid.Rows[grid.Rows.Count - 1].Cells[0];
+                    foreach (DataGridViewRow row in grid.Rows)
+                        Assert.Same(form.Project, Assert.IsType<Measure>(row.DataBoundItem).Parent);
+                    form.Calculate();
+                    form.Refresh();
+                }
+            }
+            finally
+            {
+                if (link != null) File.Delete(link);
+            }
         }
     }
 }
