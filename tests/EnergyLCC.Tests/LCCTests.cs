@@ -68,11 +68,10 @@ namespace EnergyLCC.Tests
         public void EveryMeasureInTheGridBelongsToTheProject()
         {
             // The form reads femp.csv from Application.StartupPath, under the test host the host's
-            // folder: a link there points at the one built beside the tests.
+            // folder: the one built beside the tests is copied there for the run.
             string link = Path.Combine(Application.StartupPath, "femp.csv");
             if (File.Exists(link)) link = null;
-            else using (var ln = System.Diagnostics.Process.Start("ln", $"-s \"{Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "femp.csv")}\" \"{link}\""))
-                ln.WaitForExit();
+            else File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "femp.csv"), link);
             try
             {
                 using (LCCForm form = new LCCForm())
