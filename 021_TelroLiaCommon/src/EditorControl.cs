@@ -72,7 +72,7 @@ namespace TelroLia.Common
             BindingSource().EndEdit();
         }
         /// <summary>
-        /// Each keystroke is stored, so a mistyped number (1x3) would keep its first keystrokes (1): the text box of an
+        /// Where each keystroke is stored (the library editors), a mistyped number (1x3) would keep its first keystrokes (1): the text box of an
         /// int or double property, plain or dotted, refuses it whole when left, taking back the text it had when
         /// entered, and the property that value. Under Mono a number that does not parse throws out of
         /// Binding.PullData: a plain property keeps its value meanwhile (a dotted one is kept by its part's Parse).
