@@ -125,9 +125,10 @@ namespace EnergyPro
             Text = "EnergyPro - " + (fileName == null ? "Untitled" : Path.GetFileName(fileName)) + (project.ReadOnly ? " (read-only)" : "");
         }
 
-        /// <summary>Asks to save a changed project; false when the user cancels.</summary>
+        /// <summary>Ends the edit in progress, as Save does, and asks to save a changed project; false when the user cancels.</summary>
         public bool CloseProject()
         {
+            ActiveControl = ProjectControl;
             DialogResult answer = IsDirty ? AppMessageBox.YesNoCancel(Messages.IDS_FILECHANGED, projectFile ?? "Untitled") : DialogResult.No;
             if (answer == DialogResult.Cancel)
                 return false;

@@ -142,6 +142,33 @@ namespace EnergyPro.Tests
         }
 
         [Fact]
+        public void FileNewAsksToSaveANumberTypedAndNotLeft()
+        {
+            string file = ProjectFile();
+            Timer user = PlayTheUser();
+            using (MainForm window = new MainForm())
+            {
+                window.Show();
+                Assert.True(window.Open(file, false));
+                window.ProjectControl.BLDTree.SelectedItem = window.Project.Building;
+                // The made file's building has no job number: its empty box, once shown, writes one.
+                window.IsDirty = false;
+                // The building's Rotation is typed key by key, and File > New comes without leaving the box: the question is answered Yes.
+                Control rotation = All(window.ProjectControl).Single(c => c.Name == "Rotation");
+                window.ActiveControl = rotation;
+                foreach (string keys in new[] { "7", "72" })
+                    rotation.Text = keys;
+                window.NewProject();
+                Assert.Null(window.Project.FileName);
+            }
+            user.Stop();
+            Project reopened = null;
+            Assert.True(Project.OpenAsReadOnly(file, ref reopened));
+            Assert.Equal(72, reopened.Building.Rotation);
+            File.Delete(file);
+        }
+
+        [Fact]
         public void TheWizardMakesTheNewBuilding()
         {
             Timer user = PlayTheUser();
