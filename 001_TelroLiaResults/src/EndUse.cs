@@ -155,9 +155,9 @@ namespace TelroLia.Results {
                 Monthly[month - 1].DHW.ImpValue = DHW.Sum(month) / Conv1;
                 Monthly[month - 1].Process.ImpValue = Process.Sum(month) / Conv1;
                 Monthly[month - 1].Exterior.ImpValue = Exterior.Sum(month) / Conv1;
-                // Total is added to while the other end uses are overwritten. A second call on the
-                // same list therefore doubles Total but not its parts.
-                Monthly[month - 1].Total.ImpValue += Total.Sum(month) / Conv1;
+                // Total is overwritten like the other end uses. A second call on the
+                // same list therefore leaves Total equal to the sum of its parts.
+                Monthly[month - 1].Total.ImpValue = Total.Sum(month) / Conv1;
             }
         }
     }
