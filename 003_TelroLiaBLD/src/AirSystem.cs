@@ -985,7 +985,10 @@ namespace TelroLia.BLD
 			// Restores the reference removed in OnSerializing; this relies on InCopy still having
 			// the same value it had when serialization began.
 			if (InCopy)
+			{
 				oaFrom = tempOAFrom;
+				tempOAFrom = null;
+			}
 		}
 
 		/// <summary>

@@ -1144,6 +1144,7 @@ namespace TelroLia.BLD
 				// Restores the link cut in OnSerializing; this runs only when InCopy is set,
 				// matching the condition that cached it in nt.
 				nextto = nt; // restore nextto
+				nt = null;
 			}
 		}
 		#endregion
