@@ -713,7 +713,7 @@ namespace TelroLia.BLD
 
                 }
             }
-            switch (e.KeyCode)
+            switch (tree.SelectedRow == null ? System.Windows.Forms.Keys.None : e.KeyCode)
             {
                 case System.Windows.Forms.Keys.Left:
                     tree.SelectedRow.CollapseChildren(false);
@@ -2163,7 +2163,6 @@ namespace TelroLia.BLD
             this.roofContextMenu.Name = "roofContextMenu";
             this.roofContextMenu.Size = new System.Drawing.Size(142, 148);
             this.roofContextMenu.Opening += new System.ComponentModel.CancelEventHandler(this.roofContextMenu_Opening);
-            this.roofContextMenu.Click += new System.EventHandler(this.Add);
             // 
             // skylightMenuItem
             // 
