@@ -82,8 +82,8 @@ namespace TelroLia.BLD
 				if (ductLocation != value)
 				{
 					ductLocation = value;
-					// Raises the change under the name "Location" and not "DuctLocation".
-					NotifyChange("Location");
+					// Raises the change under the name "DuctLocation".
+					NotifyChange("DuctLocation");
 				}
 			}
 		}
