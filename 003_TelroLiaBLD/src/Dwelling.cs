@@ -123,11 +123,11 @@ namespace TelroLia.BLD
 			get {return floorArea;}
 			set 
 			{
-				// This is a plain assignment with no DetachAttach, unlike the other Value
+				// This uses DetachAttach, like the other Value
 				// properties. The != test uses whatever equality Value defines.
 				if (floorArea != value)
 				{
-					floorArea = value;
+					floorArea = (Value) DetachAttach(floorArea, value);
 					// Each setter raises NotifyChange only when the value really changes, so
 					// setting the same value twice sends no notice. Every setter in this class
 					// follows that pattern.
