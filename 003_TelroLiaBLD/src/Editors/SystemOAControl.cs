@@ -126,6 +126,7 @@ namespace TelroLia.BLD.Editors
             if (e.Node.Tag != null && AirSystem.OAFrom != (AirSystem)e.Node.Tag)
             {
                 AirSystem.OAFrom = (AirSystem)e.Node.Tag;                
+                button1.Text = AirSystem.OAFrom.Name;
                 OnSelectionChanged();
                 // Toggles the tree closed after a pick, since it is visible while the user is
                 // choosing.
