@@ -55,25 +55,41 @@ namespace TelroLia.BLD
 		public LoadItem		LoadItem1
 		{
 			get {	return LoadItem[0]; }
-			set {	LoadItem[0] = value; }
+			set {	if (loadItem[0] != value)
+					{	loadItem[0] = (LoadItem)DetachAttach(loadItem[0], value);
+						NotifyChange("LoadItem1");
+					}
+				}
 		}
 
 		public LoadItem		LoadItem2
 		{
 			get {	return LoadItem[1]; }
-			set {	LoadItem[1] = value; }
+			set {	if (loadItem[1] != value)
+					{	loadItem[1] = (LoadItem)DetachAttach(loadItem[1], value);
+						NotifyChange("LoadItem2");
+					}
+				}
 		}
 
 		public LoadItem		LoadItem3
 		{
 			get {	return LoadItem[2]; }
-			set {	LoadItem[2] = value; }
+			set {	if (loadItem[2] != value)
+					{	loadItem[2] = (LoadItem)DetachAttach(loadItem[2], value);
+						NotifyChange("LoadItem3");
+					}
+				}
 		}
 
 		public LoadItem		LoadItem4
 		{
 			get {	return LoadItem[3]; }
-			set {	LoadItem[3] = value; }
+			set {	if (loadItem[3] != value)
+					{	loadItem[3] = (LoadItem)DetachAttach(loadItem[3], value);
+						NotifyChange("LoadItem4");
+					}
+				}
 		}
 
 		public Value Capacity(Plant Plant) {
