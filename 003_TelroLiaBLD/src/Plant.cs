@@ -1116,7 +1116,7 @@ namespace TelroLia.BLD
                     if (s.Central.IsCHW())
                     {
                         PlantLoad.Total.Sensible += s.SystemLoad.Total.Sensible;
-                        PlantLoad.Total.Sensible += s.SystemLoad.Total.Latent;
+                        PlantLoad.Total.Latent += s.SystemLoad.Total.Latent;
                     }
                     // A central unit can be both chilled-water and hot-water, so both checks run
                     // independently rather than as an else branch.
