@@ -1984,17 +1984,20 @@ namespace TelroLia.BLD
 			{
 				case ReplaceFenestration.Frame:
 					this.Wizard.SelectedPage = this.selectLibrary;
-					// Filter is not cleared on this path, so a filter set earlier by the assembly
-					// page still applies to the library controls.
+					// Filter is cleared on this path, so a filter set earlier by the assembly
+					// page no longer applies to the library controls.
 					libFindLibControl.LibType = this.libRepLibControl.LibType = LibraryManager.LibType.FrameType;
+					this.libFindLibControl.Filter = this.libRepLibControl.Filter = "";
 					break;
 				case ReplaceFenestration.DaySkylight:
 					this.Wizard.SelectedPage = this.selectLibrary;
 					libFindLibControl.LibType = this.libRepLibControl.LibType = LibraryManager.LibType.DaylightSkylight;
+					this.libFindLibControl.Filter = this.libRepLibControl.Filter = "";
 					break;
 				case ReplaceFenestration.DayWindow:
 					this.Wizard.SelectedPage = this.selectLibrary;
 					libFindLibControl.LibType = this.libRepLibControl.LibType = LibraryManager.LibType.DaylightWindow;
+					this.libFindLibControl.Filter = this.libRepLibControl.Filter = "";
 					break;
 			}
 		}
@@ -2014,6 +2017,7 @@ namespace TelroLia.BLD
 				case ReplaceLighting.LightWattsPerLm:
 					this.Wizard.SelectedPage = this.selectLibrary;
                     libFindLibControl.LibType = this.libRepLibControl.LibType = LibraryManager.LibType.LCDwelling;
+                    this.libFindLibControl.Filter = this.libRepLibControl.Filter = "";
 					break;
 			}
 		}
@@ -2057,11 +2061,12 @@ namespace TelroLia.BLD
 
 		private void selectSchedule_NextButtonClick(object sender, ActiproSoftware.Wizard.WizardPageCancelEventArgs e)
 		{
-			// Schedules go straight to the library page with no type choice, so only LibType is
-			// set here.
+			// Schedules go straight to the library page with no type choice, so LibType is set
+			// and any earlier filter cleared here.
 			e.Cancel = true;
 			this.Wizard.SelectedPage = this.selectLibrary;
 			libFindLibControl.LibType = this.libRepLibControl.LibType = LibraryManager.LibType.Schedule;
+			this.libFindLibControl.Filter = this.libRepLibControl.Filter = "";
 		}
 
 		private void selectMechanical_NextButtonClick(object sender, ActiproSoftware.Wizard.WizardPageCancelEventArgs e)
@@ -2072,10 +2077,12 @@ namespace TelroLia.BLD
 				case ReplaceMechanical.AutoSizeClgSystems:
 					this.Wizard.SelectedPage = this.selectLibrary;
 					libFindLibControl.LibType = this.libRepLibControl.LibType = LibraryManager.LibType.CoolingEquipment;
+					this.libFindLibControl.Filter = this.libRepLibControl.Filter = "";
 					break;
 				case ReplaceMechanical.AutoSizeHtgSystems:
 					this.Wizard.SelectedPage = this.selectLibrary;
 					libFindLibControl.LibType = this.libRepLibControl.LibType = LibraryManager.LibType.HeatingEquipment;
+					this.libFindLibControl.Filter = this.libRepLibControl.Filter = "";
 					break;
 				case ReplaceMechanical.Static:
 					this.Wizard.SelectedPage = this.selectStatic;
