@@ -251,12 +251,12 @@ namespace TelroLia.BLD
       get { return equipSensible; }
       set
       {
-        // This setter raises "Equipment" rather than the property name, so listeners keyed on
-        // "EquipSensible" are not notified.
+        // This setter raises the property name, so listeners keyed on
+        // "EquipSensible" are notified.
         if (!ReferenceEquals(equipSensible, value))
         {
           equipSensible = (Value) DetachAttach(equipSensible, value);
-          NotifyChange("Equipment");
+          NotifyChange("EquipSensible");
         }
       }
     }
@@ -363,7 +363,7 @@ namespace TelroLia.BLD
       Existing = parent != null && parent.Existing;
 
       // Skip the standard defaults when no standards are available
-      OccStd OccStd = parent.OccStd();
+      OccStd OccStd = parent == null ? null : parent.OccStd();
       if (OccStd == null)
       {
         return;
@@ -913,9 +913,9 @@ namespace TelroLia.BLD
       Loads.QTransfer(Wfs[lSs], Wfr[lSs], rVRAB, lights, lightstemp);
       Loads.QTransfer(Wfs[lSs], Wfr[lSs], rVRAB, processLights, lightstemp2);
 
-      // The loop stops at hour 22, so hour 23 of the returned day is never filled; only hours 0 to
-      // 22 receive a value here.
-      for (int Hour = 0; Hour < 23; Hour++)
+      // The loop runs through hour 23, so every hour of the returned day receive a value here,
+      // hours 0 to 23.
+      for (int Hour = 0; Hour < 24; Hour++)
       {
         // Sum the non residential sensible gains
         result[Hour] =
@@ -954,8 +954,8 @@ namespace TelroLia.BLD
       for (int Month = 1; Month <= 12; Month++)
       {
         result.Sensible.Btuh[Month] = NRSensible(Month);
-        // Latent hours run from 1 to 23 while sensible hours run from 0 to 22, so the two day
-        // profiles are offset by one hour.
+        // Latent hours run from 1 to 23 while sensible hours run from 0 to 23, so latent hour 0
+        // is not filled.
         for (int Hour = 1; Hour < 24; Hour++)
         {
           result.Latent.Btuh[Month, Hour] = Latent(Month, Hour);
