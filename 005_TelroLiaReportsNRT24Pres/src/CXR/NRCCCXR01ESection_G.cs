@@ -180,7 +180,7 @@ namespace TelroLia.Reports.NRT24Pres.CXR {
 
         private string g51_BuildingStaffTrainingGoalsOPRField;
 
-        private NRCCCXR01ESection_GEnergyEfficiencyGoalsOPRTableGAddSystemRow[][] tableGAddSystemField;
+        private NRCCCXR01ESection_GEnergyEfficiencyGoalsOPRTableGAddSystemRow[] tableGAddSystemField;
         
         public object G_GeneralTitle {
             get {
@@ -753,8 +753,8 @@ namespace TelroLia.Reports.NRT24Pres.CXR {
             }
         }
         
-        [System.Xml.Serialization.XmlArrayItemAttribute("Row", typeof(NRCCCXR01ESection_GEnergyEfficiencyGoalsOPRTableGAddSystemRow[]), IsNullable=false)]
-        public NRCCCXR01ESection_GEnergyEfficiencyGoalsOPRTableGAddSystemRow[][] TableGAddSystem {
+        [System.Xml.Serialization.XmlArrayItemAttribute("Row", typeof(NRCCCXR01ESection_GEnergyEfficiencyGoalsOPRTableGAddSystemRow), IsNullable=false)]
+        public NRCCCXR01ESection_GEnergyEfficiencyGoalsOPRTableGAddSystemRow[] TableGAddSystem {
             get {
                 return this.tableGAddSystemField;
             }

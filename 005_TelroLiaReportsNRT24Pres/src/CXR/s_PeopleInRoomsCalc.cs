@@ -93,7 +93,7 @@ namespace TelroLia.Reports.NRT24Pres.CXR
         
         private string h34_WaterHeatingDesignMeetsGoalsField;
         
-        private NRCCCXR01ESection_HEnergyEfficiencyDetailsBODTableHAddSystemRow[][] tableHAddSystemField;
+        private NRCCCXR01ESection_HEnergyEfficiencyDetailsBODTableHAddSystemRow[] tableHAddSystemField;
         
         /// <remarks/>
         public CompliancePath H03_CompliancePath {
@@ -506,8 +506,8 @@ namespace TelroLia.Reports.NRT24Pres.CXR
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlArrayItemAttribute("Row", typeof(NRCCCXR01ESection_HEnergyEfficiencyDetailsBODTableHAddSystemRow[]), IsNullable=false)]
-        public NRCCCXR01ESection_HEnergyEfficiencyDetailsBODTableHAddSystemRow[][] TableHAddSystem {
+        [System.Xml.Serialization.XmlArrayItemAttribute("Row", typeof(NRCCCXR01ESection_HEnergyEfficiencyDetailsBODTableHAddSystemRow), IsNullable=false)]
+        public NRCCCXR01ESection_HEnergyEfficiencyDetailsBODTableHAddSystemRow[] TableHAddSystem {
             get {
                 return this.tableHAddSystemField;
             }
