@@ -91,8 +91,8 @@ namespace TelroLia.Export
             {
                 // XmlSerializer wraps its parse errors in an InvalidOperationException, so the
                 // message shown comes from the inner exception. If the exception has no inner one,
-                // such as a missing file, this line throws a NullReferenceException instead.
-                MessageBox.Show(ex.InnerException.Message, "Invalid GBXML File");
+                // such as a missing file, its own message is shown.
+                MessageBox.Show((ex.InnerException ?? ex).Message, "Invalid GBXML File");
                 return false;
             }
             // Runs after the using block, so the reader is closed by now and the work uses only
@@ -481,7 +481,7 @@ namespace TelroLia.Export
                 case areaUnitEnum.SquareMiles:
                     return dVal * 27878400;
                 case areaUnitEnum.SquareMillimeters:
-                    return dVal * 0.000107639104;
+                    return dVal * 0.0000107639104;
                 case areaUnitEnum.SquareYards:
                     return dVal * 9;
                 default:
@@ -690,7 +690,7 @@ namespace TelroLia.Export
                         }
                     case ItemsChoiceType2.Name:
                         // The display name is put in front of the id, as in "Office 101 sp-12".
-                        // The id stays in the room name, which the surface lookup by Contains
+                        // The id stays at the end of the room name, which the surface lookup
                         // needs.
                         room.Name = (space.Items[i] as string) + " " + room.Name;
                         break;
@@ -801,14 +801,13 @@ namespace TelroLia.Export
             Room nextToRoom = null;
             if (spaceID != null)
             {
-                // Matching is done by substring on the room name, so an id that is a prefix of
-                // another, such as "sp-1" and "sp-12", can match the wrong room. The first room in
-                // creation order wins.
-                oldRoom = rooms.Find(delegate(Room r) { return r.Name.Contains(spaceID) ? true : false; });
+                // Matching is done on the whole room name or on the id after the display name at
+                // its end. The first room in creation order wins.
+                oldRoom = rooms.Find(delegate(Room r) { return (r.Name == spaceID || r.Name.EndsWith(" " + spaceID)) ? true : false; });
             }
             if (nextToID != null)
             {
-                nextToRoom = rooms.Find(delegate(Room r) { return r.Name.Contains(nextToID) ? true : false; });
+                nextToRoom = rooms.Find(delegate(Room r) { return (r.Name == nextToID || r.Name.EndsWith(" " + nextToID)) ? true : false; });
             }
             // A surface whose owning space is not found is dropped without notice. So are surfaces
             // of column types.
