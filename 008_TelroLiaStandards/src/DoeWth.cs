@@ -75,13 +75,13 @@ namespace TelroLia.Standards
 			IRain[hour] = Convert.ToByte((D & 0x10) >> 4);
 			IWnddr[hour] = Convert.ToByte((D & 0xf) >> 0);
 			D = BitConverter.ToInt32(IDAT, index + 8);
-			Humrat[hour] = Convert.ToSingle(D / 128.0F / 10000.0F);
+			Humrat[hour] = Convert.ToSingle((D >> 7) / 10000.0F);
 			// Density uses the low 7 bits with an offset of 20 thousandths, so it covers 0.020 to
 			// 0.147.
 			Dens[hour] = (((float)(D & 0x7F) + 20.0F) / 1000.0F);
 			D = BitConverter.ToInt32(IDAT, index + 12);
-			Enth[hour] = (D / 2048.0F - 60.0F) / 2.0F;
-			ICldty[hour] = Convert.ToByte((D & 0x7FF) / 128.0F);
+			Enth[hour] = ((D >> 11) - 60.0F) / 2.0F;
+			ICldty[hour] = Convert.ToByte((D & 0x7FF) >> 7);
 			Wndspd[hour] = (double)(D & 0x7f);
 		}
 
@@ -200,10 +200,11 @@ namespace TelroLia.Standards
 				{
 					BinaryWriter writer = new BinaryWriter(fstream);
 					byte[] RECV = new byte[60];
-					// The buffer always has the 6148-byte length, whatever the extension. It is
+					// The buffer length follows the file extension, as in Open. It is
 					// reused, so in the day 17 block any bytes past the last day keep data from
 					// the day 1-16 block.
-					byte[] Record = new byte[6148];
+					int record = Path.GetExtension(FileName).ToLower() == ".binm" ? 7684 : 6148;
+					byte[] Record = new byte[record];
 
 					CopyTo(Number, RECV, 0);
 
@@ -240,7 +241,7 @@ namespace TelroLia.Standards
 							}
 						}
 
-						writer.Write(Record, 0, 6148);
+						writer.Write(Record, 0, record);
 
 						CopyTo(JDay++, RECV, 40);
 						writer.Write(RECV, 0, 60);
@@ -254,7 +255,7 @@ namespace TelroLia.Standards
 							}
 						}
 
-						writer.Write(Record, 0, 6148);
+						writer.Write(Record, 0, record);
 					}
 				}
 			}
