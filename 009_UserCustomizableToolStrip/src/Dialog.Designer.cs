@@ -644,7 +644,7 @@ namespace UserCustomizableToolStrip
 							item.Remove();
 						}
 					}
-					if (!object.ReferenceEquals(testItem, null))
+					if (!object.ReferenceEquals(testItem, null) && testItem.Index > 0)
 					{
 						lView.Items[checked(testItem.Index - 1)].Selected = true;
 					}
