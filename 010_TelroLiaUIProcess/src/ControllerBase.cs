@@ -109,6 +109,10 @@ namespace TelroLia.UI.Process {
                 }
                 catch (Exception)
                 {
+                    if (proxy != null)
+                    {
+                        proxy.Abort();
+                    }
                     throw;
                 }
             }
