@@ -57,7 +57,7 @@ namespace TelroLia.UI.Process
         }
         protected async Task<ResponseType> GetXML<ResponseType>(string endpoint, Dictionary<string, string> query = null) {
             var stream = await UseGetCore(endpoint, query);
-            return Deserialize<ResponseType>(stream);
+            return stream == null ? default(ResponseType) : Deserialize<ResponseType>(stream);
         }
 
         protected string composeEndpointWithQueryString(string endPoint, Dictionary<string, string> dictionary) {
@@ -75,7 +75,7 @@ namespace TelroLia.UI.Process
         protected async Task<ResponseType> PostXML<PostType, ResponseType>(string endpoint, PostType postValue) {
             var stringContent = new StringContent(Serialize(postValue), Encoding.UTF8, "text/xml");
             var resultStream = await UsePostCore(endpoint, stringContent);
-            return Deserialize<ResponseType>(resultStream);
+            return resultStream == null ? default(ResponseType) : Deserialize<ResponseType>(resultStream);
         }
         /// <summary>
         /// The response is read back as the posted type.
@@ -83,7 +83,7 @@ namespace TelroLia.UI.Process
         protected async Task<PostType> PostXML<PostType>(string endpoint, PostType postValue, XmlSerializerNamespaces ns = null) {
             var stringContent = new StreamContent(SerializeAsStream(postValue, ns));
             var resultStream = await UsePostCore(endpoint, stringContent);
-            return Deserialize<PostType>(resultStream);
+            return resultStream == null ? default(PostType) : Deserialize<PostType>(resultStream);
         }
 
         protected async Task<Stream> UsePostCore<T>(string endpoint, T content) where  T : HttpContent {

@@ -117,9 +117,9 @@ namespace TelroLia.Tests
             EPProject.EPProject project = SmallProject();
             ReportForm form = FormOf(project, typeof(Reports.PRCForm));
             // Nothing listens at the address App.config gives: the client finds no answer to read
-            // (CECReportAPI.PostPDF fails on the missing response) and no page is added.
+            // (CECReportAPI.PostPDF answers null) and no page is added.
             Exception failure = await Record.ExceptionAsync(() => Generate(form, "NRCCPRC01E", "MechDesigner"));
-            Assert.IsType<ArgumentNullException>(failure);
+            Assert.Null(failure);
             Assert.Equal(0, form.Parent.PageCount);
         }
     }
