@@ -82,7 +82,7 @@ namespace TelroLia.UI.Services
                 string feedItemHeader =
                     item.LastUpdatedTime.ToString() + ": " + item.Title.Text 
                     + "=================\n"
-                    + item.Summary.Text; 
+                    + (item.Summary != null ? item.Summary.Text : string.Empty); 
 
                 rssContents.Append(feedItemHeader + "\n\n");
             }

@@ -161,9 +161,9 @@ namespace EnergyPro
 			{
 				ListViewItem newItem = new ListViewItem(new string[] { item.Title.Text, 
 					item.PublishDate.Date.ToShortDateString(),
-                    HttpUtility.HtmlDecode(item.Summary.Text) });
+                    HttpUtility.HtmlDecode(item.Summary != null ? item.Summary.Text : string.Empty) });
 				newItem.UseItemStyleForSubItems = false;
-				newItem.ToolTipText = HttpUtility.HtmlDecode(item.Summary.Text);
+				newItem.ToolTipText = HttpUtility.HtmlDecode(item.Summary != null ? item.Summary.Text : string.Empty);
 				newItem.Tag = item.Id;
 				if (item.Categories.FirstOrDefault(sc => sc.Name == TelroLia.UI.Services.Properties.Settings.Default.EnergyPro5Update) != null)
 				{
