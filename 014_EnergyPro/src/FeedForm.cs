@@ -40,7 +40,7 @@ namespace EnergyPro
 
 			worker.RunWorkerCompleted += delegate(object o, RunWorkerCompletedEventArgs args)
 			{
-				TelroLia.UI.Services.FeedReader feedReader = args.Result as TelroLia.UI.Services.FeedReader;
+				TelroLia.UI.Services.FeedReader feedReader = args.Error == null ? args.Result as TelroLia.UI.Services.FeedReader : null;
 				if (feedReader != null)
 				{
 					FeedForm feedForm = new FeedForm(feedReader);
@@ -67,7 +67,7 @@ namespace EnergyPro
 
 			worker.RunWorkerCompleted += delegate(object o, RunWorkerCompletedEventArgs args)
 			{
-				TelroLia.UI.Services.FeedReader feedReader = args.Result as TelroLia.UI.Services.FeedReader;
+				TelroLia.UI.Services.FeedReader feedReader = args.Error == null ? args.Result as TelroLia.UI.Services.FeedReader : null;
 
 				if (feedReader != null && feedReader.NewItemsToShow)
 				{
@@ -93,7 +93,7 @@ namespace EnergyPro
 			InitializeComponent();
 		}
 
-		public FeedForm(bool showIfNewItems)
+		public FeedForm(bool showIfNewItems) : this()
 		{
 			if (showIfNewItems)
 			{
