@@ -335,7 +335,7 @@ namespace EnergyPro
         /// </summary>
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
-            if ((keyData & Keys.KeyCode) == Keys.F4)
+            if ((keyData & Keys.KeyCode) == Keys.F4 && (keyData & Keys.Alt) == 0)
             {
                 if (currentEditor != null)
                     currentEditor.Focus();
