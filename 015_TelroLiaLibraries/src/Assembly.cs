@@ -329,10 +329,9 @@ namespace TelroLia.Libraries
     if (!l.Framing && (l.Material.Name == "Compliance Insulation R0.02" || l.Material.Name == "Compliance Insulation R0.01")) { } //ignore compliance insulation layers
     else { layers.Add((Layer)l.Clone()); }
    }
-   // The cavity step reads frameLayer as it stands when this is called, before AssignJA4Framing
-   // sets it from this row.
-   AssignJA4Cavity();
+   // The cavity step reads frameLayer after AssignJA4Framing has set it from this row.
    AssignJA4Framing();
+   AssignJA4Cavity();
 
    // The row's continuous R is written into both the table value and the user-facing exterior R.
    // Values are set in place on the existing objects rather than being replaced.
@@ -512,6 +511,10 @@ namespace TelroLia.Libraries
     atticRoofFraming = t.atticRoofFraming;
     layers = t.layers;
     wallExtFinish = t.wallExtFinish;
+    cavityLayer = t.cavityLayer;
+    frameLayer = t.frameLayer;
+    insulOverFraming = t.insulOverFraming;
+    autoCloser = t.autoCloser;
    }
   }
  }
