@@ -40,7 +40,10 @@ namespace TelroLia.Libraries
 			{ 
 				// Ensure that the cell used for the template is a LibraryButtonCell. 
 				if( value is DataGridViewLibraryButtonCell )
+				{
 					LibraryButtonTemplate = ( DataGridViewLibraryButtonCell )value;
+					base.CellTemplate = value;
+				}
 			}
 		}
 
