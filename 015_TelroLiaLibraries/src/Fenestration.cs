@@ -427,6 +427,8 @@ namespace TelroLia.Libraries
         this.vlt = fen.vlt;
         this.fenestrationType = fen.fenestrationType;
         this.operable = fen.operable;
+        this.dividers = fen.dividers;
+        this.autoCloser = fen.autoCloser;
       }
     }
 
