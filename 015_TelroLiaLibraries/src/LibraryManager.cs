@@ -431,9 +431,9 @@ namespace TelroLia.Libraries
             LibData existing = GetExistingItem(item, type);
             if (existing != null)
             {
-                if (RedirectUpdatesRefCounts && ReferenceEquals(existing, item))
+                if (RedirectUpdatesRefCounts)
                 {
-                    item.RefCount++;
+                    existing.RefCount++;
                 }
                 return existing;
             }
@@ -665,6 +665,7 @@ namespace TelroLia.Libraries
             }
             catch (Exception)
             {
+                AppMessageBox.OK(Messages.IDS_FILESAVE, fName);
             }
         }
 
@@ -693,6 +694,7 @@ namespace TelroLia.Libraries
             }
             catch (Exception)
             {
+                AppMessageBox.OK(Messages.IDS_FILESAVE, fName);
             }
 
         }
