@@ -277,6 +277,7 @@ namespace TelroLia.BuildingWizard
             this.libControl2.NetHelpId = 0;
             this.libControl2.Size = new System.Drawing.Size(291, 16);
             this.libControl2.TabIndex = 6;
+            this.libControl2.ItemChanged += new System.EventHandler(this.ValueChanged);
             // 
             // libControl3
             // 
@@ -293,6 +294,7 @@ namespace TelroLia.BuildingWizard
             this.libControl3.NetHelpId = 0;
             this.libControl3.Size = new System.Drawing.Size(291, 16);
             this.libControl3.TabIndex = 7;
+            this.libControl3.ItemChanged += new System.EventHandler(this.ValueChanged);
             // 
             // libControl4
             // 
@@ -309,6 +311,7 @@ namespace TelroLia.BuildingWizard
             this.libControl4.NetHelpId = 0;
             this.libControl4.Size = new System.Drawing.Size(291, 16);
             this.libControl4.TabIndex = 8;
+            this.libControl4.ItemChanged += new System.EventHandler(this.ValueChanged);
             // 
             // libControl5
             // 
@@ -325,6 +328,7 @@ namespace TelroLia.BuildingWizard
             this.libControl5.NetHelpId = 0;
             this.libControl5.Size = new System.Drawing.Size(291, 16);
             this.libControl5.TabIndex = 9;
+            this.libControl5.ItemChanged += new System.EventHandler(this.ValueChanged);
             // 
             // numericUpDown2
             // 
