@@ -2799,7 +2799,7 @@ internal partial class Module1
 
 	internal static void shadsub99()
 	{
-		mfAREA1 = (mfH1 - (mfFLX * 0.5 + mfBF) * mfTCETA + mfAF) * mfFLX + mfAREA1;
+		mfAREA1 = (mfH - (mfFLX * 0.5 + mfBF) * mfTCETA + mfAF) * mfFLX + mfAREA1;
 		shadsub58();
 	}
 
