@@ -73,6 +73,7 @@ namespace TelroLia.Calculations
                 catch (BEMErrorException ex)
                 {
                     AppMessageBox.OK(ex.ToString());
+                    ret = -1;
                     break;
                 }
                 catch (System.Runtime.InteropServices.SEHException ex)
@@ -158,10 +159,8 @@ namespace TelroLia.Calculations
                 string[] removalLists = { "Report", "Report2", "Input", "header01_ProjectName", "streetAddress", "Info01_ProjectName", "Info03_ProjectStreetAddress", "Info04_ProjectCity" };
                 foreach (var name in removalLists)
                 {
-                    // Only the first element with each local name is redacted; later elements with
-                    // the same name keep their values.
-                    var element = doc.Descendants().FirstOrDefault(e => e.Name.LocalName == name);
-                    if (element != null)
+                    // Every element with each local name is redacted.
+                    foreach (var element in doc.Descendants().Where(e => e.Name.LocalName == name).ToList())
                     {
                         element.Value = "**REDACTED**";
                     }

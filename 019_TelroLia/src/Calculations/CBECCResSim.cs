@@ -137,9 +137,7 @@ namespace TelroLia.Calculations
                 catch (BEMErrorException bex)
                 {
                     AppMessageBox.OK(bex.ToString());
-                    // Returns ret as it was when the exception was thrown: 0 if Simulate itself
-                    // threw, or the exit code if the log scan threw.
-                    return ret;
+                    return -1;
                 }
                 catch (SEHException ex)
                 {
