@@ -251,9 +251,9 @@ namespace TelroLia.Calculations
                     tempFolder.EnumerateFiles(filePrefix + "*.*"))
                 {
                     string projName = projectFolder + "\\" + file.Name;
-                    // File.Copy throws if the target already exists; the empty catch then stops
-                    // the loop and leaves the remaining files in temp.
-                    File.Copy(file.FullName, projName);
+                    // File.Copy overwrites a target left by an earlier run; any other failure
+                    // stops the loop through the empty catch and leaves the remaining files in temp.
+                    File.Copy(file.FullName, projName, true);
                     file.Delete();
                 }
             }
