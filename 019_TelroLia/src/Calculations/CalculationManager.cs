@@ -1722,10 +1722,9 @@ namespace TelroLia.Calculations
                     }
                     if (!plant.CWPump.IsValid)
                         Diag.AddName(1104, plant, "Cooling Tower");
-                    else
+                    else if (plant.Tower != null)
                     {
-                        // Reads plant.Tower.Output even when Tower is null, since the null case
-                        // above only adds 1106.
+                        // Skipped when Tower is null, since that case is reported as 1106 above.
                         double deltaT = plant.CWPump.DeltaT(plant.Tower.Output * 12000 * plant.TowerMult);
                         Diag.RangeCheck(1054, plant, deltaT, 5, 20, 1, plant.Name);
                     }
