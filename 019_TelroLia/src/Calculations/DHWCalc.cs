@@ -46,8 +46,11 @@ namespace TelroLia.Calculations
             DHWSim.Standby = (double)(DHW.Standby) * (double)DHW.Input;
             DHWSim.Measure = (int)DHWSys.Distribution;
             DHWSim.SSF = NSF;
-            // The loop fractions are set but never reset, so a previous plant's location value
-            // carries into the next plant's RN34 sum.
+            // The loop fractions are reset before each plant, so only this plant's location value
+            // enters the RN34 sum.
+            DHWSim.LFp = 0;
+            DHWSim.LFoa = 0;
+            DHWSim.LFug = 0;
             switch (DHWSys.LoopLocat)
             {
                 case DHWLoopLocat.Conditioned:
