@@ -17,6 +17,7 @@ namespace TelroLia.Calculations
             {
                 // Both DHW piping grids and their checkboxes bind through alternativesBS, so
                 // replacing its source rebinds every field here.
+                base.CalculationManager = value;
                 alternativesBS.DataSource = value.Alternatives;
             }
         }
