@@ -380,6 +380,7 @@ namespace TelroLia.Calculations
             // From here on PG1 is per tank, and the totals are multiplied back by NmbrWH at the
             // end.
             PG1 *= math.recip(NmbrWH);                     // get use per tank
+            D8760 PumpUse = HEUP(Central, Recirc > 1, Measure, PumpWatts);
             int d = 0;
             // d indexes Toa, Schedule and outputs as consecutive hours, so all of them must be
             // 8760 hours long and start in January.
@@ -423,6 +424,7 @@ namespace TelroLia.Calculations
                         // Types not listed in the switch add zero.
                         GasUse[d] += usegas * NmbrWH;
                         ElecUse[d] += useelec * NmbrWH;
+                        PumpElec[d] += PumpUse[d];
                         d++;
                     }
                 }
