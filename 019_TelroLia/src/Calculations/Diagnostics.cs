@@ -389,11 +389,11 @@ namespace TelroLia.Calculations
         public static List<DiagCheck> Checks;
 
         /// <summary>
-        /// This returns the first check with a matching ID, or null if none matches.
+        /// This returns the last check with a matching ID, or null if none matches.
         /// </summary>
         public static DiagCheck Find(int ID)
         {
-            return Checks.Find(delegate (DiagCheck search)
+            return Checks.FindLast(delegate (DiagCheck search)
             {
                 return (ID == search.ID);
             });
@@ -591,8 +591,8 @@ namespace TelroLia.Calculations
 
             List<Common.CalcType> BDandNew = new List<Common.CalcType> { Common.CalcType.HERS, Common.CalcType.UnrateableFuel, Common.CalcType.EnergyStar };
             Checks.Add(new DiagCheck(1057, DiagType.Error, BDandNew));
-            // Find returns the first registration of an id, so an id listed again later keeps the
-            // calculation kinds from its first entry.
+            // Find returns the last registration of an id, so an id listed again later takes the
+            // calculation kinds from its last entry.
             Checks.Add(new DiagCheck(1096, DiagType.Error, BDandNew));
             Checks.Add(new DiagCheck(1109, DiagType.Error, BDandNew));
             Checks.Add(new DiagCheck(1119, DiagType.Error, BDandNew));
