@@ -1344,6 +1344,7 @@ namespace TelroLia.Calculations
       bool Elec, SystemType StdSystem, ref int index, ref double Heat)
     {
       OccSet TypicalSet = AllStandards.NonResPerfSet();
+      List<Zone> pending = new List<Zone>();
       foreach (Zone zone in oldsystem.Zones)
       {
         if (zone.Conditioned() && zone.IsValid(TypicalSet))
@@ -1351,9 +1352,16 @@ namespace TelroLia.Calculations
           // Make Single Zone Systems only for these systems
           AirSystem NewSystem = new AirSystem(Plant);
           NewSystem.Zones.Add(zone);
-          NewSystem.Central = StdSingleZone(index++, Building, NewSystem, StdSystem, Elec, oldsystem, ref Heat);
+          NewSystem.Central = StdSystem == SystemType.JustHeat ?
+            StdHeatOnly(index++, Building, NewSystem, Elec) :
+            StdSingleZone(index++, Building, NewSystem, StdSystem, Elec, oldsystem, ref Heat);
+          foreach (Zone p in pending)
+            NewSystem.Zones.Add(p);
+          pending.Clear();
           tempSystems.Add(NewSystem);
         }
+        else if (tempSystems.Count == 0)
+          pending.Add(zone);
         else
           ((AirSystem)tempSystems[tempSystems.Count - 1]).Zones.Add(zone);
       }
