@@ -232,7 +232,7 @@ namespace TelroLia.Calculations
             // The simulation year comes from the location's weather year.
             project.Building.SimYear = project.Building.Location.CAWeatherYear();
 
-            NonresBEM = new CBECCComSim(Project, ProjectDirectory, fn);
+            NonresBEM = new CBECCComSim(project, ProjectDirectory, fn);
 
             NonresBEM.GenerateXML();
 
