@@ -27,8 +27,11 @@ namespace TelroLia.Calculations
             get => 
                 base.CalculationManager;
             // Rebinding alternativesBS also refreshes the PVArrays grid; value must be non-null.
-            set => 
+            set
+            {
+                base.CalculationManager = value;
                 this.alternativesBS.DataSource = value.Alternatives;
+            }
         }
     }
 }
