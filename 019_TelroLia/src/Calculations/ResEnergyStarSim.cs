@@ -125,7 +125,7 @@ namespace TelroLia.Calculations
 
       
 
-      // Any read or parse failure is swallowed, leaving use.ERI and use.ComplyStatus with whatever
+      // Any read or parse failure is reported to the user, leaving use.ERI and use.ComplyStatus with whatever
       // values they held before.
       try
       {
@@ -148,6 +148,7 @@ namespace TelroLia.Calculations
       }
       catch (Exception e)
       { 
+         MessageBox.Show("Error reading ES_Results.csv: " + e.Message);
       }
    }
 
@@ -299,6 +300,7 @@ namespace TelroLia.Calculations
       catch (Exception e)
       {
 
+         MessageBox.Show("Error reading " + Type + "_Hourly.csv: " + e.Message);
       }
    }
 }
