@@ -45,7 +45,8 @@ namespace TelroLia.EPProject {
                                 using (var ms = new System.IO.MemoryStream(bytes))
                                 using (var gzipStream = new System.IO.Compression.GZipStream(ms, System.IO.Compression.CompressionMode.Decompress)) {
                                         var bytes2 = new byte[size];
-                                        gzipStream.Read(bytes2, 0, size);
+                                        int offset = 0, read;
+                                        while (offset < size && (read = gzipStream.Read(bytes2, offset, size - offset)) > 0) offset += read;
                                         return bytes2;
                                 }
                         }
@@ -89,7 +90,8 @@ namespace TelroLia.EPProject {
                         using (var ms = new System.IO.MemoryStream(bytes))
                         using (var gzipStream = new System.IO.Compression.GZipStream(ms, System.IO.Compression.CompressionMode.Decompress)) {
                                 var bytes2 = new byte[size];
-                                gzipStream.Read(bytes2, 0, size);
+                                int offset = 0, read;
+                                while (offset < size && (read = gzipStream.Read(bytes2, offset, size - offset)) > 0) offset += read;
                                 return bytes2;
                         }
                 }
