@@ -302,14 +302,20 @@ namespace TelroLia.EPProject
                     FluidSys.Add(chlFluidSys);
                 }
 
-                // Relies on both the hot-water loop and the chiller loop having been built
-                // earlier; if either guard failed, hwFluidSys or chlFluidSys is null here and this
-                // throws. Blr[0] also needs at least one boiler.
+                // Each of the hot-water and chiller loops gets heat pumps only when it was built
+                // earlier. Blr[0] also needs at least one boiler.
                 if (MechanicalScope & hasHPChiller)
                 {
-                    hwFluidSys.HtPump = HeatPumpsH(plant, spcCount, hwFluidSys.Blr[0].Name, hwPriFluidSeg,
-                        hwSecFluidSeg, cwPriFluidSeg, cwSecFluidSeg);
-                    chlFluidSys.HtPump = HeatPumpsC(plant, spcCount, chlPriFluidSeg, chlSecFluidSeg, cwPriFluidSeg, cwSecFluidSeg);
+                    if (hwFluidSys != null)
+                    {
+                        hwFluidSys.HtPump = HeatPumpsH(plant, spcCount, hwFluidSys.Blr[0].Name, hwPriFluidSeg,
+                            hwSecFluidSeg, cwPriFluidSeg, cwSecFluidSeg);
+                    }
+
+                    if (chlFluidSys != null)
+                    {
+                        chlFluidSys.HtPump = HeatPumpsC(plant, spcCount, chlPriFluidSeg, chlSecFluidSeg, cwPriFluidSeg, cwSecFluidSeg);
+                    }
                 }
 
                 foreach (AirSystem sys in plant.Systems)
