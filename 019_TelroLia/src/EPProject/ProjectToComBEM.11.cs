@@ -28,7 +28,7 @@ namespace TelroLia.EPProject
 			// swallowed and reported only as false; on failure xml keeps its previous value.
 			try
 			{
-				using (FileStream fs = new FileStream(FileName, FileMode.Open))
+				using (FileStream fs = new FileStream(FileName, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
 				{
 					//Deserialize xml file
 					XmlSerializer xs = new XmlSerializer(typeof(SDDXML));
