@@ -154,10 +154,10 @@ namespace TelroLia.EPProject
 			}
 			if ( ID == "4.3.5" || ID == "4.3.6" )
 			{
-				// The description is split on '.'. Field 0 is read as the thickness and field 1 as
-				// the material, so a description like "8.0 in. concrete" gives "8." and "0 in".
+				// The description is split at the first ". ". Field 0 is read as the thickness and field 1 as
+				// the material, so a description like "8.0 in. concrete" gives "8.0 in." and "concrete".
 				// The code expects at least two fields; with fewer, indexing desc[1] throws.
-				string[] desc = assembly.JAIVRow.Description.Split( '.' );
+				string[] desc = assembly.JAIVRow.Description.Split( new string[] { ". " }, 2, StringSplitOptions.None );
 				cons.MassLayer = desc[1].Trim();
 				cons.MassThickness = desc[0] + ".";
 				if ( ID == "4.3.6" )

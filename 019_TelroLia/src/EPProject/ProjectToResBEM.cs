@@ -1024,10 +1024,10 @@ namespace TelroLia.EPProject
 
             if (code == "4.3.5" || code == "4.3.6")
             {
-                // This expects the row description to hold thickness then material, split on the
-                // first '.'. A description without a '.' throws here. The thickness keeps its
+                // This expects the row description to hold thickness then material, split at the
+                // first ". ". A description without a ". " throws here. The thickness keeps its
                 // trailing period.
-                var pieces = assembly.JAIVRow.Description.Split('.');
+                var pieces = assembly.JAIVRow.Description.Split(new string[] { ". " }, 2, StringSplitOptions.None);
                 con.MassLayer = pieces[1].Trim();
                 con.MassThickness = pieces[0] + ".";
                 // Block rows under 4.3.6 are reported with a concrete mass layer.
