@@ -320,10 +320,15 @@ namespace TelroLia.EPProject
         private HtRej[] Towers(Tower tower, int multiplier, TelroLia.Common.Pump pump, FluidSeg cwSupplySeg, FluidSeg cwReturnSeg, EString status)
         {
             var list = new List<HtRej>();
-            // Every copy gets tower.Name, so the copies are not distinguished by name the way
-            // boilers are.
+            // With more than one copy, each copy gets tower.Name plus its index so that names
+            // stay unique within the model.
             for (var j = 0; j < multiplier; j++)
-                list.Add(HtRej(tower, pump, cwSupplySeg, cwReturnSeg, status));
+            {
+                var ctower = HtRej(tower, pump, cwSupplySeg, cwReturnSeg, status);
+                if (multiplier > 1)
+                    ctower.Name = tower.Name + "-" + j;
+                list.Add(ctower);
+            }
             return list.ToArray();
         }
         
@@ -591,6 +596,9 @@ namespace TelroLia.EPProject
                         // HeatPumps, so that each staging list names equipment that exists. Index
                         // is one-based, so Index-1 selects the plant's chiller system.
                         var name = ChillerName(plant.ChillerSystem[childnode.Index-1].Chiller.Name, p, childnode.Index-1, i2);
+                        // Heat-pump chillers are emitted as "H" and "C" halves.
+                        if (plant.ChillerSystem[childnode.Index-1].Chiller.HeatPump)
+                            name += fs.Type == FluidSysType.HotWater ? "H" : "C";
                         eqlist.Add(name);
                     }
                 }
