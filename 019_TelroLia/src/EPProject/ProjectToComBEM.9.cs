@@ -380,13 +380,13 @@ namespace TelroLia.EPProject
 
         /// <summary>
         /// Builds the residential project record. Every flag is written as 1/0, except insulation
-        /// quality, which is "Yes"/"No". UseDefaultACH50 follows the verified-leakage flag
-        /// directly. IAQ supply inlets are always marked accessible.
+        /// quality, which is "Yes"/"No". UseDefaultACH50 is the inverse of the verified-leakage
+        /// flag. IAQ supply inlets are always marked accessible.
         /// </summary>
         private TelroLia.CBEM.ResProj NewResProj() {
             var resproj = new TelroLia.CBEM.ResProj {
                 Name = Project.Building.Name + " (res)",
-                UseDefaultACH50 = Building.VerifiedLeakage ? 1 : 0,
+                UseDefaultACH50 = Building.VerifiedLeakage ? 0 : 1,
                 ACH50 = Building.AirLeakage,
                 AddAloneExistArea = Building.ExistingFloorArea,
                 AddAloneAddedArea = Building.FloorArea(),
