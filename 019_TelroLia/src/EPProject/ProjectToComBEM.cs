@@ -54,11 +54,12 @@ namespace TelroLia.EPProject
             try
             {
                 ProjectToXML();
-                Save(FileName);
+                if (!Save(FileName))
+                    throw new System.IO.IOException("Unable to write file " + FileName);
             }
             catch (Exception)
             {
-                return;
+                throw;
             }
         }
 

@@ -51,15 +51,15 @@ namespace TelroLia.EPProject
         public void ProjectToXML(EPProject project, string FileName)
         {
             Project = project;
-            // Any failure in building or saving is dropped without notice, so the caller is never
-            // told the file was not written.
             try
             {
                 xml = ProjectToXML();
-                Save(FileName);
+                if (!Save(FileName))
+                    throw new System.IO.IOException("Unable to write file " + FileName);
             }
             catch (Exception)
             {
+                throw;
             }
         }
         XmlElement GetExtensionElement(string extensionElementName, string extensionElementValue)
