@@ -49,10 +49,10 @@ namespace TelroLia.EPProject {
                 lum=Lums.Find(x=>x.Name==SearchName && x.LumDescRpt==Lighting.Luminaire.Name);
                 if (lum!=null) return lum.Name;
             }
-            // The new entry takes the original RefCode, not the last suffixed name tried. An empty
+            // The new entry takes the free name found above, suffixed if needed. An empty
             // or null RefCode falls back to an "L-" name with a running counter.
             lum=new Lum {
-                Name=(Lighting.RefCode!="" && Lighting.RefCode!=null ? Lighting.RefCode : "L-"+lIndex++.ToString()),
+                Name=(Lighting.RefCode!="" && Lighting.RefCode!=null ? SearchName : "L-"+lIndex++.ToString()),
                 Pwr=Lighting.Luminaire.Watts,
                 PwrNA8Default=0,
                 LumDescRpt=Lighting.Luminaire.Name
