@@ -66,10 +66,12 @@ namespace TelroLia.EPProject
             try
             {
                 ProjectToXML();
-                Save(FileName);
+                if (!Save(FileName))
+                    MessageBox.Show("Unable to write file " + FileName, "Export");
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, "Export");
             }
         }
 
@@ -2903,7 +2905,7 @@ namespace TelroLia.EPProject
                     }
                     else
                     {
-                        heatpump.Type = HVACHtPumpTypeType.SplitLargeHtPumpAir_65kSingle95Dual;
+                        heatpump.Type = HVACHtPumpTypeType.HeatPump_SplitAir;
                         heatpump.HSPF = central.Heating.Eff;
                         heatpump.HSPFSpecified = true;
                         if (central.Heating.HeatingType == HeatingType.HeatPumpGasBackup)
