@@ -633,7 +633,7 @@ namespace TelroLia.Reports
                 FenestrationShading fShade = List.NextItem();
                 TelroLia.Libraries.Fenestration fen = fShade.Window.Fenestration;
                 int row = List.Row;
-                this.FillField(1000 + row, fen.Name);
+                this.FillField(1000 + row, fen != null ? fen.Name : "");
                 this.FillField(1100 + row, fShade.Window.Type);
                 // Windows are split by orientation. West windows fill the west area column and
                 // tick the box at 1700. Other windows fill the column at 1600 and tick the box at
