@@ -54,8 +54,9 @@ namespace TelroLia.Reports
                 FillField(1300 + index, item.Multiplier);
                 FillField(1400 + index, item.Boiler.Type);
                 FillField(1500 + index, boiler.Type);
-                // The system is always cast to DHWSystem, including for non-DHW items.
-                FillField(1600 + index, ((DHWSystem)boiler).HPLocation);
+                // The system is cast to DHWSystem only when it is one.
+                if (boiler is DHWSystem)
+                    FillField(1600 + index, ((DHWSystem)boiler).HPLocation);
 
                 // Non-DHW items always print Option 1 with hydronic piping.
                 if (item.DHW)
