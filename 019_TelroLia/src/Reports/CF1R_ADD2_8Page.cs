@@ -113,8 +113,8 @@ namespace TelroLia.Reports
             // check to see if building follows basic SKYLIGHT AREA
             if (skyArea <= 16.0)
             {
-                referenceTAG = 0.4;
-                referenceGlassSHGC = 0.3;
+                referenceTAU = 0.4;
+                referenceSHGC = 0.3;
                 FillField(3900, "Skylight Exception <= 16 sqft");
             }
 
