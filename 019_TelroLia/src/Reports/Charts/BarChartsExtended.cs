@@ -193,12 +193,12 @@ namespace TelroLia.Reports.Charts
 
                 // Unlike the gas branch, this "Other" is a sum of named parts rather than the
                 // total less the plotted end uses. So the stack height is not tied to
-                // MonthlyElectricity.Total, and HeatRejection appears twice in the sum.
+                // MonthlyElectricity.Total.
                 dotnetCHARTING.WinForms.Series series5 = new dotnetCHARTING.WinForms.Series("Other");
                 for (int index = 1; index <= 12; ++index)
                     series5.Elements.Add(new dotnetCHARTING.WinForms.Element("", new DateTime(2010, index, 1, 0, 0, 0),
                         (double)(EnergyUse.MonthlyElectricity[index - 1].Receptacle + EnergyUse.MonthlyElectricity[index - 1].HeatRejection 
-                        + EnergyUse.MonthlyElectricity[index - 1].HeatRejection + EnergyUse.MonthlyElectricity[index - 1].Exterior
+                        + EnergyUse.MonthlyElectricity[index - 1].Exterior
                         + EnergyUse.MonthlyElectricity[index - 1].Exceptional)));
                 series5.LegendEntry.Value = "";
                 this.SeriesCollection.Add(series5);
