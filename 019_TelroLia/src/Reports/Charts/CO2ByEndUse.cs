@@ -96,9 +96,9 @@ namespace TelroLia.Reports.Charts
 			AddSeries("DHW", prop[(int)EndUse.DHW], comp[(int)EndUse.DHW], Color.Black);
 			AddSeries("Indoor Ltg", prop[(int)EndUse.IntLtg], comp[(int)EndUse.IntLtg], Color.Orange);
 			AddSeries("Outdoor Ltg", prop[(int)EndUse.ExtLtg], comp[(int)EndUse.ExtLtg], Color.Gray);
-			AddSeries("Appliances", prop[(int)EndUse.Intrnl], comp[(int)EndUse.Intrnl], Color.Red);
-			AddSeries("Plug Loads", prop[(int)EndUse.Ancil], comp[(int)EndUse.Ancil], Color.Blue);
-			AddSeries("Ancillary", prop[(int)EndUse.Refrig], comp[(int)EndUse.Refrig], Color.Green);
+			AddSeries("Appliances", prop[(int)EndUse.Refrig], comp[(int)EndUse.Refrig], Color.Red);
+			AddSeries("Plug Loads", prop[(int)EndUse.Intrnl], comp[(int)EndUse.Intrnl], Color.Blue);
+			AddSeries("Ancillary", prop[(int)EndUse.Ancil], comp[(int)EndUse.Ancil], Color.Green);
 		}
 
 		/// <summary>
