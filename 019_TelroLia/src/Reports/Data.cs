@@ -104,9 +104,9 @@ namespace TelroLia.Reports {
             if (central.SupplyFan.Control == FanControlType.Part_Speed) this.Required[7] = true;
 
             if (central.SystemType == SystemType.VAV || central.SystemType == SystemType.FANPOWERED || central.SystemType == SystemType.SPACE || central.SystemType == SystemType.UFAD_AC) {
-                // Assigned rather than OR-ed, so a later qualifying system with demand response
-                // enabled clears a flag an earlier system set.
-                this.Required[11] = (system.DemandResponse == MCHDemandResponseType.NotEnabled);
+                // OR-ed, so a later qualifying system with demand response enabled keeps a flag an
+                // earlier system set.
+                this.Required[11] |= (system.DemandResponse == MCHDemandResponseType.NotEnabled);
             }
             if (central.SystemType == SystemType.VAV || central.SystemType == SystemType.FANPOWERED || central.SystemType == SystemType.SPACE) {
                 this.Required[16] = true;
@@ -460,7 +460,7 @@ namespace TelroLia.Reports {
             if (Surface is Interior && (surface as Interior).NextTo != null)
                 Name = Name + " (faces " + (Surface as Interior).NextTo.Name + ")";
             if (Surface is Slab)
-                Perimeter = (Surface as Slab).Perimeter;
+                Perimeter = (Surface as Slab).Perimeter * Zone.Multiplier();
         }
     }
     public class OpaqueList : PrintList<Opaque> {
@@ -483,9 +483,9 @@ namespace TelroLia.Reports {
                 // constructor. Later ones must scale the same way so the total stays in multiplied
                 // units, e.g. 100 sq ft in a zone with multiplier 3 adds 300.
                 find.Area += Surface.NetA() * Zone.Multiplier();
-                // Slab perimeter is summed with the zone multiplier here, but the Opaque
-                // constructor stores the first slab's perimeter without it. A row of two 50 ft
-                // slabs in a multiplier-2 zone therefore totals 50 + 100 = 150.
+                // Slab perimeter is summed with the zone multiplier here, as the Opaque
+                // constructor also applies it to the first slab. A row of two 50 ft
+                // slabs in a multiplier-2 zone therefore totals 100 + 100 = 200.
                 if (Surface is Slab)
                     find.Perimeter += (Surface as Slab).Perimeter * Zone.Multiplier();
             }
