@@ -59,8 +59,9 @@ namespace TelroLia.Reports
 			}
 			else {
 				Zone z = door.Parent.Parent.Parent as Zone;
-				// Unlike the first add, this assumes the door's third-level parent is a Zone.
-				item.Area += door.Area * z.Multiplier();
+				// As in the first add, the multiplier applies only when the third-level parent is a Zone.
+				if (z != null) item.Area += door.Area * z.Multiplier();
+				else item.Area += door.Area;
 			}
 		}
 	}
