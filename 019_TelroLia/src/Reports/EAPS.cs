@@ -136,7 +136,7 @@ namespace TelroLia.Reports
                 FillField(3200 + Row, Item.Surface.Existing ? "Existing" : "New");
                 // For below-grade walls, the standard value is a fixed 0.119 or 1.14, chosen by
                 // whether the standard assembly's U-factor is above 0.4.
-                FillField(3300 + Row, ass.LayersUFactor > 0.4 ? 0.119 : 1.14, 3);
+                FillField(3300 + Row, ass.LayersUFactor > 0.4 ? 1.14 : 0.119, 3);
                 
                 ass = Item.Surface.Assembly;
                 FillField(3400 + Row, ass.Name);
