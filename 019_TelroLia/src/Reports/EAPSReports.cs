@@ -775,7 +775,7 @@ namespace TelroLia.Reports
 				FillField(ID++, "not a DOE-2 capability");
 			}
 			else
-				ID += 5;
+				ID += 6;
 
 			// This is the last block, so nothing is skipped when the pump is absent.
 			if(Plant.BoilerSystem.Pump.Multiplier > 0)
