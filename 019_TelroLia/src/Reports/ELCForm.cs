@@ -134,7 +134,7 @@ namespace TelroLia.Reports
             dict.Add(NRCCELC01ESection_AA02_WholeBuildingOccupancy.Financial, Building.FAFinancial);
             dict.Add(NRCCELC01ESection_AA02_WholeBuildingOccupancy.Grocery, Building.FAGrocery);
             dict.Add(NRCCELC01ESection_AA02_WholeBuildingOccupancy.Gymnasium, Building.FAGymnasium);
-            dict.Add(NRCCELC01ESection_AA02_WholeBuildingOccupancy.Healthcare, Building.FAMultifamily);
+            dict.Add(NRCCELC01ESection_AA02_WholeBuildingOccupancy.Healthcare, 0);
             dict.Add(NRCCELC01ESection_AA02_WholeBuildingOccupancy.Hospital, Building.FAHospital);
             dict.Add(NRCCELC01ESection_AA02_WholeBuildingOccupancy.HotelMotel, Building.FAHotelMotel);
             dict.Add(NRCCELC01ESection_AA02_WholeBuildingOccupancy.Library, Building.FALibrary);
@@ -145,7 +145,7 @@ namespace TelroLia.Reports
             dict.Add(NRCCELC01ESection_AA02_WholeBuildingOccupancy.RetailCommunityCenterPublicBuildings, 0);
             dict.Add(NRCCELC01ESection_AA02_WholeBuildingOccupancy.Restaurant,Building.FARestaurant);
             dict.Add(NRCCELC01ESection_AA02_WholeBuildingOccupancy.Retail,Building.FARetail);
-            dict.Add(NRCCELC01ESection_AA02_WholeBuildingOccupancy.Multifamily, 0);
+            dict.Add(NRCCELC01ESection_AA02_WholeBuildingOccupancy.Multifamily, Building.FAMultifamily);
             dict.Add(NRCCELC01ESection_AA02_WholeBuildingOccupancy.Sports, Building.FASports);
             dict.Add(NRCCELC01ESection_AA02_WholeBuildingOccupancy.Support, Building.FASupport);
             dict.Add(NRCCELC01ESection_AA02_WholeBuildingOccupancy.Theater,Building.FATheater);
