@@ -103,6 +103,7 @@ public partial class ENVForm : EPForm
                     xml.Section_B.Item3 = NRCCENV01ESection_BB01Add0b_ConditionedFloorAreaRangeNR.Item;
                 }
 
+                xml.Section_B.Item4 = LightingRequired;
                 xml.Section_B.B02AddDoor_ComponentApplies = hasDoors;
                 xml.Section_B.B02AddFen_ComponentApplies = fenArea + skylightArea > 0;
                 xml.Section_B.B02AddFloor_ComponentApplies = floorArea > 0;
@@ -1773,8 +1774,8 @@ public partial class ENVForm : EPForm
                                     };
                                 // When verticalMoved is 150 or less, the per-window SHGC/VT
                                 // compliance-method choices are replaced by not-applicable
-                                // markers. This matches the SHGC and VT totals below, which are
-                                // forced to comply in that range.
+                                // markers. For tenant projects, the SHGC and VT totals below are
+                                // also forced to comply in that range.
                                 if (verticalMoved <= 150)
                                 {
                                     kVertrow1.Item =
@@ -1791,10 +1792,8 @@ public partial class ENVForm : EPForm
                                     var projFactor = Calculations.NRT24Pres.ProjectionFactor(overhang.Depth,
                                         overhang.Dist, overhang.LExt, overhang.RExt,
                                         window.Height);
-                                    // The reported projection is the smallest of the overhang
-                                    // depth and its two side extensions.
-                                    var depth = Math.Min(overhang.Depth,
-                                        Math.Min(overhang.LExt, overhang.RExt));
+                                    // The reported projection is the overhang depth.
+                                    var depth = overhang.Depth;
                                     kVertrow1.KvertperfOverhang =
                                         new NRCCENV01ESection_KKvertperfRowKvertperfOverhang
                                         {
@@ -1851,7 +1850,7 @@ public partial class ENVForm : EPForm
                             math.ToDecimal(List.AVFS.StandardAverage(), 3),
                         KCalcVertSHGC04_AreaWeightAvgSHGC =
                             math.ToDecimal(List.AVFS.ProposedAverage(), 3),
-                        KCalcVertSHGC05_DoesAreaWeightAvgComplySHGC = verticalMoved <= 150 ||
+                        KCalcVertSHGC05_DoesAreaWeightAvgComplySHGC = (Building.BuildType == BuildType.Tenant && verticalMoved <= 150) ||
                                                                       List.AVFS.Complies
                     },
                     KCalcVertVT = new NRCCENV01ESection_KKCalcVertKCalcVertVT
@@ -1863,7 +1862,7 @@ public partial class ENVForm : EPForm
                                 sHGC ? altVT : altVTProposed, 3),
                         KCalcVertVT04_AreaWeightAvgVT =
                             math.ToDecimal(List.AVFV.ProposedAverage(), 3),
-                        KCalcVertVT05_DoesAreaWeightAvgComplyVT = verticalMoved <= 150
+                        KCalcVertVT05_DoesAreaWeightAvgComplyVT = Building.BuildType == BuildType.Tenant && verticalMoved <= 150
                             ? true
                             : vTComplies
                     }
