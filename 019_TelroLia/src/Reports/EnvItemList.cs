@@ -73,9 +73,9 @@ namespace TelroLia.Reports {
 
 			// List Find Predicate
 			bool Find(EnvItem find) {
-				// Rows merge on equal proposed value only, so the row keeps the first item's tag
-				// and standard value.
-				return (prop == find.Proposed);
+				// Rows merge on equal proposed and standard values, so the row keeps the first
+				// item's tag.
+				return (prop == find.Proposed && std == find.Standard);
 			}
 
 			double sum;
@@ -99,7 +99,7 @@ namespace TelroLia.Reports {
 
 			// List Find Predicate
 			bool Find(EnvItem find) {
-				return (prop == find.Proposed);
+				return (prop == find.Proposed && std == find.Standard);
 			}
 
 			EnvItem Item = this.Find(Find);
