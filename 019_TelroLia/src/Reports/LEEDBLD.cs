@@ -700,7 +700,7 @@ namespace TelroLia.Reports
 								else if (comp is UGFloor)
 								{
 									Table14Data rowData = new Table14Data();
-									rowData.ModelInputParameter = "Underground Wall Construction";
+									rowData.ModelInputParameter = "Underground Floor Construction";
 									TelroLia.Libraries.Assembly assembly = (comp as UGFloor).Assembly;
 									rowData.ProposedDesignInput = assembly.Name;
 									rowData.ProposedDesignInput += string.Format(" Value-Factor = {0:N3}", assembly.UFactor);
@@ -879,7 +879,7 @@ namespace TelroLia.Reports
 						// The baseline DCV row is prefixed with the system name and added with
 						// AddAlways, so there is one row per air system. The proposed pass
 						// de-duplicates its plain Yes/No text instead.
-						rowData6.BaselineDesignInput = central.Name + " " + (system.DCVInstalled() ? "Yes" : "No");
+						rowData6.BaselineDesignInput = (central != null ? central.Name + " " : "") + (system.DCVInstalled() ? "Yes" : "No");
 						AddAlways(rowData6);
 						
 						for (int zoneCount = 0; zoneCount < system.Zones.Count; zoneCount++)
@@ -998,7 +998,7 @@ namespace TelroLia.Reports
 									else if (comp is UGFloor)
 									{
 										Table14Data rowData = new Table14Data();
-										rowData.ModelInputParameter = "Underground Wall Construction";
+										rowData.ModelInputParameter = "Underground Floor Construction";
 										TelroLia.Libraries.Assembly assembly = (comp as UGFloor).Assembly;
 										rowData.BaselineDesignInput = assembly.Name;
 										rowData.BaselineDesignInput = string.Format("Value-Factor = {0:N3}", assembly.UFactor);
