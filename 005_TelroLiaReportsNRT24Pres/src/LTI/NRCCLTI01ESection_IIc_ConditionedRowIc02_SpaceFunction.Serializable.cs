@@ -90,6 +90,7 @@ namespace TelroLia.Reports.NRT24Pres.LTI {
         [System.Xml.Serialization.XmlIgnoreAttribute()] Item5 = 5,
         [System.Xml.Serialization.XmlIgnoreAttribute()] Item6 = 6,
         [System.Xml.Serialization.XmlIgnoreAttribute()] Item7 = 7,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Item8 = 8,
         [System.Xml.Serialization.XmlIgnoreAttribute()] Item9 = 9,
         [System.Xml.Serialization.XmlIgnoreAttribute()] Item10 = 10,
         [System.Xml.Serialization.XmlIgnoreAttribute()] Item12 = 12,

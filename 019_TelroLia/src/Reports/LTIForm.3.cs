@@ -166,7 +166,7 @@ namespace TelroLia.Reports
                 case "Stairwell":
                     return NRCCLTI01ESection_IIc_ConditionedRowIc02_SpaceFunction.Item69;
                 case "Storage, Commercial/Industrial (Refrigerated)":
-                    return NRCCLTI01ESection_IIc_ConditionedRowIc02_SpaceFunction.Item10;
+                    return NRCCLTI01ESection_IIc_ConditionedRowIc02_SpaceFunction.Item8;
                 case "Storage, Commercial/Industrial (Shipping & Handling)":
                     return NRCCLTI01ESection_IIc_ConditionedRowIc02_SpaceFunction.Item9;
                 case "Storage, Commercial/Industrial (Warehouse)":
@@ -339,7 +339,7 @@ namespace TelroLia.Reports
                 case "Stairwell":
                     return NRCCLTI01ESection_IIu_UnconditionedRowIu02_SpaceFunction.Item68;
                 case "Storage, Commercial/Industrial (Refrigerated)":
-                    return NRCCLTI01ESection_IIu_UnconditionedRowIu02_SpaceFunction.Item10;
+                    return NRCCLTI01ESection_IIu_UnconditionedRowIu02_SpaceFunction.Item8;
                 case "Storage, Commercial/Industrial (Shipping & Handling)":
                     return NRCCLTI01ESection_IIu_UnconditionedRowIu02_SpaceFunction.Item9;
                 case "Storage, Commercial/Industrial (Warehouse)":
