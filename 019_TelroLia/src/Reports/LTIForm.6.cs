@@ -609,9 +609,9 @@ namespace TelroLia.Reports
 					// The allowed power is 80 percent of the standard LPD times area, summed over
 					// both sides. For example, 1.0 W/sf over 5,000 sf gives 4,000 W.
 					decimal pwr80 = math.ToDecimal((Building.StdLPD(CondLtgSet) * CFA + Building.StdLPD(UncondLtgSet) * UFA) * 0.8, 0);
-					// This throws DivideByZeroException when pwr80 rounds to 0, for example when
+					// The ratio is 0 when pwr80 rounds to 0, for example when
 					// both areas are zero.
-					decimal d = (decimal) ((cpwr + upwr) / pwr80);
+					decimal d = pwr80 == 0 ? 0 : (decimal) ((cpwr + upwr) / pwr80);
 					xml.Section_R = new NRCCLTI01ESection_R();
 					xml.Section_R.R09bPercentAllowance_LightingPowerInstalledPowerAllowedRatio = math.ToDecimal((double) d, 2);
 					xml.Section_R.RTotals05_LightingPowerAllowedTotal = pwr80;
@@ -695,7 +695,7 @@ namespace TelroLia.Reports
 				}
 				else
 				{
-					xml.Section_C.Item1 = false;
+					xml.Section_C.Item17 = false;
 				}
 			}
 			else
