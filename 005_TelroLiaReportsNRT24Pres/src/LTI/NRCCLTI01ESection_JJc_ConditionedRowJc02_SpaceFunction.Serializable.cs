@@ -129,7 +129,7 @@ namespace TelroLia.Reports.NRT24Pres.LTI {
         [System.Xml.Serialization.XmlIgnoreAttribute()] Industrial_Low_Bay = GeneralCommercialIndustrialWorkAreaLowBay,
         [System.Xml.Serialization.XmlIgnoreAttribute()] Industrial_Precision = GeneralCommercialIndustrialWorkAreaPrecision,
         [System.Xml.Serialization.XmlIgnoreAttribute()] Kitchen_Food_Preparation_Area = KitchenCommercialFoodPreparation,
-        [System.Xml.Serialization.XmlIgnoreAttribute()] Library__Main_Entry_Area_ = LibraryStacks,
+        [System.Xml.Serialization.XmlIgnoreAttribute()] Library__Stacks_Area_ = LibraryStacks,
         [System.Xml.Serialization.XmlIgnoreAttribute()] Locker_Room = LockerDressingRoom,
         [System.Xml.Serialization.XmlIgnoreAttribute()] Lounge_Breakroom_or_Waiting_Area = LoungeBreakRoom,
         [System.Xml.Serialization.XmlIgnoreAttribute()] Museum_Area_Exhibition_Display = ExhibitMuseumArea,

@@ -251,7 +251,7 @@ namespace TelroLia.Reports
 				case @"Kitchenette or Residential Kitchen": return NRCCLTI01ESection_JJc_ConditionedRowJc02_SpaceFunction.Kitchen_Food_Preparation_Area;
 				case @"Laundry Area": return NRCCLTI01ESection_JJc_ConditionedRowJc02_SpaceFunction.Laundry_Area;
                 case @"Library (Reading Area)": return NRCCLTI01ESection_JJc_ConditionedRowJc02_SpaceFunction.Library__Reading_Area_;
-                case @"Library (Stacks Area)": return NRCCLTI01ESection_JJc_ConditionedRowJc02_SpaceFunction.Library__Main_Entry_Area_;
+                case @"Library (Stacks Area)": return NRCCLTI01ESection_JJc_ConditionedRowJc02_SpaceFunction.Library__Stacks_Area_;
                 case @"Locker Room": return NRCCLTI01ESection_JJc_ConditionedRowJc02_SpaceFunction.Locker_Room;
                 case @"Lounge, Breakroom, or Waiting Area": return NRCCLTI01ESection_JJc_ConditionedRowJc02_SpaceFunction.Lounge_Breakroom_or_Waiting_Area;
                 case @"Lobby, Main Entry": return NRCCLTI01ESection_JJc_ConditionedRowJc02_SpaceFunction.Lobby_Main_Entry;
