@@ -317,12 +317,12 @@ namespace TelroLia.Reports
 			if (xml.Section_F == null || !xml.Section_F.TableAllLuminaires.Any(r => r.F07_LightingPowerExcluded == false))
 				return false;
 
-			// A row passes when its backlight rating is within its limit, or when the backlight
-			// limit is Exempt and both the uplight and glare ratings are within their limits. The
+			// A row passes when its backlight rating is within its limit or the backlight limit
+			// is Exempt, and both the uplight and glare ratings are within their limits. The
 			// enum values are compared as ints, so their declared order is the rating order;
 			// reordering either enum changes the result.
-			if (xml.Section_G.TableBUG.All(g => (int)g.G05_BackLightRatingBUG <= (int)g.G04_BackLightRatingLimitBUG ||
-					(g.G04_BackLightRatingLimitBUG == BackLightRatingLimitBUG.Exempt && (int)g.G08_UpLightRatingBUG <= (int)g.G07_UpLightRatingLimitBUG && (int)g.G11_GlareRatingBUG <= (int)g.G10_GlareRatingLimitBUG)))
+			if (xml.Section_G.TableBUG.All(g => ((int)g.G05_BackLightRatingBUG <= (int)g.G04_BackLightRatingLimitBUG || g.G04_BackLightRatingLimitBUG == BackLightRatingLimitBUG.Exempt) &&
+					(int)g.G08_UpLightRatingBUG <= (int)g.G07_UpLightRatingLimitBUG && (int)g.G11_GlareRatingBUG <= (int)g.G10_GlareRatingLimitBUG))
 				return true;
 			return false;
 		}
