@@ -241,17 +241,17 @@ namespace TelroLia.Reports
 
 		public void Add(bld.Lighting Lighting, double Mult)
 		{
-			// Only ExistLuminaire is checked before the row is built.
-			if (Lighting.ExistLuminaire == null)
+			// ExistLuminaire and Luminaire are both checked before the row is built.
+			if (Lighting.ExistLuminaire == null || Lighting.Luminaire == null)
 			{
 				return;
 			}
 
 			rpplrslt.NRCCLTI01ESection_QChoiceQTablesQTablesRequiredRow luminaire = this.Find(delegate (rpplrslt.NRCCLTI01ESection_QChoiceQTablesQTablesRequiredRow search) 
 			{ 
-				// Rows match on RefCode and the new luminaire's name, while Q04 holds the existing
-				// luminaire's name.
-				return Lighting.RefCode == search.Q03_LuminaireName && Lighting.Luminaire.Name == search.Q04_LuminaireDescription; 
+				// Rows match on RefCode and the new luminaire's name, which Q10 holds, while Q04
+				// holds the existing luminaire's name.
+				return Lighting.RefCode == search.Q03_LuminaireName && Lighting.Luminaire.Name == search.Q10_LuminaireDescription; 
 			});
 			
 			if (luminaire == null)
