@@ -1166,7 +1166,7 @@ namespace TelroLia.Reports
             double[] HPheat = { 0.069, 0.057, 0.070, 0.058, 0.060, 0.072 };
             switch (System.Central.Heating.HeatingType)
             {
-                case HeatingType.Electric:
+                case HeatingType.Furnace:
                     P = Gfurnace[FanIndex];
                     res.Add(NewSupplyFanDevice(FanPowerAllowanceDevice.GasFurnace, P));
                     break;
@@ -1174,7 +1174,7 @@ namespace TelroLia.Reports
                     P = Dfurnace[FanIndex];
                     res.Add(NewSupplyFanDevice(FanPowerAllowanceDevice.DirtyFurnace, P));
                     break;
-                case HeatingType.Furnace:
+                case HeatingType.HeatPump:
                     P = HPheat[FanIndex];
                     res.Add(NewSupplyFanDevice(FanPowerAllowanceDevice.HeatPumpHeating, P));
                     break;
@@ -1617,7 +1617,7 @@ namespace TelroLia.Reports
                                         {
                                             sizes.Last().F02_HvacSystemType = NRCCMCH01ESection_FRowF02_HvacSystemType.FurnaceAC;
                                             sizes.Last().ItemElementName = ItemChoiceType4.FurnaceAC;
-                                            sizes.Last().Item = c.SinglePhase ? FurnaceAC.Package : FurnaceAC.Split;
+                                            sizes.Last().Item = (c.SystemType == SystemType.Split) ? FurnaceAC.Split : FurnaceAC.Package;
                                         }
                                         else
                                         if (c.HeatOutput > 0)
@@ -1714,7 +1714,7 @@ namespace TelroLia.Reports
             if (chillers || waterBoilers)
             {
                 // Same reset as for boilers. A chiller efficiency failure below then clears Item
-                // again without touching C09.
+                // again and marks C09 non-compliant.
                 xml.Section_C.Item = xml.Section_C.C09_DoesFormComplyNRCC != DoesFormComplyNRCC.Does_not_comply;
                 List<NRCCMCH01ESection_FRow8> rows = new();
                 foreach (BLD.Plant plant in Building.PlantsOnly)
@@ -1761,6 +1761,7 @@ namespace TelroLia.Reports
                                         // and above.
                                         if (ch.COP < 2.77 || ch.EER < 9.215 || ch.IPLV < ((ch.Output < 150) ? 15.01 : 15.3))
                                         {
+                                            xml.Section_C.C09_DoesFormComplyNRCC = DoesFormComplyNRCC.Does_not_comply;
                                             xml.Section_C.Item = false;
                                         }
                                         break;
@@ -1773,6 +1774,7 @@ namespace TelroLia.Reports
                                             // at 150 tons.
                                             if (ch.EER < 9.700 || ch.IPLV < ((ch.Output < 150) ? 15.8 : 16.1))
                                             {
+                                                xml.Section_C.C09_DoesFormComplyNRCC = DoesFormComplyNRCC.Does_not_comply;
                                                 xml.Section_C.Item = false;
                                             }
                                         }
@@ -1784,6 +1786,7 @@ namespace TelroLia.Reports
                                             // the failure.
                                             if (ch.Efficiency > StdChillerkWTon(ch) || ch.IPLV > StdChillerIPLV(ch))
                                             {
+                                                xml.Section_C.C09_DoesFormComplyNRCC = DoesFormComplyNRCC.Does_not_comply;
                                                 xml.Section_C.Item = false;
                                             }
                                         }
