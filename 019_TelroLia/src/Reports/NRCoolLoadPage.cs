@@ -172,7 +172,8 @@ namespace TelroLia.Reports
         // Component Basic Information
 
         FillField(2000 + Line, Skylight.Name);
-        FillField(2100 + Line, TelroLia.Common.CEC.Direction(((Wall)(Skylight.Parent)).Orientation));
+        if(!((Skylight.Parent) is TelroLia.BLD.Roof))
+          FillField(2100 + Line, TelroLia.Common.CEC.Direction(Orientation));
         FillField(2200 + Line, Skylight.Area, 1);
         FillField(2300 + Line, NRCLF);
         FillField(2400 + Line, SC, 3);
