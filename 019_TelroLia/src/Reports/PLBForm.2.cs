@@ -116,8 +116,8 @@ namespace TelroLia.Reports
             dict.Add(NRCCPLB01ESection_AA03_WholeBuildingOccupancy.ConvNonRes, Building.FAConvention);
             dict.Add(NRCCPLB01ESection_AA03_WholeBuildingOccupancy.DataCenter, Building.FADataCenter);
             dict.Add(NRCCPLB01ESection_AA03_WholeBuildingOccupancy.FinancialBank, Building.FAFinancial);
-            dict.Add(NRCCPLB01ESection_AA03_WholeBuildingOccupancy.Gymnasium, Building.FAGrocery);
-            dict.Add(NRCCPLB01ESection_AA03_WholeBuildingOccupancy.Grocery, Building.FAGymnasium);
+            dict.Add(NRCCPLB01ESection_AA03_WholeBuildingOccupancy.Gymnasium, Building.FAGymnasium);
+            dict.Add(NRCCPLB01ESection_AA03_WholeBuildingOccupancy.Grocery, Building.FAGrocery);
             dict.Add(NRCCPLB01ESection_AA03_WholeBuildingOccupancy.Multifamily, Building.FAMultifamily);
             dict.Add(NRCCPLB01ESection_AA03_WholeBuildingOccupancy.HealthCare, Building.FAHospital);
             dict.Add(NRCCPLB01ESection_AA03_WholeBuildingOccupancy.HighRiseHotelOrMotel, Building.FAHotelMotel);
@@ -317,13 +317,13 @@ namespace TelroLia.Reports
             {
                 DwellingUnit_WaterHeatingSystemName = DHWSystem.Name,
                 F22Gas_EquipmentTypeApplies = !HP,
-                F22Gas1_CenralGasWHRequirement = !HP ? CenralGasWHRequirement.NA : CenralGasWHRequirement.Installed,
-                F22Gas2_CenralGasWHRequirement = !HP ? CenralGasWHRequirement.NA : CenralGasWHRequirement.Installed,
+                F22Gas1_CenralGasWHRequirement = HP ? CenralGasWHRequirement.NA : CenralGasWHRequirement.Installed,
+                F22Gas2_CenralGasWHRequirement = HP ? CenralGasWHRequirement.NA : CenralGasWHRequirement.Installed,
                 F22HP_EquipmentTypeApplies = HP,
-                F22HP2_CenralHPWHRequirement = HP ? CenralHPWHRequirement.NA : CenralHPWHRequirement.Installed,
-                F22HP3_CenralHPWHRequirement = HP ? CenralHPWHRequirement.NA : CenralHPWHRequirement.Installed,
-                F22HP4_CenralHPWHRequirement = HP ? CenralHPWHRequirement.NA : CenralHPWHRequirement.Installed,
-                F22HP5_CenralHPWHRequirement = HP ? CenralHPWHRequirement.NA : CenralHPWHRequirement.Installed,
+                F22HP2_CenralHPWHRequirement = !HP ? CenralHPWHRequirement.NA : CenralHPWHRequirement.Installed,
+                F22HP3_CenralHPWHRequirement = !HP ? CenralHPWHRequirement.NA : CenralHPWHRequirement.Installed,
+                F22HP4_CenralHPWHRequirement = !HP ? CenralHPWHRequirement.NA : CenralHPWHRequirement.Installed,
+                F22HP5_CenralHPWHRequirement = !HP ? CenralHPWHRequirement.NA : CenralHPWHRequirement.Installed,
             };
             return result;
         }
