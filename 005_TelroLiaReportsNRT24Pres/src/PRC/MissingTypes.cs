@@ -508,7 +508,8 @@ namespace TelroLia.Reports.NRT24Pres.PRC {
     public enum LabTransferAirMethod {
         item0,
         item1,
-        item3 = 3,
+        item2,
+        item3,
         item4,
     }
 

@@ -67,7 +67,7 @@ namespace TelroLia.Reports
                 case PRCTransferType.RequiredPass: return LabTransferAirMethod.item0;
                 case PRCTransferType.Above: return LabTransferAirMethod.item3;
                 case PRCTransferType.EX_Transfer_Grille: return LabTransferAirMethod.item1;
-                case PRCTransferType.Other: return LabTransferAirMethod.item1;
+                case PRCTransferType.Other: return LabTransferAirMethod.item2;
                 default: return LabTransferAirMethod.item4;
             }
         }
