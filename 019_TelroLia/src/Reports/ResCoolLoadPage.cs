@@ -106,7 +106,8 @@ namespace TelroLia.Reports
         // Skylight Basic Information
 
         FillField(2000 + Line, Skylight.Name);
-        FillField(2100 + Line, TelroLia.Common.CEC.Direction(((Wall)(Skylight.Parent)).Orientation));
+        if(Orientation >= 0)
+          FillField(2100 + Line, TelroLia.Common.CEC.Direction(Orientation));
         FillField(2200 + Line, Skylight.Area * (1 - SLF), 1);
         FillField(2300 + Line, GLFdark, 1);
         FillField(2400 + Line, Skylight.Area * SLF, 1);
