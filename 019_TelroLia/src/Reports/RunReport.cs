@@ -83,7 +83,7 @@ namespace TelroLia.Reports{
 			while(List1.CanPrint){
 				Opaque summary = List1.NextItem();
 				int row = List1.Row;
-				FillField(1100 + row, List1.Index + 1);
+				FillField(1000 + row, List1.Index + 1);
 				FillField(1100 + row, summary.Type);
 				FillField(1200 + row, summary.Area);
 				Libraries.Assembly assembly = summary.Surface.Assembly;
