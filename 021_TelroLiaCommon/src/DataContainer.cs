@@ -97,11 +97,11 @@ namespace TelroLia.Common
 		{
 			if(value is Data){
 				Add(value as Data);
-				// The IList contract expects the index of the new item, but this returns 1 on
-				// success and 0 when the value is not Data.
-				return 1;
+				// The IList contract expects the index of the new item, or -1 when the value is
+				// not Data and nothing was added.
+				return container.Count - 1;
 			}
-			else	{return 0;	}
+			else	{return -1;	}
 		}
 
 		void IList.Clear()
@@ -181,7 +181,7 @@ namespace TelroLia.Common
 			// show in both.
 			return new DataContainer("")
 			{
-				container = container
+				Container = container
 			};
 		}
 	}
