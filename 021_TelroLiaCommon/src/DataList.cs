@@ -106,13 +106,14 @@ namespace TelroLia.Common
         {
             if (this.FilterOn)
             {   int actualIndex;
-                // Appending at or past the filtered count puts the item at the raw end and records
-                // it in the map, whether or not it matches the filter.
+                // Appending at or past the filtered count puts the item at the raw end; the map is
+                // then rebuilt, so the item stays in it only if it matches the filter.
                 if (index >= this.Count)
                 {
                     actualIndex = this.Items.Count;
                     this.FilterIndex.Add(actualIndex);
-                    base.InsertItem(actualIndex, item);
+                    InsertItemQuietly(actualIndex, item);
+                    GenerateFilterIndicies();
                     int filterIndex = FilterIndex.IndexOf(actualIndex);
 
                     if (filterIndex >= 0)
@@ -133,7 +134,7 @@ namespace TelroLia.Common
                     // Inserting before filtered position index means inserting at that entry's raw
                     // index; every later map entry then moves up by one raw slot.
                     actualIndex = (int)this.FilterIndex[index];
-                    base.InsertItem(actualIndex, item);
+                    InsertItemQuietly(actualIndex, item);
                     this.FilterIndex.Insert(index, actualIndex);
                     //we inserted somthing in the fIndex so we must now go and shift the fIndex...
                     for (int i = index + 1; i < this.FilterIndex.Count; ++i)
@@ -150,6 +151,20 @@ namespace TelroLia.Common
             }
         }
 
+        private void InsertItemQuietly(int index, T item)
+        {
+            bool raise = this.RaiseListChangedEvents;
+            this.RaiseListChangedEvents = false;
+            try
+            {
+                base.InsertItem(index, item);
+            }
+            finally
+            {
+                this.RaiseListChangedEvents = raise;
+            }
+        }
+
         protected override void RemoveItem(int index)
         {
      	  // RemoveItem(string) passes -1 when the name is not found, so a negative index is
@@ -161,12 +176,13 @@ namespace TelroLia.Common
 				// The map is searched for index as a raw value, so index is treated here as a raw
 				// position, not a filtered one.
 				int fIndexAt = this.FilterIndex.IndexOf(index);				
-				this.FilterIndex.RemoveAt(fIndexAt);
+				if (fIndexAt >= 0) this.FilterIndex.RemoveAt(fIndexAt);
 				//the above lets us work out the raw index, but then we must jump that many 
 				//raw items and shift the remaining entries in the map
-				for(int i = fIndexAt; i < this.FilterIndex.Count; ++i)
+				for(int i = 0; i < this.FilterIndex.Count; ++i)
 					{
-					this.FilterIndex[i] = (int)(this.FilterIndex [i]) -1 ;
+					if ((int)this.FilterIndex[i] > index)
+						this.FilterIndex[i] = (int)(this.FilterIndex [i]) -1 ;
 					} 
 				//now delete the item and announce filter changed
 				this.Items.RemoveAt( index);	//thne remove element iteself
@@ -181,7 +197,7 @@ namespace TelroLia.Common
         public int RemoveItem(string name)
         {
             int index = IndexOf(name);
-            RemoveItem(index);
+            RemoveItem(index >= 0 && this.FilterOn ? (int)this.FilterIndex[index] : index);
             return index;
         }
 
@@ -227,8 +243,10 @@ namespace TelroLia.Common
                           TypeDescriptor.GetProperties(typeof(T));
                         // The property name is matched ignoring case; an unknown property leaves
                         // the earlier filter state unchanged.
-                        if ((FilterProp = pdc.Find(sProperty, true)) != null)
+                        PropertyDescriptor prop = pdc.Find(sProperty, true);
+                        if (prop != null)
                         {
+                            FilterProp = prop;
                             FilterValue = sValue;
                             FilterOn = true;
                             FilterFullString = value;
