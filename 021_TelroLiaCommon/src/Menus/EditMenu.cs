@@ -307,8 +307,9 @@ namespace TelroLia.Common.Menus
 
             /// <summary>
             /// With no selection, this deletes the one character after the caret, like the Delete
-            /// key. Assigning Text moves the caret, so the old start position is put back. If the
-            /// caret is at the end, setting SelectedText to an empty string changes nothing.
+            /// key. That character, or a whole two-character line break, is selected and replaced
+            /// with an empty string. If the caret is at the end, setting SelectedText to an empty
+            /// string changes nothing.
             /// </summary>
             public void Delete()
             {
@@ -321,10 +322,11 @@ namespace TelroLia.Common.Menus
                         int start = ctrl.SelectionStart;
                         // Example: "abc" with the caret at 1 becomes "ac", and the caret stays at
                         // 1.
-                        string text = ctrl.Text.Remove(ctrl.SelectionStart, 1);
+                        string text = ctrl.Text;
+                        int count = (start + 1 < text.Length && text[start] == '\r' && text[start + 1] == '\n') ? 2 : 1;
 
-                        ctrl.Text = text;
-                        ctrl.SelectionStart = start;
+                        ctrl.Select(start, count);
+                        ctrl.SelectedText = "";
                     }
                     else
                     {
