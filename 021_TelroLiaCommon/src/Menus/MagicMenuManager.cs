@@ -70,6 +70,7 @@ namespace TelroLia.Common.Menus
                         if(control.GetType().GetInterface(InterfaceType.FullName) != null)
                         {
                             o = control;
+                            break;
                         }
                     }
                 }
