@@ -40,10 +40,10 @@ namespace TelroLia.Common
                 }
 
             set {   if (this.Text != value.ToString()) 
-                    {   this.Text    = value.ToString();
-                        // Clearing the selection makes the getter read the typed text instead of a
+                    {   // Clearing the selection makes the getter read the typed text instead of a
                         // list entry.
                         this.SelectedIndex = -1;
+                        this.Text    = value.ToString();
                     }
                 }
         }
