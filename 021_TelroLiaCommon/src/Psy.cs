@@ -91,7 +91,7 @@ namespace TelroLia.Common
 			}
 			else
 			{
-				return 100.45 + 33.193 * LnPW + 2.319 * LnPW * LnPW + 0.17074 * LnPW * LnPW * LnPW + 1.2063 * Math.Pow(LnPW, 0.1984);
+				return 100.45 + 33.193 * LnPW + 2.319 * LnPW * LnPW + 0.17074 * LnPW * LnPW * LnPW + 1.2063 * Math.Pow(pW, 0.1984);
 			}
 		}
 		
