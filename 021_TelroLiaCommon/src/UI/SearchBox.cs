@@ -26,6 +26,7 @@ namespace TelroLia.Common.UI
                 if (!searchEnabled)
                 {
                     searchTimer.Stop();
+                    this.searchVersion++;
                     (DataSource as IList)?.Clear();
                     this.SearchLocal(true);
                 }
@@ -84,6 +85,7 @@ namespace TelroLia.Common.UI
         private bool doSearch;
         private BindingList<object> items = new BindingList<object>();
         private bool searchEnabled = true;
+        private int searchVersion;
 
         public SearchBox()
         {
@@ -163,10 +165,16 @@ namespace TelroLia.Common.UI
             // is awaited a new keystroke can restart it.
             this.searchTimer.Stop();
             var searchText = this.cmbSearch.Text;
+            var version = ++this.searchVersion;
 
             // Runs on the UI thread and resumes there after the await, so the combo box can be
             // updated directly below.
             var result = await this.SearchFunc(searchText);
+
+            if (version != this.searchVersion || !this.searchEnabled)
+            {
+                return;
+            }
 
             if (result != null)
             {
