@@ -47,5 +47,17 @@ namespace TelroLia.BLD.Tests
             Assert.True(loads[1].HeatLoad.Val > 0);
             Assert.True(loads[1].SensibleLoad.Val > 0);
         }
+
+        [Fact]
+        public void NonresidentialSensibleLoadFillsTheLastHourOfTheDay()
+        {
+            Room room;
+            Wall wall;
+            NewBuilding(out room, out wall);
+
+            DayLoad july = room.NRSensible(7);
+
+            Assert.NotEqual(0, july[23]);
+        }
     }
 }

@@ -38,5 +38,25 @@ namespace TelroLia.Results.Tests
             Assert.Equal(744, use.MonthlyElectricity[0].IndoorLighting.ImpValue, 6);
             Assert.Equal(8760, use.AnnualElectricity.Val, 6);
         }
+
+        [Fact]
+        public void MonthlyTotalStaysTheSumOfEndUsesWhenSummedAgain()
+        {
+            // With PV the bill is summed twice into the same monthly list, first without PV, then
+            // with it, as SimCalc does.
+            EndUse8760 hourly = new EndUse8760();
+            for (int i = 0; i < 8760; i++)
+            {
+                hourly.IndoorLighting[i] = 1000;
+            }
+
+            EnergyUse use = new EnergyUse("Proposed");
+            hourly.SumUtility(use.UtilityElectricity, use.MonthlyElectricity, null, 2023, 1000, 1000);
+            use.UtilityElectricity = new UtilityYear(AppUnits.UnitType.KWH, AppUnits.UnitType.DOLLARS);
+            hourly.SumUtility(use.UtilityElectricity, use.MonthlyElectricity, null, 2023, 1000, 1000);
+
+            Assert.Equal(744, use.MonthlyElectricity[0].IndoorLighting.ImpValue, 6);
+            Assert.Equal(744, use.MonthlyElectricity[0].Total.ImpValue, 6);
+        }
     }
 }
