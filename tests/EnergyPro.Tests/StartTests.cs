@@ -49,5 +49,41 @@ namespace EnergyPro.Tests
                 Assert.Equal(new[] { "News feed stand-in", "Program updates" }, list.Items.Cast<ListViewItem>().Select(i => i.Text));
             }
         }
+
+        [Fact]
+        public void FeedItemWithoutDescriptionIsListed()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "StartTests_" + Guid.NewGuid().ToString("N") + ".rss");
+            File.WriteAllText(file, @"<?xml version=""1.0"" encoding=""utf-8""?>
+<rss version=""2.0"">
+  <channel>
+    <title>EnergyPro News</title>
+    <link>NewsFeed.rss</link>
+    <description>News</description>
+    <lastBuildDate>Sun, 13 Dec 2026 09:00:00 GMT</lastBuildDate>
+    <item>
+      <title>Title only</title>
+      <pubDate>Sun, 13 Dec 2026 09:00:00 GMT</pubDate>
+    </item>
+  </channel>
+</rss>");
+            try
+            {
+                FeedReader reader = new FeedReader(file, new DateTime(2000, 1, 1));
+                reader.Update();
+                Assert.Contains("Title only", reader.ToString());
+
+                using (FeedForm form = new FeedForm(reader))
+                {
+                    form.ShowFeedIfNewItems();
+                    ListView list = form.Controls.OfType<ListView>().Single();
+                    Assert.Equal(new[] { "Title only" }, list.Items.Cast<ListViewItem>().Select(i => i.Text));
+                }
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+        }
     }
 }
