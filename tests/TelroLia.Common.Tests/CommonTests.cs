@@ -71,5 +71,30 @@ namespace TelroLia.Common.Tests
             Assert.InRange(wb, 62.0, 63.2);
             Assert.InRange(Psy.RH(75.0, wb, Psy.STDPRESS), 0.48, 0.52);
         }
+
+        [Fact]
+        public void AFilteredListAddsAndRemovesItsItemsOnce()
+        {
+            DataList<Data> list = new DataList<Data>();
+            list.Add(new Data("Wall"));
+            Data roof = new Data("Roof");
+            list.Add(roof);
+            list.Filter = "Name=Wall";
+            int added = 0;
+            list.ListChanged += delegate (object sender, System.ComponentModel.ListChangedEventArgs e)
+            {
+                if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded) added++;
+            };
+
+            list.Add(new Data("Wall"));
+            Assert.Equal(1, added);
+            Assert.Equal(2, list.Count);
+
+            // The roof is hidden by the filter; removing it leaves the two walls in view.
+            list.Remove(roof);
+            Assert.Equal(2, list.Count);
+            Assert.Equal("Wall", list[0].Name);
+            Assert.Equal("Wall", list[1].Name);
+        }
     }
 }

@@ -101,6 +101,47 @@ namespace TelroLia.Libraries.Tests
         }
 
         [Fact]
+        public void ExportOverAWindowInUseCarriesItsDividers()
+        {
+            using (LibraryManager source = new LibraryManager { Name = "Source" })
+            using (LibraryManager destination = new LibraryManager { Name = "Project" })
+            {
+                Fenestration exported = new Fenestration { Name = "Window", Dividers = true };
+                source.Fenestrations.Add(exported);
+                // The project's window of the same name is used by one of its surfaces.
+                Fenestration used = new Fenestration { Name = "Window" };
+                used.RefCount = 1;
+                destination.Fenestrations.Add(used);
+
+                // In the conflict dialog the user keeps "overwrite", then confirms the closing message.
+                Timer timer = new Timer { Interval = 200 };
+                timer.Tick += delegate
+                {
+                    ExportDialog dialog = Application.OpenForms.OfType<ExportDialog>().FirstOrDefault();
+                    if (dialog != null)
+                    {
+                        dialog.DialogResult = DialogResult.OK;
+                        return;
+                    }
+                    foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                    {
+                        timer.Stop();
+                        form.DialogResult = DialogResult.OK;
+                        form.Close();
+                    }
+                };
+                timer.Start();
+
+                LibraryManager.Export(new ExportEntry(new List<LibData> { exported }, LibraryManager.LibType.fenestration, source, destination));
+                timer.Stop();
+
+                Assert.Same(used, destination.Fenestrations.Find("Window"));
+                Assert.True(used.Dividers);
+                Assert.Equal((double)exported.UDefault, (double)used.UDefault, 6);
+            }
+        }
+
+        [Fact]
         public void ItemIsEditedInItsEditor()
         {
             using (LibraryManager manager = new LibraryManager { Name = "Project" })
