@@ -216,6 +216,20 @@ namespace TelroLia.Tests
         }
 
         [Fact]
+        public void DiagnosticsFindAWaterCooledPlantWithoutTower()
+        {
+            // A water-cooled chiller and a condenser water pump, but no cooling tower.
+            Project project = SmallProject(ZoneType.NR, 1000, 60);
+            Plant plant = project.Building.PlantsOnly.First();
+            plant.NChillers = 1;
+            plant.ChillerSystem[0].Chiller = new Chiller { Name = "Water-cooled chiller" };
+            plant.CWPump = new Pump(PumpControlType.ConstantSpeed, 1, 300, 5000, 1);
+            // The tower checks are listed for the HERS calculation only.
+            DiagMessages errors = Diagnose(project, calcs => { calcs.NRT24Pres.Type = CalcType.HERS; return calcs.NRT24Pres; });
+            Assert.Contains(errors, m => m.ID == 1106);
+        }
+
+        [Fact]
         public void CalculatesTheLoads()
         {
             Project project = SmallProject(ZoneType.NR, 1000, 60);
@@ -320,6 +334,21 @@ namespace TelroLia.Tests
             DHWCalc.PropDHW(building, AllStandards.SingleFamilySet(), ref gas, ref elec, ref pump);
             Assert.True(gas.Sum() > 0);
             Assert.Equal(0, elec.Sum(), 3);
+        }
+
+        [Fact]
+        public void HotWaterPipingLossFollowsThePipeSize()
+        {
+            // 100 ft of copper hot-water piping with 1 inch of fibreglass insulation: a 3/4 inch
+            // pipe loses 0.11 Btu/h per ft and °F, less than a 1 inch pipe's 0.13.
+            Boiler boiler = new Boiler { Name = "Hot water boiler" };
+            boiler.RecoveryEff = 0.8;
+            boiler.EnergyFactor = 0.8;
+            D8760 small = new D8760(), large = new D8760();
+            ResStandard.SimulateHWCopperPiping(boiler, 100, 0.75, true, 1.0, 8760, small);
+            ResStandard.SimulateHWCopperPiping(boiler, 100, 1.00, true, 1.0, 8760, large);
+            Assert.True(large.Sum() > 0);
+            Assert.Equal(0.11 / 0.13, small.Sum() / large.Sum(), 3);
         }
     }
 }
