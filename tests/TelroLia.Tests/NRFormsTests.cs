@@ -112,6 +112,23 @@ namespace TelroLia.Tests
         }
 
         [Fact]
+        public void EnvelopeFormGivesTheDepthOfAnOverhangWithoutSideExtensions()
+        {
+            EPProject.EPProject project = CoreTests.SmallProject(ZoneType.NR, 1000, 60);
+            Window window = project.Building.Rooms.First().Components.OfType<Wall>().SelectMany(w => w.Openings.OfType<Window>()).Single();
+            Overhang overhang = new Overhang { Name = "Two foot overhang" };
+            overhang.Depth.Val = 2;
+            window.Overhang = overhang;
+            ReportForm form = FormOf(project, typeof(Reports.ENVForm));
+            // The form's document, as Generate attaches it, filled without posting it.
+            var xml = new Reports.NRT24Pres.ENV.NRCCENV01E();
+            typeof(Reports.ENVForm).GetField("xml", Own).SetValue(form, xml);
+            form.Fill();
+
+            Assert.Equal(2m, xml.Section_K.Kvertperf.TableKvertperf.Single().KvertperfOverhang.Kvertperf29_OverhangProjection);
+        }
+
+        [Fact]
         public async Task NoPagesWhenTheServiceDoesNotAnswer()
         {
             EPProject.EPProject project = SmallProject();

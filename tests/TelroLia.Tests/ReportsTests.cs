@@ -188,6 +188,29 @@ namespace TelroLia.Tests
         });
 
         [Fact]
+        public void WaterHeatingPageListsAHydronicHeatingBoiler() => OnWindowThread(() =>
+        {
+            EPProject.EPProject project = SmallProject();
+            Plant plant = project.Building.Plants.OfType<Plant>().Single();
+            plant.BoilerSystem.Boiler = new Boiler { Name = "Hot water boiler" };
+            Report report = new Report("Compliance");
+            // What CF1R_ADD2Form lays out for a plant whose hydronic heating boiler is listed with
+            // the water heaters.
+            ReportForm form = new CF1R_ADD2Form(project) { Selected = true };
+            report.Add(form);
+            CF1R_ADD2Form.DHWList.Clear();
+            CF1R_ADD2Form.DHWList.Add(new BoilerItem(plant.BoilerSystem, plant.BoilerSystem.Boiler, 1));
+            form.Add(new CF1R_ADD2_12Page(project));
+
+            string file = Path.GetTempFileName();
+            Assert.True(report.Write(file));
+
+            string text = TextOf(file);
+            Assert.Contains("(Hot water boiler)", text);
+            Assert.Contains("(Hydronic Piping)", text);
+        });
+
+        [Fact]
         public void PerformanceReportIsSplitFromThePdfKeptInTheProject() => OnWindowThread(() =>
         {
             EPProject.EPProject project = SmallProject();
