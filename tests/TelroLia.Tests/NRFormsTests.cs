@@ -129,6 +129,58 @@ namespace TelroLia.Tests
         }
 
         [Fact]
+        public async Task AlteredLightingAboveSixtyPercentOfTheOldPowerFailsWithOneRowPerRetrofit()
+        {
+            var host = new ReportServiceHost("http://127.0.0.1:51734/");
+            host.Start();
+            try
+            {
+                EPProject.EPProject project = SmallProject();
+                project.Building.BuildType = BuildType.Altered;
+                project.CalcMgr.NRT24Pres.AltMethod = LTIAltMethod.Method2;
+                Zone zone = project.Building.Zones.First();
+                zone.ZoneType = ZoneType.NR;
+                Room room = zone.Rooms.OfType<Room>().Single();
+                Luminaire old = new Luminaire { Name = "Old troffer", FixtWatts = 100 }, led = new Luminaire { Name = "LED troffer", FixtWatts = 80 };
+                // Two fixtures of one retrofit: 160 W after against 200 W before, above the 60 percent allowed.
+                for (int i = 0; i < 2; i++)
+                    new Lighting(room) { Altered = true, ExistLuminaire = old, NewLuminaire = led, Multiplier = 1, RefCode = "L1" };
+                ReportForm form = FormOf(project, typeof(Reports.LTIForm));
+                await Generate(form, "NRCCLTI01E", "LtgDesigner");
+
+                string page = string.Concat(Enumerable.Range(1, form.Parent.PageCount).Select(i =>
+                    Encoding.ASCII.GetString(new PdfReader(Path.GetTempPath() + @"\NRCCLTI01E" + i + ".pdf").GetPageContent(1))));
+                Assert.Contains("C11_DoesRatedPowerReductionComply: false", page);
+                Assert.Contains("Q07_LuminaireCountByType: 2", page);
+                Assert.DoesNotContain("Q07_LuminaireCountByType: 1", page);
+            }
+            finally { host.Stop(); }
+        }
+
+        [Fact]
+        public void AreasWithTheSameProposedButAnotherStandardValueKeepTheirStandardValue()
+        {
+            EPProject.EPProject project = SmallProject();
+            Room room = project.Building.Zones.First().Rooms.OfType<Room>().Single();
+            Wall wall = room.Components.OfType<Wall>().First();
+            Wall east = new Wall(room) { Name = "East wall", Orientation = 90, Assembly = new Libraries.Assembly(AssemblyType.Wall) };
+            east.Area.Val = 400;
+            // Two walls and two windows of one proposed U-factor, each pair under two standard U-factors.
+            Reports.EnvItemList walls = new Reports.EnvItemList(), windows = new Reports.EnvItemList();
+            walls.Add(wall, 0.1, 0.2);
+            walls.Add(east, 0.1, 0.1);
+            foreach (Wall host in new[] { wall, east })
+            {
+                Window window = new Window(host) { NewFenestration = new Fenestration("Double low-e", 0.30, 0.23, 0.42) };
+                window.Area.Val = 50;
+                windows.Add(window, 0.3, host == wall ? 0.4 : 0.2);
+            }
+
+            Assert.Equal(0.15, walls.StandardAverage(), 3);
+            Assert.Equal(0.3, windows.StandardAverage(), 3);
+        }
+
+        [Fact]
         public async Task NoPagesWhenTheServiceDoesNotAnswer()
         {
             EPProject.EPProject project = SmallProject();
