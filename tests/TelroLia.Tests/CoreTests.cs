@@ -350,5 +350,37 @@ namespace TelroLia.Tests
             Assert.True(large.Sum() > 0);
             Assert.Equal(0.11 / 0.13, small.Sum() / large.Sum(), 3);
         }
+
+        [Fact]
+        public void AHeatPumpChillerServingOnlyChilledWaterCoilsIsWrittenToTheModel()
+        {
+            // The heat pump chiller serves a packaged unit's chilled-water coil; no coil takes hot water.
+            Project project = SmallProject(ZoneType.NR, 1000, 0);
+            Chiller chiller = new Chiller { Name = "Heat pump chiller" };
+            chiller.Type.Index = (int)ChillerType.HeatPump;
+            project.LibMgr.Chillers.Add(chiller);
+            Plant plant = project.Building.PlantsOnly.First();
+            plant.NChillers = 1;
+            plant.ChillerSystem[0].Chiller = chiller;
+            project.Building.AirSystems.First().Central.SystemType = SystemType.PSZ;
+
+            // Its cooling half is written on the chilled-water loop.
+            System.Xml.Linq.XElement pump = Model(project, false).Single(e => e.Name.LocalName == "HtPump");
+            Assert.Equal("Heat pump chiller", pump.Elements().Single(e => e.Name.LocalName == "NameRpt").Value);
+            Assert.Contains(pump.Elements(), e => e.Name.LocalName == "ClgCapRtd");
+        }
+
+        [Fact]
+        public void ASmallSplitHeatPumpIsWrittenAsASplitHeatPump()
+        {
+            // The dwelling's 36,000 Btu/h split system heats with its heat pump.
+            Project project = SmallProject(ZoneType.SF, 1500, 40);
+            Central central = project.Building.AirSystems.First().Central;
+            central.SystemType = SystemType.SplitSystem;
+            central.Heating.HeatingType = HeatingType.HeatPump;
+
+            System.Xml.Linq.XElement pump = Model(project, true).Single(e => e.Name.LocalName == "HVACHtPump");
+            Assert.Equal("HeatPump_SplitAir", pump.Elements().Single(e => e.Name.LocalName == "Type").Value);
+        }
     }
 }
