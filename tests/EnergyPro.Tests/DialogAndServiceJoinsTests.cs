@@ -6,7 +6,7 @@ using Xunit;
 
 namespace EnergyPro.Tests
 {
-    /// <summary>The program's own joins (issue 17): Help > Help where no program opens the page.</summary>
+    /// <summary>The program's own joins: Help > Help where no program opens the page.</summary>
     // Ordered with the main window tests (the name's end), before the feed test stores its setting
     // and the HelpFile setting is no longer read (see AccountTestsFirst).
     [Collection("Help menu.MainWindowTests")]

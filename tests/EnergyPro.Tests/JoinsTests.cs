@@ -13,7 +13,7 @@ using Settings = TelroLia.EPProject.Properties.Settings;
 
 namespace EnergyPro.Tests
 {
-    /// <summary>The program's own joins (issue 17): the default library, the project's file name, the results folder and BEMRun.</summary>
+    /// <summary>The program's own joins: the default library, the project's file name, the results folder and BEMRun.</summary>
     public class JoinsTests
     {
         [Fact]

@@ -9,7 +9,7 @@ using Project = TelroLia.EPProject.EPProject;
 namespace TelroLia.BuildingWizard.Tests
 {
     /// <summary>
-    /// The calculations see the wizard's building (issue 19).
+    /// The calculations see the wizard's building.
     /// </summary>
     public class BuildingSeenTests
     {

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace TelroLia.Libraries.Tests
 {
-    /// <summary>The program's own joins (issue 17): the schedule library's utility-rate import.</summary>
+    /// <summary>The program's own joins: the schedule library's utility-rate import.</summary>
     public class DialogAndServiceJoinsTests
     {
         [Fact]

@@ -17,7 +17,7 @@ namespace TelroLia.Libraries.Tests
         }
 
         /// <summary>
-        /// Issue 34, items 2 to 6: the ratings the calculations read are typed or picked in the
+        /// The ratings the calculations read are typed or picked in the
         /// library editors, kept through save and reopen, and decide the track's power and the
         /// window's standard row.
         /// </summary>

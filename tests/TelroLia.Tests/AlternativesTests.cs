@@ -10,7 +10,7 @@ using Project = TelroLia.EPProject.EPProject;
 namespace TelroLia.Tests
 {
     /// <summary>
-    /// The Alternatives tab of the nonresidential performance options (issue 24): each measure
+    /// The Alternatives tab of the nonresidential performance options: each measure
     /// keeps its own replacement item through row switches and a save and reopen.
     /// </summary>
     [Collection("core")]

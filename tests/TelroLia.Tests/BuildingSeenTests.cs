@@ -13,7 +13,7 @@ using Perf = TelroLia.Tests.CorePerformanceTests;
 namespace TelroLia.Tests
 {
     /// <summary>
-    /// The calculations see the building (issue 19): zone types, the design day of the loads,
+    /// The calculations see the building: zone types, the design day of the loads,
     /// the licence's module names and the engine's water heating.
     /// </summary>
     [Collection("core")]

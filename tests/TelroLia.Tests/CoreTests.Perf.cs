@@ -15,7 +15,7 @@ using Project = TelroLia.EPProject.EPProject;
 namespace TelroLia.Tests
 {
     /// <summary>
-    /// The performance runs (issue 10): the model exports, and each performance calculation run
+    /// The performance runs: the model exports, and each performance calculation run
     /// through its engine stand-in (BEMRun.exe and stubs/ComplianceEngine, stubs/SimEngines).
     /// </summary>
     [Collection("core")]

@@ -13,7 +13,7 @@ using Project = TelroLia.EPProject.EPProject;
 namespace TelroLia.Tests
 {
     /// <summary>
-    /// The program's own joins (issue 17): the missing-weather dialog of the diagnostic, and the
+    /// The program's own joins: the missing-weather dialog of the diagnostic, and the
     /// PV production and report-upload services at their stand-ins.
     /// </summary>
     [Collection("core")]

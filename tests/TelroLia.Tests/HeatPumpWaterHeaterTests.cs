@@ -11,8 +11,8 @@ using Project = TelroLia.EPProject.EPProject;
 namespace TelroLia.Tests
 {
     /// <summary>
-    /// Heat pumps in the residential performance run: a water heater's energy (issue 25) and a
-    /// space heat pump's typed efficiencies (issue 34).
+    /// Heat pumps in the residential performance run: a water heater's energy and a
+    /// space heat pump's typed efficiencies.
     /// </summary>
     [Collection("core")]
     public class HeatPumpWaterHeaterTests

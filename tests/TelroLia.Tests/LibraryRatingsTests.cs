@@ -16,7 +16,7 @@ using Project = TelroLia.EPProject.EPProject;
 namespace TelroLia.Tests
 {
     /// <summary>
-    /// Issue 34, items 2 to 5: ratings typed in the project's library editors reach the fan power,
+    /// Ratings typed in the project's library editors reach the fan power,
     /// the models and the compliance forms that read them.
     /// </summary>
     [Collection("core")]

@@ -13,7 +13,7 @@ using Xunit;
 namespace TelroLia.Tests
 {
     /// <summary>
-    /// The economics pages (issue 21): the measures defined in the Alternatives tab and the rates
+    /// The economics pages: the measures defined in the Alternatives tab and the rates
     /// set in the building editor reach the nonresidential energy run and its ECON pages.
     /// </summary>
     public partial class ReportsTests

@@ -9,7 +9,7 @@ using Project = TelroLia.EPProject.EPProject;
 namespace TelroLia.Tests
 {
     /// <summary>
-    /// Res T24 Pres (issue 25): a house that does not comply names its reasons on the Warnings
+    /// Res T24 Pres: a house that does not comply names its reasons on the Warnings
     /// tab, and the result carries the conditioned floor area.
     /// </summary>
     [Collection("core")]

@@ -10,7 +10,7 @@ using Project = TelroLia.EPProject.EPProject;
 namespace TelroLia.Tests
 {
     /// <summary>
-    /// Issue 24: every ventilation function a zone is given has its standard in VentStds.txt.
+    /// Every ventilation function a zone is given has its standard in VentStds.txt.
     /// </summary>
     [Collection("core")]
     public class VentStdsTests

@@ -13,7 +13,7 @@ using Project = TelroLia.EPProject.EPProject;
 namespace TelroLia.Tests
 {
     /// <summary>
-    /// Issue 33, items 4 and 5: the zone editor offers the zone's ventilation and exhaust, and the
+    /// The zone editor offers the zone's ventilation and exhaust, and the
     /// window editor its overhang and sidefin; each is kept through save and reopen and reaches the
     /// nonresidential model.
     /// </summary>
@@ -105,7 +105,7 @@ namespace TelroLia.Tests
         }
 
         /// <summary>
-        /// Issue 40, item 3: a kitchen hood left at the default exhaust control, duty and style is
+        /// A kitchen hood left at the default exhaust control, duty and style is
         /// written in the nonresidential model as Constant, Light and WallMountedCanopy.
         /// </summary>
         [Fact]

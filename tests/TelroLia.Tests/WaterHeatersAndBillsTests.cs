@@ -13,7 +13,7 @@ using Project = TelroLia.EPProject.EPProject;
 namespace TelroLia.Tests
 {
     /// <summary>
-    /// Issue 21: the water-heating simulation under concurrent runs, the Calibration tab's bills
+    /// The water-heating simulation under concurrent runs, the Calibration tab's bills
     /// and the water-heater efficiency checks.
     /// </summary>
     [Collection("core")]
