@@ -69,8 +69,8 @@ namespace TelroLia.BLD
     {
       get 
       {
-        // NR is false only when the zone three levels up is a Plenum; a missing zone or a parent
-        // chain of another shape gives true.
+        // NR is true when the zone three levels up is a Plenum, or when a missing zone or a parent
+        // chain of another shape gives none; any other zone gives false.
         if(Parent?.Parent?.Parent is Zone Z)
           return Z.ZoneType==ZoneType.Plenum;
         else
