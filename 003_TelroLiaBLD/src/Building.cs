@@ -4752,9 +4752,9 @@ namespace TelroLia.BLD
     }
 
     /// <summary>
-    /// True when any new window with an area above 0 has a fenestration whose RatingType is 1.
+    /// True when any new window with an area above 0 has a fenestration rated at the center of the glass (RatingType 1).
     /// </summary>
-    public bool GlazingIsValid()
+    public bool GlazingIsInvalid()
     {
       foreach (Zone zone in Zones)
       {

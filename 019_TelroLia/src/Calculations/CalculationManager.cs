@@ -1606,7 +1606,7 @@ namespace TelroLia.Calculations
             CheckSurfaceCount();            // make sure there are surfaces       
             CheckFloorAreas();
             CheckCeilingAreas();
-			if (Building.GlazingIsValid())
+			if (Building.GlazingIsInvalid())
 				Diag.AddName(1076, Building, Building.Name);
             if (NRT24Pres.DoCalc)
             {
