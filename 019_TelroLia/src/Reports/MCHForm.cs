@@ -2016,15 +2016,15 @@ namespace TelroLia.Reports
                     List<NRCCMCH01ESection_HRow4> rows2 = new();
                     foreach (var plant in Project.Building.PlantsOnly)
                     {
-                        foreach (BLD.AirSystem thing in plant.Systems)
+                        foreach (BLD.AirSystem airSystem in plant.Systems)
                         {
-                            if (thing.IsValid(Set) && !thing.Existing)
+                            if (airSystem.IsValid(Set) && !airSystem.Existing)
                             {
                                 var row = new NRCCMCH01ESection_HRow4()
                                 {
-                                    Hfei01_FanName = thing.Name,
-                                    Hfei02_FanEnergyIndexException = (FanEnergyIndexException)thing.FEIType,
-                                    Item = math.ToDecimal(thing.FEI, 1)
+                                    Hfei01_FanName = airSystem.Name,
+                                    Hfei02_FanEnergyIndexException = (FanEnergyIndexException)airSystem.FEIType,
+                                    Item = math.ToDecimal(airSystem.FEI, 1)
                                 };
                                 // A numeric FEI is reported only for the ConstantMultiplier entry.
                                 // Every other choice shows the not-applicable message.
@@ -2045,23 +2045,23 @@ namespace TelroLia.Reports
                 List<NRCCMCH01ESection_IRow> rows = new();
                 foreach (var plant in Project.Building.PlantsOnly)
                 {
-                    foreach (BLD.AirSystem thing in plant.Systems)
+                    foreach (BLD.AirSystem airSystem in plant.Systems)
                     {
-                        if (thing.IsValid(Set) && !thing.Existing)
+                        if (airSystem.IsValid(Set) && !airSystem.Existing)
                         {
                             var row = new NRCCMCH01ESection_IRow()
                             {
-                                I01_ControlSystemName = thing.Name,
-                                I02_SystemZoning = (thing.SingleZone()) ? NRCCMCH01ESection_IRowI02_SystemZoning.SZ_CAV : NRCCMCH01ESection_IRowI02_SystemZoning.MZ_VAV,
-                                I03_ConditionedFloorAreaRangeNR = (thing.FloorArea(AllStandards.CondLtgSet()) > 25000) ?
+                                I01_ControlSystemName = airSystem.Name,
+                                I02_SystemZoning = (airSystem.SingleZone()) ? NRCCMCH01ESection_IRowI02_SystemZoning.SZ_CAV : NRCCMCH01ESection_IRowI02_SystemZoning.MZ_VAV,
+                                I03_ConditionedFloorAreaRangeNR = (airSystem.FloorArea(AllStandards.CondLtgSet()) > 25000) ?
                                     NRCCMCH01ESection_IRowI03_ConditionedFloorAreaRangeNR.NLT25001 : NRCCMCH01ESection_IRowI03_ConditionedFloorAreaRangeNR.NLT25000,
-                                I04_ThermostatType = (NRCCMCH01ESection_IRowI04_ThermostatType)thing.Thermostat,
-                                I05_ControlSystemShutOff = (ControlSystemShutOff)thing.Shutoff,
-                                I06_ControlSystemZone = (ControlSystemZone)thing.Isolation,
-                                I07_ControlSystemDR = (ControlSystemDR)(thing.DemandResponse + 1),
-                                I08_ControlSystemTempReset = (ControlSystemTempReset)thing.SATReset,
-                                I09_ControlSystemWindows = (ControlSystemWindows)thing.WindowInterlock,
-                                I10_ControlSystemDDC = (ControlSystemDDC)thing.DDCType,
+                                I04_ThermostatType = (NRCCMCH01ESection_IRowI04_ThermostatType)airSystem.Thermostat,
+                                I05_ControlSystemShutOff = (ControlSystemShutOff)airSystem.Shutoff,
+                                I06_ControlSystemZone = (ControlSystemZone)airSystem.Isolation,
+                                I07_ControlSystemDR = (ControlSystemDR)(airSystem.DemandResponse + 1),
+                                I08_ControlSystemTempReset = (ControlSystemTempReset)airSystem.SATReset,
+                                I09_ControlSystemWindows = (ControlSystemWindows)airSystem.WindowInterlock,
+                                I10_ControlSystemDDC = (ControlSystemDDC)airSystem.DDCType,
                                 I11_HeatPumpDefrost = HeatPumpDefrost.No
                             };
                             rows.Add(row);
