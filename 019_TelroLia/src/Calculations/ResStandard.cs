@@ -394,7 +394,7 @@ namespace TelroLia.Calculations
                 {
                     // Non-roof assemblies below full reflectance are set to 0.5, and all get
                     // emittance 0.75.
-                    if ((double)assembly.Reflectance < 1.0)
+                    if (assembly.Reflectance < 1.0)
                     {
                         assembly.Reflectance = 0.5;
                     }
@@ -545,10 +545,10 @@ namespace TelroLia.Calculations
                             Schedule occupant = zone.Schedules.Occupant;
                             // Watts per ft² × area × 3.413 gives Btu per hour for lights and
                             // receptacles, plus occupant sensible gains.
-                            double num = (double)zone.FloorArea() * 3.413;
-                            double num2 = (double)zone.PropLPD() * num;
-                            double num3 = (double)zone.Receptacle() * num;
-                            double num4 = (double)zone.OccSensible() * (double)zone.NumberOfOccs();
+                            double num = zone.FloorArea() * 3.413;
+                            double num2 = zone.PropLPD() * num;
+                            double num3 = zone.Receptacle() * num;
+                            double num4 = zone.OccSensible() * zone.NumberOfOccs();
                             double num5 = num2 + num3 + num4;
                             DaySchedule daySchedule = weekSchedule.Week[0];
                             for (int i = 0; i <= 23; i++)
@@ -644,19 +644,19 @@ namespace TelroLia.Calculations
                 if (Pool.MultipleSpeed)
                 {
                     // Watts × 3.413 converts to Btu per hour; hours are truncated to whole hours.
-                    HoursToAnnual(Hourly, (double)Pool.LowSpeedWatts * 3.413, (int)Pool.LowSpeedHours, 7);
+                    HoursToAnnual(Hourly, Pool.LowSpeedWatts * 3.413, Pool.LowSpeedHours, 7);
                     // The high-speed run starts right after the low-speed run, both from hour 7,
                     // so with 8 low-speed hours the high-speed run starts at 15 and may be slid
                     // back by HoursToAnnual.
-                    HoursToAnnual(Hourly, (double)Pool.HighSpeedWatts * 3.413, (int)Pool.HighSpeedHours, 7 + (int)Pool.LowSpeedHours);
+                    HoursToAnnual(Hourly, Pool.HighSpeedWatts * 3.413, Pool.HighSpeedHours, 7 + Pool.LowSpeedHours);
                 }
                 else
                 {
-                    HoursToAnnual(Hourly, (double)Pool.HighSpeedWatts * 3.413, (int)Pool.HighSpeedHours, 7);
+                    HoursToAnnual(Hourly, Pool.HighSpeedWatts * 3.413, Pool.HighSpeedHours, 7);
                 }
                 // The cleaner also starts at hour 7 and overlaps the pump run; its load is added
                 // on top.
-                HoursToAnnual(Hourly, (double)Pool.CleanerWatts * 3.413, (int)Pool.CleanerHours, 7);
+                HoursToAnnual(Hourly, Pool.CleanerWatts * 3.413, Pool.CleanerHours, 7);
             }
         }
 
@@ -871,7 +871,7 @@ namespace TelroLia.Calculations
             // Pump watts × multiplier × the run fraction for the recirculation type, converted to
             // Btu per hour and added flat to every hour; the RecircType enum value must stay
             // within the six fractions in recircFrac.
-            double num = (double)((BoilerSystem)dhwsys).Pump.Motor.Watts * ((BoilerSystem)dhwsys).Pump.Multiplier * recircFrac[(int)dhwsys.RecircType] * 3.413;
+            double num = ((BoilerSystem)dhwsys).Pump.Motor.Watts * ((BoilerSystem)dhwsys).Pump.Multiplier * recircFrac[(int)dhwsys.RecircType] * 3.413;
             for (int i = 0; i < 8760; i++)
             {
                 Elec[i] += num;
