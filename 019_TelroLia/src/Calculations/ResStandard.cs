@@ -232,7 +232,7 @@ namespace TelroLia.Calculations
             {
                 return Surface.ExistAssembly;
             }
-            string stdJA4Index = EnvStd.StdResJAIVIndex(((Surface)Surface).NewAssembly.JA4Index);
+            string stdJA4Index = EnvStd.StdResJAIVIndex(Surface.NewAssembly.JA4Index);
             return StdConst(type, stdJA4Index, LibMgr);
         }
 
