@@ -913,7 +913,7 @@ namespace TelroLia.BLD
       Loads.QTransfer(Wfs[lSs], Wfr[lSs], rVRAB, lights, lightstemp);
       Loads.QTransfer(Wfs[lSs], Wfr[lSs], rVRAB, processLights, lightstemp2);
 
-      // The loop runs through hour 23, so every hour of the returned day receive a value here,
+      // The loop runs through hour 23, so every hour of the returned day receives a value here,
       // hours 0 to 23.
       for (int Hour = 0; Hour < 24; Hour++)
       {
