@@ -1448,10 +1448,10 @@ namespace TelroLia.BLD
 			switch (Central.Heating.HeatingType)
 			{
 				case HeatingType.Fan_Coil:
-					fanw += GasFan[i];
+					fanw += CBFFan[i];
 					break;
 				case HeatingType.Gas:
-					fanw += CBFFan[i];
+					fanw += GasFan[i];
 					break;
 				case HeatingType.Electric:
 					fanw += HTGFan[i];

@@ -59,5 +59,25 @@ namespace TelroLia.BLD.Tests
 
             Assert.NotEqual(0, july[23]);
         }
+
+        [Theory]
+        [InlineData(HeatingType.Gas, .046)]         // gas furnace term
+        [InlineData(HeatingType.Fan_Coil, .058)]    // coil on both sides term
+        public void SupplyFanAllowanceAddsTheHeatExchangerTermOfTheHeatingType(HeatingType heating, double term)
+        {
+            Room room;
+            Wall wall;
+            NewBuilding(out room, out wall);
+            AirSystem system = (AirSystem)((Zone)room.Parent).Parent;
+            system.Central = new Central();
+            system.Central.SupplyFan.FlowRate.Val = 1000;
+            system.Central.Heating.HeatingType = HeatingType.None;
+            double without = system.StdSupplyFanPower();
+            system.Central.Heating.HeatingType = heating;
+
+            double added = system.StdSupplyFanPower() - without;
+
+            Assert.Equal(term, added / (system.Central.SupplyFan.FlowRate * system.Multiplier * system.AltCorrection), 3);
+        }
     }
 }
