@@ -1699,11 +1699,11 @@ namespace TelroLia.BLD
 				case LightingAddAllowance.Sales:
 
 					// Length-based allowances (entrance, loading, retail task, sales) use the
-					// per-length rate times the task length. The others use the per-area rate,
-					// times the multiplier again, times FloorArea(), which already includes it.
+					// per-length rate times the task length. The others use the per-area rate
+					// times FloorArea(), which already includes the multiplier.
 					return OccStd().AddLtgAllowance[ (int)AddAllowance ] * TaskLength( AddAllowance );
 			}
-			return OccStd().AddLtgAllowance[ (int)AddAllowance ] * Multiplier() * FloorArea();
+			return OccStd().AddLtgAllowance[ (int)AddAllowance ] * FloorArea();
 		}
 
 		public double AddAllowedCond()

@@ -79,5 +79,37 @@ namespace TelroLia.BLD.Tests
 
             Assert.Equal(term, added / (system.Central.SupplyFan.FlowRate * system.Multiplier * system.AltCorrection), 3);
         }
+
+        // Each copy of the zone is 1000 sf (8000 cf); the story stands for two copies.
+        static Zone OfficeOnTwoStories(out Room room)
+        {
+            Wall wall;
+            Building building = NewBuilding(out room, out wall);
+            Zone zone = (Zone)room.Parent;
+            zone.ZoneType = ZoneType.NR;
+            zone.Occupancy = "Office Area";
+            Story story = new Story { Multiplier = 2 };
+            building.Stories.Add(story);
+            zone.Story = story;
+            return zone;
+        }
+
+        [Fact]
+        public void StoryMultiplierCountsOnceInTheAreaLightingAllowance()
+        {
+            Room room;
+            Zone zone = OfficeOnTwoStories(out room);
+            double[] allowances = zone.OccStd().AddLtgAllowance;
+            try
+            {
+                allowances[(int)LightingAddAllowance.DetTask] = 0.5;
+
+                Assert.Equal(1000, zone.StandardAddAllowance(LightingAddAllowance.DetTask), 6);
+            }
+            finally
+            {
+                allowances[(int)LightingAddAllowance.DetTask] = 0;
+            }
+        }
     }
 }
