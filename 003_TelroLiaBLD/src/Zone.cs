@@ -1755,7 +1755,7 @@ namespace TelroLia.BLD
 		/// The added allowance watts are spread over the multiplied floor area and added to the
 		/// base standard LPD.
 		/// </summary>
-		public Value StandardT24LPD =>  new Value(AppUnits.UnitType.WATTSPERSQFT, StandardLPD + (AddAllowedCond() + AddAllowedUncond()) * Multiplier() * math.recip(FloorArea()));
+		public Value StandardT24LPD =>  new Value(AppUnits.UnitType.WATTSPERSQFT, StandardLPD + (AddAllowedCond() + AddAllowedUncond()) * math.recip(FloorArea()));
 
         public Value InstalledLPD
 		{

@@ -111,5 +111,26 @@ namespace TelroLia.BLD.Tests
                 allowances[(int)LightingAddAllowance.DetTask] = 0;
             }
         }
+
+        [Fact]
+        public void StoryMultiplierCountsOnceInTheStandardLPD()
+        {
+            Room room;
+            Zone zone = OfficeOnTwoStories(out room);
+            Lighting task = new Lighting(room) { Multiplier = 1, AddAllowance = LightingAddAllowance.Auditorium };
+            task.Luminaire = new Luminaire { FixtWatts = 1000 };
+            double[] allowances = zone.OccStd().AddLtgAllowance;
+            try
+            {
+                allowances[(int)LightingAddAllowance.Auditorium] = 0.5;
+
+                // 1.0 W/sf of the occupancy plus the 0.5 W/sf auditorium allowance
+                Assert.Equal(1.5, (double)zone.StandardT24LPD, 6);
+            }
+            finally
+            {
+                allowances[(int)LightingAddAllowance.Auditorium] = 0;
+            }
+        }
     }
 }
