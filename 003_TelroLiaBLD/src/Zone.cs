@@ -1866,9 +1866,9 @@ namespace TelroLia.BLD
 			double ac = 0.0;
 			foreach (Room i in Rooms)
 				ac += i.Volume() * i.ACperHour;
-			// Volume-weighted air changes, e.g. 1,000 cf at 4 and 3,000 cf at 8 gives 7 ACH. The
-			// divisor is unmultiplied, so the multiplier in the sum is not cancelled.
-			return ac * Multiplier() * math.recip(Volume());
+			// Volume-weighted air changes, e.g. 1,000 cf at 4 and 3,000 cf at 8 gives 7 ACH. Both
+			// the sum and the divisor are unmultiplied, so the ratio is per single story.
+			return ac * math.recip(Volume());
 		}
 		#endregion
 

@@ -132,5 +132,15 @@ namespace TelroLia.BLD.Tests
                 allowances[(int)LightingAddAllowance.Auditorium] = 0;
             }
         }
+
+        [Fact]
+        public void StoryMultiplierLeavesTheAirChangesPerHour()
+        {
+            Room room;
+            Zone zone = OfficeOnTwoStories(out room);
+            room.ACperHour = 4;
+
+            Assert.Equal(4, zone.ACperHour(), 6);
+        }
     }
 }
