@@ -1521,7 +1521,7 @@ namespace TelroLia.BLD
 					cfm = ToiletShowerCont ? 20 : 50;
 				if (ventfunction == "Exhaust - Toilets, private")
 					cfm = ToiletShowerCont ? 25 : 50;
-				double c = System.Math.Max((cfm * NToiletShower).DividedBy(FloorArea()), v.ExhperArea);
+				double c = System.Math.Max((cfm * NToiletShower * Multiplier()).DividedBy(FloorArea()), v.ExhperArea);
 				return new Value(AppUnits.UnitType.CFMPERSQFT, c);
 			}
 		}

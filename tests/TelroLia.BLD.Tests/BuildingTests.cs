@@ -142,5 +142,18 @@ namespace TelroLia.BLD.Tests
 
             Assert.Equal(4, zone.ACperHour(), 6);
         }
+
+        [Fact]
+        public void StoryMultiplierCountsTheToiletFixturesOfEachCopy()
+        {
+            Room room;
+            Zone zone = OfficeOnTwoStories(out room);
+            zone.VentFunction = "Office - Office space";
+            zone.ToiletShowerCont = true;
+            zone.NToiletShower = 4;
+
+            // 4 fixtures at 50 cfm over the 1000 sf of each copy
+            Assert.Equal(0.2, zone.T24Exhaust(), 6);
+        }
     }
 }
