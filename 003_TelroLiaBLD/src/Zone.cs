@@ -1551,9 +1551,10 @@ namespace TelroLia.BLD
 
 		/// <summary>
 		/// Volume is in cubic feet and the rate is per hour, so dividing by 60 gives cfm. For
-		/// example, 12,000 cf at 2 ACH = 400 cfm.
+		/// example, 12,000 cf at 2 ACH = 400 cfm. Volume() leaves out the story multiplier, so it is
+		/// applied here as in the other airflows.
 		/// </summary>
-		public double AirChangeCFM() =>  Volume() * OAACperHour / 60;
+		public double AirChangeCFM() =>  Volume() * Multiplier() * OAACperHour / 60;
 
         public double ExhaustCFM() =>  exhaustFanQuantity * exhaustFan.FlowRate * Multiplier();
 

@@ -144,6 +144,17 @@ namespace TelroLia.BLD.Tests
         }
 
         [Fact]
+        public void StoryMultiplierCountsInTheAirChangeOutsideAir()
+        {
+            Room room;
+            Zone zone = OfficeOnTwoStories(out room);
+            zone.OAACperHour = 3;
+
+            // 3 air changes of 8000 cf in each of the two copies
+            Assert.Equal(800, zone.AirChangeCFM(), 6);
+        }
+
+        [Fact]
         public void StoryMultiplierCountsTheToiletFixturesOfEachCopy()
         {
             Room room;
