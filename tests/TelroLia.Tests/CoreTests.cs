@@ -370,6 +370,17 @@ namespace TelroLia.Tests
             Assert.Contains(pump.Elements(), e => e.Name.LocalName == "ClgCapRtd");
         }
 
+        [Theory]
+        [InlineData(EconType.DiffHNonInt, "Electromechanical")]
+        public void TheEconomizersIntegrationIsWrittenToTheModel(EconType type, string integration)
+        {
+            Project project = SmallProject(ZoneType.NR, 1000, 0);
+            project.Building.AirSystems.First().Central.Economizer.EconType = type;
+
+            System.Xml.Linq.XElement oa = Model(project, false).Single(e => e.Name.LocalName == "OACtrl");
+            Assert.Equal(integration, oa.Elements().Single(e => e.Name.LocalName == "EconoIntegration").Value);
+        }
+
         [Fact]
         public void ASmallSplitHeatPumpIsWrittenAsASplitHeatPump()
         {

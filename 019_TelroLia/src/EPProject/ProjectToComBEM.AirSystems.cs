@@ -199,7 +199,7 @@ namespace TelroLia.EPProject
                         break;
 
                     case EconType.DiffHNonInt:
-                        OACtrl.EconoIntegration = EconoIntegrationType.Integrated;
+                        OACtrl.EconoIntegration = EconoIntegrationType.Electromechanical;
                         OACtrl.EconoCtrlMthd = EconoCtrlMthdType.EnthalpyBased;
                         break;
 
