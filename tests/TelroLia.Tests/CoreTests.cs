@@ -372,6 +372,7 @@ namespace TelroLia.Tests
 
         [Theory]
         [InlineData(EconType.DiffHNonInt, "Electromechanical")]
+        [InlineData(EconType.FixedHInt, "Integrated")]
         public void TheEconomizersIntegrationIsWrittenToTheModel(EconType type, string integration)
         {
             Project project = SmallProject(ZoneType.NR, 1000, 0);

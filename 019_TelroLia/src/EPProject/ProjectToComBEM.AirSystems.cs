@@ -205,7 +205,7 @@ namespace TelroLia.EPProject
 
                     case EconType.FixedHInt:
                         OACtrl.EconoCtrlMthd = EconoCtrlMthdType.ModAirDamp;
-                        OACtrl.EconoIntegration = EconoIntegrationType.Electromechanical;
+                        OACtrl.EconoIntegration = EconoIntegrationType.Integrated;
                         break;
 
                     case EconType.DiffHInt:
