@@ -352,7 +352,7 @@ namespace TelroLia.Tests
         }
 
         [Fact]
-        public void AHeatPumpChillerServingOnlyChilledWaterCoilsIsWrittenToTheModel()
+        public void AHeatPumpChillerWithoutABoilerIsWrittenToTheModel()
         {
             // The heat pump chiller serves a packaged unit's chilled-water coil; no coil takes hot water.
             Project project = SmallProject(ZoneType.NR, 1000, 0);
@@ -368,6 +368,14 @@ namespace TelroLia.Tests
             System.Xml.Linq.XElement pump = Model(project, false).Single(e => e.Name.LocalName == "HtPump");
             Assert.Equal("Heat pump chiller", pump.Elements().Single(e => e.Name.LocalName == "NameRpt").Value);
             Assert.Contains(pump.Elements(), e => e.Name.LocalName == "ClgCapRtd");
+
+            // With the unit's heating on hot water too, its heating half is written on the hot-water
+            // loop, with no boiler to back it up.
+            Central unit = project.Building.AirSystems.First().Central;
+            unit.Heating.HeatingType = HeatingType.HotWater;
+            System.Xml.Linq.XElement[] model = Model(project, false);
+            Assert.Contains(model, e => e.Name.LocalName == "HtPump" && e.Elements().Any(h => h.Name.LocalName == "HtgCapRtd"));
+            Assert.DoesNotContain(model, e => e.Name.LocalName == "Blr");
         }
 
         [Theory]

@@ -57,9 +57,8 @@ namespace TelroLia.EPProject
                     sa.Add(plant.BoilerSystem);
                     // The pump multiplier scales the design flow so DeltaT sees the total load,
                     // e.g. a boiler output of 500000 with a pump multiplier of 2 passes 1000000.
-                    // Boiler is dereferenced here even when only hasHPChiller made the condition
-                    // true.
-                    var fFR = plant.BoilerSystem.Boiler.Output() * plant.BoilerSystem.Pump.Multiplier;
+                    // A plant heated by its heat-pump chiller alone has no boiler output.
+                    var fFR = (plant.BoilerSystem.Boiler?.Output() ?? 0) * plant.BoilerSystem.Pump.Multiplier;
                     var hWDT = plant.BoilerSystem.Pump.DeltaT(fFR);
                     // The supply setpoint is floored at 100, so a boiler setpoint of 90 is written
                     // as 100 and 140 stays 140.
@@ -74,7 +73,7 @@ namespace TelroLia.EPProject
 
                     // A heat-pump water heater plant writes heat pumps as its hot-water source,
                     // and adds boilers too only when the plant also has a heat-pump chiller.
-                    if ((int)plant.BoilerSystem.Boiler.Type == (int)BoilerType.HeatPump)
+                    if (hasBlr && (int)plant.BoilerSystem.Boiler.Type == (int)BoilerType.HeatPump)
                     {
                         hwFluidSys.HtPump = AWHPs(plant, hwPriFluidSeg, hwSecFluidSeg);
 
@@ -83,7 +82,7 @@ namespace TelroLia.EPProject
                             hwFluidSys.Blr = Boilers(plant, hwPriFluidSeg, hwSecFluidSeg);
                         }
                     }
-                    else
+                    else if (hasBlr)
                     {
                         hwFluidSys.Blr = Boilers(plant, hwPriFluidSeg, hwSecFluidSeg);
                     }
@@ -303,12 +302,12 @@ namespace TelroLia.EPProject
                 }
 
                 // Each of the hot-water and chiller loops gets heat pumps only when it was built
-                // earlier. Blr[0] also needs at least one boiler.
+                // earlier. Their supplementary boiler is the first boiler, if there is one.
                 if (MechanicalScope & hasHPChiller)
                 {
                     if (hwFluidSys != null)
                     {
-                        hwFluidSys.HtPump = HeatPumpsH(plant, spcCount, hwFluidSys.Blr[0].Name, hwPriFluidSeg,
+                        hwFluidSys.HtPump = HeatPumpsH(plant, spcCount, hasBlr ? hwFluidSys.Blr[0].Name : null, hwPriFluidSeg,
                             hwSecFluidSeg, cwPriFluidSeg, cwSecFluidSeg);
                     }
 
