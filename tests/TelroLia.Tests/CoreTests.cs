@@ -378,6 +378,22 @@ namespace TelroLia.Tests
             Assert.DoesNotContain(model, e => e.Name.LocalName == "Blr");
         }
 
+        [Fact]
+        public void AWoodFramedAtticRoofIsNotWrittenAsATruss()
+        {
+            // A dwelling under a wood-framed attic roof, in a multifamily building.
+            Project project = SmallProject(ZoneType.MF, 1000, 0);
+            Zone dwelling = new Zone(project.Building.AirSystems.First()) { Name = "Dwelling", ZoneType = ZoneType.SF, ConditioningType = TelroLia.Common.ConditioningType.Conditioned };
+            Room room = new Room(dwelling) { Name = "Dwelling room" };
+            room.FloorArea.Val = 800;
+            Roof roof = new Roof(room) { Name = "Attic roof" };
+            roof.Area.Val = 800;
+            roof.Assembly = new Assembly(AssemblyType.Roof) { JA4Index = "4.2.1-A16" };
+
+            System.Xml.Linq.XElement cons = Model(project, false).Single(e => e.Name.LocalName == "ResConsAssm" && e.Elements().Any(c => c.Name.LocalName == "CanAssignTo" && c.Value == "Attic"));
+            Assert.Equal("Attic", cons.Elements().Single(e => e.Name.LocalName == "Type").Value);
+        }
+
         [Theory]
         [InlineData(EconType.DiffHNonInt, "Electromechanical")]
         [InlineData(EconType.FixedHInt, "Integrated")]

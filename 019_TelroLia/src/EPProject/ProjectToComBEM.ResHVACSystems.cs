@@ -610,8 +610,8 @@ namespace TelroLia.EPProject
             return avg < 1 ? 0 : avg;
         }
         /// <summary>
-        /// Every path returns trussTF, so the framing of the roofs scanned never changes the
-        /// result.
+        /// trussTF when an attic roof in scope (only altered roofs if existingForAlt) is truss
+        /// framed, otherwise Attic, as BEMConsType types attic roof assemblies.
         /// </summary>
         ConsType AtticRoofFraming(bool existingForAlt, Zone zone = null)
         {
@@ -637,7 +637,7 @@ namespace TelroLia.EPProject
                     }
                 }
             }
-            return ConsType.trussTF;
+            return ConsType.Attic;
         }
         /// <summary>
         /// True only when every attic roof in scope (only altered roofs if existingForAlt) has
