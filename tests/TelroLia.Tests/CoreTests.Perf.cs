@@ -9,6 +9,7 @@ using TelroLia.Results;
 using TelroLia.BLD;
 using TelroLia.Common;
 using TelroLia.EPProject;
+using TelroLia.Libraries;
 using Xunit;
 using Project = TelroLia.EPProject.EPProject;
 
@@ -317,6 +318,27 @@ namespace TelroLia.Tests
             finally
             {
                 foreach (string f in new[] { com, resx, hpxml }) File.Delete(f);
+            }
+        }
+
+        [Fact]
+        public void HPXMLCarriesTheFoundationWalls()
+        {
+            Project res = CoreTests.SmallProject(ZoneType.SF, 1500, 60);
+            Room room = res.Building.Rooms.First();
+            UGWall basement = new UGWall(room) { Name = "Basement wall", Assembly = new Assembly(AssemblyType.Wall) };
+            basement.Area.Val = 200;
+            basement.Depth.Val = 6;
+            string hpxml = TempFile(".xml");
+            try
+            {
+                new ProjectToHPXML().ProjectToXML(res, hpxml);
+                XDocument h = XDocument.Load(hpxml);
+                Assert.Single(h.Descendants().Single(e => e.Name.LocalName == "FoundationWalls").Elements());
+            }
+            finally
+            {
+                File.Delete(hpxml);
             }
         }
     }

@@ -1425,9 +1425,7 @@ namespace TelroLia.EPProject
                         UGWallList.Add(HPXMLUGWall(wall, index++));
                 }
             }
-            // UGWallList is filled here, but the returned element is created empty, so the list's
-            // walls are not attached to it.
-            return new BEM.EnclosureFoundationWalls();
+            return new BEM.EnclosureFoundationWalls { FoundationWall = UGWallList.ToArray() };
         }
         BEM.Enclosure Enclosure()
         {
