@@ -322,7 +322,7 @@ namespace TelroLia.Tests
         }
 
         [Fact]
-        public void HPXMLCarriesTheFoundationWalls()
+        public void HPXMLCarriesTheFoundationWallsAndTheGasOfTheHeatingSource()
         {
             Project res = CoreTests.SmallProject(ZoneType.SF, 1500, 60);
             Room room = res.Building.Rooms.First();
@@ -332,9 +332,16 @@ namespace TelroLia.Tests
             string hpxml = TempFile(".xml");
             try
             {
-                new ProjectToHPXML().ProjectToXML(res, hpxml);
-                XDocument h = XDocument.Load(hpxml);
-                Assert.Single(h.Descendants().Single(e => e.Name.LocalName == "FoundationWalls").Elements());
+                foreach (var source in new[] { (HeatingSourceType.NaturalGas, "naturalgas"), (HeatingSourceType.Propane, "propane") })
+                {
+                    res.Building.HeatingSource = source.Item1;
+                    new ProjectToHPXML().ProjectToXML(res, hpxml);
+                    XDocument h = XDocument.Load(hpxml);
+                    Assert.Single(h.Descendants().Single(e => e.Name.LocalName == "FoundationWalls").Elements());
+                    // The small project's gas water heater burns the gas the building is heated with.
+                    XElement heater = h.Descendants().Single(e => e.Name.LocalName == "WaterHeatingSystem");
+                    Assert.Equal(source.Item2, (string)heater.Elements().Single(e => e.Name.LocalName == "FuelType"));
+                }
             }
             finally
             {

@@ -115,7 +115,7 @@ namespace TelroLia.EPProject
         /// <returns></returns>
         BEM.FuelType ToFuelType(FuelType fuel) => new BEM.FuelType
         {
-            Value = fuel == FuelType.Electric ? BEM.FuelType_simple.electricity : Building.HeatingSource == Common.HeatingSourceType.Electric ? BEM.FuelType_simple.naturalgas : BEM.FuelType_simple.propane //Note: this assumes if DHW is propane, central system is too
+            Value = fuel == FuelType.Electric ? BEM.FuelType_simple.electricity : Building.HeatingSource == Common.HeatingSourceType.Propane || Building.HeatingSource == Common.HeatingSourceType.PropaneElectric || Building.HeatingSource == Common.HeatingSourceType.LPGas ? BEM.FuelType_simple.propane : BEM.FuelType_simple.naturalgas //Note: this assumes if DHW is propane, central system is too
         };
         /// <summary>
         /// Convert string to SystemIdentifierType
