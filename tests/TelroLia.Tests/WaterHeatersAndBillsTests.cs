@@ -1,12 +1,14 @@
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using DataTypes;
 using dotnetCHARTING.WinForms;
 using TelroLia.BLD;
 using TelroLia.Calculations;
 using TelroLia.Common;
 using TelroLia.Libraries;
 using TelroLia.Results;
+using TelroLia.Standards;
 using Xunit;
 using Project = TelroLia.EPProject.EPProject;
 
@@ -148,6 +150,25 @@ namespace TelroLia.Tests
             Assert.DoesNotContain(CoreTests.Diagnose(project), m => m.ID == 1007 || m.ID == 1008);
             heater.EnergyFactor = 0.9;
             Assert.Contains(CoreTests.Diagnose(project), m => m.ID == 1007 && m.Issue.Contains(heater.Name));
+        }
+
+        [Fact]
+        public void ACentralSystemAddsItsLoopLossToTheWaterHeating()
+        {
+            Project project = CoreTests.SmallProject(ZoneType.SF, 1500, 40);
+            Building building = project.Building;
+            building.Location.OpenWeather(CoreTests.WriteWeather(building.Location));
+            ResStandard.CreateStdDHWSchedules(building);
+            double[] gas = new double[2];
+            foreach (bool central in new[] { false, true })
+            {
+                // The same heater, once alone and once on a central loop in conditioned space.
+                building.PlantsOnly.First().DHWSystem.Central = central;
+                D8760 use = new D8760(), elec = new D8760(), pump = new D8760();
+                DHWCalc.PropDHW(building, AllStandards.SingleFamilySet(), ref use, ref elec, ref pump);
+                gas[central ? 1 : 0] = use.Sum();
+            }
+            Assert.True(gas[1] > gas[0] * 1.01, gas[0] + " " + gas[1]);
         }
     }
 }

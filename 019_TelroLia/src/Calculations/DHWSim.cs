@@ -373,7 +373,6 @@ namespace TelroLia.Calculations
             double NUAp = 0;
             if (Central)
             {
-                // The NUA results are computed but not used below in the hourly loop.
                 RN34(Zone, Recirc > 1, NDwelling, NStories, LFoa, LFug, LFp, Insul, PG1, ref NUAoa, ref NUAug, ref NUAp);
             }
 
@@ -393,8 +392,8 @@ namespace TelroLia.Calculations
                     for (int hr = 0; hr < 24; hr++)
                     {
                         double TE = Ts - Toa[d];                                              // temperature drop between hot water and outdoor air temp
-                        double NPUMPHR = 0.0;
-                        double NPUMPHR1 = NPUMPHR * math.recip(NmbrWH);                             // primary loop pump use adjusted for number of tanks
+                        double NPUMPHR = NUAoa * TE + NUAug * TG + NUAp;                           // hourly loop loss: outside air and underground by their temperature drop, plenum per hour (its WHDH is 8760)
+                        double NPUMPHR1 = NPUMPHR * math.recip(NmbrWH);                             // loop loss adjusted for number of tanks
                         double PG1C = PG1 * Schedule[d];                                     // multiply base case by workday schedule
                         // 8.345 is Btu per gallon per °F, so HARL is the hourly heat needed, in
                         // Btu.
