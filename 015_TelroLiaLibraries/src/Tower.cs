@@ -160,14 +160,14 @@ namespace TelroLia.Libraries
 		#region Serialization
 
 		/// <summary>
-		/// Records saved before FlowRate existed deserialize with it null; it is then set to 150
-		/// gpm per ton of Output, so 100 tons gives 15,000 gpm.
+		/// Records saved before FlowRate existed deserialize with it null; it is then set to 3
+		/// gpm per ton of Output, so 100 tons gives 300 gpm.
 		/// </summary>
 		[System.Runtime.Serialization.OnDeserialized]
 		protected void OnDeserialized(System.Runtime.Serialization.StreamingContext c)
 		{
 			if (this.flowRate == null)
-				this.flowRate = new Value(AppUnits.UnitType.GPM, Output * 150.0);
+				this.flowRate = new Value(AppUnits.UnitType.GPM, Output * 3.0);
 		}
 
 		#endregion

@@ -59,6 +59,27 @@ namespace TelroLia.Libraries.Tests
         }
 
         [Fact]
+        public void ATowerSavedWithoutAFlowRateOpensWithThreeGpmPerTon()
+        {
+            string dir = NewFolder();
+            using (LibraryManager saved = new LibraryManager(dir))
+            {
+                // A tower as saved before the flow rate was kept.
+                Tower tower = new Tower { Name = "Old tower" };
+                tower.Output.Val = 100;
+                typeof(Tower).GetField("flowRate", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(tower, null);
+                saved.Towers.Add(tower);
+                saved.Save();
+            }
+
+            using (LibraryManager opened = new LibraryManager(dir))
+            {
+                opened.OpenLibrary(LibraryManager.LibType.tower, opened.LibName(LibraryManager.LibType.tower));
+                Assert.Equal(300, opened.Towers.Find("Old tower").FlowRate.Val, 6);
+            }
+        }
+
+        [Fact]
         public void ExportWithNameConflictKeepsBothUnderNewName()
         {
             using (LibraryManager source = new LibraryManager { Name = "Source" })
