@@ -964,11 +964,11 @@ namespace TelroLia.Libraries
     {
       get
       {
-        // The electricity-fuel branch is checked before the heating type, so ResistanceElectric
-        // reaches the switch only when FuelType is not Electricity.
+        // The fuel-fired branch is checked before the heating type, so only electric heating
+        // (resistance and heat pumps) reaches the switch.
         if (SystemType == SystemType.SmallHydronicHeatPump)
           return AppFormat.COPText;
-        else if (Heating.FuelType == DataTypes.FuelType.Electric)
+        else if (Heating.FuelType != DataTypes.FuelType.Electric)
         {
           if (heating.Input() >= 225000)
             return AppFormat.TEText;
@@ -981,6 +981,7 @@ namespace TelroLia.Libraries
           {
             case HeatingType.ElectricResistance:
               return "";
+            case HeatingType.HeatPump:
             case HeatingType.VariableCOPHeatPump:
             case HeatingType.FixedCOPHeatPump:
               if (NAECARated)

@@ -177,9 +177,14 @@ namespace TelroLia.Libraries
     {
       get
       {
-        // Only these four electric types map to electricity; every other heating type, including
-        // any added later, counts as gas.
-        if (heatingType == TelroLia.Common.HeatingType.ElectricDirect ||
+        // Only these electric types (resistance and heat pumps) map to electricity; every other
+        // heating type, including any added later, counts as gas.
+        if (heatingType == TelroLia.Common.HeatingType.Electric ||
+          heatingType == TelroLia.Common.HeatingType.ElectricResistance ||
+          heatingType == TelroLia.Common.HeatingType.HeatPump ||
+          heatingType == TelroLia.Common.HeatingType.VariableCOPHeatPump ||
+          heatingType == TelroLia.Common.HeatingType.FixedCOPHeatPump ||
+          heatingType == TelroLia.Common.HeatingType.ElectricDirect ||
           heatingType == TelroLia.Common.HeatingType.ElectricSpaceBoiler_Radiators ||
           heatingType == TelroLia.Common.HeatingType.ElectricFan ||
           heatingType == TelroLia.Common.HeatingType.ElectricAirconInReverse)

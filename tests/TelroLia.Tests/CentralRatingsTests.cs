@@ -61,5 +61,26 @@ namespace TelroLia.Tests
                 Assert.Equal(mended ? "Complies" : "Does Not Comply (see MCH report)", calc.Result.MCHComply);
             }
         }
+
+        [Fact]
+        public void TheHeatingMetricFollowsTheFuel()
+        {
+            // A gas furnace is rated by AFUE, or by TE from 225,000 Btu/h input; a heat pump by HSPF
+            // (NAECA-rated) or COP; electric resistance has no metric.
+            Central central = new Central();
+            central.Heating.Output.Val = 60000;
+            central.Heating.Eff = 0.8;
+            central.Heating.HeatingType = HeatingType.Gas;
+            Assert.Equal(AppFormat.AFUEText, central.HeatingMetric);
+            central.Heating.Output.Val = 200000;
+            Assert.Equal(AppFormat.TEText, central.HeatingMetric);
+            foreach (HeatingType pump in new[] { HeatingType.HeatPump, HeatingType.VariableCOPHeatPump })
+            {
+                central.Heating.HeatingType = pump;
+                Assert.Contains(central.HeatingMetric, new[] { AppFormat.HSPFText, AppFormat.HSPF2Text, AppFormat.COPText });
+            }
+            central.Heating.HeatingType = HeatingType.ElectricResistance;
+            Assert.Equal("", central.HeatingMetric);
+        }
     }
 }
