@@ -211,6 +211,31 @@ namespace TelroLia.Tests
         });
 
         [Fact]
+        public void SignaturePageDrawsTheStampClearOfTheUsersNameAndTitle() => OnWindowThread(() =>
+        {
+            EPProject.EPProject project = SmallProject();
+            Report report = new Report("Compliance");
+            ReportForm form = new CF1R_ADD2Form(project) { Selected = true };
+            report.Add(form);
+            form.Add(new CF1R_ADD2_14Page(project));
+
+            string file = Path.GetTempFileName();
+            Assert.True(report.Write(file));
+
+            // The signature and the stamp are drawn as images; neither may cover f1006, the
+            // user's name and title.
+            float[] title = new PdfReader(Path.Combine(Application.StartupPath, "Forms", "CF1R-ADD-02-14.pdf")).AcroFields.GetFieldPositions("f1006");
+            var images = System.Text.RegularExpressions.Regex.Matches(Encoding.ASCII.GetString(new PdfReader(file).GetPageContent(1)),
+                @"^q ([-\d.]+) 0 0 ([-\d.]+) ([-\d.]+) ([-\d.]+) cm /\w+ Do Q$", System.Text.RegularExpressions.RegexOptions.Multiline);
+            Assert.Equal(2, images.Count);
+            foreach (System.Text.RegularExpressions.Match image in images)
+            {
+                float[] at = Enumerable.Range(1, 4).Select(i => float.Parse(image.Groups[i].Value, System.Globalization.CultureInfo.InvariantCulture)).ToArray();
+                Assert.False(at[2] < title[3] && at[2] + at[0] > title[1] && at[3] < title[4] && at[3] + at[1] > title[2]);
+            }
+        });
+
+        [Fact]
         public void PerformanceReportIsSplitFromThePdfKeptInTheProject() => OnWindowThread(() =>
         {
             EPProject.EPProject project = SmallProject();

@@ -91,8 +91,8 @@ namespace TelroLia.Reports
     }
 
     /// <summary>
-    /// The user's contact block starts at 1000 and the designer's at 2000, so the 1004 to 1006
-    /// signature slots sit inside the user block's unused offsets.
+    /// The user's contact block starts at 1000 and the designer's at 2000; the signature and date
+    /// sit in the user block's unused offsets 1004 and 1005, and the stamp follows the block at 1008.
     /// </summary>
     protected void FillSignaturePage(Title Designer)
     {
@@ -100,7 +100,7 @@ namespace TelroLia.Reports
       FillTitle(1000, User.Contact);
       FillImage(1004, "Signature.jpg");
       FillField(1005, DateTime.Now);
-      FillImage(1006, "Stamp.jpg");
+      FillImage(1008, "Stamp.jpg");
       FillTitle(2000, Designer);
     }
   }
