@@ -168,6 +168,29 @@ namespace TelroLia.Tests
         });
 
         [Fact]
+        public void MetricLoadReportGivesTheCoolingStatePointsDryBulbInDegreesC() => OnWindowThread(() =>
+        {
+            EPProject.EPProject project = SmallProject();
+            project.CalcMgr.Load.Calculate();
+            AirSystem system = project.Building.Plants.OfType<Plant>().Single().Systems.OfType<AirSystem>().Single();
+            Report report = new Report("Loads");
+            ReportForm systems = new SystemLoadForm(project) { Selected = true };
+            report.Add(systems);
+            systems.Add(new SystemLoadPage(project, system));
+
+            string file = Path.GetTempFileName();
+            bool wasMetric = AppUnits.IsMetric;
+            AppUnits.IsMetric = true;
+            try
+            {
+                Assert.True(report.Write(file));
+                // The outside air point: dry bulb and wet bulb both in degrees C.
+                Assert.Contains("(" + new Value(AppUnits.UnitType.DEGREESF, system.CDB[0]) + " /", TextOf(file));
+            }
+            finally { AppUnits.IsMetric = wasMetric; }
+        });
+
+        [Fact]
         public void CertificateOfComplianceCarriesTheProjectAndItsClimateZone() => OnWindowThread(() =>
         {
             EPProject.EPProject project = SmallProject();

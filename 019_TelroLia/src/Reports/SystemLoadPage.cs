@@ -40,13 +40,14 @@ namespace TelroLia.Reports
             FillUnits(index, db);
         }
         /// <summary>
-        /// The dry bulb is printed raw with no unit conversion while the wet bulb goes through
-        /// Value, so only the wet bulb follows the report's unit setting.
+        /// Dry bulb / wet bulb, both converted to the report's temperature units by Value; the unit
+        /// label follows the wet bulb only.
         /// </summary>
         private void FillTemp(int index, double DB, double WB)
         {
+            Value db = new Value(AppUnits.UnitType.DEGREESF, DB);
             Value wb = new Value(AppUnits.UnitType.DEGREESF, WB);
-            FillField(index, DB.ToString("N0") + " / " + wb.Format());
+            FillField(index, db.ToString() + " / " + wb.Format());
         }
 
         public override void Fill()
