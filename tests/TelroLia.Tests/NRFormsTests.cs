@@ -158,6 +158,19 @@ namespace TelroLia.Tests
         }
 
         [Fact]
+        public void TrackOnOvercurrentPanelsReportsThePanelsPowerNotItsVoltsAndAmps()
+        {
+            Room room = SmallProject().Building.Zones.First().Rooms.OfType<Room>().Single();
+            Luminaire track = new Luminaire { Name = "Gallery track", LuminaireType = LuminaireType.Track, TrackType = TrackType.Panel, Volts = 120, Amps = 20 };
+            Reports.TrackList tracks = new Reports.TrackList();
+            tracks.Add(new Lighting(room) { Luminaire = track, Multiplier = 1, RefCode = "T1" });
+
+            var panel = (Reports.NRT24Pres.LTI.NRCCLTI01ESection_GRowTrackLightingCalculationG03iiiCalculationMethod)tracks.Single().TrackLightingCalculation.Item;
+            Assert.Equal(2400m, panel.G03iii01_TrackLightingBranchCircuitPower);
+            Assert.Equal(2400m, panel.G03iii02_TrackOvercurrentPanelsTotalPower);
+        }
+
+        [Fact]
         public void AreasWithTheSameProposedButAnotherStandardValueKeepTheirStandardValue()
         {
             EPProject.EPProject project = SmallProject();

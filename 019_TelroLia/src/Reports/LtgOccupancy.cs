@@ -435,8 +435,8 @@ namespace TelroLia.Reports
 						lum.TrackLightingCalculation.ItemElementName = rpplrslt.ItemChoiceType4.G03iiiCalculationMethod;
 						lum.TrackLightingCalculation.Item = new rpplrslt.NRCCLTI01ESection_GRowTrackLightingCalculationG03iiiCalculationMethod
 						{
-							G03iii01_TrackLightingBranchCircuitPower = System.Convert.ToDecimal(Lighting.Luminaire.Volts),
-							G03iii02_TrackOvercurrentPanelsTotalPower = System.Convert.ToDecimal(Lighting.Luminaire.Amps),
+							G03iii01_TrackLightingBranchCircuitPower = System.Convert.ToDecimal(Lighting.Luminaire.Watts),
+							G03iii02_TrackOvercurrentPanelsTotalPower = System.Convert.ToDecimal(Lighting.Luminaire.Watts),
 						};
 
 						break;
