@@ -178,7 +178,7 @@ namespace EnergyLCC
 	  {
 		using (FileStream fs = File.Open(FileName, FileMode.Open, FileAccess.Read))
 		{
-			  BinaryFormatter bf = new BinaryFormatter();
+			  BinaryFormatter bf = new BinaryFormatter { Binder = new ProjectFileBinder() };
 			  project = (LCCProject)bf.Deserialize(fs);
 		}
 	  }

@@ -64,6 +64,28 @@ namespace EnergyLCC.Tests
             Directory.Delete(folder, true);
         }
 
+        [Serializable]
+        class OtherMeasure : Measure { }
+
+        [Fact]
+        public void OpensASavedProjectAndRefusesOneHoldingATypeFromElsewhere()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "LCCTests-" + Guid.NewGuid().ToString("N") + ".lcc");
+            LCCProject lcc = new LCCProject();
+            lcc.StudyPeriod = 30;
+            Assert.True(LCCProject.Save(file, lcc));
+            LCCProject opened = null;
+            Assert.True(LCCProject.Open(file, ref opened));
+            Assert.Equal(30, opened.StudyPeriod);
+            // A measure of a type the program does not have (this test's own) in the saved file.
+            lcc.Measures.Add(new OtherMeasure());
+            Assert.True(LCCProject.Save(file, lcc));
+            opened = null;
+            Assert.False(LCCProject.Open(file, ref opened));
+            Assert.Null(opened);
+            File.Delete(file);
+        }
+
         [Fact]
         public void EveryMeasureInTheGridBelongsToTheProject()
         {
