@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using TelroLia.Libraries;
 using Xunit;
 using Project = TelroLia.EPProject.EPProject;
 
@@ -28,6 +29,26 @@ namespace EnergyPro.Tests
             Project reopened = null;
             Assert.True(Project.OpenAsReadOnly(file, ref reopened));
             Assert.Equal("Changed", reopened.Building.Name);
+            File.Delete(file);
+        }
+
+        [Serializable]
+        class OtherCentral : Central { }
+
+        [Fact]
+        public void OpenRefusesAProjectHoldingATypeFromElsewhere()
+        {
+            string file = MainWindowTests.ProjectFile();
+            Project project = null;
+            Assert.True(Project.Open(file, ref project));
+            // A central unit of a type the program does not have (this test's own) in the saved file.
+            project.LibMgr.Centrals.Add(new OtherCentral { Name = "From elsewhere" });
+            Assert.True(Project.Save(file, project));
+            project.CloseStream();
+            Project opened = null;
+            Assert.False(Project.Open(file, ref opened));
+            Assert.False(Project.OpenAsReadOnly(file, ref opened));
+            Assert.Null(opened);
             File.Delete(file);
         }
     }

@@ -362,7 +362,7 @@ namespace TelroLia.EPProject {
             System.IO.FileStream stream = null;
             try {
                 stream = System.IO.File.Open(FileName, System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite);
-                BinaryFormatter fr = new BinaryFormatter();
+                BinaryFormatter fr = new BinaryFormatter { Binder = new ProjectFileBinder() };
                 ProjMgr = (EPProject)fr.Deserialize(stream);
                 if (ProjMgr.libmgr == null) {
                     ProjMgr.libmgr = new LibraryManager();
@@ -386,7 +386,7 @@ namespace TelroLia.EPProject {
         {
                 // for library injection into rules projects
             try {
-                BinaryFormatter fr = new BinaryFormatter();
+                BinaryFormatter fr = new BinaryFormatter { Binder = new ProjectFileBinder() };
 
                 System.IO.FileStream stream = System.IO.File.Open(librarySourceFileName, System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite);
                 EPProject libSrcProj = (EPProject)fr.Deserialize(stream);
@@ -408,7 +408,7 @@ namespace TelroLia.EPProject {
         public static bool OpenAsReadOnly(string FileName, ref EPProject ProjMgr) {
             try {
                 using (System.IO.FileStream stream = System.IO.File.Open(FileName, System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.Read)) {
-                    BinaryFormatter fr = new BinaryFormatter();
+                    BinaryFormatter fr = new BinaryFormatter { Binder = new ProjectFileBinder() };
                     ProjMgr = (EPProject)fr.Deserialize(stream);
                     ProjMgr.building.LibMgr = ProjMgr.libmgr;
                     ProjMgr.building.FindLibRefs();       // Replace library references in building with new ones
