@@ -1,5 +1,8 @@
 using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
 using TelroLia.Common;
+using TelroLia.Common.UI;
 using Xunit;
 
 // AppUnits.IsMetric is process-wide, so the tests run one at a time.
@@ -95,6 +98,24 @@ namespace TelroLia.Common.Tests
             Assert.Equal(2, list.Count);
             Assert.Equal("Wall", list[0].Name);
             Assert.Equal("Wall", list[1].Name);
+        }
+
+        [Fact]
+        public void TheSearchBoxKeepsTheListItsCallerBound()
+        {
+            using (Form form = new Form())
+            {
+                SearchBox box = new SearchBox();
+                form.Controls.Add(box);
+                form.Show();
+                List<string> cities = new List<string> { "Fresno", "Sacramento" };
+                box.Init(cities);
+
+                // Searching off: the caller's list stays, for autocomplete from it.
+                box.SearchEnabled = false;
+                Assert.Same(cities, box.DataSource);
+                Assert.Equal(new[] { "Fresno", "Sacramento" }, cities);
+            }
         }
     }
 }

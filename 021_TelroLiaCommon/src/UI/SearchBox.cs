@@ -1,5 +1,4 @@
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Threading.Tasks;
@@ -27,7 +26,8 @@ namespace TelroLia.Common.UI
                 {
                     searchTimer.Stop();
                     this.searchVersion++;
-                    (DataSource as IList)?.Clear();
+                    if (this.DataSource == this.items)
+                        this.items.Clear();
                     this.SearchLocal(true);
                 }
                 else
@@ -181,13 +181,13 @@ namespace TelroLia.Common.UI
                 // Detached while the list is replaced, so swapping the data source does not raise
                 // SelectedValueChanged to callers.
                 this.cmbSearch.SelectedValueChanged -= this.CmbSearch_SelectedValueChanged;
-                var _datasource = new BindingList<object>(new List<object>(result));
-                this.DataSource = _datasource;
+                this.items = new BindingList<object>(new List<object>(result));
+                this.DataSource = this.items;
                 this.cmbSearch.SelectedValueChanged += this.CmbSearch_SelectedValueChanged;
             }
-            else
+            else if (this.DataSource == this.items)
             {
-                (DataSource as IList)?.Clear();
+                this.items.Clear();
             }
             // Replacing the data source can overwrite the typed text; it is put back without
             // raising TextChanged, so no new search is queued.
