@@ -76,7 +76,7 @@ namespace TelroLia.Common {
 				}
 			}
 		/// <summary>
-		/// Any control type other than None counts as variable flow.
+		/// Any control type other than Constant counts as variable flow.
 		/// </summary>
 		public bool VariableFlow { get { return control != FanControlType.Constant; } }
 		public void Create(double cfm, double watts) {
