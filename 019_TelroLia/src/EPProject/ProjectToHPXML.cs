@@ -685,7 +685,7 @@ namespace TelroLia.EPProject
                 {
                     list.Add(new BEM.SystemsHVACHVACDistribution
                     {
-                        SystemIdentifier = ToID("Dist-" + index++.ToString()),
+                        SystemIdentifier = ToID("Dist-" + index.ToString()),
                         DistributionSystemType = new BEM.SystemsHVACHVACDistributionDistributionSystemType
                         {
                             Item = new BEM.AirDistributionInfo
@@ -699,6 +699,7 @@ namespace TelroLia.EPProject
                         ConditionedFloorAreaServed = new BEM.SurfaceArea { Value = air.FloorArea() }
                     });
                 }
+                ++index;
             }
             return list.ToArray();
         }
@@ -872,9 +873,8 @@ namespace TelroLia.EPProject
                         primaryCoolingKey = "Cooling-" + index.ToString();
                     }
                 }
-                // The index goes up for every air system, but Distribution numbers only ducted
-                // systems. Dist-n and this index therefore line up only while every system before
-                // it is ducted.
+                // The index goes up for every air system, as it does in Distribution, so Dist-n
+                // here names the duct system of this same air system.
                 ++index;
             }
             var systems = new BEM.SystemsHVACHVACPlant
