@@ -355,19 +355,23 @@ namespace TelroLia.Tests
             Project res = CoreTests.SmallProject(ZoneType.SF, 1500, 60);
             AirSystem unit = res.Building.AirSystems.Single();
             unit.Central.Heating.HeatingType = HeatingType.Unit;
-            unit.Central.Cooling.Output.Val = 0;
             AirSystem furnace = new AirSystem(res.Building.PlantsOnly.Single()) { Central = new Central() };
             furnace.Central.Heating.HeatingType = HeatingType.Furnace;
             string hpxml = TempFile(".xml");
             try
             {
-                new ProjectToHPXML().ProjectToXML(res, hpxml);
-                XDocument h = XDocument.Load(hpxml);
-                var dists = h.Descendants().Where(e => e.Name.LocalName == "HVACDistribution")
-                    .Select(e => (string)e.Elements().Single(i => i.Name.LocalName == "SystemIdentifier").Attribute("id"));
-                var refs = h.Descendants().Where(e => e.Name.LocalName == "DistributionSystem").Select(e => (string)e.Attribute("idref"));
-                Assert.NotEmpty(refs);
-                Assert.All(refs, r => Assert.Contains(r, dists));
+                // The unit heater first without cooling, then with central air conditioning.
+                foreach (double cooling in new[] { 0, 36000.0 })
+                {
+                    unit.Central.Cooling.Output.Val = cooling;
+                    new ProjectToHPXML().ProjectToXML(res, hpxml);
+                    XDocument h = XDocument.Load(hpxml);
+                    var dists = h.Descendants().Where(e => e.Name.LocalName == "HVACDistribution")
+                        .Select(e => (string)e.Elements().Single(i => i.Name.LocalName == "SystemIdentifier").Attribute("id"));
+                    var refs = h.Descendants().Where(e => e.Name.LocalName == "DistributionSystem").Select(e => (string)e.Attribute("idref"));
+                    Assert.NotEmpty(refs);
+                    Assert.All(refs, r => Assert.Contains(r, dists));
+                }
             }
             finally
             {

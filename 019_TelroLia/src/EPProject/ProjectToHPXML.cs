@@ -678,10 +678,10 @@ namespace TelroLia.EPProject
             int index = 1;
             foreach (BLD.AirSystem air in Building.AirSystems)
             {
-                // Ducts exist only for furnaces, heat pumps and boilers. Each duct system gets
-                // fixed supply/return leakage of 75/25 CFM25 and R-8 ducts of 75/25 ft² outside
-                // conditioned space.
-                if (IsDucted(air.Central.Heating.HeatingType))
+                // Ducts exist for furnaces, heat pumps and boilers, and for central air
+                // conditioning whatever the heating. Each duct system gets fixed supply/return
+                // leakage of 75/25 CFM25 and R-8 ducts of 75/25 ft² outside conditioned space.
+                if (IsDucted(air.Central.Heating.HeatingType) || air.Central.CoolOutput > 0)
                 {
                     list.Add(new BEM.SystemsHVACHVACDistribution
                     {
