@@ -378,5 +378,25 @@ namespace TelroLia.Tests
                 File.Delete(hpxml);
             }
         }
+
+        [Fact]
+        public void HPXMLGivesAnAtticRoofItsSlopedArea()
+        {
+            Project res = CoreTests.SmallProject(ZoneType.SF, 1000, 60);
+            res.Building.Rooms.First().Components.OfType<Roof>().Single().Slope = 6;
+            string hpxml = TempFile(".xml");
+            try
+            {
+                new ProjectToHPXML().ProjectToXML(res, hpxml);
+                XDocument h = XDocument.Load(hpxml);
+                XElement roof = h.Descendants().Single(e => e.Name.LocalName == "Roofs").Elements().Single();
+                // 6 in 12 over 1000 ft² of plan: 1000 × √(1 + 0.5²) ≈ 1118 ft².
+                Assert.Equal(1118.03, (double)roof.Elements().Single(e => e.Name.LocalName == "Area"), 2);
+            }
+            finally
+            {
+                File.Delete(hpxml);
+            }
+        }
     }
 }

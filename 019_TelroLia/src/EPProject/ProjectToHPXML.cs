@@ -1027,7 +1027,7 @@ namespace TelroLia.EPProject
             {
                 SystemIdentifier = ToID("Roof-" + index.ToString()),
                 InteriorAdjacentTo = new BEM.AdjacentTo { Value = adj },
-                Area = ToArea(Attic ? (Math.Sqrt(roof.Slope) + 1) * roof.Area : roof.Area),
+                Area = ToArea(Attic ? Math.Sqrt(1 + (roof.Slope / 12) * (roof.Slope / 12)) * roof.Area : roof.Area),
                 Azimuth = Attic ? null : ToAzimuth(roof.Orientation),
                 SolarAbsorptance = new BEM.SolarAbsorptance { Value = 1.0 - roof.Assembly.Reflectance },
                 Emittance = new BEM.Emittance { Value = roof.Assembly.Emittance },
