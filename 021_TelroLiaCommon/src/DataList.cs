@@ -272,8 +272,8 @@ namespace TelroLia.Common
                     {
                     T item = base[i];
                     // Matching compares ToString() values ignoring case, so "Name=abc" matches
-                    // "ABC"; a null property value throws here.
-                    string  s = FilterProp.GetValue(item).ToString().ToLower();
+                    // "ABC"; a null property value is taken as an empty string.
+                    string  s = Convert.ToString(FilterProp.GetValue(item)).ToLower();
                     if (v == s)
                         {
                         FilterIndex.Add(i);

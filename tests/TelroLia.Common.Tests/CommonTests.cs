@@ -101,6 +101,18 @@ namespace TelroLia.Common.Tests
         }
 
         [Fact]
+        public void AFilteredListPassesOverItemsWithNoValueInTheFilteredProperty()
+        {
+            DataList<Data> list = new DataList<Data>();
+            list.Add(new Data());
+            list.Add(new Data("Wall"));
+            list.Filter = "Name=Wall";
+
+            Assert.Equal(1, list.Count);
+            Assert.Equal("Wall", list[0].Name);
+        }
+
+        [Fact]
         public void TheSearchBoxKeepsTheListItsCallerBound()
         {
             using (Form form = new Form())
