@@ -418,5 +418,21 @@ namespace TelroLia.Tests
             System.Xml.Linq.XElement pump = Model(project, true).Single(e => e.Name.LocalName == "HVACHtPump");
             Assert.Equal("HeatPump_SplitAir", pump.Elements().Single(e => e.Name.LocalName == "Type").Value);
         }
+
+        [Fact]
+        public void TheNonComplianceBoilerOfAChilledWaterSystemWithHotWaterReheatCarriesItsHeatLoadOnce()
+        {
+            Project project = SmallProject(ZoneType.NR, 1000, 0);
+            AirSystem system = project.Building.AirSystems.First();
+            system.Central.SystemType = SystemType.ChilledWater;
+            system.Central.Reheat.HeatType = HeatType.HotWater;
+
+            NRStandard.CreatePropNC(project.Building, true, true, true);
+
+            // One standard boiler for the 1,000 ft2: its output is the system's heat load.
+            BoilerSystem boilers = project.Building.PlantsOnly.First().BoilerSystem;
+            Assert.Equal(1, boilers.Multiplier);
+            Assert.Equal((double)system.SystemLoad.HeatLoad, (double)boilers.Boiler.Input * boilers.Boiler.RecoveryEff, 3);
+        }
     }
 }

@@ -713,8 +713,8 @@ namespace TelroLia.Calculations
       Central central = System.Central;
       System.CalculateLoads();
       double heat = (double)System.SystemLoad.HeatLoad;
-      // Heat goes to the plant only for hybrid water heat pumps or hot water reheat. Chilled-water
-      // systems add it again below.
+      // Heat goes to the plant for hybrid water heat pumps or hot water reheat. Chilled-water
+      // systems add it below when it has not been added here.
       if (central.Heating.HeatingType == HeatingType.HybridWHP ||
         central.Reheat.HeatType == HeatType.HotWater)
         PlantHeat += heat;
@@ -729,7 +729,8 @@ namespace TelroLia.Calculations
           PlantCool += (double)central.Cooling.Output * System.Multiplier;
           break;
         case SystemType.ChilledWater:
-          PlantHeat += heat;
+          if (central.Heating.HeatingType != HeatingType.HybridWHP && central.Reheat.HeatType != HeatType.HotWater)
+            PlantHeat += heat;
           PlantTower += (double)central.Cooling.Output * System.Multiplier;
           break;
         case SystemType.WaterLoopHeatPump:
