@@ -715,8 +715,9 @@ namespace TelroLia.Calculations
       double heat = (double)System.SystemLoad.HeatLoad;
       // Heat goes to the plant for hybrid water heat pumps or hot water reheat. Chilled-water
       // systems add it below when it has not been added here.
-      if (central.Heating.HeatingType == HeatingType.HybridWHP ||
-        central.Reheat.HeatType == HeatType.HotWater)
+      bool heatOnPlant = central.Heating.HeatingType == HeatingType.HybridWHP ||
+        central.Reheat.HeatType == HeatType.HotWater;
+      if (heatOnPlant)
         PlantHeat += heat;
       switch (central.SystemType)
       {
@@ -729,7 +730,7 @@ namespace TelroLia.Calculations
           PlantCool += (double)central.Cooling.Output * System.Multiplier;
           break;
         case SystemType.ChilledWater:
-          if (central.Heating.HeatingType != HeatingType.HybridWHP && central.Reheat.HeatType != HeatType.HotWater)
+          if (!heatOnPlant)
             PlantHeat += heat;
           PlantTower += (double)central.Cooling.Output * System.Multiplier;
           break;
